@@ -1,0 +1,55 @@
+using AMTECHLibrary;
+
+using System;
+using System.Windows.Forms;
+using FarPoint.Win.Spread;
+
+
+using AlvoRia;
+
+public partial class OptionsPanel : UserControl
+{
+	private System.ComponentModel.IContainer components;
+    private TextInput textBox_InputFeederCnt;
+    private TextInput textBox_No;
+    private TextInput textBox1;
+	private Label label27;
+    private TextInput textBox_InsRatingAdjusted;
+	public OptionsPanel()
+	{
+		InitializeComponent();
+	}
+
+	public void SetControlsVisible(bool bShow)
+	{
+		if(bShow==false)
+		{
+			textBox_No.Hide();
+			this.textBox_InputFeederCnt.Hide();
+            this.textBox1.Hide();
+		}
+		else
+		{
+			textBox_No.Show();	
+			this.textBox_InputFeederCnt.Show();
+            this.textBox1.Show();
+		}
+	}
+
+	public void ApplyTo(AlvoRia.Component mtrNEC)
+	{
+		mtrNEC.SetName(textBox_No.Text);
+		mtrNEC.SetDescription(this.textBox_InputFeederCnt.Text);
+		mtrNEC.SetLengthOfCable(Convert.ToInt32(this.textBox1.Text));
+		mtrNEC.SetNote(this.textBox_InsRatingAdjusted.Text);
+	}
+
+	protected override void Dispose(bool disposing)
+	{
+		if (disposing && components != null)
+		{
+			components.Dispose();
+		}
+		base.Dispose(disposing);
+	}
+}

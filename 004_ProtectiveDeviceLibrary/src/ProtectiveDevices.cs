@@ -1,0 +1,134 @@
+namespace ProtectiveDeviceLibrary
+{
+    using System.Windows.Forms;            // For MessageBox
+    using System;
+    using System.IO;
+    using System.Collections.Generic;
+    using System.Runtime.Serialization.Formatters.Binary;
+    
+    [Serializable()]
+    public class ProtectiveDevices : Dictionary<PDKey, ProtectiveDevice>
+    {
+        [NonSerialized] private DeviceNodeList treeListKIndexToManufacturer;
+        [NonSerialized] private DeviceNodeList treeListManufacturerToType;
+        [NonSerialized] private DeviceNodeList treeListTypeToMethod;
+        [NonSerialized] private DeviceNodeList treeListMethodToDevice;
+
+        // Return a list of the device names stored in the data base
+        public DeviceNodeList GetRootGroups() { return treeListKIndexToManufacturer; }
+        public DeviceNodeList GetSecondGroups() { return treeListManufacturerToType; }
+        public void SetSecondGroups(DeviceNodeList l) { treeListManufacturerToType = l; }
+        public DeviceNodeList GetThirdGroups() { return treeListTypeToMethod; }
+        public void SetThirdGroups(DeviceNodeList l) { treeListTypeToMethod = l; }
+        public DeviceNodeList GetFourthGroups() { return treeListMethodToDevice; }
+        public void SetFourthGroups(DeviceNodeList l) { treeListMethodToDevice = l; }
+
+        public ProtectiveDevices()
+            : base()
+        {
+            treeListKIndexToManufacturer = new DeviceNodeList();
+            treeListManufacturerToType = new DeviceNodeList();
+            treeListTypeToMethod = new DeviceNodeList();
+            treeListMethodToDevice = new DeviceNodeList();
+        }
+        public ProtectiveDevices(ProtectiveDevices src)
+            :base()
+        {
+            treeListKIndexToManufacturer = new DeviceNodeList();
+            treeListManufacturerToType = new DeviceNodeList();
+            treeListTypeToMethod = new DeviceNodeList();
+            treeListMethodToDevice = new DeviceNodeList();
+            Clear();
+            foreach (KeyValuePair<PDKey, ProtectiveDevice> kvp in src)
+            {
+                PDKey k = new PDKey(kvp.Key);
+                ProtectiveDevice pd = new ProtectiveDevice(kvp.Value);    
+                base.Add(k, pd);
+            }
+        }
+        public ProtectiveDevices(int size)
+            : base(size)
+        {
+            treeListKIndexToManufacturer = new DeviceNodeList();
+            treeListManufacturerToType = new DeviceNodeList();
+            treeListTypeToMethod = new DeviceNodeList();
+            treeListMethodToDevice = new DeviceNodeList();
+        }
+
+        // Summary:
+        //      Clear all the lists. Used during initialisation
+        public void ClearAll()
+        {
+            treeListKIndexToManufacturer.Clear();
+            treeListManufacturerToType.Clear();
+            treeListTypeToMethod.Clear();
+            treeListMethodToDevice.Clear();
+        }
+
+        // Summary:
+        //      Store the manufacturer, type and model names in a tree structured list.
+        //      This list is used to fill in the TreeView lists seen in various dialog
+        //      boxes.
+        // Parameters:
+        //      pd - [in] the protective device whose parameters are to be extracted into the lists
+        public void IndexDevice(ProtectiveDevice pd)
+        {
+            DeviceNodeList li0;
+             // List tracks Manufacturers and their types
+            treeListKIndexToManufacturer.GetOrAddNode(pd.getKIndex().getMan(), pd.DeviceName, out li0);
+            DeviceNodeList li1;
+            li0.GetOrAddNode(pd.getKIndex().getType(), pd.ModelName, out li1);
+            DeviceNodeList li2;
+            li1.GetOrAddNode(pd.getKIndex().getMethod(), pd.ModelNumber, out li2);
+            DeviceNodeList li3;
+            string s = pd.Description;
+            if (pd.getPermanent())
+                s += " *";
+ 
+            li2.GetOrAddNode(pd.getKIndex().getDevice(), s, out li3);
+        }
+
+        // Summary:
+        //      Routine to read serialised PD data from .pddb file and create a new
+        //      ProtectiveDevices object.
+        // Parameters:
+        //      filename - [in] name of the file to be read
+        // Returns:
+        //      non-null - the deserialised device data
+        //      null - failure
+        public static ProtectiveDevices LoadFromFile(string filename)
+        {
+            ProtectiveDevices projPD = new ProtectiveDevices();
+
+            try
+            {
+                if (File.Exists(filename))
+                {
+                    using (FileStream f = File.OpenRead(filename))
+                    {
+                        // Deserialize the object from the data file
+                        BinaryFormatter bf = new BinaryFormatter();
+                        projPD = (ProtectiveDevices)bf.Deserialize(f);
+                    }
+                }
+                else
+                {
+                    MessageBox.Show("File does not exist");
+                    return null;
+                }
+                projPD.ClearAll();            // Clear the manufacturer/type lists
+                // Create satellite lists for KPE and the lists of names               
+                foreach (KeyValuePair<PDKey, ProtectiveDevice> l in projPD)
+                {
+                    projPD.IndexDevice(l.Value);
+                }
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show(exc.Message + "\nCould not read Protective Devices Data");
+            }
+            
+            return projPD;
+        }
+    }
+}
