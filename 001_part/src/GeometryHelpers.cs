@@ -25,6 +25,11 @@ public partial class GeometryHelpers
 		return RectangleAtPoint(point, width, height, 0);
 	}
 
+	public static RectangleF RectangleAtPoint(PointF point, float width, float height, int anchor)
+	{
+		return new RectangleF(point.X - width / 2f, point.Y - height / 2f, width, height);
+	}
+
 	public static Rectangle ToRectangle(RectangleF rect)
 	{
 		return new Rectangle((int)rect.X, (int)rect.Y, (int)rect.Width, (int)rect.Height);
