@@ -1,0 +1,24 @@
+// Shell of the network model's class hierarchy, so that each area's classes compile against the same bases.
+// Each owner replaces its shells by the real classes (one file per class or group) and deletes them here.
+namespace AlvoRia
+{
+	public class Conductor : Item
+	{
+	}
+
+	public class Cable : Conductor
+	{
+	}
+
+	public class Busbar : Conductor
+	{
+	}
+
+	public class CableType
+	{
+	}
+
+	public class GlandRecord
+	{
+	}
+}
