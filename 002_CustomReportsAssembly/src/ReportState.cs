@@ -58,83 +58,83 @@ public static class ReportState
     #region Report name
 
     /// <summary>
-    /// Each value has a getter and setter as overloads of the same name; values are null until
+    /// Each value is a property with a getter and a setter; values are null until
     /// first set.
     /// </summary>
-    public static string ActiveReportName()
+    public static string ActiveReportName
     {
-        return ReportState._activeReportName;
-
-    }
-
-    public static void ActiveReportName(string oTable)
-    {
-        ReportState._activeReportName = oTable;
-
+        get
+        {
+            return ReportState._activeReportName;
+        }
+        set
+        {
+            ReportState._activeReportName = value;
+        }
     }
 
     #endregion
 
     #region Report path
 
-    public static string ActiveReportPath()
+    public static string ActiveReportPath
     {
-        return ReportState._activeReportPath;
-
-    }
-
-    public static void ActiveReportPath(string oTable)
-    {
-        ReportState._activeReportPath = oTable;
-
+        get
+        {
+            return ReportState._activeReportPath;
+        }
+        set
+        {
+            ReportState._activeReportPath = value;
+        }
     }
 
     #endregion
 
     #region Filter
 
-    public static string ActiveFilter()
+    public static string ActiveFilter
     {
-        return ReportState._activeFilter;
-
-    }
-
-    public static void ActiveFilter(string oTable)
-    {
-        ReportState._activeFilter = oTable;
-
+        get
+        {
+            return ReportState._activeFilter;
+        }
+        set
+        {
+            ReportState._activeFilter = value;
+        }
     }
 
     #endregion
 
     #region Main Data Set
 
-    public static DataSet MainDataSet()
+    public static DataSet MainDataSet
     {
-        return ReportState._mainDataSet;
-
-    }
-
-    public static void MainDataSet(DataSet oTable)
-    {
-        ReportState._mainDataSet = oTable;
-
+        get
+        {
+            return ReportState._mainDataSet;
+        }
+        set
+        {
+            ReportState._mainDataSet = value;
+        }
     }
 
     #endregion
 
     #region Lookup Data Set
 
-    public static DataSet LookupDataSet()
+    public static DataSet LookupDataSet
     {
-        return ReportState._lookupDataSet;
-
-    }
-
-    public static void LookupDataSet(DataSet oTable)
-    {
-        ReportState._lookupDataSet = oTable;
-
+        get
+        {
+            return ReportState._lookupDataSet;
+        }
+        set
+        {
+            ReportState._lookupDataSet = value;
+        }
     }
 
     #endregion

@@ -640,7 +640,7 @@ using System.Drawing;
 	     */
 		private void SelectTemplate_Load(object sender, System.EventArgs e)
 		{
-            PopulateTemplates(ReportState.TemplatesDirectory);
+            PopulateTemplates(ReportState.TemplatesDirectory());
 		}
 
 		/*

@@ -20,7 +20,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void Label(string value) {
-                this[this.cableTable.GetExternalImpedanceZeOhmsColumn()] = value;
+                this[this.cableTable.ExternalImpedanceZeOhmsColumn()] = value;
             }
  
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -33,7 +33,7 @@ namespace CustomReportsAssembly {
                 // test the column with IsNull first rather than catch.
                 try
                 {
-                    return ((string)(this[this.cableTable.GetZsOhmsColumn()]));
+                    return ((string)(this[this.cableTable.ZsOhmsColumn()]));
                 }
                 catch (global::System.InvalidCastException e)
                 {
@@ -52,7 +52,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void ZsOhms(string value) {
-                this[this.cableTable.GetZsOhmsColumn()] = value;
+                this[this.cableTable.ZsOhmsColumn()] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -63,7 +63,7 @@ namespace CustomReportsAssembly {
                 // as null or an empty string.
                 try
                 {
-                    return ((string)(this[this.cableTable.GetMaxZsForDeviceOhmsColumn()]));
+                    return ((string)(this[this.cableTable.MaxZsForDeviceOhmsColumn()]));
                 }
                 catch (global::System.InvalidCastException e)
                 {
@@ -78,7 +78,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void MaxZsForDeviceOhms(string value) {
-                this[this.cableTable.GetMaxZsForDeviceOhmsColumn()] = value;
+                this[this.cableTable.MaxZsForDeviceOhmsColumn()] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -89,7 +89,7 @@ namespace CustomReportsAssembly {
                 // belongs to the caller, and an empty cell throws StrongTypingException.
                 try
                 {
-                    return ((string)(this[this.cableTable.GetEarthFaultCurrentKaColumn()]));
+                    return ((string)(this[this.cableTable.EarthFaultCurrentKaColumn()]));
                 }
                 catch (global::System.InvalidCastException e)
                 {
@@ -100,7 +100,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void EarthFaultCurrentKa(string value) {
-                this[this.cableTable.GetEarthFaultCurrentKaColumn()] = value;
+                this[this.cableTable.EarthFaultCurrentKaColumn()] = value;
             }
             
             /// <summary>
@@ -113,7 +113,7 @@ namespace CustomReportsAssembly {
             {
                 try
                 {
-                    return ((string)(this[this.cableTable.GetMaxDisconnectionTimeSColumn()]));
+                    return ((string)(this[this.cableTable.MaxDisconnectionTimeSColumn()]));
                 }
                 catch (global::System.InvalidCastException e)
                 {
@@ -126,7 +126,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void MaxDisconnectionTimeS(string value) {
-                this[this.cableTable.GetMaxDisconnectionTimeSColumn()] = value;
+                this[this.cableTable.MaxDisconnectionTimeSColumn()] = value;
             }
             
             /// <summary>
@@ -138,7 +138,7 @@ namespace CustomReportsAssembly {
             public string DisconnectTimeFromCurveS() {
                 try
                 {
-                    return ((string)(this[this.cableTable.GetDisconnectTimeFromCurveSColumn()]));
+                    return ((string)(this[this.cableTable.DisconnectTimeFromCurveSColumn()]));
                 }
                 catch (global::System.InvalidCastException e)
                 {
@@ -149,7 +149,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void DisconnectTimeFromCurveS(string value) {
-                this[this.cableTable.GetDisconnectTimeFromCurveSColumn()] = value;
+                this[this.cableTable.DisconnectTimeFromCurveSColumn()] = value;
             }
             
             /// <summary>
@@ -160,7 +160,7 @@ namespace CustomReportsAssembly {
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string SourceEndPhaseFaultMaxKa() {
                 try {
-                    return ((string)(this[this.cableTable.GetSourceEndPhaseFaultMaxKaColumn()]));
+                    return ((string)(this[this.cableTable.SourceEndPhaseFaultMaxKaColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Source End Phase Fault Max (kA)\' in table \'Cable\' is DBNull.", e);
@@ -170,14 +170,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void SourceEndPhaseFaultMaxKa(string value) {
-                this[this.cableTable.GetSourceEndPhaseFaultMaxKaColumn()] = value;
+                this[this.cableTable.SourceEndPhaseFaultMaxKaColumn()] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string SourceEndPhaseFaultMinKa() {
                 try {
-                    return ((string)(this[this.cableTable.GetSourceEndPhaseFaultMinKaColumn()]));
+                    return ((string)(this[this.cableTable.SourceEndPhaseFaultMinKaColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Source End Phase Fault Min (kA)\' in table \'Cable\' is DBNull.", e);
@@ -187,14 +187,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void SourceEndPhaseFaultMinKa(string value) {
-                this[this.cableTable.GetSourceEndPhaseFaultMinKaColumn()] = value;
+                this[this.cableTable.SourceEndPhaseFaultMinKaColumn()] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string LoadEndPhaseFaultMaxKa() {
                 try {
-                    return ((string)(this[this.cableTable.GetLoadEndPhaseFaultMaxKaColumn()]));
+                    return ((string)(this[this.cableTable.LoadEndPhaseFaultMaxKaColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Load End Phase Fault Max (kA)\' in table \'Cable\' is DBNull.", e);
@@ -204,14 +204,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void LoadEndPhaseFaultMaxKa(string value) {
-                this[this.cableTable.GetLoadEndPhaseFaultMaxKaColumn()] = value;
+                this[this.cableTable.LoadEndPhaseFaultMaxKaColumn()] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string LoadEndPhaseFaultMinKa() {
                 try {
-                    return ((string)(this[this.cableTable.GetLoadEndPhaseFaultMinKaColumn()]));
+                    return ((string)(this[this.cableTable.LoadEndPhaseFaultMinKaColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Load End Phase Fault Min (kA)\' in table \'Cable\' is DBNull.", e);
@@ -221,7 +221,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void LoadEndPhaseFaultMinKa(string value) {
-                this[this.cableTable.GetLoadEndPhaseFaultMinKaColumn()] = value;
+                this[this.cableTable.LoadEndPhaseFaultMinKaColumn()] = value;
             }
             
             /// <summary>
@@ -232,7 +232,7 @@ namespace CustomReportsAssembly {
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string CableK2S2() {
                 try {
-                    return ((string)(this[this.cableTable.GetCableK2S2Column()]));
+                    return ((string)(this[this.cableTable.CableK2S2Column()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Cable K2S2\' in table \'Cable\' is DBNull.", e);
@@ -242,7 +242,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void CableK2S2(string value) {
-                this[this.cableTable.GetCableK2S2Column()] = value;
+                this[this.cableTable.CableK2S2Column()] = value;
             }
             
             /// <summary>
@@ -253,7 +253,7 @@ namespace CustomReportsAssembly {
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string DeviceI2t() {
                 try {
-                    return ((string)(this[this.cableTable.GetDeviceI2tColumn()]));
+                    return ((string)(this[this.cableTable.DeviceI2tColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Device I2t\' in table \'Cable\' is DBNull.", e);
@@ -263,7 +263,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void DeviceI2t(string value) {
-                this[this.cableTable.GetDeviceI2tColumn()] = value;
+                this[this.cableTable.DeviceI2tColumn()] = value;
             }
             
             /// <summary>
@@ -274,7 +274,7 @@ namespace CustomReportsAssembly {
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string DisconnectTime() {
                 try {
-                    return ((string)(this[this.cableTable.GetDisconnectTimeColumn()]));
+                    return ((string)(this[this.cableTable.DisconnectTimeColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Disconnect Time\' in table \'Cable\' is DBNull.", e);
@@ -284,14 +284,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void DisconnectTime(string value) {
-                this[this.cableTable.GetDisconnectTimeColumn()] = value;
+                this[this.cableTable.DisconnectTimeColumn()] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string Z1() {
                 try {
-                    return ((string)(this[this.cableTable.GetZ1Column()]));
+                    return ((string)(this[this.cableTable.Z1Column()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Z1\' in table \'Cable\' is DBNull.", e);
@@ -301,7 +301,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void Z1(string value) {
-                this[this.cableTable.GetZ1Column()] = value;
+                this[this.cableTable.Z1Column()] = value;
             }
             
             /// <summary>
@@ -312,7 +312,7 @@ namespace CustomReportsAssembly {
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string HvFaultLevelDetails() {
                 try {
-                    return ((string)(this[this.cableTable.GetHvFaultLevelDetailsColumn()]));
+                    return ((string)(this[this.cableTable.HvFaultLevelDetailsColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'HV Fault Level Details\' in table \'Cable\' is DBNull.", e);
@@ -322,7 +322,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void HvFaultLevelDetails(string value) {
-                this[this.cableTable.GetHvFaultLevelDetailsColumn()] = value;
+                this[this.cableTable.HvFaultLevelDetailsColumn()] = value;
             }
             
             /// <summary>
@@ -333,7 +333,7 @@ namespace CustomReportsAssembly {
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string Id() {
                 try {
-                    return ((string)(this[this.cableTable.GetIdColumn()]));
+                    return ((string)(this[this.cableTable.IdColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'Cable\' is DBNull.", e);
@@ -343,14 +343,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void Id(string value) {
-                this[this.cableTable.GetIdColumn()] = value;
+                this[this.cableTable.IdColumn()] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string SourceId() {
                 try {
-                    return ((string)(this[this.cableTable.GetSourceIdColumn()]));
+                    return ((string)(this[this.cableTable.SourceIdColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Source ID\' in table \'Cable\' is DBNull.", e);
@@ -360,14 +360,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void SourceId(string value) {
-                this[this.cableTable.GetSourceIdColumn()] = value;
+                this[this.cableTable.SourceIdColumn()] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string DestinationId() {
                 try {
-                    return ((string)(this[this.cableTable.GetDestinationIdColumn()]));
+                    return ((string)(this[this.cableTable.DestinationIdColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Destination ID\' in table \'Cable\' is DBNull.", e);
@@ -377,7 +377,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void DestinationId(string value) {
-                this[this.cableTable.GetDestinationIdColumn()] = value;
+                this[this.cableTable.DestinationIdColumn()] = value;
             }
             
             /// <summary>
@@ -388,7 +388,7 @@ namespace CustomReportsAssembly {
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string EntityId() {
                 try {
-                    return ((string)(this[this.cableTable.GetEntityIdColumn()]));
+                    return ((string)(this[this.cableTable.EntityIdColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'EntityId\' in table \'Cable\' is DBNull.", e);
@@ -398,7 +398,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void EntityId(string value) {
-                this[this.cableTable.GetEntityIdColumn()] = value;
+                this[this.cableTable.EntityIdColumn()] = value;
             }
             
             /// <summary>
@@ -409,7 +409,7 @@ namespace CustomReportsAssembly {
             [global::System.Runtime.CompilerServices.SpecialName()]
             public string MaterialVolume() {
                 try {
-                    return ((string)(this[this.cableTable.GetMaterialVolumeColumn()]));
+                    return ((string)(this[this.cableTable.MaterialVolumeColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Material Volume\' in table \'Cable\' is DBNull.", e);
@@ -419,7 +419,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
             public void MaterialVolume(string value) {
-                this[this.cableTable.GetMaterialVolumeColumn()] = value;
+                this[this.cableTable.MaterialVolumeColumn()] = value;
             }
             
             /// <summary>

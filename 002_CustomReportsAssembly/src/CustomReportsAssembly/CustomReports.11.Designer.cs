@@ -19,757 +19,757 @@ namespace CustomReportsAssembly {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn01Null() {
-                this[this.cableTable.MsvdMaxDiversifiedLoadPowerFactorColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdMaxDiversifiedLoadPowerFactorColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn01Null() {
-                return this.IsNull(this.cableTable.VoltDropL1PhaseColumn);
+                return this.IsNull(this.cableTable.VoltDropL1PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn02Null() {
-                this[this.cableTable.VoltDropL1PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.VoltDropL1PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn02Null() {
-                return this.IsNull(this.cableTable.VoltDropL2PhaseColumn);
+                return this.IsNull(this.cableTable.VoltDropL2PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn03Null() {
-                this[this.cableTable.VoltDropL2PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.VoltDropL2PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn03Null() {
-                return this.IsNull(this.cableTable.VoltDropL3PhaseColumn);
+                return this.IsNull(this.cableTable.VoltDropL3PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn04Null() {
-                this[this.cableTable.VoltDropL3PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.VoltDropL3PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn04Null() {
-                return this.IsNull(this.cableTable.NeutralVoltDropColumn);
+                return this.IsNull(this.cableTable.NeutralVoltDropColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn05Null() {
-                this[this.cableTable.NeutralVoltDropColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.NeutralVoltDropColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn05Null() {
-                return this.IsNull(this.cableTable.VoltDropFromSourceL1PhaseColumn);
+                return this.IsNull(this.cableTable.VoltDropFromSourceL1PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn06Null() {
-                this[this.cableTable.VoltDropFromSourceL1PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.VoltDropFromSourceL1PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn06Null() {
-                return this.IsNull(this.cableTable.VoltDropFromSourceL2PhaseColumn);
+                return this.IsNull(this.cableTable.VoltDropFromSourceL2PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn07Null() {
-                this[this.cableTable.VoltDropFromSourceL2PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.VoltDropFromSourceL2PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn07Null() {
-                return this.IsNull(this.cableTable.VoltDropFromSourceL3PhaseColumn);
+                return this.IsNull(this.cableTable.VoltDropFromSourceL3PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn08Null() {
-                this[this.cableTable.VoltDropFromSourceL3PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.VoltDropFromSourceL3PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn08Null() {
-                return this.IsNull(this.cableTable.NeutralVoltDropFromSourceColumn);
+                return this.IsNull(this.cableTable.NeutralVoltDropFromSourceColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn09Null() {
-                this[this.cableTable.NeutralVoltDropFromSourceColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.NeutralVoltDropFromSourceColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn09Null() {
-                return this.IsNull(this.cableTable.AllocatedVoltDropL1PhaseColumn);
+                return this.IsNull(this.cableTable.AllocatedVoltDropL1PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn10Null() {
-                this[this.cableTable.AllocatedVoltDropL1PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.AllocatedVoltDropL1PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn10Null() {
-                return this.IsNull(this.cableTable.AllocatedVoltDropL2PhaseColumn);
+                return this.IsNull(this.cableTable.AllocatedVoltDropL2PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn11Null() {
-                this[this.cableTable.AllocatedVoltDropL2PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.AllocatedVoltDropL2PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn11Null() {
-                return this.IsNull(this.cableTable.AllocatedVoltDropL3PhaseColumn);
+                return this.IsNull(this.cableTable.AllocatedVoltDropL3PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn12Null() {
-                this[this.cableTable.AllocatedVoltDropL3PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.AllocatedVoltDropL3PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn12Null() {
-                return this.IsNull(this.cableTable.AllocatedVoltDropNPhaseColumn);
+                return this.IsNull(this.cableTable.AllocatedVoltDropNPhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn13Null() {
-                this[this.cableTable.AllocatedVoltDropNPhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.AllocatedVoltDropNPhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn13Null() {
-                return this.IsNull(this.cableTable.TotalVoltDropColumn);
+                return this.IsNull(this.cableTable.TotalVoltDropColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn14Null() {
-                this[this.cableTable.TotalVoltDropColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.TotalVoltDropColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn14Null() {
-                return this.IsNull(this.cableTable.MaxPhaseVoltDropColumn);
+                return this.IsNull(this.cableTable.MaxPhaseVoltDropColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn15Null() {
-                this[this.cableTable.MaxPhaseVoltDropColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MaxPhaseVoltDropColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn15Null() {
-                return this.IsNull(this.cableTable.MaxPhaseVoltDropSecondaryColumn);
+                return this.IsNull(this.cableTable.MaxPhaseVoltDropSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn16Null() {
-                this[this.cableTable.MaxPhaseVoltDropSecondaryColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MaxPhaseVoltDropSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn16Null() {
-                return this.IsNull(this.cableTable.MsvdVoltDropL1PhaseColumn);
+                return this.IsNull(this.cableTable.MsvdVoltDropL1PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn17Null() {
-                this[this.cableTable.MsvdVoltDropL1PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdVoltDropL1PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn17Null() {
-                return this.IsNull(this.cableTable.MsvdVoltDropL1PhaseSecondaryColumn);
+                return this.IsNull(this.cableTable.MsvdVoltDropL1PhaseSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn18Null() {
-                this[this.cableTable.MsvdVoltDropL1PhaseSecondaryColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdVoltDropL1PhaseSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn18Null() {
-                return this.IsNull(this.cableTable.MsvdVoltDropL2PhaseColumn);
+                return this.IsNull(this.cableTable.MsvdVoltDropL2PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn19Null() {
-                this[this.cableTable.MsvdVoltDropL2PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdVoltDropL2PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn19Null() {
-                return this.IsNull(this.cableTable.MsvdVoltDropL2PhaseSecondaryColumn);
+                return this.IsNull(this.cableTable.MsvdVoltDropL2PhaseSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn20Null() {
-                this[this.cableTable.MsvdVoltDropL2PhaseSecondaryColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdVoltDropL2PhaseSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn20Null() {
-                return this.IsNull(this.cableTable.MsvdVoltDropL3PhaseColumn);
+                return this.IsNull(this.cableTable.MsvdVoltDropL3PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn21Null() {
-                this[this.cableTable.MsvdVoltDropL3PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdVoltDropL3PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn21Null() {
-                return this.IsNull(this.cableTable.MsvdVoltDropL3PhaseSecondaryColumn);
+                return this.IsNull(this.cableTable.MsvdVoltDropL3PhaseSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn22Null() {
-                this[this.cableTable.MsvdVoltDropL3PhaseSecondaryColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdVoltDropL3PhaseSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn22Null() {
-                return this.IsNull(this.cableTable.MsvdMaxVoltDropColumn);
+                return this.IsNull(this.cableTable.MsvdMaxVoltDropColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn23Null() {
-                this[this.cableTable.MsvdMaxVoltDropColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdMaxVoltDropColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn23Null() {
-                return this.IsNull(this.cableTable.MsvdMaxVoltDropSecondaryColumn);
+                return this.IsNull(this.cableTable.MsvdMaxVoltDropSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn24Null() {
-                this[this.cableTable.MsvdMaxVoltDropSecondaryColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdMaxVoltDropSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn24Null() {
-                return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL1PhaseColumn);
+                return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL1PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn25Null() {
-                this[this.cableTable.MsvdVoltDropFromSourceL1PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdVoltDropFromSourceL1PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn25Null() {
-                return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL1PhaseSecondaryColumn);
+                return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL1PhaseSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn26Null() {
-                this[this.cableTable.MsvdVoltDropFromSourceL1PhaseSecondaryColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdVoltDropFromSourceL1PhaseSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn26Null() {
-                return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL2PhaseColumn);
+                return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL2PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn27Null() {
-                this[this.cableTable.MsvdVoltDropFromSourceL2PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdVoltDropFromSourceL2PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn27Null() {
-                return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL2PhaseSecondaryColumn);
+                return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL2PhaseSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn28Null() {
-                this[this.cableTable.MsvdVoltDropFromSourceL2PhaseSecondaryColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdVoltDropFromSourceL2PhaseSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn28Null() {
-                return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL3PhaseColumn);
+                return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL3PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn29Null() {
-                this[this.cableTable.MsvdVoltDropFromSourceL3PhaseColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdVoltDropFromSourceL3PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn29Null() {
-                return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL3PhaseSecondaryColumn);
+                return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL3PhaseSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn30Null() {
-                this[this.cableTable.MsvdVoltDropFromSourceL3PhaseSecondaryColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdVoltDropFromSourceL3PhaseSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn30Null() {
-                return this.IsNull(this.cableTable.MsvdMaxVoltDropFromSourceColumn);
+                return this.IsNull(this.cableTable.MsvdMaxVoltDropFromSourceColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn31Null() {
-                this[this.cableTable.MsvdMaxVoltDropFromSourceColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdMaxVoltDropFromSourceColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn31Null() {
-                return this.IsNull(this.cableTable.MsvdMaxVoltDropFromSourceSecondaryColumn);
+                return this.IsNull(this.cableTable.MsvdMaxVoltDropFromSourceSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn32Null() {
-                this[this.cableTable.MsvdMaxVoltDropFromSourceSecondaryColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MsvdMaxVoltDropFromSourceSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn32Null() {
-                return this.IsNull(this.cableTable.VoltDropL1Phase1Column);
+                return this.IsNull(this.cableTable.VoltDropL1Phase1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn33Null() {
-                this[this.cableTable.VoltDropL1Phase1Column] = global::System.Convert.DBNull;
+                this[this.cableTable.VoltDropL1Phase1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn33Null() {
-                return this.IsNull(this.cableTable.VoltDropL2Phase1Column);
+                return this.IsNull(this.cableTable.VoltDropL2Phase1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn34Null() {
-                this[this.cableTable.VoltDropL2Phase1Column] = global::System.Convert.DBNull;
+                this[this.cableTable.VoltDropL2Phase1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn34Null() {
-                return this.IsNull(this.cableTable.VoltDropL3Phase1Column);
+                return this.IsNull(this.cableTable.VoltDropL3Phase1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn35Null() {
-                this[this.cableTable.VoltDropL3Phase1Column] = global::System.Convert.DBNull;
+                this[this.cableTable.VoltDropL3Phase1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn35Null() {
-                return this.IsNull(this.cableTable.GetVoltDropFromSourceL1Phase1Column);
+                return this.IsNull(this.cableTable.VoltDropFromSourceL1Phase1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn36Null() {
-                this[this.cableTable.GetVoltDropFromSourceL1Phase1Column] = global::System.Convert.DBNull;
+                this[this.cableTable.VoltDropFromSourceL1Phase1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn36Null() {
-                return this.IsNull(this.cableTable.GetVoltDropFromSourceL2Phase1Column);
+                return this.IsNull(this.cableTable.VoltDropFromSourceL2Phase1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn37Null() {
-                this[this.cableTable.GetVoltDropFromSourceL2Phase1Column] = global::System.Convert.DBNull;
+                this[this.cableTable.VoltDropFromSourceL2Phase1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn37Null() {
-                return this.IsNull(this.cableTable.GetVoltDropFromSourceL3Phase1Column);
+                return this.IsNull(this.cableTable.VoltDropFromSourceL3Phase1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn38Null() {
-                this[this.cableTable.GetVoltDropFromSourceL3Phase1Column] = global::System.Convert.DBNull;
+                this[this.cableTable.VoltDropFromSourceL3Phase1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn38Null() {
-                return this.IsNull(this.cableTable.GetOverallDeratingFactorColumn);
+                return this.IsNull(this.cableTable.OverallDeratingFactorColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn39Null() {
-                this[this.cableTable.GetOverallDeratingFactorColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.OverallDeratingFactorColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn39Null() {
-                return this.IsNull(this.cableTable.GetActualRatingItColumn);
+                return this.IsNull(this.cableTable.ActualRatingItColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn40Null() {
-                this[this.cableTable.GetActualRatingItColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.ActualRatingItColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn40Null() {
-                return this.IsNull(this.cableTable.GetCpdTypeColumn);
+                return this.IsNull(this.cableTable.CpdTypeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn41Null() {
-                this[this.cableTable.GetCpdTypeColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.CpdTypeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn41Null() {
-                return this.IsNull(this.cableTable.GetDeratingForAmbientAirTempCaColumn);
+                return this.IsNull(this.cableTable.DeratingForAmbientAirTempCaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn42Null() {
-                this[this.cableTable.GetDeratingForAmbientAirTempCaColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DeratingForAmbientAirTempCaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn42Null() {
-                return this.IsNull(this.cableTable.GetDeratingForGroupingCgColumn);
+                return this.IsNull(this.cableTable.DeratingForGroupingCgColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn43Null() {
-                this[this.cableTable.GetDeratingForGroupingCgColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DeratingForGroupingCgColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn43Null() {
-                return this.IsNull(this.cableTable.GetPdCorrectionFactorCpColumn);
+                return this.IsNull(this.cableTable.PdCorrectionFactorCpColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn44Null() {
-                this[this.cableTable.GetPdCorrectionFactorCpColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.PdCorrectionFactorCpColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn44Null() {
-                return this.IsNull(this.cableTable.GetDeratingForGroupingBuriedMethodsCggColumn);
+                return this.IsNull(this.cableTable.DeratingForGroupingBuriedMethodsCggColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn45Null() {
-                this[this.cableTable.GetDeratingForGroupingBuriedMethodsCggColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DeratingForGroupingBuriedMethodsCggColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn45Null() {
-                return this.IsNull(this.cableTable.GetDeratingForDepthOfLayCdgColumn);
+                return this.IsNull(this.cableTable.DeratingForDepthOfLayCdgColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn46Null() {
-                this[this.cableTable.GetDeratingForDepthOfLayCdgColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DeratingForDepthOfLayCdgColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn46Null() {
-                return this.IsNull(this.cableTable.GetDeratingForSoilResistivityCrgColumn);
+                return this.IsNull(this.cableTable.DeratingForSoilResistivityCrgColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn47Null() {
-                this[this.cableTable.GetDeratingForSoilResistivityCrgColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DeratingForSoilResistivityCrgColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn47Null() {
-                return this.IsNull(this.cableTable.GetDeratingForGroundTempCtgColumn);
+                return this.IsNull(this.cableTable.DeratingForGroundTempCtgColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn48Null() {
-                this[this.cableTable.GetDeratingForGroundTempCtgColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DeratingForGroundTempCtgColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn48Null() {
-                return this.IsNull(this.cableTable.GetDeratingForHarmonicCurrentChColumn);
+                return this.IsNull(this.cableTable.DeratingForHarmonicCurrentChColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn49Null() {
-                this[this.cableTable.GetDeratingForHarmonicCurrentChColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DeratingForHarmonicCurrentChColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn49Null() {
-                return this.IsNull(this.cableTable.GetDeratingForThermalInsulationCiColumn);
+                return this.IsNull(this.cableTable.DeratingForThermalInsulationCiColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn50Null() {
-                this[this.cableTable.GetDeratingForThermalInsulationCiColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DeratingForThermalInsulationCiColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn50Null() {
-                return this.IsNull(this.cableTable.GetDesignCurrentIbAColumn);
+                return this.IsNull(this.cableTable.DesignCurrentIbAColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn51Null() {
-                this[this.cableTable.GetDesignCurrentIbAColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DesignCurrentIbAColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn51Null() {
-                return this.IsNull(this.cableTable.GetMinCableCapacityIzColumn);
+                return this.IsNull(this.cableTable.MinCableCapacityIzColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn52Null() {
-                this[this.cableTable.GetMinCableCapacityIzColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MinCableCapacityIzColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn52Null() {
-                return this.IsNull(this.cableTable.GetTotalNeutralCurrentAColumn);
+                return this.IsNull(this.cableTable.TotalNeutralCurrentAColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn53Null() {
-                this[this.cableTable.GetTotalNeutralCurrentAColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.TotalNeutralCurrentAColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn53Null() {
-                return this.IsNull(this.cableTable.GetThirdHarmonicAColumn);
+                return this.IsNull(this.cableTable.ThirdHarmonicAColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn54Null() {
-                this[this.cableTable.GetThirdHarmonicAColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.ThirdHarmonicAColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn54Null() {
-                return this.IsNull(this.cableTable.GetPhaseConductorImpedanceZ1OhmsColumn);
+                return this.IsNull(this.cableTable.PhaseConductorImpedanceZ1OhmsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn55Null() {
-                this[this.cableTable.GetPhaseConductorImpedanceZ1OhmsColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.PhaseConductorImpedanceZ1OhmsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn55Null() {
-                return this.IsNull(this.cableTable.GetCpcImpedanceZ2OhmsColumn);
+                return this.IsNull(this.cableTable.CpcImpedanceZ2OhmsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn56Null() {
-                this[this.cableTable.GetCpcImpedanceZ2OhmsColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.CpcImpedanceZ2OhmsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn56Null() {
-                return this.IsNull(this.cableTable.GetExternalImpedanceZeOhmsColumn);
+                return this.IsNull(this.cableTable.ExternalImpedanceZeOhmsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn57Null() {
-                this[this.cableTable.GetExternalImpedanceZeOhmsColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.ExternalImpedanceZeOhmsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn57Null() {
-                return this.IsNull(this.cableTable.GetZsOhmsColumn);
+                return this.IsNull(this.cableTable.ZsOhmsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn58Null() {
-                this[this.cableTable.GetZsOhmsColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.ZsOhmsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn58Null() {
-                return this.IsNull(this.cableTable.GetMaxZsForDeviceOhmsColumn);
+                return this.IsNull(this.cableTable.MaxZsForDeviceOhmsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn59Null() {
-                this[this.cableTable.GetMaxZsForDeviceOhmsColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MaxZsForDeviceOhmsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn59Null() {
-                return this.IsNull(this.cableTable.GetEarthFaultCurrentKaColumn);
+                return this.IsNull(this.cableTable.EarthFaultCurrentKaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn60Null() {
-                this[this.cableTable.GetEarthFaultCurrentKaColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.EarthFaultCurrentKaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn60Null() {
-                return this.IsNull(this.cableTable.GetMaxDisconnectionTimeSColumn);
+                return this.IsNull(this.cableTable.MaxDisconnectionTimeSColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn61Null() {
-                this[this.cableTable.GetMaxDisconnectionTimeSColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MaxDisconnectionTimeSColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn61Null() {
-                return this.IsNull(this.cableTable.GetDisconnectTimeFromCurveSColumn);
+                return this.IsNull(this.cableTable.DisconnectTimeFromCurveSColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn62Null() {
-                this[this.cableTable.GetDisconnectTimeFromCurveSColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DisconnectTimeFromCurveSColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn62Null() {
-                return this.IsNull(this.cableTable.GetSourceEndPhaseFaultMaxKaColumn);
+                return this.IsNull(this.cableTable.SourceEndPhaseFaultMaxKaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn63Null() {
-                this[this.cableTable.GetSourceEndPhaseFaultMaxKaColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.SourceEndPhaseFaultMaxKaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn63Null() {
-                return this.IsNull(this.cableTable.GetSourceEndPhaseFaultMinKaColumn);
+                return this.IsNull(this.cableTable.SourceEndPhaseFaultMinKaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn64Null() {
-                this[this.cableTable.GetSourceEndPhaseFaultMinKaColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.SourceEndPhaseFaultMinKaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn64Null() {
-                return this.IsNull(this.cableTable.GetLoadEndPhaseFaultMaxKaColumn);
+                return this.IsNull(this.cableTable.LoadEndPhaseFaultMaxKaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn65Null() {
-                this[this.cableTable.GetLoadEndPhaseFaultMaxKaColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.LoadEndPhaseFaultMaxKaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn65Null() {
-                return this.IsNull(this.cableTable.GetLoadEndPhaseFaultMinKaColumn);
+                return this.IsNull(this.cableTable.LoadEndPhaseFaultMinKaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn66Null() {
-                this[this.cableTable.GetLoadEndPhaseFaultMinKaColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.LoadEndPhaseFaultMinKaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn66Null() {
-                return this.IsNull(this.cableTable.GetCableK2S2Column);
+                return this.IsNull(this.cableTable.CableK2S2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn67Null() {
-                this[this.cableTable.GetCableK2S2Column] = global::System.Convert.DBNull;
+                this[this.cableTable.CableK2S2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn67Null() {
-                return this.IsNull(this.cableTable.GetDeviceI2tColumn);
+                return this.IsNull(this.cableTable.DeviceI2tColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn68Null() {
-                this[this.cableTable.GetDeviceI2tColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DeviceI2tColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn68Null() {
-                return this.IsNull(this.cableTable.GetDisconnectTimeColumn);
+                return this.IsNull(this.cableTable.DisconnectTimeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn69Null() {
-                this[this.cableTable.GetDisconnectTimeColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DisconnectTimeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn69Null() {
-                return this.IsNull(this.cableTable.GetZ1Column);
+                return this.IsNull(this.cableTable.Z1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn70Null() {
-                this[this.cableTable.GetZ1Column] = global::System.Convert.DBNull;
+                this[this.cableTable.Z1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn70Null() {
-                return this.IsNull(this.cableTable.GetHvFaultLevelDetailsColumn);
+                return this.IsNull(this.cableTable.HvFaultLevelDetailsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn71Null() {
-                this[this.cableTable.GetHvFaultLevelDetailsColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.HvFaultLevelDetailsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn71Null() {
-                return this.IsNull(this.cableTable.GetIdColumn);
+                return this.IsNull(this.cableTable.IdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn72Null() {
-                this[this.cableTable.GetIdColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.IdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn72Null() {
-                return this.IsNull(this.cableTable.GetSourceIdColumn);
+                return this.IsNull(this.cableTable.SourceIdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn73Null() {
-                this[this.cableTable.GetSourceIdColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.SourceIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn73Null() {
-                return this.IsNull(this.cableTable.GetDestinationIdColumn);
+                return this.IsNull(this.cableTable.DestinationIdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn74Null() {
-                this[this.cableTable.GetDestinationIdColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.DestinationIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn74Null() {
-                return this.IsNull(this.cableTable.GetEntityIdColumn);
+                return this.IsNull(this.cableTable.EntityIdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn75Null() {
-                this[this.cableTable.GetEntityIdColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.EntityIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumn75Null() {
-                return this.IsNull(this.cableTable.GetMaterialVolumeColumn);
+                return this.IsNull(this.cableTable.MaterialVolumeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumn76Null() {
-                this[this.cableTable.GetMaterialVolumeColumn] = global::System.Convert.DBNull;
+                this[this.cableTable.MaterialVolumeColumn()] = global::System.Convert.DBNull;
             }
         }
         

@@ -479,7 +479,7 @@ namespace CustomReportsAssembly {
             }
             
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-            public string DiversifiedLoadPowerFactorL1Phase {
+            public string MsvdDiversifiedLoadPowerFactorL1Phase {
                 get {
                     try {
                         return ((string)(this[this.cableLoadTable.MsvdDiversifiedLoadPowerFactorL1PhaseColumn]));
@@ -495,7 +495,7 @@ namespace CustomReportsAssembly {
             }
             
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-            public string DiversifiedLoadPowerFactorL2Phase {
+            public string MsvdDiversifiedLoadPowerFactorL2Phase {
                 get {
                     try {
                         return ((string)(this[this.cableLoadTable.MsvdDiversifiedLoadPowerFactorL2PhaseColumn]));
@@ -511,7 +511,7 @@ namespace CustomReportsAssembly {
             }
             
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-            public string DiversifiedLoadPowerFactorL3Phase {
+            public string MsvdDiversifiedLoadPowerFactorL3Phase {
                 get {
                     try {
                         return ((string)(this[this.cableLoadTable.MsvdDiversifiedLoadPowerFactorL3PhaseColumn]));

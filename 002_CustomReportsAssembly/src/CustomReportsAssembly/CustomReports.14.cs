@@ -632,7 +632,7 @@ namespace CustomReportsAssembly {
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string Item() {
                 try {
-                    return ((string)(this[this.sourceTable.ItemColumn()]));
+                    return ((string)(this[this.sourceTable.ItemColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Item\' in table \'Source\' is DBNull.", e);
@@ -642,14 +642,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void Item(string value) {
-                this[this.sourceTable.ItemColumn()] = value;
+                this[this.sourceTable.ItemColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string Reference() {
                 try {
-                    return ((string)(this[this.sourceTable.ReferenceColumn()]));
+                    return ((string)(this[this.sourceTable.ReferenceColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'Source\' is DBNull.", e);
@@ -659,7 +659,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void Reference(string value) {
-                this[this.sourceTable.ReferenceColumn()] = value;
+                this[this.sourceTable.ReferenceColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -667,7 +667,7 @@ namespace CustomReportsAssembly {
             public string Type() {
                 // Read as free text with no check against a fixed set of source types.
                 try {
-                    return ((string)(this[this.sourceTable.TypeColumn()]));
+                    return ((string)(this[this.sourceTable.TypeColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Type\' in table \'Source\' is DBNull.", e);
@@ -677,7 +677,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void Type(string value) {
-                this[this.sourceTable.TypeColumn()] = value;
+                this[this.sourceTable.TypeColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -686,7 +686,7 @@ namespace CustomReportsAssembly {
                 // Held as text rather than a bool, so any flag meaning depends on the text the
                 // caller wrote.
                 try {
-                    return ((string)(this[this.sourceTable.ActiveSupplyColumn()]));
+                    return ((string)(this[this.sourceTable.ActiveSupplyColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Active Supply\' in table \'Source\' is DBNull.", e);
@@ -696,14 +696,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void ActiveSupply(string value) {
-                this[this.sourceTable.ActiveSupplyColumn()] = value;
+                this[this.sourceTable.ActiveSupplyColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string ConnectedTo() {
                 try {
-                    return ((string)(this[this.sourceTable.ConnectedToColumn()]));
+                    return ((string)(this[this.sourceTable.ConnectedToColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Connected To\' in table \'Source\' is DBNull.", e);
@@ -713,14 +713,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void ConnectedTo(string value) {
-                this[this.sourceTable.ConnectedToColumn()] = value;
+                this[this.sourceTable.ConnectedToColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string Comments() {
                 try {
-                    return ((string)(this[this.sourceTable.CommentsColumn()]));
+                    return ((string)(this[this.sourceTable.CommentsColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Comments\' in table \'Source\' is DBNull.", e);
@@ -730,14 +730,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void Comments(string value) {
-                this[this.sourceTable.CommentsColumn()] = value;
+                this[this.sourceTable.CommentsColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string SecondaryRatingA() {
                 try {
-                    return ((string)(this[this.sourceTable.SecondaryRatingAColumn()]));
+                    return ((string)(this[this.sourceTable.SecondaryRatingAColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Secondary Rating (A)\' in table \'Source\' is DBNull.", e);
@@ -747,14 +747,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void SecondaryRatingA(string value) {
-                this[this.sourceTable.SecondaryRatingAColumn()] = value;
+                this[this.sourceTable.SecondaryRatingAColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string SecondaryLoadA() {
                 try {
-                    return ((string)(this[this.sourceTable.SecondaryLoadAColumn()]));
+                    return ((string)(this[this.sourceTable.SecondaryLoadAColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Secondary Load (A)\' in table \'Source\' is DBNull.", e);
@@ -764,14 +764,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void SecondaryLoadA(string value) {
-                this[this.sourceTable.SecondaryLoadAColumn()] = value;
+                this[this.sourceTable.SecondaryLoadAColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string PrimaryRatingA() {
                 try {
-                    return ((string)(this[this.sourceTable.PrimaryRatingAColumn()]));
+                    return ((string)(this[this.sourceTable.PrimaryRatingAColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Primary Rating (A)\' in table \'Source\' is DBNull.", e);
@@ -781,14 +781,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void PrimaryRatingA(string value) {
-                this[this.sourceTable.PrimaryRatingAColumn()] = value;
+                this[this.sourceTable.PrimaryRatingAColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string PrimaryLoadA() {
                 try {
-                    return ((string)(this[this.sourceTable.PrimaryLoadAColumn()]));
+                    return ((string)(this[this.sourceTable.PrimaryLoadAColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Primary Load (A)\' in table \'Source\' is DBNull.", e);
@@ -798,14 +798,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void PrimaryLoadA(string value) {
-                this[this.sourceTable.PrimaryLoadAColumn()] = value;
+                this[this.sourceTable.PrimaryLoadAColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string Name() {
                 try {
-                    return ((string)(this[this.sourceTable.NameColumn()]));
+                    return ((string)(this[this.sourceTable.NameColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Source\' is DBNull.", e);
@@ -815,14 +815,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void Name(string value) {
-                this[this.sourceTable.NameColumn()] = value;
+                this[this.sourceTable.NameColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string PrimaryVoltage3Phase() {
                 try {
-                    return ((string)(this[this.sourceTable.PrimaryVoltage3PhaseColumn()]));
+                    return ((string)(this[this.sourceTable.PrimaryVoltage3PhaseColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Primary Voltage 3 Phase\' in table \'Source\' is DBNull.", e);
@@ -832,14 +832,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void PrimaryVoltage3Phase(string value) {
-                this[this.sourceTable.PrimaryVoltage3PhaseColumn()] = value;
+                this[this.sourceTable.PrimaryVoltage3PhaseColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string PrimaryVoltage1Phase() {
                 try {
-                    return ((string)(this[this.sourceTable.PrimaryVoltage1PhaseColumn()]));
+                    return ((string)(this[this.sourceTable.PrimaryVoltage1PhaseColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Primary Voltage 1 Phase\' in table \'Source\' is DBNull.", e);
@@ -849,14 +849,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void PrimaryVoltage1Phase(string value) {
-                this[this.sourceTable.PrimaryVoltage1PhaseColumn()] = value;
+                this[this.sourceTable.PrimaryVoltage1PhaseColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string ThreePhaseVoltage() {
                 try {
-                    return ((string)(this[this.sourceTable.ThreePhaseVoltageColumn()]));
+                    return ((string)(this[this.sourceTable.ThreePhaseVoltageColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Three Phase Voltage\' in table \'Source\' is DBNull.", e);
@@ -866,14 +866,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void ThreePhaseVoltage(string value) {
-                this[this.sourceTable.ThreePhaseVoltageColumn()] = value;
+                this[this.sourceTable.ThreePhaseVoltageColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string SinglePhaseVoltage() {
                 try {
-                    return ((string)(this[this.sourceTable.SinglePhaseVoltageColumn()]));
+                    return ((string)(this[this.sourceTable.SinglePhaseVoltageColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Single Phase Voltage\' in table \'Source\' is DBNull.", e);
@@ -883,14 +883,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void SinglePhaseVoltage(string value) {
-                this[this.sourceTable.SinglePhaseVoltageColumn()] = value;
+                this[this.sourceTable.SinglePhaseVoltageColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string SubmainVoltDropSetting() {
                 try {
-                    return ((string)(this[this.sourceTable.SubmainVoltDropSettingColumn()]));
+                    return ((string)(this[this.sourceTable.SubmainVoltDropSettingColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Submain Volt Drop Setting (%)\' in table \'Source\' is DBNull" +
@@ -901,14 +901,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void SubmainVoltDropSetting(string value) {
-                this[this.sourceTable.SubmainVoltDropSettingColumn()] = value;
+                this[this.sourceTable.SubmainVoltDropSettingColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string VoltageDrop3PhaseV() {
                 try {
-                    return ((string)(this[this.sourceTable.VoltageDrop3PhaseVColumn()]));
+                    return ((string)(this[this.sourceTable.VoltageDrop3PhaseVColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Voltage Drop 3 Phase (V)\' in table \'Source\' is DBNull.", e);
@@ -918,14 +918,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void VoltageDrop3PhaseV(string value) {
-                this[this.sourceTable.VoltageDrop3PhaseVColumn()] = value;
+                this[this.sourceTable.VoltageDrop3PhaseVColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string VoltageDrop1PhaseV() {
                 try {
-                    return ((string)(this[this.sourceTable.VoltageDrop1PhaseVColumn()]));
+                    return ((string)(this[this.sourceTable.VoltageDrop1PhaseVColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Voltage Drop 1 Phase (V)\' in table \'Source\' is DBNull.", e);
@@ -935,14 +935,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void VoltageDrop1PhaseV(string value) {
-                this[this.sourceTable.VoltageDrop1PhaseVColumn()] = value;
+                this[this.sourceTable.VoltageDrop1PhaseVColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string PhaseFaultCurrentKA() {
                 try {
-                    return ((string)(this[this.sourceTable.PhaseFaultCurrentKAColumn()]));
+                    return ((string)(this[this.sourceTable.PhaseFaultCurrentKAColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Phase Fault Current (kA)\' in table \'Source\' is DBNull.", e);
@@ -952,14 +952,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void PhaseFaultCurrentKA(string value) {
-                this[this.sourceTable.PhaseFaultCurrentKAColumn()] = value;
+                this[this.sourceTable.PhaseFaultCurrentKAColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string PhaseXeOhms() {
                 try {
-                    return ((string)(this[this.sourceTable.PhaseXeOhmsColumn()]));
+                    return ((string)(this[this.sourceTable.PhaseXeOhmsColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Phase Xe (Ohms)\' in table \'Source\' is DBNull.", e);
@@ -969,14 +969,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void PhaseXeOhms(string value) {
-                this[this.sourceTable.PhaseXeOhmsColumn()] = value;
+                this[this.sourceTable.PhaseXeOhmsColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string PhaseReOhms() {
                 try {
-                    return ((string)(this[this.sourceTable.PhaseReOhmsColumn()]));
+                    return ((string)(this[this.sourceTable.PhaseReOhmsColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Phase Re (Ohms)\' in table \'Source\' is DBNull.", e);
@@ -986,14 +986,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void PhaseReOhms(string value) {
-                this[this.sourceTable.PhaseReOhmsColumn()] = value;
+                this[this.sourceTable.PhaseReOhmsColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string PhaseZeOhms() {
                 try {
-                    return ((string)(this[this.sourceTable.PhaseZeOhmsColumn()]));
+                    return ((string)(this[this.sourceTable.PhaseZeOhmsColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Phase Ze (Ohms)\' in table \'Source\' is DBNull.", e);
@@ -1003,14 +1003,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void PhaseZeOhms(string value) {
-                this[this.sourceTable.PhaseZeOhmsColumn()] = value;
+                this[this.sourceTable.PhaseZeOhmsColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string PhaseFaultPf() {
                 try {
-                    return ((string)(this[this.sourceTable.PhaseFaultPfColumn()]));
+                    return ((string)(this[this.sourceTable.PhaseFaultPfColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Phase Fault Pf\' in table \'Source\' is DBNull.", e);
@@ -1020,14 +1020,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void PhaseFaultPf(string value) {
-                this[this.sourceTable.PhaseFaultPfColumn()] = value;
+                this[this.sourceTable.PhaseFaultPfColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string EarthFaultCurrentKA() {
                 try {
-                    return ((string)(this[this.sourceTable.EarthFaultCurrentKAColumn()]));
+                    return ((string)(this[this.sourceTable.EarthFaultCurrentKAColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Earth Fault Current (kA)\' in table \'Source\' is DBNull.", e);
@@ -1037,14 +1037,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void EarthFaultCurrentKA(string value) {
-                this[this.sourceTable.EarthFaultCurrentKAColumn()] = value;
+                this[this.sourceTable.EarthFaultCurrentKAColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string EarthXeOhms() {
                 try {
-                    return ((string)(this[this.sourceTable.EarthXeOhmsColumn()]));
+                    return ((string)(this[this.sourceTable.EarthXeOhmsColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Earth Xe (Ohms)\' in table \'Source\' is DBNull.", e);
@@ -1054,14 +1054,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void EarthXeOhms(string value) {
-                this[this.sourceTable.EarthXeOhmsColumn()] = value;
+                this[this.sourceTable.EarthXeOhmsColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string EarthReOhms() {
                 try {
-                    return ((string)(this[this.sourceTable.EarthReOhmsColumn()]));
+                    return ((string)(this[this.sourceTable.EarthReOhmsColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Earth Re (Ohms)\' in table \'Source\' is DBNull.", e);
@@ -1071,14 +1071,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void EarthReOhms(string value) {
-                this[this.sourceTable.EarthReOhmsColumn()] = value;
+                this[this.sourceTable.EarthReOhmsColumn] = value;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string EarthZeOhms() {
                 try {
-                    return ((string)(this[this.sourceTable.EarthZeOhmsColumn()]));
+                    return ((string)(this[this.sourceTable.EarthZeOhmsColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Earth Ze (Ohms)\' in table \'Source\' is DBNull.", e);
@@ -1088,14 +1088,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void EarthZeOhms(string value) {
-                this[this.sourceTable.EarthZeOhmsColumn()] = value;
+                this[this.sourceTable.EarthZeOhmsColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string EarthFaultPf() {
                 try {
-                    return ((string)(this[this.sourceTable.EarthFaultPfColumn()]));
+                    return ((string)(this[this.sourceTable.EarthFaultPfColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Earth Fault Pf\' in table \'Source\' is DBNull.", e);
@@ -1105,14 +1105,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void EarthFaultPf(string value) {
-                this[this.sourceTable.EarthFaultPfColumn()] = value;
+                this[this.sourceTable.EarthFaultPfColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string PrimaryFaultLevelMVA() {
                 try {
-                    return ((string)(this[this.sourceTable.PrimaryFaultLevelMVAColumn()]));
+                    return ((string)(this[this.sourceTable.PrimaryFaultLevelMVAColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Primary Fault Level (MVA)\' in table \'Source\' is DBNull.", e);
@@ -1122,14 +1122,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void PrimaryFaultLevelMVA(string value) {
-                this[this.sourceTable.PrimaryFaultLevelMVAColumn()] = value;
+                this[this.sourceTable.PrimaryFaultLevelMVAColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string RatingKVA() {
                 try {
-                    return ((string)(this[this.sourceTable.RatingKVAColumn()]));
+                    return ((string)(this[this.sourceTable.RatingKVAColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Rating (kVA)\' in table \'Source\' is DBNull.", e);
@@ -1139,14 +1139,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void RatingKVA(string value) {
-                this[this.sourceTable.RatingKVAColumn()] = value;
+                this[this.sourceTable.RatingKVAColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string ImpedancePercent() {
                 try {
-                    return ((string)(this[this.sourceTable.ImpedancePercentColumn()]));
+                    return ((string)(this[this.sourceTable.ImpedancePercentColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Impedance (%)\' in table \'Source\' is DBNull.", e);
@@ -1156,14 +1156,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void ImpedancePercent(string value) {
-                this[this.sourceTable.ImpedancePercentColumn()] = value;
+                this[this.sourceTable.ImpedancePercentColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string DeviceType() {
                 try {
-                    return ((string)(this[this.sourceTable.DeviceTypeColumn()]));
+                    return ((string)(this[this.sourceTable.DeviceTypeColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Device Type\' in table \'Source\' is DBNull.", e);
@@ -1173,14 +1173,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void DeviceType(string value) {
-                this[this.sourceTable.DeviceTypeColumn()] = value;
+                this[this.sourceTable.DeviceTypeColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string Manufacturer() {
                 try {
-                    return ((string)(this[this.sourceTable.ManufacturerColumn()]));
+                    return ((string)(this[this.sourceTable.ManufacturerColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Manufacturer\' in table \'Source\' is DBNull.", e);
@@ -1190,14 +1190,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void Manufacturer(string value) {
-                this[this.sourceTable.ManufacturerColumn()] = value;
+                this[this.sourceTable.ManufacturerColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string Family() {
                 try {
-                    return ((string)(this[this.sourceTable.FamilyColumn()]));
+                    return ((string)(this[this.sourceTable.FamilyColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Family\' in table \'Source\' is DBNull.", e);
@@ -1207,14 +1207,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void Family(string value) {
-                this[this.sourceTable.FamilyColumn()] = value;
+                this[this.sourceTable.FamilyColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string Type1() {
                 try {
-                    return ((string)(this[this.sourceTable.Type1Column()]));
+                    return ((string)(this[this.sourceTable.Type1Column]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Type1\' in table \'Source\' is DBNull.", e);
@@ -1224,14 +1224,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void Type1(string value) {
-                this[this.sourceTable.Type1Column()] = value;
+                this[this.sourceTable.Type1Column] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string Protection() {
                 try {
-                    return ((string)(this[this.sourceTable.ProtectionColumn()]));
+                    return ((string)(this[this.sourceTable.ProtectionColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Protection\' in table \'Source\' is DBNull.", e);
@@ -1241,14 +1241,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void Protection(string value) {
-                this[this.sourceTable.ProtectionColumn()] = value;
+                this[this.sourceTable.ProtectionColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string AutoRated() {
                 try {
-                    return ((string)(this[this.sourceTable.AutoRatedColumn()]));
+                    return ((string)(this[this.sourceTable.AutoRatedColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Auto Rated\' in table \'Source\' is DBNull.", e);
@@ -1258,14 +1258,14 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void AutoRated(string value) {
-                this[this.sourceTable.AutoRatedColumn()] = value;
+                this[this.sourceTable.AutoRatedColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string RatingA() {
                 try {
-                    return ((string)(this[this.sourceTable.RatingAColumn()]));
+                    return ((string)(this[this.sourceTable.RatingAColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Rating (A)\' in table \'Source\' is DBNull.", e);
@@ -1275,7 +1275,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void RatingA(string value) {
-                this[this.sourceTable.RatingAColumn()] = value;
+                this[this.sourceTable.RatingAColumn] = value;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1284,7 +1284,7 @@ namespace CustomReportsAssembly {
                 try {
                     // Throws StrongTypingException when the column is DBNull, as every other
                     // getter does.
-                    return ((string)(this[this.sourceTable.IcsKaColumn()]));
+                    return ((string)(this[this.sourceTable.IcsKaColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'ICS (kA)\' in table \'Source\' is DBNull.", e);
@@ -1294,7 +1294,7 @@ namespace CustomReportsAssembly {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public void IcsKA(string value) {
-                this[this.sourceTable.IcsKaColumn()] = value;
+                this[this.sourceTable.IcsKaColumn] = value;
             }
         }
     }

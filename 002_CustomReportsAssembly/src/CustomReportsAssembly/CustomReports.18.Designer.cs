@@ -923,14 +923,14 @@ namespace CustomReportsAssembly {
             public string Item {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.ItemColumn]));
+                        return ((string)(this[this.projectTable.ItemColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Item\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.ItemColumn] = value;
+                    this[this.projectTable.ItemColumn()] = value;
                 }
             }
             
@@ -940,14 +940,14 @@ namespace CustomReportsAssembly {
             public string Reference {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.ReferenceColumn]));
+                        return ((string)(this[this.projectTable.ReferenceColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.ReferenceColumn] = value;
+                    this[this.projectTable.ReferenceColumn()] = value;
                 }
             }
             
@@ -957,14 +957,14 @@ namespace CustomReportsAssembly {
             public string JobNo {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.JobNoColumn]));
+                        return ((string)(this[this.projectTable.JobNoColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Job No\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.JobNoColumn] = value;
+                    this[this.projectTable.JobNoColumn()] = value;
                 }
             }
             
@@ -974,14 +974,14 @@ namespace CustomReportsAssembly {
             public string Revision {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.RevisionColumn]));
+                        return ((string)(this[this.projectTable.RevisionColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Revision\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.RevisionColumn] = value;
+                    this[this.projectTable.RevisionColumn()] = value;
                 }
             }
             
@@ -991,14 +991,14 @@ namespace CustomReportsAssembly {
             public string Engineer {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.EngineerColumn]));
+                        return ((string)(this[this.projectTable.EngineerColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Engineer\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.EngineerColumn] = value;
+                    this[this.projectTable.EngineerColumn()] = value;
                 }
             }
             
@@ -1008,14 +1008,14 @@ namespace CustomReportsAssembly {
             public string ModifiedBy {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.ModifiedByColumn]));
+                        return ((string)(this[this.projectTable.ModifiedByColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Modified By\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.ModifiedByColumn] = value;
+                    this[this.projectTable.ModifiedByColumn()] = value;
                 }
             }
             
@@ -1025,14 +1025,14 @@ namespace CustomReportsAssembly {
             public string Comments {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.CommentsColumn]));
+                        return ((string)(this[this.projectTable.CommentsColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Comments\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.CommentsColumn] = value;
+                    this[this.projectTable.CommentsColumn()] = value;
                 }
             }
             
@@ -1042,14 +1042,14 @@ namespace CustomReportsAssembly {
             public string ProjectPath {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.ProjectPathColumn]));
+                        return ((string)(this[this.projectTable.ProjectPathColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Project Path\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.ProjectPathColumn] = value;
+                    this[this.projectTable.ProjectPathColumn()] = value;
                 }
             }
             
@@ -1059,14 +1059,14 @@ namespace CustomReportsAssembly {
             public string Created {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.CreatedColumn]));
+                        return ((string)(this[this.projectTable.CreatedColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Created\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.CreatedColumn] = value;
+                    this[this.projectTable.CreatedColumn()] = value;
                 }
             }
             
@@ -1076,14 +1076,14 @@ namespace CustomReportsAssembly {
             public string LastSaved {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.LastSavedColumn]));
+                        return ((string)(this[this.projectTable.LastSavedColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Last Saved\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.LastSavedColumn] = value;
+                    this[this.projectTable.LastSavedColumn()] = value;
                 }
             }
             
@@ -1093,14 +1093,14 @@ namespace CustomReportsAssembly {
             public string DocumentNo {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.DocumentNoColumn]));
+                        return ((string)(this[this.projectTable.DocumentNoColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Document No\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.DocumentNoColumn] = value;
+                    this[this.projectTable.DocumentNoColumn()] = value;
                 }
             }
             
@@ -1110,14 +1110,14 @@ namespace CustomReportsAssembly {
             public string IssuedDate {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.IssuedDateColumn]));
+                        return ((string)(this[this.projectTable.IssuedDateColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Issued Date\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.IssuedDateColumn] = value;
+                    this[this.projectTable.IssuedDateColumn()] = value;
                 }
             }
             
@@ -1127,14 +1127,14 @@ namespace CustomReportsAssembly {
             public string Product {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.ProductColumn]));
+                        return ((string)(this[this.projectTable.ProductColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Product\' in table \'Project\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.projectTable.ProductColumn] = value;
+                    this[this.projectTable.ProductColumn()] = value;
                 }
             }
             
@@ -1144,7 +1144,7 @@ namespace CustomReportsAssembly {
             public string TotalAbsorbedDiversifiedKw {
                 get {
                     try {
-                        return ((string)(this[this.projectTable.TotalAbsorbedDiversifiedKWColumn]));
+                        return ((string)(this[this.projectTable.TotalAbsorbedDiversifiedKWColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Total Absorbed Diversified kW\' in table \'Project\' is DBNull" +
@@ -1152,7 +1152,7 @@ namespace CustomReportsAssembly {
                     }
                 }
                 set {
-                    this[this.projectTable.TotalAbsorbedDiversifiedKWColumn] = value;
+                    this[this.projectTable.TotalAbsorbedDiversifiedKWColumn()] = value;
                 }
             }
         }

@@ -304,136 +304,202 @@ namespace CustomReportsAssembly {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn ItemColumn() {
-                return this.columnItem;
+            public global::System.Data.DataColumn ItemColumn {
+                get {
+                    return this.columnItem;
+                }
             }
             
-            public global::System.Data.DataColumn VoltDropL1PhaseColumn() {
-                return this.columnVolt_Drop_L1_Phase;
+            public global::System.Data.DataColumn VoltDropL1PhaseColumn {
+                get {
+                    return this.columnVolt_Drop_L1_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn VoltDropL2PhaseColumn() {
-                return this.columnVolt_Drop_L2_Phase;
+            public global::System.Data.DataColumn VoltDropL2PhaseColumn {
+                get {
+                    return this.columnVolt_Drop_L2_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn VoltDropL3PhaseColumn() {
-                return this.columnVolt_Drop_L3_Phase;
+            public global::System.Data.DataColumn VoltDropL3PhaseColumn {
+                get {
+                    return this.columnVolt_Drop_L3_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn NeutralVoltDropColumn() {
-                return this.columnNeutral_Volt_Drop;
+            public global::System.Data.DataColumn NeutralVoltDropColumn {
+                get {
+                    return this.columnNeutral_Volt_Drop;
+                }
             }
             
-            public global::System.Data.DataColumn VoltDropFromSourceL1PhaseColumn() {
-                return this._columnVolt_Drop_From_Source_L1_phase___;
+            public global::System.Data.DataColumn VoltDropFromSourceL1PhaseColumn {
+                get {
+                    return this._columnVolt_Drop_From_Source_L1_phase___;
+                }
             }
             
-            public global::System.Data.DataColumn VoltDropFromSourceL2PhaseColumn() {
-                return this._columnVolt_Drop_From_Source_L2_phase___;
+            public global::System.Data.DataColumn VoltDropFromSourceL2PhaseColumn {
+                get {
+                    return this._columnVolt_Drop_From_Source_L2_phase___;
+                }
             }
             
-            public global::System.Data.DataColumn VoltDropFromSourceL3PhaseColumn() {
-                return this._columnVolt_Drop_From_Source_L3_phase___;
+            public global::System.Data.DataColumn VoltDropFromSourceL3PhaseColumn {
+                get {
+                    return this._columnVolt_Drop_From_Source_L3_phase___;
+                }
             }
             
-            public global::System.Data.DataColumn NeutralVoltDropFromSourceColumn() {
-                return this._columnNeutral_Volt_Drop_From_Source____;
+            public global::System.Data.DataColumn NeutralVoltDropFromSourceColumn {
+                get {
+                    return this._columnNeutral_Volt_Drop_From_Source____;
+                }
             }
             
-            public global::System.Data.DataColumn AllocatedVoltDropL1PhaseColumn() {
-                return this.columnAllocated_Volt_Drop_L1_Phase;
+            public global::System.Data.DataColumn AllocatedVoltDropL1PhaseColumn {
+                get {
+                    return this.columnAllocated_Volt_Drop_L1_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn AllocatedVoltDropL2PhaseColumn() {
-                return this.columnAllocated_Volt_Drop_L2_Phase;
+            public global::System.Data.DataColumn AllocatedVoltDropL2PhaseColumn {
+                get {
+                    return this.columnAllocated_Volt_Drop_L2_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn AllocatedVoltDropL3PhaseColumn() {
-                return this.columnAllocated_Volt_Drop_L3_Phase;
+            public global::System.Data.DataColumn AllocatedVoltDropL3PhaseColumn {
+                get {
+                    return this.columnAllocated_Volt_Drop_L3_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn AllocatedVoltDropNPhaseColumn() {
-                return this.columnAllocated_Volt_Drop_N_Phase;
+            public global::System.Data.DataColumn AllocatedVoltDropNPhaseColumn {
+                get {
+                    return this.columnAllocated_Volt_Drop_N_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn TotalVoltDropColumn() {
-                return this._columnTotal_Volt_Drop__;
+            public global::System.Data.DataColumn TotalVoltDropColumn {
+                get {
+                    return this._columnTotal_Volt_Drop__;
+                }
             }
             
-            public global::System.Data.DataColumn MaxPhaseVoltDropColumn() {
-                return this.columnMax_Phase_Volt_Drop;
+            public global::System.Data.DataColumn MaxPhaseVoltDropColumn {
+                get {
+                    return this.columnMax_Phase_Volt_Drop;
+                }
             }
             
-            public global::System.Data.DataColumn MaxPhaseVoltDropPercentColumn() {
-                return this._columnMax_Phase_Volt_Drop__;
+            public global::System.Data.DataColumn MaxPhaseVoltDropPercentColumn {
+                get {
+                    return this._columnMax_Phase_Volt_Drop__;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdVoltDropL1PhaseColumn() {
-                return this.columnMSVD_Volt_Drop_L1_Phase;
+            public global::System.Data.DataColumn MsvdVoltDropL1PhaseColumn {
+                get {
+                    return this.columnMSVD_Volt_Drop_L1_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdVoltDropL1PhasePercentColumn() {
-                return this._columnMSVD_Volt_Drop_L1_Phase___;
+            public global::System.Data.DataColumn MsvdVoltDropL1PhasePercentColumn {
+                get {
+                    return this._columnMSVD_Volt_Drop_L1_Phase___;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdVoltDropL2PhaseColumn() {
-                return this.columnMSVD_Volt_Drop_L2_Phase;
+            public global::System.Data.DataColumn MsvdVoltDropL2PhaseColumn {
+                get {
+                    return this.columnMSVD_Volt_Drop_L2_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdVoltDropL2PhasePercentColumn() {
-                return this._columnMSVD_Volt_Drop_L2_Phase___;
+            public global::System.Data.DataColumn MsvdVoltDropL2PhasePercentColumn {
+                get {
+                    return this._columnMSVD_Volt_Drop_L2_Phase___;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdVoltDropL3PhaseColumn() {
-                return this.columnMSVD_Volt_Drop_L3_Phase;
+            public global::System.Data.DataColumn MsvdVoltDropL3PhaseColumn {
+                get {
+                    return this.columnMSVD_Volt_Drop_L3_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdVoltDropL3PhasePercentColumn() {
-                return this._columnMSVD_Volt_Drop_L3_Phase___;
+            public global::System.Data.DataColumn MsvdVoltDropL3PhasePercentColumn {
+                get {
+                    return this._columnMSVD_Volt_Drop_L3_Phase___;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdMaxVoltDropColumn() {
-                return this.columnMSVD_Max_Volt_Drop;
+            public global::System.Data.DataColumn MsvdMaxVoltDropColumn {
+                get {
+                    return this.columnMSVD_Max_Volt_Drop;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdMaxVoltDropPercentColumn() {
-                return this._columnMSVD_Max_Volt_Drop____;
+            public global::System.Data.DataColumn MsvdMaxVoltDropPercentColumn {
+                get {
+                    return this._columnMSVD_Max_Volt_Drop____;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdVoltDropFromSourceL1PhaseColumn() {
-                return this.columnMSVD_Volt_Drop_From_Source_L1_Phase;
+            public global::System.Data.DataColumn MsvdVoltDropFromSourceL1PhaseColumn {
+                get {
+                    return this.columnMSVD_Volt_Drop_From_Source_L1_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdVoltDropFromSourceL1PhasePercentColumn() {
-                return this._columnMSVD_Volt_Drop_From_Source_L1_Phase___;
+            public global::System.Data.DataColumn MsvdVoltDropFromSourceL1PhasePercentColumn {
+                get {
+                    return this._columnMSVD_Volt_Drop_From_Source_L1_Phase___;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdVoltDropFromSourceL2PhaseColumn() {
-                return this.columnMSVD_Volt_Drop_From_Source_L2_Phase;
+            public global::System.Data.DataColumn MsvdVoltDropFromSourceL2PhaseColumn {
+                get {
+                    return this.columnMSVD_Volt_Drop_From_Source_L2_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdVoltDropFromSourceL2PhasePercentColumn() {
-                return this._columnMSVD_Volt_Drop_From_Source_L2_Phase___;
+            public global::System.Data.DataColumn MsvdVoltDropFromSourceL2PhasePercentColumn {
+                get {
+                    return this._columnMSVD_Volt_Drop_From_Source_L2_Phase___;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdVoltDropFromSourceL3PhaseColumn() {
-                return this.columnMSVD_Volt_Drop_From_Source_L3_Phase;
+            public global::System.Data.DataColumn MsvdVoltDropFromSourceL3PhaseColumn {
+                get {
+                    return this.columnMSVD_Volt_Drop_From_Source_L3_Phase;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdVoltDropFromSourceL3PhasePercentColumn() {
-                return this._columnMSVD_Volt_Drop_From_Source_L3_Phase___;
+            public global::System.Data.DataColumn MsvdVoltDropFromSourceL3PhasePercentColumn {
+                get {
+                    return this._columnMSVD_Volt_Drop_From_Source_L3_Phase___;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdMaxVoltDropFromSourceColumn() {
-                return this.columnMSVD_Max_Volt_Drop_From_Source;
+            public global::System.Data.DataColumn MsvdMaxVoltDropFromSourceColumn {
+                get {
+                    return this.columnMSVD_Max_Volt_Drop_From_Source;
+                }
             }
             
-            public global::System.Data.DataColumn MsvdMaxVoltDropFromSourcePercentColumn() {
-                return this._columnMSVD_Max_Volt_Drop_From_Source____;
+            public global::System.Data.DataColumn MsvdMaxVoltDropFromSourcePercentColumn {
+                get {
+                    return this._columnMSVD_Max_Volt_Drop_From_Source____;
+                }
             }
             
-            public global::System.Data.DataColumn EntityIdColumn() {
-                return this.columnEntityId;
+            public global::System.Data.DataColumn EntityIdColumn {
+                get {
+                    return this.columnEntityId;
+                }
             }
             
             public int RowCount() {

@@ -9,56 +9,82 @@ namespace CustomReportsAssembly {
             /// These accessors return the fields set by InitClass or BindColumns. They return null
             /// if the named column is missing from the table.
             /// </summary>
-            public global::System.Data.DataColumn ConnectedPowerFactorL1PhaseColumn() {
-                return this.columnConnected_Power_Factor_L1_phase;
+            public global::System.Data.DataColumn ConnectedPowerFactorL1PhaseColumn {
+                get {
+                    return this.columnConnected_Power_Factor_L1_phase;
+                }
             }
             
-            public global::System.Data.DataColumn ConnectedPowerFactorL2PhaseColumn() {
-                return this.columnConnected_Power_Factor_L2_phase;
+            public global::System.Data.DataColumn ConnectedPowerFactorL2PhaseColumn {
+                get {
+                    return this.columnConnected_Power_Factor_L2_phase;
+                }
             }
             
-            public global::System.Data.DataColumn ConnectedPowerFactorL3PhaseColumn() {
-                return this.columnConnected_Power_Factor_L3_phase;
+            public global::System.Data.DataColumn ConnectedPowerFactorL3PhaseColumn {
+                get {
+                    return this.columnConnected_Power_Factor_L3_phase;
+                }
             }
             
-            public global::System.Data.DataColumn DiversifiedLoadCurrentL1PhaseColumn() {
-                return this.columnDiversified_Load_Current_L1_phase;
+            public global::System.Data.DataColumn DiversifiedLoadCurrentL1PhaseColumn {
+                get {
+                    return this.columnDiversified_Load_Current_L1_phase;
+                }
             }
             
-            public global::System.Data.DataColumn DiversifiedLoadCurrentL2PhaseColumn() {
-                return this.columnDiversified_Load_Current_L2_phase;
+            public global::System.Data.DataColumn DiversifiedLoadCurrentL2PhaseColumn {
+                get {
+                    return this.columnDiversified_Load_Current_L2_phase;
+                }
             }
             
-            public global::System.Data.DataColumn DiversifiedLoadCurrentL3PhaseColumn() {
-                return this.columnDiversified_Load_Current_L3_phase;
+            public global::System.Data.DataColumn DiversifiedLoadCurrentL3PhaseColumn {
+                get {
+                    return this.columnDiversified_Load_Current_L3_phase;
+                }
             }
             
-            public global::System.Data.DataColumn DiversifiedPowerFactorL1PhaseColumn() {
-                return this.columnDiversified_Power_Factor_L1_phase;
+            public global::System.Data.DataColumn DiversifiedPowerFactorL1PhaseColumn {
+                get {
+                    return this.columnDiversified_Power_Factor_L1_phase;
+                }
             }
             
-            public global::System.Data.DataColumn DiversifiedPowerFactorL2PhaseColumn() {
-                return this.columnDiversified_Power_Factor_L2_phase;
+            public global::System.Data.DataColumn DiversifiedPowerFactorL2PhaseColumn {
+                get {
+                    return this.columnDiversified_Power_Factor_L2_phase;
+                }
             }
             
-            public global::System.Data.DataColumn DiversifiedPowerFactorL3PhaseColumn() {
-                return this.columnDiversified_Power_Factor_L3_phase;
+            public global::System.Data.DataColumn DiversifiedPowerFactorL3PhaseColumn {
+                get {
+                    return this.columnDiversified_Power_Factor_L3_phase;
+                }
             }
             
-            public global::System.Data.DataColumn HarmonicCurrentL1PhaseColumn() {
-                return this.columnHarmonic_Current_L1_phase;
+            public global::System.Data.DataColumn HarmonicCurrentL1PhaseColumn {
+                get {
+                    return this.columnHarmonic_Current_L1_phase;
+                }
             }
             
-            public global::System.Data.DataColumn HarmonicCurrentL2PhaseColumn() {
-                return this.columnHarmonic_Current_L2_phase;
+            public global::System.Data.DataColumn HarmonicCurrentL2PhaseColumn {
+                get {
+                    return this.columnHarmonic_Current_L2_phase;
+                }
             }
             
-            public global::System.Data.DataColumn HarmonicCurrentL3PhaseColumn() {
-                return this.columnHarmonic_Current_L3_phase;
+            public global::System.Data.DataColumn HarmonicCurrentL3PhaseColumn {
+                get {
+                    return this.columnHarmonic_Current_L3_phase;
+                }
             }
             
-            public global::System.Data.DataColumn EntityIdColumn() {
-                return this.columnEntityId;
+            public global::System.Data.DataColumn EntityIdColumn {
+                get {
+                    return this.columnEntityId;
+                }
             }
             
             /// <summary>
@@ -522,64 +548,94 @@ namespace CustomReportsAssembly {
                 this.BindColumns();
             }
             
-            public global::System.Data.DataColumn ItemColumn() {
-                return this.columnItem;
+            public global::System.Data.DataColumn ItemColumn {
+                get {
+                    return this.columnItem;
+                }
             }
             
-            public global::System.Data.DataColumn HvLvColumn() {
-                return this._columnHV_LV;
+            public global::System.Data.DataColumn HvLvColumn {
+                get {
+                    return this._columnHV_LV;
+                }
             }
             
-            public global::System.Data.DataColumn DeviceTypeColumn() {
-                return this.columnDevice_Type;
+            public global::System.Data.DataColumn DeviceTypeColumn {
+                get {
+                    return this.columnDevice_Type;
+                }
             }
             
-            public global::System.Data.DataColumn ManufacturerColumn() {
-                return this.columnManufacturer;
+            public global::System.Data.DataColumn ManufacturerColumn {
+                get {
+                    return this.columnManufacturer;
+                }
             }
             
-            public global::System.Data.DataColumn FamilyColumn() {
-                return this.columnFamily;
+            public global::System.Data.DataColumn FamilyColumn {
+                get {
+                    return this.columnFamily;
+                }
             }
             
-            public global::System.Data.DataColumn TypeColumn() {
-                return this.columnType;
+            public global::System.Data.DataColumn TypeColumn {
+                get {
+                    return this.columnType;
+                }
             }
             
-            public global::System.Data.DataColumn ProtectionColumn() {
-                return this.columnProtection;
+            public global::System.Data.DataColumn ProtectionColumn {
+                get {
+                    return this.columnProtection;
+                }
             }
             
-            public global::System.Data.DataColumn AutoRatedColumn() {
-                return this.columnAuto_Rated;
+            public global::System.Data.DataColumn AutoRatedColumn {
+                get {
+                    return this.columnAuto_Rated;
+                }
             }
             
-            public global::System.Data.DataColumn RatingColumn() {
-                return this.columnRating;
+            public global::System.Data.DataColumn RatingColumn {
+                get {
+                    return this.columnRating;
+                }
             }
             
-            public global::System.Data.DataColumn OverloadSettingColumn() {
-                return this.columnOverload_setting;
+            public global::System.Data.DataColumn OverloadSettingColumn {
+                get {
+                    return this.columnOverload_setting;
+                }
             }
             
-            public global::System.Data.DataColumn RcdCurrentSettingColumn() {
-                return this.columnRCD_Current_Setting;
+            public global::System.Data.DataColumn RcdCurrentSettingColumn {
+                get {
+                    return this.columnRCD_Current_Setting;
+                }
             }
             
-            public global::System.Data.DataColumn RcdTimeDelayColumn() {
-                return this.columnRCD_Time_Delay;
+            public global::System.Data.DataColumn RcdTimeDelayColumn {
+                get {
+                    return this.columnRCD_Time_Delay;
+                }
             }
             
-            public global::System.Data.DataColumn BreakingCapacityColumn() {
-                return this.columnBreaking_Capacity;
+            public global::System.Data.DataColumn BreakingCapacityColumn {
+                get {
+                    return this.columnBreaking_Capacity;
+                }
             }
             
-            public global::System.Data.DataColumn ActualPdRatingColumn() {
-                return this.columnActual_PD_Rating;
+            public global::System.Data.DataColumn ActualPdRatingColumn {
+                get {
+                    return this.columnActual_PD_Rating;
+                }
             }
             
-            public global::System.Data.DataColumn EntityIdColumn() {
-                return this.columnEntityId;
+            public global::System.Data.DataColumn EntityIdColumn {
+                get {
+                    return this.columnEntityId;
+                }
             }
             
             public int RowCount() {

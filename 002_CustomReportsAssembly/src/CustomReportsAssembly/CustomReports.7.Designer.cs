@@ -114,7 +114,7 @@ namespace CustomReportsAssembly {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.Reflection.DefaultMember("Item")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MainSwitchBoardProtectiveDeviceDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class MainSwitchBoardProtectiveDeviceDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
             private global::System.Data.DataColumn columnItem;
 
@@ -185,78 +185,108 @@ namespace CustomReportsAssembly {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn ItemColumn() {
-                return this.columnItem;
+            public global::System.Data.DataColumn ItemColumn {
+                get {
+                    return this.columnItem;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn IncomingOutgoingColumn() {
-                return this._columnIncoming___Outgoing;
+            public global::System.Data.DataColumn IncomingOutgoingColumn {
+                get {
+                    return this._columnIncoming___Outgoing;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn HvLvColumn() {
-                return this._columnHV_LV;
+            public global::System.Data.DataColumn HvLvColumn {
+                get {
+                    return this._columnHV_LV;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn DeviceTypeColumn() {
-                return this.columnDevice_Type;
+            public global::System.Data.DataColumn DeviceTypeColumn {
+                get {
+                    return this.columnDevice_Type;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn ManufacturerColumn() {
-                return this.columnManufacturer;
+            public global::System.Data.DataColumn ManufacturerColumn {
+                get {
+                    return this.columnManufacturer;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn FamilyColumn() {
-                return this.columnFamily;
+            public global::System.Data.DataColumn FamilyColumn {
+                get {
+                    return this.columnFamily;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn TypeColumn() {
-                return this.columnType;
+            public global::System.Data.DataColumn TypeColumn {
+                get {
+                    return this.columnType;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn ProtectionColumn() {
-                return this.columnProtection;
+            public global::System.Data.DataColumn ProtectionColumn {
+                get {
+                    return this.columnProtection;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn AutoRatedColumn() {
-                return this.columnAuto_Rated;
+            public global::System.Data.DataColumn AutoRatedColumn {
+                get {
+                    return this.columnAuto_Rated;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn RatingColumn() {
-                return this.columnRating;
+            public global::System.Data.DataColumn RatingColumn {
+                get {
+                    return this.columnRating;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn RcdCurrentSettingColumn() {
-                return this.columnRCD_Current_Setting;
+            public global::System.Data.DataColumn RcdCurrentSettingColumn {
+                get {
+                    return this.columnRCD_Current_Setting;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn RcdTimeDelaySColumn() {
-                return this._columnRCD_Time_Delay__s_;
+            public global::System.Data.DataColumn RcdTimeDelaySColumn {
+                get {
+                    return this._columnRCD_Time_Delay__s_;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn UltimateBreakingCapacityIcuKAColumn() {
-                return this._columnUltimate_Breaking_Capacity_Icu__kA_;
+            public global::System.Data.DataColumn UltimateBreakingCapacityIcuKAColumn {
+                get {
+                    return this._columnUltimate_Breaking_Capacity_Icu__kA_;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn ServiceBreakingCapacityIcsKAColumn() {
-                return this._columnService_Breaking_Capacity_Ics__kA_;
+            public global::System.Data.DataColumn ServiceBreakingCapacityIcsKAColumn {
+                get {
+                    return this._columnService_Breaking_Capacity_Ics__kA_;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            public global::System.Data.DataColumn EntityIdColumn() {
-                return this.columnEntityId;
+            public global::System.Data.DataColumn EntityIdColumn {
+                get {
+                    return this.columnEntityId;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]

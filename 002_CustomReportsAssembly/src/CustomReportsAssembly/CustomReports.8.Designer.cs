@@ -12,129 +12,93 @@ namespace CustomReportsAssembly {
         public partial class ProjectDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CreatedColumn {
-                get {
+            public global::System.Data.DataColumn CreatedColumn() {
                     return this.columnCreated;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LastSavedColumn {
-                get {
+            public global::System.Data.DataColumn LastSavedColumn() {
                     return this.columnLast_Saved;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DocumentNoColumn {
-                get {
+            public global::System.Data.DataColumn DocumentNoColumn() {
                     return this.columnDocument_No;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IssuedDateColumn {
-                get {
+            public global::System.Data.DataColumn IssuedDateColumn() {
                     return this.columnIssued_Date;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ProductColumn {
-                get {
+            public global::System.Data.DataColumn ProductColumn() {
                     return this.columnProduct;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TotalAbsorbedDiversifiedKWColumn {
-                get {
+            public global::System.Data.DataColumn TotalAbsorbedDiversifiedKWColumn() {
                     return this.columnTotal_Absorbed_Diversified_kW;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TotalAbsorbedDiversifiedKVArColumn {
-                get {
+            public global::System.Data.DataColumn TotalAbsorbedDiversifiedKVArColumn() {
                     return this.columnTotal_Absorbed_Diversified_kVAr;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TotalAbsorbedDiversifiedKVAColumn {
-                get {
+            public global::System.Data.DataColumn TotalAbsorbedDiversifiedKVAColumn() {
                     return this.columnTotal_Absorbed_Diversified_kVA;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TotalAbsorbedConnectedKWColumn {
-                get {
+            public global::System.Data.DataColumn TotalAbsorbedConnectedKWColumn() {
                     return this.columnTotal_Absorbed_Connected_kW;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TotalAbsorbedConnectedKW1Column {
-                get {
+            public global::System.Data.DataColumn TotalAbsorbedConnectedKW1Column() {
                     return this.columnTotal_Absorbed_Connected_kW1;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TotalAbsorbedConnectedKW2Column {
-                get {
+            public global::System.Data.DataColumn TotalAbsorbedConnectedKW2Column() {
                     return this.columnTotal_Absorbed_Connected_kW2;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn Phase1LabelColumn {
-                get {
+            public global::System.Data.DataColumn Phase1LabelColumn() {
                     return this.columnPhase_1_Label;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn Phase2LabelColumn {
-                get {
+            public global::System.Data.DataColumn Phase2LabelColumn() {
                     return this.columnPhase_2_Label;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn Phase3LabelColumn {
-                get {
+            public global::System.Data.DataColumn Phase3LabelColumn() {
                     return this.columnPhase_3_Label;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LicenceNoColumn {
-                get {
+            public global::System.Data.DataColumn LicenceNoColumn() {
                     return this.columnLicence_No;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CopyrightColumn {
-                get {
+            public global::System.Data.DataColumn CopyrightColumn() {
                     return this.columnCopyright;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn EntityIdColumn {
-                get {
+            public global::System.Data.DataColumn EntityIdColumn() {
                     return this.columnEntityId;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ConductorMaterialVolumeColumn {
-                get {
+            public global::System.Data.DataColumn ConductorMaterialVolumeColumn() {
                     return this.columnConductor_Material_Volume;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

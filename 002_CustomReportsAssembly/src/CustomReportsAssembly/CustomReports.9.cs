@@ -606,7 +606,7 @@ namespace CustomReportsAssembly {
                     // This column's title ends in "(%)1", which sets it apart from "Volt Drop From
                     // Source L1 phase(%)" read by GetVoltDropFromSourceL1. Both hold text, and the
                     // row keeps no link between them.
-                    return ((string)(this[this.cableTable.GetVoltDropFromSourceL1Phase1Column()]));
+                    return ((string)(this[this.cableTable.VoltDropFromSourceL1Phase1Column()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Volt Drop From Source L1 phase(%)1\' in table \'Cable\' is DBNul" +
@@ -615,12 +615,12 @@ namespace CustomReportsAssembly {
             }
             
             public void SetVoltDropFromSourceL1Secondary(string value) {
-                this[this.cableTable.GetVoltDropFromSourceL1Phase1Column()] = value;
+                this[this.cableTable.VoltDropFromSourceL1Phase1Column()] = value;
             }
             
             public string GetVoltDropFromSourceL2Secondary() {
                 try {
-                    return ((string)(this[this.cableTable.GetVoltDropFromSourceL2Phase1Column()]));
+                    return ((string)(this[this.cableTable.VoltDropFromSourceL2Phase1Column()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Volt Drop From Source L2 phase(%)1\' in table \'Cable\' is DBNul" +
@@ -629,12 +629,12 @@ namespace CustomReportsAssembly {
             }
             
             public void SetVoltDropFromSourceL2Secondary(string value) {
-                this[this.cableTable.GetVoltDropFromSourceL2Phase1Column()] = value;
+                this[this.cableTable.VoltDropFromSourceL2Phase1Column()] = value;
             }
             
             public string GetVoltDropFromSourceL3Secondary() {
                 try {
-                    return ((string)(this[this.cableTable.GetVoltDropFromSourceL3Phase1Column()]));
+                    return ((string)(this[this.cableTable.VoltDropFromSourceL3Phase1Column()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Volt Drop From Source L3 phase(%)1\' in table \'Cable\' is DBNul" +
@@ -643,7 +643,7 @@ namespace CustomReportsAssembly {
             }
             
             public void SetVoltDropFromSourceL3Secondary(string value) {
-                this[this.cableTable.GetVoltDropFromSourceL3Phase1Column()] = value;
+                this[this.cableTable.VoltDropFromSourceL3Phase1Column()] = value;
             }
             
             public string GetOverallDeratingFactor() {
@@ -651,7 +651,7 @@ namespace CustomReportsAssembly {
                     // The overall derating factor is stored as its own cell. The row does not
                     // multiply the individual factors below to produce it, so it can disagree with
                     // them if only one is updated.
-                    return ((string)(this[this.cableTable.GetOverallDeratingFactorColumn()]));
+                    return ((string)(this[this.cableTable.OverallDeratingFactorColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Overall Derating Factor\' in table \'Cable\' is DBNull.", e);
@@ -659,14 +659,14 @@ namespace CustomReportsAssembly {
             }
             
             public void SetOverallDeratingFactor(string value) {
-                this[this.cableTable.GetOverallDeratingFactorColumn()] = value;
+                this[this.cableTable.OverallDeratingFactorColumn()] = value;
             }
             
             public string GetActualRatingIt() {
                 try {
                     // The actual rating It is kept as text, like every other value, so any
                     // comparison with the design current must be made after parsing.
-                    return ((string)(this[this.cableTable.GetActualRatingItColumn()]));
+                    return ((string)(this[this.cableTable.ActualRatingItColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Actual Rating It\' in table \'Cable\' is DBNull.", e);
@@ -674,14 +674,14 @@ namespace CustomReportsAssembly {
             }
             
             public void SetActualRatingIt(string value) {
-                this[this.cableTable.GetActualRatingItColumn()] = value;
+                this[this.cableTable.ActualRatingItColumn()] = value;
             }
             
             public string GetCpdType() {
                 try {
                     // The CPD type is a free-text cell, and the row does not restrict it to a
                     // fixed set of values.
-                    return ((string)(this[this.cableTable.GetCpdTypeColumn()]));
+                    return ((string)(this[this.cableTable.CpdTypeColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'CPD Type\' in table \'Cable\' is DBNull.", e);
@@ -689,14 +689,14 @@ namespace CustomReportsAssembly {
             }
             
             public void SetCpdType(string value) {
-                this[this.cableTable.GetCpdTypeColumn()] = value;
+                this[this.cableTable.CpdTypeColumn()] = value;
             }
             
             public string GetDeratingAmbientTemp() {
                 try {
                     // The accessor name drops the "Ca" from the column title "Derating for Ambient
                     // air temp Ca". The exception message still quotes the full title.
-                    return ((string)(this[this.cableTable.GetDeratingForAmbientAirTempCaColumn()]));
+                    return ((string)(this[this.cableTable.DeratingForAmbientAirTempCaColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Derating for Ambient air temp Ca\' in table \'Cable\' is DBNull.", e);
@@ -704,12 +704,12 @@ namespace CustomReportsAssembly {
             }
             
             public void SetDeratingAmbientTemp(string value) {
-                this[this.cableTable.GetDeratingForAmbientAirTempCaColumn()] = value;
+                this[this.cableTable.DeratingForAmbientAirTempCaColumn()] = value;
             }
             
             public string GetDeratingGrouping() {
                 try {
-                    return ((string)(this[this.cableTable.GetDeratingForGroupingCgColumn()]));
+                    return ((string)(this[this.cableTable.DeratingForGroupingCgColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Derating for grouping Cg\' in table \'Cable\' is DBNull.", e);
@@ -717,13 +717,13 @@ namespace CustomReportsAssembly {
             }
             
             public void SetDeratingGrouping(string value) {
-                this[this.cableTable.GetDeratingForGroupingCgColumn()] = value;
+                this[this.cableTable.DeratingForGroupingCgColumn()] = value;
             }
             
             public string GetPdCorrectionFactor() {
                 try {
                     // The column title here is "PD Correction Factor Cp".
-                    return ((string)(this[this.cableTable.GetPdCorrectionFactorCpColumn()]));
+                    return ((string)(this[this.cableTable.PdCorrectionFactorCpColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'PD Correction Factor Cp\' in table \'Cable\' is DBNull.", e);
@@ -731,14 +731,14 @@ namespace CustomReportsAssembly {
             }
             
             public void SetPdCorrectionFactor(string value) {
-                this[this.cableTable.GetPdCorrectionFactorCpColumn()] = value;
+                this[this.cableTable.PdCorrectionFactorCpColumn()] = value;
             }
             
             public string GetDeratingBuriedGrouping() {
                 try {
                     // Buried grouping (Cgg) is a different column from the grouping factor Cg
                     // above. Setting one leaves the other unchanged.
-                    return ((string)(this[this.cableTable.GetDeratingForGroupingBuriedMethodsCggColumn()]));
+                    return ((string)(this[this.cableTable.DeratingForGroupingBuriedMethodsCggColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Derating for grouping (buried methods) Cgg\' in table \'Cable\' is" +
@@ -747,12 +747,12 @@ namespace CustomReportsAssembly {
             }
             
             public void SetDeratingBuriedGrouping(string value) {
-                this[this.cableTable.GetDeratingForGroupingBuriedMethodsCggColumn()] = value;
+                this[this.cableTable.DeratingForGroupingBuriedMethodsCggColumn()] = value;
             }
             
             public string GetDeratingDepthOfLay() {
                 try {
-                    return ((string)(this[this.cableTable.GetDeratingForDepthOfLayCdgColumn()]));
+                    return ((string)(this[this.cableTable.DeratingForDepthOfLayCdgColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Derating for depth of lay Cdg\' in table \'Cable\' is DBNull.", e);
@@ -760,12 +760,12 @@ namespace CustomReportsAssembly {
             }
             
             public void SetDeratingDepthOfLay(string value) {
-                this[this.cableTable.GetDeratingForDepthOfLayCdgColumn()] = value;
+                this[this.cableTable.DeratingForDepthOfLayCdgColumn()] = value;
             }
             
             public string GetDeratingSoilResistivity() {
                 try {
-                    return ((string)(this[this.cableTable.GetDeratingForSoilResistivityCrgColumn()]));
+                    return ((string)(this[this.cableTable.DeratingForSoilResistivityCrgColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Derating for Soil Resistivity Crg\' in table \'Cable\' is DBNul" +
@@ -774,14 +774,14 @@ namespace CustomReportsAssembly {
             }
             
             public void SetDeratingSoilResistivity(string value) {
-                this[this.cableTable.GetDeratingForSoilResistivityCrgColumn()] = value;
+                this[this.cableTable.DeratingForSoilResistivityCrgColumn()] = value;
             }
             
             public string GetDeratingGroundTemp() {
                 try {
                     // The ground temperature factor Ctg is stored apart from the ambient air
                     // factor Ca.
-                    return ((string)(this[this.cableTable.GetDeratingForGroundTempCtgColumn()]));
+                    return ((string)(this[this.cableTable.DeratingForGroundTempCtgColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Derating for ground temp Ctg\' in table \'Cable\' is DBNull.", e);
@@ -789,14 +789,14 @@ namespace CustomReportsAssembly {
             }
             
             public void SetDeratingGroundTemp(string value) {
-                this[this.cableTable.GetDeratingForGroundTempCtgColumn()] = value;
+                this[this.cableTable.DeratingForGroundTempCtgColumn()] = value;
             }
             
             public string GetDeratingHarmonicCurrent() {
                 try {
                     // The harmonic current factor Ch is stored as text, and the row does not check
                     // it against the third harmonic current value.
-                    return ((string)(this[this.cableTable.GetDeratingForHarmonicCurrentChColumn()]));
+                    return ((string)(this[this.cableTable.DeratingForHarmonicCurrentChColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Derating for harmonic current Ch\' in table \'Cable\' is DBNull" +
@@ -805,12 +805,12 @@ namespace CustomReportsAssembly {
             }
             
             public void SetDeratingHarmonicCurrent(string value) {
-                this[this.cableTable.GetDeratingForHarmonicCurrentChColumn()] = value;
+                this[this.cableTable.DeratingForHarmonicCurrentChColumn()] = value;
             }
             
             public string GetDeratingThermalInsulation() {
                 try {
-                    return ((string)(this[this.cableTable.GetDeratingForThermalInsulationCiColumn()]));
+                    return ((string)(this[this.cableTable.DeratingForThermalInsulationCiColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Derating for thermal insulation Ci\' in table \'Cable\' is DBNu" +
@@ -819,14 +819,14 @@ namespace CustomReportsAssembly {
             }
             
             public void SetDeratingThermalInsulation(string value) {
-                this[this.cableTable.GetDeratingForThermalInsulationCiColumn()] = value;
+                this[this.cableTable.DeratingForThermalInsulationCiColumn()] = value;
             }
             
             public string GetDesignCurrentIb() {
                 try {
                     // The design current Ib is read from the "Design Current Ib (A)" column, so
                     // the value is in amperes according to its title.
-                    return ((string)(this[this.cableTable.GetDesignCurrentIbAColumn()]));
+                    return ((string)(this[this.cableTable.DesignCurrentIbAColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Design Current Ib (A)\' in table \'Cable\' is DBNull.", e);
@@ -834,14 +834,14 @@ namespace CustomReportsAssembly {
             }
             
             public void SetDesignCurrentIb(string value) {
-                this[this.cableTable.GetDesignCurrentIbAColumn()] = value;
+                this[this.cableTable.DesignCurrentIbAColumn()] = value;
             }
             
             public string GetMinCableCapacityIz() {
                 try {
                     // The minimum cable capacity Iz is stored, not worked out from Ib and the
                     // derating factors.
-                    return ((string)(this[this.cableTable.GetMinCableCapacityIzColumn()]));
+                    return ((string)(this[this.cableTable.MinCableCapacityIzColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Min Cable Capacity Iz\' in table \'Cable\' is DBNull.", e);
@@ -849,14 +849,14 @@ namespace CustomReportsAssembly {
             }
             
             public void SetMinCableCapacityIz(string value) {
-                this[this.cableTable.GetMinCableCapacityIzColumn()] = value;
+                this[this.cableTable.MinCableCapacityIzColumn()] = value;
             }
             
             public string GetTotalNeutralCurrent() {
                 try {
                     // The total neutral current and the 3rd harmonic current are separate cells,
                     // both titled in amperes.
-                    return ((string)(this[this.cableTable.GetTotalNeutralCurrentAColumn()]));
+                    return ((string)(this[this.cableTable.TotalNeutralCurrentAColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Total Neutral Current (A)\' in table \'Cable\' is DBNull.", e);
@@ -864,12 +864,12 @@ namespace CustomReportsAssembly {
             }
             
             public void SetTotalNeutralCurrent(string value) {
-                this[this.cableTable.GetTotalNeutralCurrentAColumn()] = value;
+                this[this.cableTable.TotalNeutralCurrentAColumn()] = value;
             }
             
             public string GetThirdHarmonicCurrent() {
                 try {
-                    return ((string)(this[this.cableTable.GetThirdHarmonicAColumn()]));
+                    return ((string)(this[this.cableTable.ThirdHarmonicAColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'3rd Harmonic (A)\' in table \'Cable\' is DBNull.", e);
@@ -877,14 +877,14 @@ namespace CustomReportsAssembly {
             }
             
             public void SetThirdHarmonicCurrent(string value) {
-                this[this.cableTable.GetThirdHarmonicAColumn()] = value;
+                this[this.cableTable.ThirdHarmonicAColumn()] = value;
             }
             
             public string GetPhaseConductorImpedanceZ1() {
                 try {
                     // The impedance columns are titled in ohms, and the values are returned as
                     // stored text.
-                    return ((string)(this[this.cableTable.GetPhaseConductorImpedanceZ1OhmsColumn()]));
+                    return ((string)(this[this.cableTable.PhaseConductorImpedanceZ1OhmsColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'Phase Conductor Impedance Z1 (Ohms)\' in table \'Cable\' is DBNu" +
@@ -893,12 +893,12 @@ namespace CustomReportsAssembly {
             }
             
             public void SetPhaseConductorImpedanceZ1(string value) {
-                this[this.cableTable.GetPhaseConductorImpedanceZ1OhmsColumn()] = value;
+                this[this.cableTable.PhaseConductorImpedanceZ1OhmsColumn()] = value;
             }
             
             public string GetCpcImpedanceZ2() {
                 try {
-                    return ((string)(this[this.cableTable.GetCpcImpedanceZ2OhmsColumn()]));
+                    return ((string)(this[this.cableTable.CpcImpedanceZ2OhmsColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'CPC Impedance Z2 (Ohms)\' in table \'Cable\' is DBNull.", e);
@@ -906,7 +906,7 @@ namespace CustomReportsAssembly {
             }
             
             public void SetCpcImpedanceZ2(string value) {
-                this[this.cableTable.GetCpcImpedanceZ2OhmsColumn()] = value;
+                this[this.cableTable.CpcImpedanceZ2OhmsColumn()] = value;
             }
             
             public string GetExternalImpedanceZe() {
@@ -914,7 +914,7 @@ namespace CustomReportsAssembly {
                     // The external impedance Ze is read from the "External Impedance Ze (Ohms)"
                     // column. A DBNull cell throws StrongTypingException, as every other getter
                     // does.
-                    return ((string)(this[this.cableTable.GetExternalImpedanceZeOhmsColumn()]));
+                    return ((string)(this[this.cableTable.ExternalImpedanceZeOhmsColumn()]));
                 }
                 catch (global::System.InvalidCastException e) {
                     throw new global::System.Data.StrongTypingException("The value for column \'External Impedance Ze (Ohms)\' in table \'Cable\' is DBNull.", e);
