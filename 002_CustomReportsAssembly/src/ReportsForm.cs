@@ -111,7 +111,8 @@ public class ReportsForm : Form
                         }
                     }
                     DataTable dt = repo.GetTables()[tmpt.TableName];
-                    DataRow[] rows = dt.Select("EntityId in (" + EntityList + ")");
+                    // A group without components gives no list, and "EntityId in ()" does not parse.
+                    DataRow[] rows = EntityList == string.Empty ? new DataRow[0] : dt.Select("EntityId in (" + EntityList + ")");
                     // Reset so the next lookup table builds its own list instead of extending this
                     // one.
                     EntityList = string.Empty;
