@@ -72,6 +72,7 @@ public class GridPrinter
         _fitToPage = true;
         _rowsPerPage = 0;
         System.Windows.Forms.PrintDialog _printDialog = new System.Windows.Forms.PrintDialog();
+        _printDialog.Document = _printDocument;
         // The handlers are attached per call and detached after printing, so repeated calls do not
         // stack handlers on the document.
         _printDocument.BeginPrint += new System.Drawing.Printing.PrintEventHandler(OnBeginPrint);
@@ -483,9 +484,8 @@ public class GridPrinter
     {
         //Display the page number at the bottom of the page
         double _totalPages = 0;
-        // Count minus one leaves out the grid's new row; for example 51 rows at 25 per page in 2
-        // sets shows "of 4".
-        _totalPages = (_grid.Rows.Count - 1);
+        // Leaves out the grid's new row, where it has one.
+        _totalPages = (_grid.Rows.Count - (_grid.AllowUserToAddRows ? 1 : 0));
 
         // If nothing was printed on page 1, the row count is divided by zero and the total is not
         // a finite number.
@@ -496,12 +496,12 @@ public class GridPrinter
 
     #region Private Method to reset variables
     /// <summary>
-    /// A new PrintDocument and cleared split state for each PrintGrid call, so layout from an
+    /// A new PrintDocument, on the printer chosen before, and cleared split state for each PrintGrid call, so layout from an
     /// earlier grid is not reused.
     /// </summary>
     private void ResetVariables()
     {
-        _printDocument = new System.Drawing.Printing.PrintDocument();
+        _printDocument = new System.Drawing.Printing.PrintDocument() { PrinterSettings = _printDocument.PrinterSettings };
         this._title = "";
         _fromColumn = 0;
         _toColumn = 0;
