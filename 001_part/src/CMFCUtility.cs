@@ -1479,4 +1479,32 @@ public class MfcArchive
             this.WriteDouble((double)pt.Y);
         }
     }
+
+    //The names the library classes use for the members above, each the twin of the member it calls
+
+    public int ReadUInt() => this.ReadInt32();
+    public int ReadInt() => this.ReadInt32();
+    public uint ReadUnsignedLong() => this.ReadUInt32();
+    public DateTime ReadDateTime() => this.ReadOleDate();
+    public bool ReadBool() => this.ReadIntFlag();
+    public bool ReadBoolean() => this.ReadIntFlag();
+    public ushort GetObjectSchema() => this.GetVersion();
+    public List<object> ReadList() => this.ReadObjects();
+    public void ReadList(List<object> objects) => this.ReadObjects(objects);
+    public void Read(List<object> objects) => this.ReadObjects(objects);
+    public void Read(List<PointF> points) => this.ReadDoublePoints(points);
+    public void Read(List<double> values) => this.ReadArray<double>(values);
+    public void Read<TList, TItem>(TList list) => this.ReadList<TList, TItem>(list);
+    public void ReadArray<TList, TItem>(TList list) => this.ReadList<TList, TItem>(list);
+    public void Write(int val) => this.WriteInt32(val);
+    public void Write(uint val) => this.WriteUInt32(val);
+    public void Write(double val) => this.WriteDouble(val);
+    public void Write(string val) => this.WriteString(val);
+    public void Write(bool val) => this.WriteBoolean(val);
+    public void Write(DateTime val) => this.WriteDateTime(val);
+    public void Write(List<object> objects) => this.WriteObjectList(objects);
+    public void Write(List<PointF> values) => this.WritePointFs(values);
+    public void Write(List<double> values) => this.WriteDoubles(values);
+    public void Write<T>(List<T> values) => this.WriteSerializableList<T>(values);
+    public void WriteArray<T>(List<T> values) => this.WriteSerializableList<T>(values);
 }

@@ -1,5 +1,5 @@
 using System;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 namespace ProtectiveDeviceLibrary
 {
@@ -8,7 +8,7 @@ namespace ProtectiveDeviceLibrary
     /// </summary>
 
     [Serializable]
-    public class BreakerCapacityEntry : AmtechObject, IMFCReadable, IMFCSerializable
+    public class BreakerCapacityEntry : DalvolioObject, IMFCReadable, IMFCSerializable
     {
         // constructors
         public BreakerCapacityEntry()
@@ -103,7 +103,7 @@ namespace ProtectiveDeviceLibrary
     /// </summary>
 
     [Serializable]
-    public class BreakerDeviceHeader : AmtechObject, IMFCReadable, IMFCSerializable
+    public class BreakerDeviceHeader : DalvolioObject, IMFCReadable, IMFCSerializable
     {
         // constructors
         public BreakerDeviceHeader()
@@ -220,6 +220,11 @@ namespace ProtectiveDeviceLibrary
         public void SetSuitableForSlashRating(bool r)
         {
             _bSuitableForSlashRating = r;
+        }
+        // The header's archive record holds no cascade data.
+        public bool HasCascade()
+        {
+            return false;
         }
 
         private void AddCapacity(BreakerCapacityEntry r)

@@ -1,10 +1,10 @@
 using System;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 namespace ProtectiveDeviceLibrary
 {
     [Serializable]
-    public class ControlDeviceHeader : AmtechObject, IMFCReadable, IMFCSerializable
+    public class ControlDeviceHeader : DalvolioObject, IMFCReadable, IMFCSerializable
     {
         //constructors
         public ControlDeviceHeader()

@@ -115,6 +115,9 @@ namespace ProtectiveDeviceLibrary
         { return _Version; }
         public List<Object> GetDeviceData()
         { return _DeviceData; }
+        // The device record stores no feature flags.
+        public uint GetFeatures()
+        { return 0; }
         #endregion
         #region IMFCSerializable Members
         public CRuntimeClass GetRuntimeClass()

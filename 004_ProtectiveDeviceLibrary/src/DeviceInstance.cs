@@ -290,14 +290,14 @@ namespace ProtectiveDeviceLibrary
 				{
 				return false;
 				}
-			var Array = Header.GetCapacityList();
+			var Array = Header.GetCapacityArray();
 			// With cascade data and more than one capacity entry, the first entry is used whatever
 			// the voltage.
 			if (Header.HasCascade() && Array.Count > 1)
 				{
 				var entry = Array[0];
-				_ICU = entry.Icu();
-				_ICS = entry.Ics();
+				_ICU = entry.GetBreakingCapacity();
+				_ICS = entry.GetServiceCapacity();
 				}
 			else 
 				{
@@ -306,10 +306,10 @@ namespace ProtectiveDeviceLibrary
 					// Takes the first entry whose voltage is at least _Voltage, with 0.5 V slack.
 					// For 400.3 V, an entry at 400 matches because 400.3 <= 400.5. The list must
 					// be in ascending voltage order for this to pick the nearest entry.
-					if (_Voltage <= entry.Voltage() + 0.5)
+					if (_Voltage <= entry.GetNominalVoltage() + 0.5)
 						{
-						_ICU = entry.Icu();
-						_ICS = entry.Ics();
+						_ICU = entry.GetBreakingCapacity();
+						_ICS = entry.GetServiceCapacity();
 						break;
 						}
 					}
@@ -338,14 +338,14 @@ namespace ProtectiveDeviceLibrary
 					}
 				else if (_ArrayVariables[index] is Table)
 					{
-					if (((Table)_ArrayVariables[index]).Name() == name)
+					if (((Table)_ArrayVariables[index]).GetName() == name)
 						{
 						return index;
 						}
 					}
 				else if (_ArrayVariables[index] is ValueList)
 					{
-					if (((ValueList)_ArrayVariables[index]).Name() == name)
+					if (((ValueList)_ArrayVariables[index]).GetName() == name)
 						{
 						return index;
 						}
@@ -379,7 +379,7 @@ namespace ProtectiveDeviceLibrary
 		/// </summary>
 		public bool IsShortTimeBreaker()
 		{
-			if (_FamilyEntry.Manufacturer() == "Unknown")
+			if (_Name == "Unknown")
 				{
 				return false;
 				}
@@ -392,7 +392,7 @@ namespace ProtectiveDeviceLibrary
 					}
 				else
 					{
-					foreach (object item in device.Array()) 
+					foreach (object item in device.GetDeviceData()) 
 						{
 						if (item.GetType() == typeof(BreakerDeviceHeader))
 							{
@@ -406,7 +406,7 @@ namespace ProtectiveDeviceLibrary
 
 		public bool IsLongTimeBreaker()
 		{
-			if (_FamilyEntry.Manufacturer() == "Unknown")
+			if (_Name == "Unknown")
 				{
 				return false;
 				}
@@ -425,19 +425,19 @@ namespace ProtectiveDeviceLibrary
 					{
 					return true;
 					}
-				foreach (object item in device.Array())
+				foreach (object item in device.GetDeviceData())
 					{
 					if (item.GetType() == typeof(BreakerDeviceHeader))
 						{
 						var header = (BreakerDeviceHeader)item;
-						if (header.GetBaseTime() > 700.0)
+						if (header.GetTimeToBreak() > 700.0)
 							{
 							return true;
 							}
-						BreakerCapacityEntryArray capacityList = header.GetCapacityList();
+						BreakerCapacityEntryArray capacityList = header.GetCapacityArray();
 						for (var index = 0; index < capacityList.Count; index++)
 							{
-							if (capacityList[index].Voltage() > 700.0)
+							if (capacityList[index].GetNominalVoltage() > 700.0)
 								{
 								return true;
 								}
@@ -458,7 +458,7 @@ namespace ProtectiveDeviceLibrary
 		{
 			foreach (Device device in _DeviceArray)
 				{
-				foreach (object item in device.Array())
+				foreach (object item in device.GetDeviceData())
 					{
 					if (item.GetType() == typeof(Keypad))
 						{
@@ -477,7 +477,7 @@ namespace ProtectiveDeviceLibrary
 		{
 			foreach (Device device in _DeviceArray)
 				{
-				foreach (object item in device.Array())
+				foreach (object item in device.GetDeviceData())
 					{
 					if (item.GetType() == typeof(FormulaList))
 						{
@@ -496,7 +496,7 @@ namespace ProtectiveDeviceLibrary
 			FormulaList includes = FindIncludes();
 			if (includes != null)
 				{
-				FormulaArray formulas = includes.Array();
+				FormulaArray formulas = includes.GetFormulaArray();
 				for (var index = 0; index < formulas.Count; index++)
 					{
 					if (formulas[index].Name() == name)
@@ -519,13 +519,13 @@ namespace ProtectiveDeviceLibrary
 			string component = "";
 			foreach (Device device in _DeviceArray)
 				{
-				for (var index = 0; index < device.Array().Count; index++)
+				for (var index = 0; index < device.GetDeviceData().Count; index++)
 					{
 					if (_DeviceArray.Count == 0)
 						{
-						component = device.GetDeviceComponent();
+						component = device.Family();
 						}
-					else if (component != device.GetDeviceComponent())
+					else if (component != device.Family())
 						{
 						same = false;
 						}
@@ -542,7 +542,7 @@ namespace ProtectiveDeviceLibrary
 		{
 			foreach (Device device in _DeviceArray)
 				{
-				foreach (object item in device.Array())
+				foreach (object item in device.GetDeviceData())
 					{
 					if (item.GetType() == typeof(BreakerDeviceHeader))
 						{
@@ -569,7 +569,7 @@ namespace ProtectiveDeviceLibrary
 				else if (item.GetType() == typeof(BreakerDeviceHeader))
 					{
 					var breakerHeader = (BreakerDeviceHeader)item;
-					breakerHeader.GetCapacityList().Clear();
+					breakerHeader.GetCapacityArray().Clear();
 					}
 				else if (item.GetType() == typeof(ControlDeviceHeader))
 					{
@@ -582,12 +582,12 @@ namespace ProtectiveDeviceLibrary
 				else if (item.GetType() == typeof(FormulaList))
 					{
 					var formulaList = (FormulaList)item;
-					formulaList.Array().Clear();
+					formulaList.GetFormulaArray().Clear();
 					}
 				else if (item.GetType() == typeof(Information))
 					{
 					var information = (Information)item;
-					information.Array().Clear();
+					information.GetList().Clear();
 					}
 				else if (item.GetType() == typeof(Variable))
 					{
@@ -611,7 +611,7 @@ namespace ProtectiveDeviceLibrary
 					var entries = keypad.Array();
 					foreach (KeypadEntry entry in entries)
 						{
-						var entryList = entry.Array();
+						var entryList = entry.GetList();
 						Cleanup(0, varList, entryList);
 						}
 					entries.Clear();
@@ -656,12 +656,12 @@ namespace ProtectiveDeviceLibrary
 			_ArrayVariables.Add((object)new Variable("I", 0.0));
 			foreach (Device device in _DeviceArray)
 				{
-				foreach (object item in device.Array())
+				foreach (object item in device.GetDeviceData())
 					{
 					if (item.GetType() == typeof(FormulaList))
 						{
 						var formulaList = (FormulaList)item;
-						FormulaArray formulas = formulaList.Array();
+						FormulaArray formulas = formulaList.GetFormulaArray();
 						for (var index = 0; index < formulas.Count; index++)
 							{
 							_ArrayVariables.Add((object)new Variable(formulas[index].Name(), 0.0));
@@ -684,14 +684,14 @@ namespace ProtectiveDeviceLibrary
 				_KeypadOffset = _ArrayVariables.Count;
 				for (var index = 0; index < count; index++)
 					{
-					_ArrayVariables.Add((object)new Variable(entries[index].KeypadVariable(), 0.0));
-					var value = entries[index].GetValue();
+					_ArrayVariables.Add((object)new Variable(entries[index].GetVarName(), 0.0));
+					var value = entries[index].GetDefault();
 					// -1 is treated as no value and stored as 0.
 					if (value == -1)
 						{
 						value = 0;
 						}
-					_ArrayVariables.Add((object)new Variable(entries[index].Name(), value));
+					_ArrayVariables.Add((object)new Variable(entries[index].GetVarPosName(), value));
 					}
 				}
 			// Marks where the nested-list items begin. The "ID" and "V" entries follow those
@@ -699,7 +699,7 @@ namespace ProtectiveDeviceLibrary
 			_IncludeOffset = _ArrayVariables.Count;
 			foreach (Device device in _DeviceArray)
 				{
-				foreach (object item in device.Array())
+				foreach (object item in device.GetDeviceData())
 					{
 					if (item.GetType() == typeof(System.Collections.Generic.List<object>))
 						{
@@ -711,7 +711,7 @@ namespace ProtectiveDeviceLibrary
 						}
 					}
 				}
-			_ArrayVariables.Add((object)new Variable("ID", _FamilyEntry.ID()));
+			_ArrayVariables.Add((object)new Variable("ID", _FamilyEntry.GetID()));
 			_ArrayVariables.Add((object)new Variable("V", _Voltage));
 		}
 

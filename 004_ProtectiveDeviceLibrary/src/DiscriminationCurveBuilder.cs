@@ -225,7 +225,7 @@ public class DiscriminationCurveBuilder
     {
         k = (l = -1);
         eActiveAnalysis result = this.ActiveAnalysis;
-        if (i.o())
+        if (i.IsEFDisable())
         {
             result = eActiveAnalysis.OverCurrent;
         }
@@ -233,14 +233,14 @@ public class DiscriminationCurveBuilder
         {
             if (j)
             {
-                k = i.I("TE_1");
-                l = i.I("TE_2");
+                k = i.FindVariableIndex("TE_1");
+                l = i.FindVariableIndex("TE_2");
                 if (k != -1 && l != -1)
                 {
                     return eActiveAnalysis.EarthFault;
                 }
             }
-            k = i.I("TE");
+            k = i.FindVariableIndex("TE");
             l = -1;
             if (k != -1)
             {
@@ -248,8 +248,8 @@ public class DiscriminationCurveBuilder
             }
         }
         // This check runs after the earth-fault lookup, so a device that has earth-fault curves is
-        // still analysed even when p() is true.
-        if (i.p())
+        // still analysed even when IsOCDisable() is true.
+        if (i.IsOCDisable())
         {
             k = -1;
             l = -1;
@@ -257,14 +257,14 @@ public class DiscriminationCurveBuilder
         }
         if (j)
         {
-            k = i.I("T_1");
-            l = i.I("T_2");
+            k = i.FindVariableIndex("T_1");
+            l = i.FindVariableIndex("T_2");
             if (k != -1 && l != -1)
             {
                 return eActiveAnalysis.OverCurrent;
             }
         }
-        k = i.I("T");
+        k = i.FindVariableIndex("T");
         l = -1;
         if (k != -1)
         {
@@ -338,19 +338,19 @@ public class DiscriminationCurveBuilder
         {
             if (i < 10.0)
             {
-                j = NumberFormatter.a(i, -4);
+                j = GeometryHelpers.FormatNumber(i, -4);
             }
             else if (i < 100.0)
             {
-                j = NumberFormatter.a(i, -3);
+                j = GeometryHelpers.FormatNumber(i, -3);
             }
             else if (i < 1000.0)
             {
-                j = NumberFormatter.a(i, -2);
+                j = GeometryHelpers.FormatNumber(i, -2);
             }
             else if (i < 10000.0)
             {
-                j = NumberFormatter.a(i, -1);
+                j = GeometryHelpers.FormatNumber(i, -1);
             }
             else
             {
@@ -386,7 +386,7 @@ public class DiscriminationCurveBuilder
         {
             if (this.DecimalPlaces > 0)
             {
-                j = NumberFormatter.a(i, (short)(-Math.Min(this.DecimalPlaces, 4)));
+                j = GeometryHelpers.FormatNumber(i, (short)(-Math.Min(this.DecimalPlaces, 4)));
                 return true;
             }
             j = ((int)i).ToString();
@@ -440,14 +440,14 @@ public class DiscriminationCurveBuilder
                     continue;
                 }
                 Variable variable = obj as Variable;
-                this.currentText = variable.a();
-                this.CurrentValue = variable.c();
+                this.currentText = variable.Name();
+                this.CurrentValue = variable.Value();
                 break;
             }
             if (obj is ValueList)
             {
                 ValueList valueList = obj as ValueList;
-                DoubleArray doubleArray = valueList.d();
+                DoubleArray doubleArray = valueList.GetList();
                 if (doubleArray == null)
                 {
                     throw new NullReferenceException("DiscriminationTC - SetPos - Null DoubleArray...");
@@ -458,21 +458,21 @@ public class DiscriminationCurveBuilder
                 {
                     continue;
                 }
-                this.CurrentValue = valueList.d()[num - (num3 - count)];
+                this.CurrentValue = valueList.GetList()[num - (num3 - count)];
                 this.FormatValue(this.CurrentValue, out this.currentText);
                 break;
             }
             else if (obj is ValueRange)
             {
                 ValueRange valueRange = obj as ValueRange;
-                if (valueRange.d() == 0.0)
+                if (valueRange.GetRangeIncr() == 0.0)
                 {
                     throw new InvalidOperationException("DiscriminationTC - SetPos - Invalid Data...");
                 }
                 // This is the step count of the range, with ceiling used to absorb floating-point
                 // error. For example, b=1, c=2, d=0.1 gives 9.9999…, which becomes 10 steps and 11
                 // entries, while c=2.05 gives 10.5, which stays 10 steps plus 1.
-                double num4 = (valueRange.c() - valueRange.b()) / valueRange.d();
+                double num4 = (valueRange.GetRangeMax() - valueRange.GetRangeMin()) / valueRange.GetRangeIncr();
                 double num5 = Math.Ceiling(num4);
                 double num6 = num5 - num4;
                 int num7 = (int)((num6 > 1E-06) ? num4 : num5);
@@ -480,7 +480,7 @@ public class DiscriminationCurveBuilder
                 num3 += num8;
                 if (num < num3)
                 {
-                    this.CurrentValue = valueRange.b() + valueRange.d() * (num - (num3 - num8));
+                    this.CurrentValue = valueRange.GetRangeMin() + valueRange.GetRangeIncr() * (num - (num3 - num8));
                     this.FormatValue(this.CurrentValue, out this.currentText);
                     break;
                 }
@@ -521,17 +521,17 @@ public class DiscriminationCurveBuilder
                 num3++;
                 Variable variable = obj as Variable;
                 double num5;
-                bool num6 = this.TryParseDouble(variable.a(), out num5);
+                bool num6 = this.TryParseDouble(variable.Name(), out num5);
                 if (flag)
                 {
-                    if (num6 && num == variable.c())
+                    if (num6 && num == variable.Value())
                     {
                         return num3 - 1;
                     }
                 }
                 // A Variable can still match by its text, ignoring case, when its number does not
                 // match.
-                if (string.Compare(this.currentText, variable.a(), true) == 0)
+                if (string.Compare(this.currentText, variable.Name(), true) == 0)
                 {
                     return num3 - 1;
                 }
@@ -539,7 +539,7 @@ public class DiscriminationCurveBuilder
             else if (obj is ValueList)
             {
                 ValueList valueList = obj as ValueList;
-                DoubleArray doubleArray = valueList.d();
+                DoubleArray doubleArray = valueList.GetList();
                 if (doubleArray == null)
                 {
                     throw new NullReferenceException("DiscriminationTC - FindPosition - Null DoubleArray...");
@@ -550,7 +550,7 @@ public class DiscriminationCurveBuilder
                 {
                     for (int num7 = 0; num7 < count; num7++)
                     {
-                        if (num == valueList.d()[num7])
+                        if (num == valueList.GetList()[num7])
                         {
                             return num3 - count + num7;
                         }
@@ -560,22 +560,22 @@ public class DiscriminationCurveBuilder
             else if (obj is ValueRange)
             {
                 ValueRange valueRange = obj as ValueRange;
-                if (valueRange.d() == 0.0)
+                if (valueRange.GetRangeIncr() == 0.0)
                 {
                     throw new InvalidOperationException("DiscriminationTC - FindPosition - Invalid Data...");
                 }
-                double num8 = (valueRange.c() - valueRange.b()) / valueRange.d();
+                double num8 = (valueRange.GetRangeMax() - valueRange.GetRangeMin()) / valueRange.GetRangeIncr();
                 double num9 = Math.Ceiling(num8);
                 double num10 = num9 - num8;
                 int num11 = (int)((num10 > 1E-06) ? num8 : num9);
                 int num12 = 1 + num11;
                 num3 += num12;
-                if (flag && num >= valueRange.b() && num <= valueRange.c())
+                if (flag && num >= valueRange.GetRangeMin() && num <= valueRange.GetRangeMax())
                 {
                     // The 1e-9 offset stops a value such as 0.3/0.1 = 2.9999… from truncating to
                     // step 2.
-                    int num13 = (int)((num - valueRange.b()) / valueRange.d() + 1E-09);
-                    double num14 = valueRange.d() * num13 + valueRange.b();
+                    int num13 = (int)((num - valueRange.GetRangeMin()) / valueRange.GetRangeIncr() + 1E-09);
+                    double num14 = valueRange.GetRangeIncr() * num13 + valueRange.GetRangeMin();
                     if (Math.Abs(num - num14) < 1E-06)
                     {
                         return num3 - num12 + num13;
@@ -621,7 +621,7 @@ public class DiscriminationCurveBuilder
                 if (obj is ValueList)
                 {
                     ValueList valueList = obj as ValueList;
-                    DoubleArray doubleArray = valueList.d();
+                    DoubleArray doubleArray = valueList.GetList();
                     if (doubleArray == null)
                     {
                         throw new NullReferenceException("DiscriminationTC - CountEntries - Null DoubleArray...");
@@ -633,11 +633,11 @@ public class DiscriminationCurveBuilder
                 if (obj is ValueRange)
                 {
                     ValueRange valueRange = obj as ValueRange;
-                    if (valueRange.d() == 0.0)
+                    if (valueRange.GetRangeIncr() == 0.0)
                     {
                         throw new InvalidOperationException("DiscriminationTC - CountEntries - Invalid Data...");
                     }
-                    double num = (valueRange.c() - valueRange.b()) / valueRange.d();
+                    double num = (valueRange.GetRangeMax() - valueRange.GetRangeMin()) / valueRange.GetRangeIncr();
                     double num2 = Math.Ceiling(num);
                     double num3 = num2 - num;
                     int num4 = (int)((num3 > 1E-06) ? num : num2);
@@ -723,23 +723,23 @@ public class DiscriminationCurveBuilder
     /// </summary>
     private void ApplyKeypad(DeviceInstance i)
     {
-        Keypad keypad = i.M();
+        Keypad keypad = i.FindKeypad();
         if (keypad == null)
         {
             return;
         }
-        KeypadEntryArray keypadEntryArray = keypad.b();
+        KeypadEntryArray keypadEntryArray = keypad.Array();
         int count = keypadEntryArray.Count;
-        List<object> variables = i.d();
+        List<object> variables = i.ArrayVariables();
         for (int j = 0; j < count; j++)
         {
             this.Expressions = null;
             this.ListIndex = -1;
             this.EntryCount = this.currentPosition = -1;
             KeypadEntry keypadEntry = keypadEntryArray[j];
-            this.DecimalPlaces = keypadEntry.n();
-            this.LoadValueLists(keypadEntry.p(), 0);
-            string k = keypadEntry.f();
+            this.DecimalPlaces = keypadEntry.GetDp();
+            this.LoadValueLists(keypadEntry.GetList(), 0);
+            string k = keypadEntry.GetSelect();
             if (!string.IsNullOrEmpty(k))
             {
                 FormulaEvaluator evaluator = new FormulaEvaluator();
@@ -754,8 +754,8 @@ public class DiscriminationCurveBuilder
             }
             // The position must be set after the list is selected, because SetPosition indexes the
             // list chosen here.
-            this.SetPosition((int)(variables[i.k() + j + j + 1] as Variable).c(), true);
-            (variables[i.k() + j + j] as Variable).b(this.CurrentValue);
+            this.SetPosition((int)(variables[i.GetKeypadOffset() + j + j + 1] as Variable).Value(), true);
+            (variables[i.GetKeypadOffset() + j + j] as Variable).SetValue(this.CurrentValue);
         }
     }
 
@@ -767,20 +767,20 @@ public class DiscriminationCurveBuilder
     /// </summary>
     private bool ProcessExpressions(DeviceInstance i, List<object> j, ref int k)
     {
-        List<object> variables = i.d();
-        (variables[0] as Variable).b(1);
-        int num = i.I("V");
+        List<object> variables = i.ArrayVariables();
+        (variables[0] as Variable).SetValue(1);
+        int num = i.FindVariableIndex("V");
         if (num > 0)
         {
-            (variables[num] as Variable).b(i.y());
+            (variables[num] as Variable).SetValue(i.GetVoltage());
         }
         int num2 = 0;
-        for (int l = 0; l < i.c().Count; l++)
+        for (int l = 0; l < i.DeviceArray().Count; l++)
         {
-            Device device = i.c()[l] as Device;
-            for (int m = 0; m < device.p().Count; m++)
+            Device device = i.DeviceArray()[l] as Device;
+            for (int m = 0; m < device.GetDeviceData().Count; m++)
             {
-                object obj = device.p()[m];
+                object obj = device.GetDeviceData()[m];
                 if (obj == null)
                 {
                     throw new NullReferenceException("DiscriminationTC - ProcessExpressions - Null Object...");
@@ -788,13 +788,13 @@ public class DiscriminationCurveBuilder
                 if (obj is FormulaList)
                 {
                     FormulaList formulaList = obj as FormulaList;
-                    FormulaArray formulaArray = formulaList.b();
+                    FormulaArray formulaArray = formulaList.GetFormulaArray();
                     for (int n = 0; n < formulaArray.Count; n++)
                     {
-                        string suffix = string.IsNullOrEmpty(i.i()) ? "" : ("/" + i.i() + "A");
-                        string text = i.e() + "/" + i.g() + suffix;
+                        string suffix = string.IsNullOrEmpty(i.GetDeviceRating()) ? "" : ("/" + i.GetDeviceRating() + "A");
+                        string text = i.GetDeviceName() + "/" + i.GetDeviceFamily() + suffix;
                         FormulaEvaluator evaluator = new FormulaEvaluator(0u, text);
-                        bool flag = evaluator.id(formulaArray[n].b(), variables);
+                        bool flag = evaluator.id(formulaArray[n].Expression(), variables);
                         bool flag2 = false;
                         double num3 = 0;
                         if (flag)
@@ -806,8 +806,8 @@ public class DiscriminationCurveBuilder
                             this.Reset();
                             return false;
                         }
-                        (variables[num2 + 1] as Variable).b(num3);
-                        if (formulaArray[n].d())
+                        (variables[num2 + 1] as Variable).SetValue(num3);
+                        if (formulaArray[n].Vary())
                         {
                             j.Add(evaluator);
                             if (k == -1)
@@ -865,8 +865,8 @@ public class DiscriminationCurveBuilder
     /// </summary>
     private bool EvaluateTime(DeviceInstance i, double j, List<object> k, int l, int m, ref double n)
     {
-        List<object> variables = i.d();
-        (variables[0] as Variable).b(j);
+        List<object> variables = i.ArrayVariables();
+        (variables[0] as Variable).SetValue(j);
         for (int o = Math.Max(m, 0); o < k.Count; o++)
         {
             FormulaEvaluator evaluator = k[o] as FormulaEvaluator;
@@ -878,10 +878,10 @@ public class DiscriminationCurveBuilder
                     this.Reset();
                     return false;
                 }
-                (variables[o + 1] as Variable).b(num);
+                (variables[o + 1] as Variable).SetValue(num);
             }
         }
-        n = (variables[l] as Variable).c();
+        n = (variables[l] as Variable).Value();
         return true;
     }
 
@@ -892,38 +892,38 @@ public class DiscriminationCurveBuilder
     /// </summary>
     private bool ApplyLimits(DeviceInstance i, List<object> j, eActiveAnalysis k, int l, int m, ref double n, ref double o, ref double p, ref double q, ref double r, ref double s)
     {
-        List<object> list = i.d();
-        int num = i.I((k == eActiveAnalysis.OverCurrent) ? "IMIN" : "IMINE");
+        List<object> list = i.ArrayVariables();
+        int num = i.FindVariableIndex((k == eActiveAnalysis.OverCurrent) ? "IMIN" : "IMINE");
         if (num != -1)
         {
-            n = Math.Max(n, (list[num] as Variable).c());
+            n = Math.Max(n, (list[num] as Variable).Value());
         }
-        num = i.I((k == eActiveAnalysis.OverCurrent) ? "IMAX" : "IMAXE");
+        num = i.FindVariableIndex((k == eActiveAnalysis.OverCurrent) ? "IMAX" : "IMAXE");
         if (num != -1)
         {
-            o = Math.Min(o, (list[num] as Variable).c());
+            o = Math.Min(o, (list[num] as Variable).Value());
         }
         if (this.ActiveAnalysis == eActiveAnalysis.OverCurrent)
         {
-            if (i.u() > 0.0)
+            if (i.GetPSCC() > 0.0)
             {
-                o = Math.Min(o, i.u());
+                o = Math.Min(o, i.GetPSCC());
             }
         }
-        else if (i.w() > 0.0)
+        else if (i.GetIEF() > 0.0)
         {
-            o = Math.Min(o, i.w());
+            o = Math.Min(o, i.GetIEF());
         }
-        o = Math.Min(o, i.q());
-        num = i.I((k == eActiveAnalysis.OverCurrent) ? "TMAX" : "TMAXE");
+        o = Math.Min(o, i.GetICU());
+        num = i.FindVariableIndex((k == eActiveAnalysis.OverCurrent) ? "TMAX" : "TMAXE");
         if (num != -1)
         {
-            p = Math.Min(p, (list[num] as Variable).c());
+            p = Math.Min(p, (list[num] as Variable).Value());
         }
-        num = i.I((k == eActiveAnalysis.OverCurrent) ? "TMIN" : "TMINE");
+        num = i.FindVariableIndex((k == eActiveAnalysis.OverCurrent) ? "TMIN" : "TMINE");
         if (num != -1)
         {
-            q = Math.Max(q, (list[num] as Variable).c());
+            q = Math.Max(q, (list[num] as Variable).Value());
         }
         if (!this.FindCurrentForTime(i, p, j, l, m, ref s, n, o))
         {
@@ -1245,31 +1245,31 @@ public class DiscriminationCurveBuilder
         string result;
         if (i < 10.0)
         {
-            result = NumberFormatter.a(i, -3) + "A";
+            result = GeometryHelpers.FormatNumber(i, -3) + "A";
         }
         else if (i < 100.0)
         {
-            result = NumberFormatter.a(i, -2) + "A";
+            result = GeometryHelpers.FormatNumber(i, -2) + "A";
         }
         else if (i < 1000.0)
         {
-            result = NumberFormatter.a(i, -1) + "A";
+            result = GeometryHelpers.FormatNumber(i, -1) + "A";
         }
         else if (i < 10000.0)
         {
-            result = NumberFormatter.a(i / 1000.0, -3) + "kA";
+            result = GeometryHelpers.FormatNumber(i / 1000.0, -3) + "kA";
         }
         else if (i < 100000.0)
         {
-            result = NumberFormatter.a(i / 1000.0, -2) + "kA";
+            result = GeometryHelpers.FormatNumber(i / 1000.0, -2) + "kA";
         }
         else if (i < 1000000.0)
         {
-            result = NumberFormatter.a(i / 1000.0, -1) + "kA";
+            result = GeometryHelpers.FormatNumber(i / 1000.0, -1) + "kA";
         }
         else
         {
-            result = NumberFormatter.a(i / 1000000.0, -3) + "MA";
+            result = GeometryHelpers.FormatNumber(i / 1000000.0, -3) + "MA";
         }
         return result;
     }

@@ -1,12 +1,12 @@
 using System;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 namespace ProtectiveDeviceLibrary
 {
     // CDocumentReference
 
     [Serializable]
-    public class DocumentReference : AmtechObject, IMFCReadable, IMFCSerializable
+    public class DocumentReference : DalvolioObject, IMFCReadable, IMFCSerializable
     {
         public String Title;
         public String Reference;

@@ -1,10 +1,10 @@
 using System;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 namespace ProtectiveDeviceLibrary
 {
     [Serializable]
-    public class FamilyEntry : AmtechObject, IMFCReadable, IMFCSerializable
+    public class FamilyEntry : DalvolioObject, IMFCReadable, IMFCSerializable
     {
         protected string _Rating;
         protected string _Breaker;

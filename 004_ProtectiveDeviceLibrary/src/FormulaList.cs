@@ -1,7 +1,7 @@
 namespace ProtectiveDeviceLibrary
 {
     [System.Serializable()]
-	public class FormulaList : AMTECHLibrary.AmtechObject, IRuntimeClassProvider, IMFCSerializable
+	public class FormulaList : DALVOLIOLibrary.DalvolioObject, IRuntimeClassProvider, IMFCSerializable
 {
 
 //Attributes:

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 namespace ProtectiveDeviceLibrary
 {
     [Serializable]
-    public class Information : AmtechObject, IMFCReadable, IMFCSerializable
+    public class Information : DalvolioObject, IMFCReadable, IMFCSerializable
     {
         public Information()
         {

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 namespace ProtectiveDeviceLibrary
 {
     [Serializable]
-    public class KeypadEntry : AmtechObject, IMFCReadable, IMFCSerializable
+    public class KeypadEntry : DalvolioObject, IMFCReadable, IMFCSerializable
     {
         public KeypadEntry()
         {

@@ -33,6 +33,9 @@ namespace ProtectiveDeviceLibrary
             SF6,
             MCP
         };
+        [Flags]
+        public enum eDeviceFeatures : uint { SHORT_TIME = 0x1, OVERCURRENT = 0x2 };
+
         // Global graph constants
         public const int NOT_SET = 2500000;
 
@@ -105,6 +108,10 @@ namespace ProtectiveDeviceLibrary
 
     public enum eCharacteristics
     {
+        DownstreamT1 = 0x01,
+        DownstreamT2 = 0x04,
+        UpStreamT1 = 0x08,
+        UpStreamT2 = 0x20,
         UpStreamT1DownstreamT1 = (0x08 + 0x01),
         UpStreamT1DownstreamT = (0x08 + 0x02),
         UpStreamT1DownstreamT2 = (0x08 + 0x04),

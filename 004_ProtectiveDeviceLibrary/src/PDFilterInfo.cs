@@ -1,5 +1,5 @@
 using System;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 namespace ProtectiveDeviceLibrary
 {
@@ -8,7 +8,7 @@ namespace ProtectiveDeviceLibrary
     /// </summary>
 
     [Serializable]
-    public class PDFilterInfo : AmtechObject, IMFCReadable
+    public class PDFilterInfo : DalvolioObject, IMFCReadable
     {
         /// <summary>
         /// Archive versions of the filter settings; each higher version appends one field to the

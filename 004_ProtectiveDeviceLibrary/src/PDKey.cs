@@ -7,7 +7,7 @@ namespace ProtectiveDeviceLibrary
 	/// </summary>
 	[System.Serializable]
 	[System.Diagnostics.DebuggerDisplay("{_PDManufacturer} Fly={_PDFamily} Type={_PDType} Pro={_PDProtection}")]
-	public class PDKey : DalvolioObject, IMFCSerializable
+	public class PDKey : DalvolioObject, IMfcReader
 	{
 		#region Data Members
 

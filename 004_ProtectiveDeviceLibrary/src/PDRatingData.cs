@@ -6,7 +6,7 @@ namespace ProtectiveDeviceLibrary
 	/// Summary description for PDRatingData.
 	/// </summary>
 	[System.Serializable]
-	public class PDRatingData : DalvolioObject, IMFCSerializable
+	public class PDRatingData : DalvolioObject, IMfcReader
 	{
 		#region Private Members
 

@@ -4,7 +4,7 @@ using DALVOLIOLibrary;
 namespace ProtectiveDeviceLibrary
 {
     [Serializable()]
-    public class ProtectiveDevice : DalvolioObject, ICSerializable
+    public class ProtectiveDevice : DalvolioObject, IMfcReader
     {
         private Int32 _Id; //Auto-number in DB
         private bool _Changed;
@@ -368,7 +368,7 @@ namespace ProtectiveDeviceLibrary
             for (int i = 0; i < _BreakingCaps.Count; i++)
             {
                 BreakingCap breakingCap = _BreakingCaps[i];
-                if (breakingCap.HighkA() >= FaultkA)
+                if (breakingCap.Icu() >= FaultkA)
                     return true;
             }
             return false;
@@ -386,7 +386,7 @@ namespace ProtectiveDeviceLibrary
             for (int i = 0; i < ratingsData.Count; i++)
             {
                 PDRatingData ratingData = ratingsData[i];
-                if (ratingData.Wtrp() >= Falet_A)
+                if (ratingData.Icu() >= Falet_A)
                     return true;
             }
             return false;

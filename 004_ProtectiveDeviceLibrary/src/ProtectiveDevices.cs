@@ -46,6 +46,15 @@ namespace ProtectiveDeviceLibrary
                 base.Add(k, pd);
             }
         }
+        // Used by BinaryFormatter; the tree lists are not serialised, so they start empty.
+        protected ProtectiveDevices(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+            treeListKIndexToManufacturer = new DeviceNodeList();
+            treeListManufacturerToType = new DeviceNodeList();
+            treeListTypeToMethod = new DeviceNodeList();
+            treeListMethodToDevice = new DeviceNodeList();
+        }
         public ProtectiveDevices(int size)
             : base(size)
         {
@@ -75,17 +84,17 @@ namespace ProtectiveDeviceLibrary
         {
             DeviceNodeList li0;
              // List tracks Manufacturers and their types
-            treeListKIndexToManufacturer.GetOrAddNode(pd.getKIndex().getMan(), pd.DeviceName, out li0);
+            treeListKIndexToManufacturer.GetOrAddNode(pd.PDKey().PDManufacturer(), pd.DisplayManufacturer(), out li0);
             DeviceNodeList li1;
-            li0.GetOrAddNode(pd.getKIndex().getType(), pd.ModelName, out li1);
+            li0.GetOrAddNode(pd.PDKey().PDFamily(), pd.DisplayFamily(), out li1);
             DeviceNodeList li2;
-            li1.GetOrAddNode(pd.getKIndex().getMethod(), pd.ModelNumber, out li2);
+            li1.GetOrAddNode(pd.PDKey().PDType(), pd.DisplayType(), out li2);
             DeviceNodeList li3;
-            string s = pd.Description;
-            if (pd.getPermanent())
+            string s = pd.DisplayProtection();
+            if (pd.Obsolete())
                 s += " *";
  
-            li2.GetOrAddNode(pd.getKIndex().getDevice(), s, out li3);
+            li2.GetOrAddNode(pd.PDKey().PDProtection(), s, out li3);
         }
 
         // Summary:

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 namespace ProtectiveDeviceLibrary
 {
     [Serializable]
-    public class Table : AmtechObject, IMFCReadable, IMFCSerializable
+    public class Table : DalvolioObject, IMFCReadable, IMFCSerializable
     {
         public Table()
         {

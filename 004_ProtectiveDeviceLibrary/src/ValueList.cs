@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 namespace ProtectiveDeviceLibrary
 {
@@ -10,7 +10,7 @@ namespace ProtectiveDeviceLibrary
 
 
     [Serializable]
-    public class ValueList : AmtechObject, IMFCReadable, IMFCSerializable
+    public class ValueList : DalvolioObject, IMFCReadable, IMFCSerializable
     {
         public ValueList()
         {

@@ -1,5 +1,5 @@
 using System;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 namespace ProtectiveDeviceLibrary
 {
@@ -8,7 +8,7 @@ namespace ProtectiveDeviceLibrary
     /// </summary>
 
     [Serializable]
-    public class ValueRange : AmtechObject, IMFCReadable, IMFCSerializable
+    public class ValueRange : DalvolioObject, IMFCReadable, IMFCSerializable
     {
         //constructors
         public ValueRange()
