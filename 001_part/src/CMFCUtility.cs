@@ -173,7 +173,7 @@ public class MfcArchive
     {
         stream = filestream;
         // TO get the Name Space of the object
-        string NewName = Assembly.GetEntryAssembly().FullName;
+        string NewName = (Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly()).FullName;
         nameSpace = NewName.Split(new char[] { ',' })[0];
         CurrentClassName = "";
     }
@@ -812,7 +812,6 @@ public class MfcArchive
         // A null object is stored in the stream
         if (tableIndex == 0)
         {
-            this.MapCount = this.MapCount + 1;
             return GetType();
         }
 
@@ -1026,6 +1025,8 @@ public class MfcArchive
 
         if (tempType != value.GetType())
             throw new System.IO.InvalidDataException("Unknown Serialization type");
+        this.MapCount = this.MapCount + 1;
+        this.LoadedObjects[this.MapCount] = value;
         // To break down the deserialising task to the correct Dalvolio MFC class
         // The DalvolioMFC class is also responsible for incremental of the object
         value.ReadMFC(this);
