@@ -376,7 +376,7 @@ namespace ProtectiveDeviceLibrary
 
         /// <summary>
         /// The fault level arrives in kA and is compared in amps, so 6 kA becomes 6000 A. Any
-        /// rating whose Wtrp reaches that passes, and an empty list gives false.
+        /// rating whose Icu reaches that passes, and an empty list gives false.
         /// </summary>
         public bool CanInterruptWtrpk(double FaultkA)
         {
