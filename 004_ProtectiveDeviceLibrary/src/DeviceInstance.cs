@@ -375,7 +375,7 @@ namespace ProtectiveDeviceLibrary
 		/// <summary>
 		/// A relay anywhere makes this true. A non-relay device holding a breaker header makes it
 		/// false, whichever comes first in the list. An empty list, or devices with no header, give
-		/// true. An "Unknown" manufacturer always gives false.
+		/// true. An instance named "Unknown" always gives false.
 		/// </summary>
 		public bool IsShortTimeBreaker()
 		{
