@@ -1,0 +1,295 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace AlvoRia
+{
+	/// <summary>
+	/// A text on the drawing: free text, or the IdNo, name or result label of an item.
+	/// </summary>
+	[Serializable]
+	public class Text : Entity
+	{
+		private string m_Value = "";
+		private string m_Style = "Standard";
+		private float m_Size = 2.5f;
+		private bool m_bVertical;
+		private bool m_bLocked;
+		private bool m_bAutoPlace = true;
+
+		public Text()
+		{
+			EntityType = DalvolioType.a(eType.Text);
+		}
+
+		internal Text(eType type)
+		{
+			EntityType = DalvolioType.a(type);
+		}
+
+		public string Value
+		{
+			get { return m_Value; }
+		}
+
+		public new string a()
+		{
+			return m_Value;
+		}
+
+		/// <summary>
+		/// Copies the value and placement of another text.
+		/// </summary>
+		public void a(object source)
+		{
+			Text text = (Text)source;
+			m_Value = text.m_Value;
+			m_Style = text.m_Style;
+			m_Size = text.m_Size;
+			m_bVertical = text.m_bVertical;
+			Location.Clear();
+			Location.AddRange(text.Location);
+		}
+
+		public void b(string value)
+		{
+			m_Value = value ?? "";
+		}
+
+		public new string c()
+		{
+			return m_Style;
+		}
+
+		public float g()
+		{
+			return m_Size;
+		}
+
+		/// <summary>
+		/// Vertical orientation.
+		/// </summary>
+		public new bool p()
+		{
+			return m_bVertical;
+		}
+
+		/// <summary>
+		/// Locked: the text stays where the user put it.
+		/// </summary>
+		public bool l()
+		{
+			return m_bLocked;
+		}
+
+		public void o(bool locked)
+		{
+			m_bLocked = locked;
+		}
+
+		/// <summary>
+		/// Placed automatically beside its item.
+		/// </summary>
+		public new bool s()
+		{
+			return m_bAutoPlace;
+		}
+
+		public void r(bool autoPlace)
+		{
+			m_bAutoPlace = autoPlace;
+		}
+
+		public override void SetText(Text text)
+		{
+			m_Value = text.m_Value;
+		}
+
+		/// <summary>
+		/// The box the text takes: its length times its height, turned when vertical.
+		/// </summary>
+		public RectangleF E()
+		{
+			PointF start = w();
+			float length = m_Size * 0.8f * Math.Max(1, m_Value.Length);
+			return m_bVertical ? new RectangleF(start.X, start.Y, m_Size, length) : new RectangleF(start.X, start.Y, length, m_Size);
+		}
+
+		public override RectangleF BoundingRect(Drawing2 drawing, bool withText)
+		{
+			return E();
+		}
+
+		public PointF I()
+		{
+			return E().Location;
+		}
+
+		public PointF G()
+		{
+			RectangleF box = E();
+			return new PointF(box.Right, box.Bottom);
+		}
+
+		/// <summary>
+		/// Lays the text out again after its owner moved (nothing to measure beyond E()).
+		/// </summary>
+		public void S(Drawing2 drawing, Graphics graphics, bool force)
+		{
+			InvalidateGraphicsPath();
+		}
+
+		/// <summary>
+		/// Fits the label to the segment from start to end of its item: along it, beside its middle.
+		/// </summary>
+		public void T(Drawing2 drawing, PointF start, PointF end)
+		{
+			m_bVertical = Math.Abs(end.Y - start.Y) > Math.Abs(end.X - start.X);
+			PointF middle = new PointF((start.X + end.X) / 2, (start.Y + end.Y) / 2);
+			z(m_bVertical ? new PointF(middle.X + m_Size, middle.Y) : new PointF(middle.X, middle.Y + m_Size));
+		}
+	}
+
+	/// <summary>
+	/// A text in a frame, edited in place in a rich text box.
+	/// </summary>
+	[Serializable]
+	public class TextInBox : Text
+	{
+		[NonSerialized]
+		private TBRichTextBox m_Editor;
+
+		public TextInBox()
+			: base(eType.TextInBox)
+		{
+		}
+
+		public string u()
+		{
+			return a();
+		}
+
+		public void t(string value)
+		{
+			b(value);
+		}
+
+		public new TBRichTextBox w()
+		{
+			if (m_Editor == null)
+				m_Editor = new TBRichTextBox();
+			return m_Editor;
+		}
+
+	}
+
+	[Serializable]
+	public class Note : Text
+	{
+		public Note()
+			: base(eType.Note)
+		{
+		}
+	}
+
+	[Serializable]
+	public class Line : Entity
+	{
+		public Line()
+		{
+			EntityType = DalvolioType.a(eType.Line);
+		}
+	}
+
+	[Serializable]
+	public class Box : Entity
+	{
+		public Box()
+		{
+			EntityType = DalvolioType.a(eType.Box);
+		}
+	}
+
+	[Serializable]
+	public class Circle : Entity
+	{
+		public Circle()
+		{
+			EntityType = DalvolioType.a(eType.Circle);
+		}
+	}
+
+	[Serializable]
+	public class Arrow : Entity
+	{
+		public Arrow()
+		{
+			EntityType = DalvolioType.a(eType.Arrow);
+		}
+	}
+
+	[Serializable]
+	public class Picture : Entity
+	{
+		public Picture()
+		{
+			EntityType = DalvolioType.a(eType.Image);
+		}
+	}
+
+	[Serializable]
+	public class Logo : Entity
+	{
+		public Logo()
+		{
+			EntityType = DalvolioType.a(eType.Logo);
+		}
+	}
+
+	/// <summary>
+	/// A drawing symbol; its type is one of the Symbol_ kinds.
+	/// </summary>
+	[Serializable]
+	public class Symbol : Entity
+	{
+		public Symbol()
+		{
+		}
+	}
+
+	/// <summary>
+	/// A section of a switchboard's busbar, with its bus-section switch.
+	/// </summary>
+	[Serializable]
+	public class SwitchBoardSection : Entity
+	{
+		private bool m_bClosed = true;
+		private bool m_bMarked;
+		private Text m_IdNo = new Text(eType.IdNoSB_Sec1);
+
+		public SwitchBoardSection()
+		{
+		}
+
+		/// <summary>
+		/// The bus-section switch is closed.
+		/// </summary>
+		public new bool c()
+		{
+			return m_bClosed;
+		}
+
+		/// <summary>
+		/// Marks the section as the one picked on its board.
+		/// </summary>
+		public void i(bool marked)
+		{
+			m_bMarked = marked;
+		}
+
+		public override Text[] Texts()
+		{
+			return new Text[] { m_IdNo };
+		}
+	}
+}

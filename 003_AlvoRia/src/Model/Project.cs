@@ -1,0 +1,110 @@
+using System;
+using System.Windows.Forms;
+
+namespace AlvoRia
+{
+	/// <summary>
+	/// The project of a drawing: its lock and password, the version that saved it, and its
+	/// diversity table.
+	/// </summary>
+	[Serializable]
+	public class Project : IMfcReader, IMfcSerializable
+	{
+		/// <summary>
+		/// The password that unlocks a locked project.
+		/// </summary>
+		[Serializable]
+		public class Password
+		{
+			private string m_Text = "";
+
+			public string a()
+			{
+				return m_Text;
+			}
+
+			public void b(string text)
+			{
+				m_Text = text ?? "";
+			}
+		}
+
+		private bool m_bLocked;
+		private bool m_bReadOnly;
+		private string m_Version = "";
+		private Password m_Password = new Password();
+		private TableH2 m_Table;
+
+		public Project()
+		{
+		}
+
+		public bool IsLocked()
+		{
+			return m_bLocked;
+		}
+
+		public void SetLocked(bool locked)
+		{
+			m_bLocked = locked;
+		}
+
+		public Password w()
+		{
+			return m_Password;
+		}
+
+		public bool HasPassword()
+		{
+			return m_Password.a().Length > 0;
+		}
+
+		public bool IsReadOnly()
+		{
+			return m_bReadOnly;
+		}
+
+		/// <summary>
+		/// The version of the program that last saved the project.
+		/// </summary>
+		public string GetVersion()
+		{
+			return m_Version;
+		}
+
+		public void BeginSave()
+		{
+			m_bReadOnly = false;
+		}
+
+		public void UpdateSaveInfo()
+		{
+			m_Version = Application.ProductVersion;
+		}
+
+		/// <summary>
+		/// The project's own diversity table.
+		/// </summary>
+		public TableH2 GetTable()
+		{
+			if (m_Table == null)
+				m_Table = new TableH2();
+			return m_Table;
+		}
+
+		public void ReadMFC(MfcArchive archive)
+		{
+			throw new NotImplementedException();
+		}
+
+		public ClassDescriptor GetRuntimeClass()
+		{
+			throw new NotImplementedException();
+		}
+
+		public void WriteMFC(MfcArchive archive)
+		{
+			throw new NotImplementedException();
+		}
+	}
+}
