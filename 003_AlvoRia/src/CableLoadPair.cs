@@ -204,13 +204,13 @@ public sealed partial class CableLoadPair : AmtechObject
             Item entry = PfCorrection;
             Text idNo = entry.IdNo;
 
-            if (idNo.a() && (!string.IsNullOrEmpty(idNo.a())))
+            if (((Entity)idNo).a() && (!string.IsNullOrEmpty(idNo.a())))
                 label = idNo.a();
 
             if (includeName)
             {
                 Text itemName = entry.ItemName;
-                if (itemName.a() && (!string.IsNullOrEmpty(itemName.a())))
+                if (((Entity)itemName).a() && (!string.IsNullOrEmpty(itemName.a())))
                 {
                     if (!string.IsNullOrEmpty(label))
                         label += separator;
@@ -223,13 +223,13 @@ public sealed partial class CableLoadPair : AmtechObject
             Item entry = Cable;
             Text idNo = entry.IdNo;
 
-            if (idNo.a() && (!string.IsNullOrEmpty(idNo.a())))
+            if (((Entity)idNo).a() && (!string.IsNullOrEmpty(idNo.a())))
                 label = idNo.a();
 
             if (includeName)
             {
                 Text itemName = entry.ItemName;
-                if (itemName.a() && (!string.IsNullOrEmpty(itemName.a())))
+                if (((Entity)itemName).a() && (!string.IsNullOrEmpty(itemName.a())))
                 {
                     if (!string.IsNullOrEmpty(label))
                         label += separator;

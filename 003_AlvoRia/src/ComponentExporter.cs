@@ -180,17 +180,17 @@ internal class ComponentExporter
 
         // Motors, generators and transformers get fixed table IDs; every other type takes the
         // table ID mapped from its entity type.
-        if (AmtechType.d(iItem.EntityType, eType.Motor))
+        if (DalvolioType.d(iItem.EntityType, eType.Motor))
         {
             writer.WriteElementString("TableID", 58.ToString());
         }
-        else if (AmtechType.d(iItem.EntityType, eType.SupplyGNR) || AmtechType.d(iItem.EntityType, eType.SupplyTX))
+        else if (DalvolioType.d(iItem.EntityType, eType.SupplyGNR) || DalvolioType.d(iItem.EntityType, eType.SupplyTX))
         {
             writer.WriteElementString("TableID", 18.ToString());
         }
         else
         {
-            writer.WriteElementString("TableID", AmtechType.c(iItem.EntityType).ToString());
+            writer.WriteElementString("TableID", DalvolioType.c(iItem.EntityType).ToString());
         }
         writer.WriteEndElement();
     }

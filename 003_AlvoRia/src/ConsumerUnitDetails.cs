@@ -547,7 +547,7 @@ public partial class ConsumerUnitDetails : UserControl
 		bool secondOption = false;
 		// With no cables in the drawing and no circuits on the board, nothing can be disturbed, so
 		// no confirmation is asked.
-		if (entityDatabase1.q(firstOption, secondOption, new AlvoRia.AmtechType[] { AlvoRia.AmtechType.a(eType.Cable) }) == 0 && boardContext.jm.Count == 0) {
+		if (entityDatabase1.q(firstOption, secondOption, new AlvoRia.DalvolioType[] { AlvoRia.DalvolioType.a(eType.Cable) }) == 0 && boardContext.jm.Count == 0) {
 			changeCurrent1 = false;
 		}
 

@@ -41,8 +41,8 @@ public partial class Drawing2 : System.Windows.Forms.Form
             case eType.LightingColumn: return new LightingColumn();
             case eType.Cable: return new Cable();
             // Loads and motors share one class and differ only by the type they are given.
-            case eType.Load: return new Load(DalvolioType.Create(eType.Load));
-            case eType.Motor: return new Load(DalvolioType.Create(eType.Motor));
+            case eType.Load: return new Load(DalvolioType.a(eType.Load));
+            case eType.Motor: return new Load(DalvolioType.a(eType.Motor));
             case eType.PFC: return new PFCorrection();
             case eType.Busbar: return new Busbar();
             case eType.EndFeed: return new BusbarEndFeed();
@@ -98,7 +98,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
                 !pPicture.LoadImage(openDialog.FileName))
             {
                 // A cancelled file dialog or an image that fails to load drops back to no mode.
-                SetEntityType(DalvolioType.Create(eType.Null));
+                SetEntityType(DalvolioType.a(eType.Null));
                 return;
             }
         }
@@ -110,7 +110,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
                 if (pDialogText.ShowDialog() != DialogResult.OK ||
                     ((Text)currentEntity).Value.Length == 0)
                 {
-                    SetEntityType(DalvolioType.Create(eType.Null));
+                    SetEntityType(DalvolioType.a(eType.Null));
                     currentEntity = null;
                     return;
                 }
@@ -320,7 +320,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         // The style goes back to solid before the tag is parsed, so a tag without a style suffix
         // never inherits the previous tool's dash.
         lineStyle = DashStyle.Solid;
-        BeginPlacement(DalvolioType.Create(ParseToolTag(sender)));
+        BeginPlacement(DalvolioType.a(ParseToolTag(sender)));
     }
 
     bool CancelCurrentEntity()
@@ -385,9 +385,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
             case eType.SupplySRC:
             case eType.SupplyTX:
             case eType.SupplyGNR:
-                wNumOfEntity = database.NumOf(DalvolioType.Create(eType.SupplySRC)) +
-                               database.NumOf(DalvolioType.Create(eType.SupplyTX)) +
-                               database.NumOf(DalvolioType.Create(eType.SupplyGNR));
+                wNumOfEntity = database.p(DalvolioType.a(eType.SupplySRC)) +
+                               database.p(DalvolioType.a(eType.SupplyTX)) +
+                               database.p(DalvolioType.a(eType.SupplyGNR));
 
                 wEntityLimit = AppSettings.SupplyNumberLimit;
                 break;
@@ -395,9 +395,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
             case eType.SwitchBoard:
             case eType.DistBoard:
             case eType.ConsumerUnit:
-                wNumOfEntity = database.NumOf(DalvolioType.Create(eType.SwitchBoard),
-                                              DalvolioType.Create(eType.DistBoard),
-                                              DalvolioType.Create(eType.ConsumerUnit));
+                wNumOfEntity = database.p(DalvolioType.a(eType.SwitchBoard),
+                                              DalvolioType.a(eType.DistBoard),
+                                              DalvolioType.a(eType.ConsumerUnit));
 
                 wEntityLimit = AppSettings.BoardNumberLimit;
                 break;
@@ -431,7 +431,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         {
             if (!bSelect || IsSelectableMode() == false)
             {
-                if (!GetCurrentMode().OneOf(eType.ZoomWindow, eType.BoxSelection))
+                if (!GetCurrentMode().j(eType.ZoomWindow, eType.BoxSelection))
                 {
                     bRedraw = false;
                 }
@@ -441,7 +441,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         snapPoints.Clear();
         snapRectangles.Clear();
 
-        SetEntityType(DalvolioType.Create(eType.Null));
+        SetEntityType(DalvolioType.a(eType.Null));
         if (bRedraw) Invalidate();
         SetHint("");
 
@@ -573,7 +573,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         // menu is then suppressed for this click.
         if (pmode.IsOneShot() || (GetCurrentMode() != eType.SwitchBoard && GetCurrentMode().IsCompound))
         {
-            SetEntityType(DalvolioType.Create(eType.Null));
+            SetEntityType(DalvolioType.a(eType.Null));
             SetHint("");
 
             suppressContextMenu = true;
@@ -616,9 +616,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
             // back after a removal keeps the next entity from being skipped.
             if (pEntity.EntityType.IsNonEditable() ||
                 (!pEntity.EntityType.m_bConductor &&
-                 !pEntity.EntityType.IsSupply &&
-                 !pEntity.EntityType.IsLoad &&
-                 !pEntity.EntityType.OneOf(eType.Text, eType.TextInBox, eType.Note)))
+                 !pEntity.EntityType.q() &&
+                 !pEntity.EntityType.u() &&
+                 !pEntity.EntityType.j(eType.Text, eType.TextInBox, eType.Note)))
             {
                 // When only one entity is left, the method stops instead of removing it, so a lone
                 // non-editable pick opens nothing.
@@ -655,7 +655,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
 
             // Text boxes are edited inline on the database copy found by ID, so any open inline
             // editor is closed first.
-            TextInBox pTxtBox = database.GetEntity(pPrimitive.ID) as TextInBox;
+            TextInBox pTxtBox = database.GetEntity(pPrimitive.e()) as TextInBox;
             if (pTxtBox == null) return;
 
             SetTextInput(pTxtBox);
@@ -687,14 +687,14 @@ public partial class Drawing2 : System.Windows.Forms.Form
 
                 if (SW != -1)
                 {
-                    SwitchBoard pTargetBoard = database.GetEntity(((Entity)pSW).ID) as SwitchBoard;
+                    SwitchBoard pTargetBoard = database.GetEntity(((Entity)pSW).e()) as SwitchBoard;
 
                     pTargetBoard.Switch[SW].SwitchState(this, !pTargetBoard.Switch[SW].IsOn());
                     DialogResult = DialogResult.OK;
 
                     pTargetBoard.Switch[SW].SetSelStatus(false);
                     database.Select(this);
-                    SetEntityType(DalvolioType.Create(eType.Null));
+                    SetEntityType(DalvolioType.a(eType.Null));
 
                     bSkipElseStatment = true;
                 }
@@ -720,7 +720,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
                         sTemp += "Feed : " + (pItem.GetFeedList().Count).ToString() + "\n";
                         for (short i = 0; i < pItem.GetFeedList().Count; ++i)
                         {
-                            sTemp += "\t" + pItem.GetSrcItem(database, i).IdNoText + "\n";
+                            sTemp += "\t" + pItem.cV(database, i).IdNoText + "\n";
                         }
 
                         sTemp += "Load : " + (pItem.GetLoadList().Count).ToString() + "\n";
@@ -868,7 +868,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         List<RectangleF> Rects;
         foreach (Entity pEntity in database)
         {
-            if (!pEntity.IsHidden())
+            if (!pEntity.c())
             {
                 Points = pEntity.OsnapPoints(this);
                 if (Points != null)

@@ -40,7 +40,7 @@ public partial class Drawing2 : Form
 
         // Note and text-entry tools hide the pointer and leave Cursor unchanged. Visibility is
         // restored only by a later call or by a redraw request.
-        if (GetActiveType().IsOneOf(new eType[] { eType.Note }) || GetActiveType().IsTextEntry())
+        if (GetActiveType().j(new eType[] { eType.Note }) || GetActiveType().IsTextEntry())
         {
             SetCursorVisible(false);
             return;
@@ -59,7 +59,7 @@ public partial class Drawing2 : Form
 
             // The hit tests use the Y-flipped point, not mousePoint.
             PointF scrPoint = FlipToDrawingY(mousePoint);
-            if (AmtechType.IsType(GetActiveType(), eType.GripStretch) || HitTestEntity(scrPoint) == eType.GripStretch)
+            if (DalvolioType.d(GetActiveType(), eType.GripStretch) || HitTestEntity(scrPoint) == eType.GripStretch)
             {
                 // A horizontal grip entity can only stretch sideways, so it gets the west-east
                 // cursor. With no grip entity the all-directions cursor is used.
@@ -77,12 +77,12 @@ public partial class Drawing2 : Form
         {
             Cursor = LoadCursor(eCursorMode.Conductor);
         }
-        else if (AmtechType.IsType(GetActiveType(), eType.Line))
+        else if (DalvolioType.d(GetActiveType(), eType.Line))
         {
             // Any non-zero line style selects the orthogonal variant of the line and box cursors.
             this.Cursor = LoadCursor((int)lineStyle != 0 ? eCursorMode.OrthoLine : eCursorMode.Line);
         }
-        else if (AmtechType.IsType(GetActiveType(), eType.Box))
+        else if (DalvolioType.d(GetActiveType(), eType.Box))
         {
             this.Cursor = LoadCursor((int)lineStyle != 0 ? eCursorMode.OrthoRectangle : eCursorMode.Rectangle);
         }
@@ -286,7 +286,7 @@ public partial class Drawing2 : Form
         // is cleared.
         foreach (Entity entity in database)
         {
-            if (entity.IsOneOf(new eType[] { eType.Cable }))
+            if (entity.p(new eType[] { eType.Cable }))
             {
                 Cable cable = entity as Cable;
                 if (cable != null)
@@ -639,7 +639,7 @@ public partial class Drawing2 : Form
         AppSettings.Clipboard.SetOwner(this);
         foreach (Entity entity in this.GetSelection().GetItems())
         {
-            if (!entity.EntityType.IsInternal() && !entity.IsOneOf(new eType[] { eType.Logo }))
+            if (!entity.EntityType.IsInternal() && !entity.p(new eType[] { eType.Logo }))
             {
                 AppSettings.Clipboard.Add(entity.EntityType, entity);
             }
@@ -955,9 +955,9 @@ public partial class Drawing2 : Form
 
     private void OnAddLogoClick(object sender, EventArgs e)
     {
-        EntityDatabase logos = database.Filter(new eType[] { eType.Logo });
+        EntityDatabase logos = database.f(new eType[] { eType.Logo });
         // At most one logo is created. Later clicks toggle the visibility of the first logo found.
-        if (logos.Count == 0 && database.IndexOf(new Link(0, AmtechType.FromType(eType.Logo))) == -1)
+        if (logos.Count == 0 && database.IndexOf(new Link(0, DalvolioType.a(eType.Logo))) == -1)
         {
             Logo logo = new Logo();
             logo.AddToProject(this);
@@ -1097,7 +1097,7 @@ public partial class Drawing2 : Form
         {
             zoomComboBox.Items.Clear();
             zoomComboBox.Text = "";
-            this.SetActiveType(AmtechType.FromType(eType.Null));
+            this.SetActiveType(DalvolioType.a(eType.Null));
             zoomComboBox.Text = "Templates: ";
             templateFound = false;
         }

@@ -59,7 +59,7 @@ public partial class Drawing2 : Form
         this.EnsureDiscriminationPanel();
         NetworkChecker checker = new NetworkChecker(this);
         checker.CheckNetwork(true);
-        this.SetActiveTool(AmtechType.a(eType.Null));
+        this.SetActiveTool(DalvolioType.a(eType.Null));
         this.Cursor = Cursors.Default;
     }
 
@@ -95,11 +95,11 @@ public partial class Drawing2 : Form
         this.Cursor = Cursors.Default;
         EntityDatabase entityDatabase = this.database;
         bool blankCrappyEmptyEntitiesFromSubStn = true;
-        AmtechType[] types = new AmtechType[]
+        DalvolioType[] types = new DalvolioType[]
         {
-            AmtechType.a(eType.SwitchBoard),
-            AmtechType.a(eType.DistBoard),
-            AmtechType.a(eType.ConsumerUnit)
+            DalvolioType.a(eType.SwitchBoard),
+            DalvolioType.a(eType.DistBoard),
+            DalvolioType.a(eType.ConsumerUnit)
         };
         // Only switchboards, distribution boards and consumer units count toward the limit. For
         // example, 12 boards against a limit of 10 is refused, while exactly 10 goes ahead.
@@ -316,18 +316,18 @@ public partial class Drawing2 : Form
 
     public void UpdateMenuStates(object sender, EventArgs e)
     {
-        this.SupplySrcMenu.Enabled = this.CanAddEntity(AmtechType.a(eType.SupplySRC));
-        this.SupplySrcButton.Enabled = this.CanAddEntity(AmtechType.a(eType.SupplySRC));
-        this.SupplyTxMenu.Enabled = this.CanAddEntity(AmtechType.a(eType.SupplyTX));
-        this.SupplyTxButton.Enabled = this.CanAddEntity(AmtechType.a(eType.SupplyTX));
-        this.SupplyGnrMenu.Enabled = this.CanAddEntity(AmtechType.a(eType.SupplyGNR));
-        this.SupplyGnrButton.Enabled = this.CanAddEntity(AmtechType.a(eType.SupplyGNR));
-        this.DistBoardMenu.Enabled = this.CanAddEntity(AmtechType.a(eType.DistBoard));
-        this.DistBoardButton.Enabled = this.CanAddEntity(AmtechType.a(eType.DistBoard));
-        this.ConsumerUnitMenu.Enabled = this.CanAddEntity(AmtechType.a(eType.ConsumerUnit));
-        this.ConsumerUnitButton.Enabled = this.CanAddEntity(AmtechType.a(eType.ConsumerUnit));
-        this.SwitchBoardMenu.Enabled = this.CanAddEntity(AmtechType.a(eType.SwitchBoard));
-        this.SwitchBoardButton.Enabled = this.CanAddEntity(AmtechType.a(eType.SwitchBoard));
+        this.SupplySrcMenu.Enabled = this.CanAddEntity(DalvolioType.a(eType.SupplySRC));
+        this.SupplySrcButton.Enabled = this.CanAddEntity(DalvolioType.a(eType.SupplySRC));
+        this.SupplyTxMenu.Enabled = this.CanAddEntity(DalvolioType.a(eType.SupplyTX));
+        this.SupplyTxButton.Enabled = this.CanAddEntity(DalvolioType.a(eType.SupplyTX));
+        this.SupplyGnrMenu.Enabled = this.CanAddEntity(DalvolioType.a(eType.SupplyGNR));
+        this.SupplyGnrButton.Enabled = this.CanAddEntity(DalvolioType.a(eType.SupplyGNR));
+        this.DistBoardMenu.Enabled = this.CanAddEntity(DalvolioType.a(eType.DistBoard));
+        this.DistBoardButton.Enabled = this.CanAddEntity(DalvolioType.a(eType.DistBoard));
+        this.ConsumerUnitMenu.Enabled = this.CanAddEntity(DalvolioType.a(eType.ConsumerUnit));
+        this.ConsumerUnitButton.Enabled = this.CanAddEntity(DalvolioType.a(eType.ConsumerUnit));
+        this.SwitchBoardMenu.Enabled = this.CanAddEntity(DalvolioType.a(eType.SwitchBoard));
+        this.SwitchBoardButton.Enabled = this.CanAddEntity(DalvolioType.a(eType.SwitchBoard));
         this.CableInfoMenu.Enabled = this.GetInfoAvailability().icx();
         this.CableInfoButton.Enabled = this.GetInfoAvailability().icx();
         this.BusInfoMenu.Enabled = this.GetInfoAvailability().icy();
@@ -349,13 +349,13 @@ public partial class Drawing2 : Form
         }));
         this.NoteButton.Enabled = this.NoteMenu.Enabled;
         this.SelectAllMenu.Enabled = (this.database.Count > 0);
-        this.MotorMenu.Enabled = (this.database.p(new AmtechType[]
+        this.MotorMenu.Enabled = (this.database.p(new DalvolioType[]
         {
-            AmtechType.a(eType.Motor)
+            DalvolioType.a(eType.Motor)
         }) > 0);
-        int num = this.database.p(new AmtechType[]
+        int num = this.database.p(new DalvolioType[]
         {
-            AmtechType.a(eType.Cable)
+            DalvolioType.a(eType.Cable)
         });
         // Cable menus need more than one cable, so a single cable leaves them disabled.
         this.CableMenu.Enabled = (num > 1);
@@ -380,7 +380,7 @@ public partial class Drawing2 : Form
         this.GridLinesButton.Checked = this.Preferences.am();
         this.SnapMenu.Checked = this.Preferences.aw();
         this.ToolbarButton.Checked = this.Preferences.k();
-        if (this.CurrentProject.u())
+        if (this.CurrentProject.IsLocked())
         {
             this.ProjectLockButton.Enabled = false;
             this.ProjectLockMenu.Enabled = false;
@@ -480,7 +480,7 @@ public partial class Drawing2 : Form
         // and TraceRouteToSource sets it, which gives opposite arguments.
         bool flag = !this.GetIsBusy();
         this.ResetDrawing(flag);
-        this.SetActiveTool(AmtechType.a(eType.Null));
+        this.SetActiveTool(DalvolioType.a(eType.Null));
         // When GetSnapToGrid() is true, only the results dialog is shown and nothing is
         // recalculated.
         if (this.GetSnapToGrid())
@@ -700,7 +700,7 @@ public partial class Drawing2 : Form
         }
         // The first logo is refreshed whatever the editor returned. Without a logo, nothing
         // happens.
-        Logo logo = this.database.g(AmtechType.a(eType.Logo)) as Logo;
+        Logo logo = this.database.g(DalvolioType.a(eType.Logo)) as Logo;
         if (logo != null)
         {
             logo.c();
@@ -954,9 +954,9 @@ public partial class Drawing2 : Form
     {
         // The filter takes the type of the single selected entity. Zero or several selected
         // entities leave the default type.
-        AmtechType filter = new AmtechType((this.GetSelection().h() == 1) ? this.GetSelection().c()[0].EntityType.m_Type : default(eType));
+        DalvolioType filter = new DalvolioType((this.GetSelection().h() == 1) ? this.GetSelection().c()[0].EntityType.m_Type : default(eType));
         // A Logo type, or a type that q counts at most once, falls back to eType.Null.
-        if (AmtechType.d(filter, eType.Logo) || (!filter.i() && this.database.q(false, false, new AmtechType[]
+        if (DalvolioType.d(filter, eType.Logo) || (!filter.i() && this.database.q(false, false, new DalvolioType[]
         {
             filter
         }) <= 1))
@@ -973,7 +973,7 @@ public partial class Drawing2 : Form
                 eType.Logo
             }) && (filter.i() || entity.p(new eType[]
             {
-                AmtechType.b(filter)
+                DalvolioType.b(filter)
             })))
             {
                 this.GetSelection().m(entity.EntityType, entity);

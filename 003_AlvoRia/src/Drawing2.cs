@@ -669,12 +669,12 @@ public partial class Drawing2 : Form
 		selectionState = ea;
 	}
 
-	public AmtechType GetSelectedItemType()
+	public DalvolioType GetSelectedItemType()
 	{
 		return selectedItemType;
 	}
 
-	public void SetSelectedItemType(AmtechType ea)
+	public void SetSelectedItemType(DalvolioType ea)
 	{
 		selectedItemType = ea;
 	}

@@ -260,9 +260,9 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 				// A cable whose far end is a distribution board is a sub-main. It is always listed
 				// and its board is added beneath it by recursion. Other loads are listed only when
 				// used circuits are shown.
-				bool blSubMain=AlvoRia.AmtechType.d(((AlvoRia.Item)ci2).cK().c(),AlvoRia.eType.DistBoard);
+				bool blSubMain=AlvoRia.DalvolioType.d(((AlvoRia.Item)ci2).cK().c(),AlvoRia.eType.DistBoard);
 				if(blSubMain||showUsedCircuits) {
-					AlvoRia.Item Lt=(AlvoRia.Item)this.emu.e(new AlvoRia.Link(((AlvoRia.Item)ci2).cK().a(),AlvoRia.AmtechType.a(AlvoRia.eType.DistBoard)));
+					AlvoRia.Item Lt=(AlvoRia.Item)this.emu.e(new AlvoRia.Link(((AlvoRia.Item)ci2).cK().a(),AlvoRia.DalvolioType.a(AlvoRia.eType.DistBoard)));
 					System.Windows.Forms.TreeNode node=new System.Windows.Forms.TreeNode();
 					string strlment=ci2.GetRefText();
 					string strphase=AlvoRia.Phase.l(drawing,currPh);
@@ -374,7 +374,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 		NewChild.Text=straddlink;
 		NewChild.Tag=NewChild!=null?(Item):(null);
 		treeCtrl.Nodes.Add(NewChild);
-		if(AlvoRia.AmtechType.d(Item.cK().c(),AlvoRia.eType.DistBoard))
+		if(AlvoRia.DalvolioType.d(Item.cK().c(),AlvoRia.eType.DistBoard))
 			this.AddrootObject(extlink,NewChild);
 		if(NewChild!=null)
 			treeCtrl.Nodes[(NewChild.Index)].Expand();
@@ -413,7 +413,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 					// stop early at those marks.
 					while(emi!=null) {
 						itemArr.Add(emi);
-						if(AlvoRia.AmtechType.d(emi.EntityType,AlvoRia.eType.DistBoard) && emi==item) {
+						if(AlvoRia.DalvolioType.d(emi.EntityType,AlvoRia.eType.DistBoard) && emi==item) {
 							Mine=true;break;
 						} else if(emi.bV()) {
 							Mine=emi.bP()==item;break;
@@ -467,7 +467,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 		for (int i=0;i<cnt;i++) {
 			AlvoRia.Cable temp=(AlvoRia.Cable)this.emu.e(db.cJ((short)i));
 			if(temp!=null) {
-				if(!AlvoRia.AmtechType.e(((AlvoRia.Item)temp).cK().c(),et)) {//indicates it doesn't have that eType
+				if(!AlvoRia.DalvolioType.e(((AlvoRia.Item)temp).cK().c(),et)) {//indicates it doesn't have that eType
 					found++;
 				}
 			}
@@ -594,7 +594,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 							if(!(emi is AlvoRia.Cable) || emi.Location.Count>=2) {
 								object opy=cb.CloneEntity(emi.EntityType,emi);
 								cb.GetEntities().Add((AlvoRia.Entity)opy);
-								if(AlvoRia.AmtechType.d(emi.EntityType,AlvoRia.eType.DistBoard)) {
+								if(AlvoRia.DalvolioType.d(emi.EntityType,AlvoRia.eType.DistBoard)) {
 									CircuitList cts=new CircuitList();
 									cb.Db_Circuits[(AlvoRia.Item)opy]=cts;
 								}

@@ -263,7 +263,7 @@ public partial class MainForm : Form, IRecentFileOpener
         bool lockedFile = drawing.IsLockedProjectFile(saveFileDialog.FileName);
         // Save-as never overwrites a locked file. A plain save refuses one only while the current
         // project answers u().
-        if ((saveAs && lockedFile) || (!saveAs && drawing.CurrentProject.u() && lockedFile))
+        if ((saveAs && lockedFile) || (!saveAs && drawing.CurrentProject.IsLocked() && lockedFile))
         {
             string message = Path.GetFileName(saveFileDialog.FileName) + " is a locked project.\n\nEither unlock and save OR \nsave with a different file name";
             MessageBox.Show(message, AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -272,7 +272,7 @@ public partial class MainForm : Form, IRecentFileOpener
         // A save-as calls v(false) on the project before writing.
         if (saveAs)
         {
-            drawing.CurrentProject.v(false);
+            drawing.CurrentProject.SetLocked(false);
         }
         drawing.SaveToFile(saveFileDialog.FileName);
         drawing.b(saveFileDialog.FileName);
@@ -323,7 +323,7 @@ public partial class MainForm : Form, IRecentFileOpener
         }
         // With AppSettings.fie set, no Cancel button is offered, so the user can't abort here.
         MessageBoxButtons buttons = AppSettings.fie ? MessageBoxButtons.YesNo : MessageBoxButtons.YesNoCancel;
-        bool isLocked = drawing.CurrentProject.u();
+        bool isLocked = drawing.CurrentProject.IsLocked();
         string lockedNote = isLocked ? "\nNOTE: This is a locked project" : "";
         switch (MessageBox.Show("Save Changes to '" + projectName + "' ?" + lockedNote, AppConfig.eqr, buttons, MessageBoxIcon.Question))
         {
@@ -653,7 +653,7 @@ public partial class MainForm : Form, IRecentFileOpener
     {
         drawing.GetSnapToGrid();
         energyDiscriminationMenuItem.Checked = energyBasedDiscrimination;
-        if (drawing.CurrentProject.u())
+        if (drawing.CurrentProject.IsLocked())
         {
             lockToolButton.Enabled = false;
             lockSensitiveMenuItem.Enabled = false;
@@ -1014,7 +1014,7 @@ public partial class MainForm : Form, IRecentFileOpener
                     bool swap = firstPosition.Y > secondPosition.Y;
                     // At the same X and Y, entities of matching type are ordered by d() of the
                     // Cable itself. For a consumer unit, d() comes from the Cable returned by cW.
-                    if (!swap && AmtechType.f(firstEntity.EntityType, secondEntity.EntityType) && secondPosition.Y == firstPosition.Y && secondPosition.X == firstPosition.X)
+                    if (!swap && DalvolioType.f(firstEntity.EntityType, secondEntity.EntityType) && secondPosition.Y == firstPosition.Y && secondPosition.X == firstPosition.X)
                     {
                         short firstSize = 0;
                         short secondSize = 0;
@@ -1046,7 +1046,7 @@ public partial class MainForm : Form, IRecentFileOpener
         for (short index = 0; index < drawing.hbl.Count; index++)
         {
             ConsumerUnit unit = drawing.hbl[(int)index] as ConsumerUnit;
-            if (unit != null && !AmtechType.e(unit.EntityType, eType.ConsumerUnit) && !ReferenceEquals(unit, mainUnit))
+            if (unit != null && !DalvolioType.e(unit.EntityType, eType.ConsumerUnit) && !ReferenceEquals(unit, mainUnit))
             {
                 subUnits.Add((Entity)unit);
                 subCables.Add((Entity)unit.cW(drawing.hbl));
@@ -1066,19 +1066,19 @@ public partial class MainForm : Form, IRecentFileOpener
     /// </summary>
     internal void UpdateConsumerUnitControls()
     {
-        bool canAddConsumerUnit = drawing.CanAddEntity(AmtechType.a(eType.ConsumerUnit));
+        bool canAddConsumerUnit = drawing.CanAddEntity(DalvolioType.a(eType.ConsumerUnit));
         foreach (BoardContext context in consumerTabs)
         {
             context.ko.Enabled = canAddConsumerUnit;
             Board board = context.a();
             Item feed = board.cW(drawing.hbl);
-            AmtechType feedType = feed.EntityType;
+            DalvolioType feedType = feed.EntityType;
             bool canRemove;
             if (!feedType.q())
             {
                 if (feedType.t())
                 {
-                    AmtechType upstreamType = feed.cU().c();
+                    DalvolioType upstreamType = feed.cU().c();
                     canRemove = !upstreamType.q();
                 }
                 else
@@ -1207,7 +1207,7 @@ public partial class MainForm : Form, IRecentFileOpener
 
     private void ProjectMenu_DropDownOpening(object sender, EventArgs e)
     {
-        lockProjectMenuItem.Text = drawing.CurrentProject.u() ? "&Unlock Project" : "&Lock Project";
+        lockProjectMenuItem.Text = drawing.CurrentProject.IsLocked() ? "&Unlock Project" : "&Lock Project";
         // A value of 0 unticks the item. 1 gives "every minute" and 5 gives "Automatic Save every
         // 5 minutes".
         autoSaveMenuItem.Checked = AppSettings.fid > 0;

@@ -1577,7 +1577,7 @@ public partial class NetworkCalculator
 				double autoCableSize = tempConductor.ay();
 				if (manCableSize > autoCableSize)
 				{
-					drawing.a(38, 0, tempConductor, new DalvolioValue(2, manCableSize), new DalvolioValue(2, autoCableSize));
+					drawing.a(38, 0, tempConductor, new AmtechValue((DataType)2, manCableSize), new AmtechValue((DataType)2, autoCableSize));
 				}
 			}
 
@@ -1686,7 +1686,7 @@ public partial class NetworkCalculator
 				double cAmendAmountSCCapacity = cAmendMCBPRating.k() * tempProtectionDevice.x();
 				if (motorStartingCurrent > cAmendAmountSCCapacity)
 				{
-					drawing.a(17, 0, cableItem, new DalvolioValue(3, "DOL"), new DalvolioValue(1, tempProtectionDevice.v() ? 1 : 0), new DalvolioValue(2, cAmendAmountTripCurrCapacity), new DalvolioValue(2, cAmendAmountSCCapacity), new DalvolioValue(2, motorStartingCurrent), new DalvolioValue(5, essLoad));
+					drawing.a(17, 0, cableItem, new AmtechValue((DataType)3, "DOL"), new AmtechValue((DataType)1, tempProtectionDevice.v() ? 1 : 0), new AmtechValue((DataType)2, cAmendAmountTripCurrCapacity), new AmtechValue((DataType)2, cAmendAmountSCCapacity), new AmtechValue((DataType)2, motorStartingCurrent), new AmtechValue((DataType)5, essLoad));
 				}
 			}
 		}
@@ -1991,7 +1991,7 @@ public partial class NetworkCalculator
 						}
 						if (cableGlandFound == false)
 						{
-							drawing.a(37, it == 0 ? 39 : 40, cableItem, new DalvolioValue(3, cableItemPhaseRefText), new DalvolioValue(2, compRefStart), new DalvolioValue(2, compRefEnd));
+							drawing.a(37, it == 0 ? 39 : 40, cableItem, new AmtechValue((DataType)3, cableItemPhaseRefText), new AmtechValue((DataType)2, compRefStart), new AmtechValue((DataType)2, compRefEnd));
 						}
 					}
 				} // For loop for the start and end reference texts
@@ -2406,7 +2406,7 @@ public partial class NetworkCalculator
 						tempCableItem.cP(phaseBreakResistance);
 						if ((phaseResistance * phaseBreakResistance) > 50)
 						{
-							drawing.a(10, 17, tempCableItem, new DalvolioValue(2, phaseResistance), new DalvolioValue(2, phaseBreakResistance), new DalvolioValue(2, 50.0));
+							drawing.a(10, 17, tempCableItem, new AmtechValue((DataType)2, phaseResistance), new AmtechValue((DataType)2, phaseBreakResistance), new AmtechValue((DataType)2, 50.0));
 						}
 					}
 					else
@@ -2416,7 +2416,7 @@ public partial class NetworkCalculator
 						tempCableItem.cP(phaseBreakMaximumCurrent);
 						if ((phaseResistance * phaseBreakMaximumCurrent) > 50)
 						{
-							drawing.a(10, 16, tempCableItem, new DalvolioValue(2, phaseResistance), new DalvolioValue(2, phaseBreakMaximumCurrent), new DalvolioValue(2, 50.0));
+							drawing.a(10, 16, tempCableItem, new AmtechValue((DataType)2, phaseResistance), new AmtechValue((DataType)2, phaseBreakMaximumCurrent), new AmtechValue((DataType)2, 50.0));
 						}
 					}
 				}
@@ -2449,7 +2449,7 @@ public partial class NetworkCalculator
 
 					if ((maxTermWidth > 0) && ((busTermWidth / cBusbar.k()) > maxTermWidth))
 					{
-						drawing.a(4, 1, cBusbar, new DalvolioValue(2, busTermWidth), new DalvolioValue(2, maxTermWidth));
+						drawing.a(4, 1, cBusbar, new AmtechValue((DataType)2, busTermWidth), new AmtechValue((DataType)2, maxTermWidth));
 					}
 				}
 			}
@@ -2494,7 +2494,7 @@ public partial class NetworkCalculator
 					}
 					if (itemPD.t() && cSupply.aJ(true) > 415)
 					{
-						drawing.a(40, 0, busItem, new DalvolioValue(3, busItem.GetRefText()));
+						drawing.a(40, 0, busItem, new AmtechValue((DataType)3, busItem.GetRefText()));
 					}
 					break;
 
@@ -2523,7 +2523,7 @@ public partial class NetworkCalculator
 					}
 					if (itemPD.t() && cascadeRating > 0 && cSupply.aJ(true) > 415)
 					{
-						drawing.a(40, 0, busItem, new DalvolioValue(3, busItem.GetRefText()));
+						drawing.a(40, 0, busItem, new AmtechValue((DataType)3, busItem.GetRefText()));
 					}
 					break;
 			}
@@ -2552,7 +2552,7 @@ public partial class NetworkCalculator
 				Item sourceItem = tempSource;
 				if (sourceItem.j() > 100)
 				{
-					drawing.a(32, 0, tempSource, new DalvolioValue(2, sourceItem.j()));
+					drawing.a(32, 0, tempSource, new AmtechValue((DataType)2, sourceItem.j()));
 				}
 			}
 			return true;
@@ -2562,7 +2562,7 @@ public partial class NetworkCalculator
 		{
 			if (tempSource.z() > TtSupplyFaultPanel.gag)
 			{
-				drawing.a(44, 0, tempSource, new DalvolioValue(2, tempSource.D()));
+				drawing.a(44, 0, tempSource, new AmtechValue((DataType)2, tempSource.D()));
 			}
 
 			OverCurrentDevice sourcePD = tempSource.GetPDCombination(drawing).H();
@@ -2604,7 +2604,7 @@ public partial class NetworkCalculator
 			double actualSize = rating.a();
 			if (requiredSize > actualSize)
 			{
-				drawing.a(9, 13, tempSource, new DalvolioValue(2, actualSize), new DalvolioValue(2, disconnectTime), new DalvolioValue(2, disconnectTime > 0.1 ? faultCurrent : letThroughEnergy), new DalvolioValue(2, kFactor), new DalvolioValue(2, requiredSize));
+				drawing.a(9, 13, tempSource, new AmtechValue((DataType)2, actualSize), new AmtechValue((DataType)2, disconnectTime), new AmtechValue((DataType)2, disconnectTime > 0.1 ? faultCurrent : letThroughEnergy), new AmtechValue((DataType)2, kFactor), new AmtechValue((DataType)2, requiredSize));
 				tempSource.aQ(2);
 			}
 		}
@@ -2745,7 +2745,7 @@ public partial class NetworkCalculator
 					}
 					if (letThroughEnergy > allowedEnergy)
 					{
-						drawing.a(6, 4, cCable, new DalvolioValue(2, disconnectTime), new DalvolioValue(1, kFactor), new DalvolioValue(2, conductorSize), new DalvolioValue(2, ((Conductor)cCable).aQ()), new DalvolioValue(2, allowedEnergy));
+						drawing.a(6, 4, cCable, new AmtechValue((DataType)2, disconnectTime), new AmtechValue((DataType)1, kFactor), new AmtechValue((DataType)2, conductorSize), new AmtechValue((DataType)2, ((Conductor)cCable).aQ()), new AmtechValue((DataType)2, allowedEnergy));
 					}
 				}
 				else
@@ -2780,7 +2780,7 @@ public partial class NetworkCalculator
 					}
 					if (deviceEnergy > allowedEnergy)
 					{
-						drawing.a(6, 2, cCable, new DalvolioValue(2, deviceEnergy), new DalvolioValue(1, kFactor), new DalvolioValue(2, conductorSize), new DalvolioValue(2, allowedEnergy));
+						drawing.a(6, 2, cCable, new AmtechValue((DataType)2, deviceEnergy), new AmtechValue((DataType)1, kFactor), new AmtechValue((DataType)2, conductorSize), new AmtechValue((DataType)2, allowedEnergy));
 					}
 				}
 			}
@@ -2861,7 +2861,7 @@ public partial class NetworkCalculator
 
 				if (deviceEnergy > allowedEnergy)
 				{
-					drawing.a(6, 2, cBusbar, new DalvolioValue(2, deviceEnergy), new DalvolioValue(2, cBusbar.R()), new DalvolioValue(2, usedFactor), new DalvolioValue(2, allowedEnergy));
+					drawing.a(6, 2, cBusbar, new AmtechValue((DataType)2, deviceEnergy), new AmtechValue((DataType)2, cBusbar.R()), new AmtechValue((DataType)2, usedFactor), new AmtechValue((DataType)2, allowedEnergy));
 				}
 
 				// The withstand is the rated kA converted to amps, squared, and multiplied by the
@@ -2869,8 +2869,8 @@ public partial class NetworkCalculator
 				double withstandEnergy = Math.Pow(busRow.F(sizeIndex) * 1000, 2) * busRow.G(sizeIndex);
 				if (deviceEnergy > withstandEnergy)
 				{
-					drawing.a(22, 27, cBusbar, new DalvolioValue(2, busRow.F(sizeIndex)), new DalvolioValue(2, busRow.G(sizeIndex)), new DalvolioValue(2, withstandEnergy), new DalvolioValue(2, deviceEnergy));
-					drawing.a(22, 28, cBusbar, new DalvolioValue(2, busRow.F(sizeIndex)), new DalvolioValue(2, busRow.G(sizeIndex)), new DalvolioValue(2, withstandEnergy), new DalvolioValue(2, cBusbar.aQ() / 1000), new DalvolioValue(2, cBusbar.H()));
+					drawing.a(22, 27, cBusbar, new AmtechValue((DataType)2, busRow.F(sizeIndex)), new AmtechValue((DataType)2, busRow.G(sizeIndex)), new AmtechValue((DataType)2, withstandEnergy), new AmtechValue((DataType)2, deviceEnergy));
+					drawing.a(22, 28, cBusbar, new AmtechValue((DataType)2, busRow.F(sizeIndex)), new AmtechValue((DataType)2, busRow.G(sizeIndex)), new AmtechValue((DataType)2, withstandEnergy), new AmtechValue((DataType)2, cBusbar.aQ() / 1000), new AmtechValue((DataType)2, cBusbar.H()));
 				}
 
 				Busbar faultBusbar = cBusbar.E(drawing);
@@ -2885,7 +2885,7 @@ public partial class NetworkCalculator
 				cBusbar.ae(peakCurrent);
 				if (peakCurrent > busRow.E(sizeIndex))
 				{
-					drawing.a(23, 0, cBusbar, new DalvolioValue(2, busRow.E(sizeIndex)), new DalvolioValue(2, peakCurrent), new DalvolioValue(2, busRow.F(sizeIndex)), new DalvolioValue(2, impedanceRatio));
+					drawing.a(23, 0, cBusbar, new AmtechValue((DataType)2, busRow.E(sizeIndex)), new AmtechValue((DataType)2, peakCurrent), new AmtechValue((DataType)2, busRow.F(sizeIndex)), new AmtechValue((DataType)2, impedanceRatio));
 				}
 			}
 		}
@@ -2912,7 +2912,7 @@ public partial class NetworkCalculator
 		double itemLoad = firstItem.j();
 		if (supplyCapacity <= itemLoad)
 		{
-			drawing.a(DalvolioType.d(sourceType, eType.SupplyTX) ? 25 : 26, 0, tempSource, new DalvolioValue(2, itemLoad), new DalvolioValue(2, supplyCapacity));
+			drawing.a(DalvolioType.d(sourceType, eType.SupplyTX) ? 25 : 26, 0, tempSource, new AmtechValue((DataType)2, itemLoad), new AmtechValue((DataType)2, supplyCapacity));
 		}
 		return true;
 	}

@@ -117,7 +117,7 @@ internal partial class NetworkChecker
 			return CheckJunctionBox(item, source);
 		case eType.Load:
 		case eType.Motor:
-			if (AmtechType.d(item.EntityType, eType.Load))
+			if (DalvolioType.d(item.EntityType, eType.Load))
 			{
 				loadCount++;
 			}
@@ -418,7 +418,7 @@ internal partial class NetworkChecker
 				// Boards leave next null, so falling through would report a connection error.
 				continue;
 			case eType.Busbar:
-				if (num == 0 && AmtechType.e(feed.EntityType, eType.TapOff))
+				if (num == 0 && DalvolioType.e(feed.EntityType, eType.TapOff))
 				{
 					busbarCount++;
 				}
@@ -594,7 +594,7 @@ internal partial class NetworkChecker
 					}
 					text += AlvoRia.Phase.m(drawing, unusedPhases[num3]);
 				}
-				drawing.DispatchToPanel(bz.UnusedPhase, bA.None, board, new AmtechValue(3, text));
+				drawing.DispatchToPanel(bz.UnusedPhase, bA.None, board, new AmtechValue((DataType)3, text));
 			}
 		}
 		PropagatePhaseLoads(board);

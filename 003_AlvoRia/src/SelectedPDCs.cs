@@ -130,7 +130,7 @@ public class ProtectionCombinationList : List<ProtectionCombinationItem>
                 pdc = item.GetTrippingDeviceCombination(entities, ref sProtectingRef, cableLoadPair, itemSelector, bLoad, null);
                 break;
             default:
-                if (item.GetNumDestinations() > 0)
+                if (item.bT() > 0)
                 {
                     Item pdItem = item.GetDstItem(entities.HostInstance);
                     pdc = pdItem.GetTrippingDeviceCombination(entities, ref sProtectingRef, null, null, false, item);
@@ -149,7 +149,7 @@ public class ProtectionCombinationList : List<ProtectionCombinationItem>
         PDCombination pdCombo = null;
         Item upStreamItem = null;
         AlvoRia.eType[] boardTypes = new AlvoRia.eType[2] { AlvoRia.eType.DistBoard, AlvoRia.eType.ConsumerUnit };
-        if (item.HasEntityType(boardTypes))
+        if (item.p(boardTypes))
         {
             if (!bLoad)
             {
@@ -159,14 +159,14 @@ public class ProtectionCombinationList : List<ProtectionCombinationItem>
         else
         {
             AlvoRia.eType[] types = new AlvoRia.eType[1] { AlvoRia.eType.SwitchBoard };
-            if (item.HasEntityType(types) && !bLoad)
+            if (item.p(types) && !bLoad)
             {
                 item.GetInstanceUpStreamPD(entities, item, out pdCombo, out upStreamItem);
             }
         }
-        if (item.GetNumSources() > 0)
+        if (item.bU() > 0)
         {
-            Item srcItem = item.GetSrcItem(entities.HostInstance);
+            Item srcItem = item.cW(entities.HostInstance);
             srcItem.GetInstanceUpStreamPD(entities, srcItem, out pdCombo, out upStreamItem);
         }
         // The protecting reference is taken from the upstream item only for a lower source of

@@ -132,11 +132,11 @@ public partial class TemplateEditor : Form
 		return m_cblLightingFeed;
 	}
 
-	public AmtechType GetAmtechType()
+	public DalvolioType GetAmtechType()
 	{
 		return m_EntityType;
 	}
-	public void SetAmtechType(AmtechType value)
+	public void SetAmtechType(DalvolioType value)
 	{
 		m_EntityType = value;
 	}
@@ -151,9 +151,9 @@ public partial class TemplateEditor : Form
 	// constructors
 	public TemplateEditor(Drawing2 Dwg, bool SubCct)
 	{
-		m_Load = new Load(AmtechType.a(eType.Load));
-		m_Motor = new Load(AmtechType.a(eType.Motor));
-		m_SubCctLoad = new Load(AmtechType.a(eType.Load));
+		m_Load = new Load(DalvolioType.a(eType.Load));
+		m_Motor = new Load(DalvolioType.a(eType.Motor));
+		m_SubCctLoad = new Load(DalvolioType.a(eType.Load));
 		m_SupplySourceFixed = new SupplyGeneric();
 		m_Tx = new SupplyTransformer();
 		m_Generator = new SupplyGenerator();
@@ -511,7 +511,7 @@ public partial class TemplateEditor : Form
 						oTemplates.iba().K(false);
 						// The sub-circuit load takes the load or the motor ID component depending
 						// on its current entity type.
-						Component oFlexComp = (AmtechType.d(m_SubCctLoad.EntityType, eType.Load) ?
+						Component oFlexComp = (DalvolioType.d(m_SubCctLoad.EntityType, eType.Load) ?
 							m_Dwg.hes.o() : m_Dwg.hes.p());
 						oTemplates.iba().IdNoComponent = new Component(oFlexComp);
 						m_SubCctLoad.a((object)oTemplates.iba());
@@ -858,12 +858,12 @@ public partial class TemplateEditor : Form
 				System.IO.File.Delete(AppSettings.f() + str + m_strKeyName);
 
 				// check for connected files...
-				if (AmtechType.d(m_EntityType, eType.Cable) && m_bSubCct)
+				if (DalvolioType.d(m_EntityType, eType.Cable) && m_bSubCct)
 				{
 					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.D().b().m);
 					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.D().b().n);
 				}
-				if (AmtechType.d(m_EntityType, eType.LightingColumn))
+				if (DalvolioType.d(m_EntityType, eType.LightingColumn))
 				{
 					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.D().b().p);
 					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.D().b().o);
@@ -912,12 +912,12 @@ public partial class TemplateEditor : Form
 				// set the new name...
 				oTemplates.a(m_strGlobalTypeName, str);
 
-				if (AmtechType.d(m_EntityType, eType.Cable) && m_bSubCct)
+				if (DalvolioType.d(m_EntityType, eType.Cable) && m_bSubCct)
 				{
 					oTemplates.a(oTemplates.a().m, str);
 					oTemplates.a(oTemplates.a().n, str);
 				}
-				if (AmtechType.d(m_EntityType, eType.LightingColumn))
+				if (DalvolioType.d(m_EntityType, eType.LightingColumn))
 				{
 					oTemplates.a(oTemplates.a().p, str);
 					oTemplates.a(oTemplates.a().o, str);
@@ -949,12 +949,12 @@ public partial class TemplateEditor : Form
 			{
 				oTemplates.a(m_strGlobalTypeName, str);
 
-				if (AmtechType.d(m_EntityType, eType.Cable) && m_bSubCct)
+				if (DalvolioType.d(m_EntityType, eType.Cable) && m_bSubCct)
 				{
 					oTemplates.a(oTemplates.a().m, str);
 					oTemplates.a(oTemplates.a().n, str);
 				}
-				if (AmtechType.d(m_EntityType, eType.LightingColumn))
+				if (DalvolioType.d(m_EntityType, eType.LightingColumn))
 				{
 					oTemplates.a(oTemplates.a().p, str);
 					oTemplates.a(oTemplates.a().o, str);

@@ -126,7 +126,7 @@ public partial class UnlockProjectForm : System.Windows.Forms.Form
 				// Locking without the checkbox ticked stores an empty password.
 				strPasswordRef = "";
 			}
-			project.G(true);
+			project.SetLocked(true);
 			project.w().b(strPasswordRef);
 
 			if (string.IsNullOrEmpty(projectRef.j()))
@@ -142,7 +142,7 @@ public partial class UnlockProjectForm : System.Windows.Forms.Form
 			if (!projectRef.g())
 			{
 				MessageBox.Show("The project has not been locked and free to modify.","",MessageBoxButtons.OK,MessageBoxIcon.Warning);
-				project.G(false);
+				project.SetLocked(false);
 				project.w().b("");
 				DialogResult = DialogResult.OK;
 				return;
@@ -161,7 +161,7 @@ public partial class UnlockProjectForm : System.Windows.Forms.Form
 				DialogResult = DialogResult.None;
 				return;
 			}
-			project.G(false);
+			project.SetLocked(false);
 			project.w().b("");
 		}
 		

@@ -227,7 +227,7 @@ namespace AlvoRia
 			{
 				return true;
 			}
-			AmtechType amtechType = GetCurrentTool();
+			DalvolioType amtechType = GetCurrentTool();
 			if (!amtechType.l())
 			{
 				if (!GetCurrentTool().A() && !GetCurrentTool().j(new eType[] { eType.GripStretch }))
@@ -279,7 +279,7 @@ namespace AlvoRia
 			CurrentProject = new Project();
 			currentFileName = "";
 			pageUnit = GraphicsUnit.Millimeter;
-			selectedItemType = AmtechType.a(eType.Null);
+			selectedItemType = DalvolioType.a(eType.Null);
 			clipboard = new ClipBrd(false);
 			cursorHidden = true;
 			dragSize = new SizeF(0f, 0f);
@@ -937,7 +937,7 @@ namespace AlvoRia
 		{
 			// Saved first so zoom-previous can return to the view before the reset.
 			SaveViewState();
-			SetCurrentTool(AmtechType.a(eType.Null));
+			SetCurrentTool(DalvolioType.a(eType.Null));
 			SetZoom(0.75f);
 			AutoScrollPosition = new Point(0, 0);
 			UpdateScrollSize(null);
@@ -946,7 +946,7 @@ namespace AlvoRia
 
 		private void OnZoomWindowStart(object ea, EventArgs id)
 		{
-			SetCurrentTool(AmtechType.a(eType.ZoomWindow));
+			SetCurrentTool(DalvolioType.a(eType.ZoomWindow));
 			SetPrompt("Zoom: Select 1st corner");
 		}
 
@@ -957,7 +957,7 @@ namespace AlvoRia
 			float num = previousZoom;
 			Point point = previousScrollPosition;
 			SaveViewState();
-			SetCurrentTool(AmtechType.a(eType.Null));
+			SetCurrentTool(DalvolioType.a(eType.Null));
 			// Scroll is zeroed before the zoom change so the old scroll range cannot clamp the
 			// restore. AutoScrollPosition reads negative but must be set with positive values,
 			// hence Math.Abs.
