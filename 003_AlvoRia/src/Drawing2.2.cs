@@ -717,14 +717,14 @@ public partial class Drawing2 : System.Windows.Forms.Form
 
                         sTemp += "Connection...\n";
 
-                        sTemp += "Feed : " + (pItem.GetFeedList().Count).ToString() + "\n";
-                        for (short i = 0; i < pItem.GetFeedList().Count; ++i)
+                        sTemp += "Feed : " + (pItem.bR().Count).ToString() + "\n";
+                        for (short i = 0; i < pItem.bR().Count; ++i)
                         {
                             sTemp += "\t" + pItem.cV(database, i).IdNoText + "\n";
                         }
 
-                        sTemp += "Load : " + (pItem.GetLoadList().Count).ToString() + "\n";
-                        for (short i = 0; i < pItem.GetLoadList().Count; ++i)
+                        sTemp += "Load : " + (pItem.bS().Count).ToString() + "\n";
+                        for (short i = 0; i < pItem.bS().Count; ++i)
                         {
                             sTemp += "\t" + (pItem.GetDstItem(database, i).IdNoText) + "\n";
                         }

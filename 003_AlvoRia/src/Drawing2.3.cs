@@ -957,15 +957,15 @@ public partial class Drawing2 : Form
     {
         EntityDatabase logos = database.f(new eType[] { eType.Logo });
         // At most one logo is created. Later clicks toggle the visibility of the first logo found.
-        if (logos.Count == 0 && database.IndexOf(new Link(0, DalvolioType.a(eType.Logo))) == -1)
+        if (logos.Count == 0 && database.v(new Link(0, DalvolioType.a(eType.Logo))) == -1)
         {
             Logo logo = new Logo();
             logo.AddToProject(this);
-            logo.SetVisible(true);
+            logo.b(true);
         }
         else
         {
-            logos[0].SetVisible(!logos[0].IsVisible());
+            logos[0].b(!logos[0].a());
         }
 
         if (this.GetSelection().GetCount() > 0 && this.GetSelection().GetItems()[0] is Logo)

@@ -228,21 +228,51 @@ namespace AlvoRia
 		}
 	}
 
+	/// <summary>
+	/// An image placed on the drawing from a file.
+	/// </summary>
 	[Serializable]
 	public class Picture : Entity
 	{
+		private Image m_Image;
+
 		public Picture()
 		{
 			EntityType = DalvolioType.a(eType.Image);
 		}
+
+		/// <summary>
+		/// Reads the image of a file; false when the file is no image.
+		/// </summary>
+		public bool LoadImage(string fileName)
+		{
+			try
+			{
+				using (Image image = Image.FromFile(fileName))
+					m_Image = new Bitmap(image);
+				return true;
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+		}
 	}
 
+	/// <summary>
+	/// The company logo of the drawing (one at most).
+	/// </summary>
 	[Serializable]
 	public class Logo : Entity
 	{
 		public Logo()
 		{
 			EntityType = DalvolioType.a(eType.Logo);
+		}
+
+		public void AddToProject(Drawing2 drawing)
+		{
+			drawing.hbl.Add(this);
 		}
 	}
 
