@@ -6,7 +6,7 @@ namespace AlvoRia
 	/// The numbering of one kind of item: name, IdNo prefix, next number and suffix (e.g. "CU" 1 "").
 	/// </summary>
 	[Serializable]
-	public class Component : IMfcReader, IMfcSerializable
+	public class Component
 	{
 		public enum eCableType
 		{
@@ -153,21 +153,6 @@ namespace AlvoRia
 		public void SetNote(string note)
 		{
 			m_Note = note;
-		}
-
-		public void ReadMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
-		}
-
-		public ClassDescriptor GetRuntimeClass()
-		{
-			throw new NotImplementedException();
-		}
-
-		public void WriteMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace AlvoRia
 	/// (boards, conductors, loads, supplies, texts). Stored in project files under the old name CType.
 	/// </summary>
 	[Serializable]
-	public class DalvolioType : IMfcReader, IMfcSerializable
+	public class DalvolioType
 	{
 		public eType m_Type;
 		public bool m_bConductor;
@@ -213,21 +213,6 @@ namespace AlvoRia
 		public bool IsOneShot()
 		{
 			return IsInternal();
-		}
-
-		public void ReadMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
-		}
-
-		public ClassDescriptor GetRuntimeClass()
-		{
-			throw new NotImplementedException();
-		}
-
-		public void WriteMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
 		}
 	}
 }

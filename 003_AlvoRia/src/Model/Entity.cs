@@ -9,7 +9,7 @@ namespace AlvoRia
 	/// Anything placed on the drawing: its type, id, points, colour and visibility.
 	/// </summary>
 	[Serializable]
-	public class Entity : IMfcReader, IMfcSerializable
+	public class Entity
 	{
 		private DalvolioType m_EntityType = DalvolioType.a(eType.Null);
 		private int m_ID;
@@ -325,21 +325,6 @@ namespace AlvoRia
 		{
 			Text[] texts = Texts();
 			return index < texts.Length ? texts[index] : null;
-		}
-
-		public virtual void ReadMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
-		}
-
-		public virtual ClassDescriptor GetRuntimeClass()
-		{
-			throw new NotImplementedException();
-		}
-
-		public virtual void WriteMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
 		}
 	}
 }

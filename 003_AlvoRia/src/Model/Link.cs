@@ -8,7 +8,7 @@ namespace AlvoRia
 	/// itself once it is known.
 	/// </summary>
 	[Serializable]
-	public class Link : IMfcReader, IMfcSerializable
+	public class Link
 	{
 		private int m_ID;
 		private DalvolioType m_Type;
@@ -94,21 +94,6 @@ namespace AlvoRia
 		public override int GetHashCode()
 		{
 			return m_ID;
-		}
-
-		public void ReadMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
-		}
-
-		public ClassDescriptor GetRuntimeClass()
-		{
-			throw new NotImplementedException();
-		}
-
-		public void WriteMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
 		}
 	}
 

@@ -7,7 +7,7 @@ namespace AlvoRia
 	/// The phase or phases an item is connected to (A, B, C, a pair of them or all three).
 	/// </summary>
 	[Serializable]
-	public class Phase : IMfcReader, IMfcSerializable
+	public class Phase
 	{
 		public static readonly ePhase[] g_SglPhases = new ePhase[] { ePhase.A, ePhase.B, ePhase.C };
 
@@ -189,21 +189,6 @@ namespace AlvoRia
 		public string ToBriefString(Drawing2 drawing)
 		{
 			return n(drawing);
-		}
-
-		public void ReadMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
-		}
-
-		public ClassDescriptor GetRuntimeClass()
-		{
-			throw new NotImplementedException();
-		}
-
-		public void WriteMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
 		}
 	}
 

@@ -8,7 +8,7 @@ namespace AlvoRia
 	/// diversity table.
 	/// </summary>
 	[Serializable]
-	public class Project : IMfcReader, IMfcSerializable
+	public class Project
 	{
 		/// <summary>
 		/// The password that unlocks a locked project.
@@ -90,21 +90,6 @@ namespace AlvoRia
 			if (m_Table == null)
 				m_Table = new TableH2();
 			return m_Table;
-		}
-
-		public void ReadMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
-		}
-
-		public ClassDescriptor GetRuntimeClass()
-		{
-			throw new NotImplementedException();
-		}
-
-		public void WriteMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
 		}
 	}
 }

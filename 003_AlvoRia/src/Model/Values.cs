@@ -22,7 +22,7 @@ namespace AlvoRia
 	/// How an item is wired (single phase and neutral, three phase and neutral, three phase).
 	/// </summary>
 	[Serializable]
-	public class Wired : IMfcReader, IMfcSerializable
+	public class Wired
 	{
 		private eWired m_Wired = eWired.TPN;
 
@@ -36,21 +36,6 @@ namespace AlvoRia
 		public void a(object source)
 		{
 			m_Wired = ((Wired)source).m_Wired;
-		}
-
-		public void ReadMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
-		}
-
-		public ClassDescriptor GetRuntimeClass()
-		{
-			throw new NotImplementedException();
-		}
-
-		public void WriteMFC(MfcArchive archive)
-		{
-			throw new NotImplementedException();
 		}
 	}
 }
