@@ -595,7 +595,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 								object opy=cb.CloneEntity(emi.EntityType,emi);
 								cb.GetEntities().Add((AlvoRia.Entity)opy);
 								if(AlvoRia.DalvolioType.d(emi.EntityType,AlvoRia.eType.DistBoard)) {
-									CircuitList cts=new CircuitList();
+									AlvoRia.DistributionCircuit cts=new AlvoRia.DistributionCircuit(0);
 									cb.Db_Circuits[(AlvoRia.Item)opy]=cts;
 								}
 								((AlvoRia.Item)opy).bQ(null);
@@ -616,7 +616,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 				if(itmIndex is AlvoRia.Cable && !itmIndex.a() && itmIndex.bP()==itm) {
 					var dst=(AlvoRia.DistributionBoard)cb.GetEntities().d(itmIndex.cU().a(),AlvoRia.eType.Null);
 					if(dst!=null && dst is AlvoRia.DistributionBoard) {
-						CircuitList arrCircuit=null;
+						AlvoRia.DistributionCircuit arrCircuit=null;
 						if(cb.Db_Circuits.TryGetValue(dst,out arrCircuit)) {
 							var circuitItem=new CableLoadPair();
 							circuitItem.a((AlvoRia.Cable)cb.CloneEntity(itmIndex.EntityType,itmIndex));

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 
 namespace AlvoRia
 {
@@ -192,8 +193,27 @@ namespace AlvoRia
 		}
 	}
 
+	/// <summary>
+	/// A construction entity (line, box, circle, arrow) drawn in a line style.
+	/// </summary>
 	[Serializable]
-	public class Line : Entity
+	public class Construct : Entity
+	{
+		private DashStyle m_LineStyle = DashStyle.Solid;
+
+		public new DashStyle a()
+		{
+			return m_LineStyle;
+		}
+
+		public void LineStyle(DashStyle style)
+		{
+			m_LineStyle = style;
+		}
+	}
+
+	[Serializable]
+	public class Line : Construct
 	{
 		public Line()
 		{
@@ -202,7 +222,7 @@ namespace AlvoRia
 	}
 
 	[Serializable]
-	public class Box : Entity
+	public class Box : Construct
 	{
 		public Box()
 		{
@@ -211,7 +231,7 @@ namespace AlvoRia
 	}
 
 	[Serializable]
-	public class Circle : Entity
+	public class Circle : Construct
 	{
 		public Circle()
 		{
@@ -220,7 +240,7 @@ namespace AlvoRia
 	}
 
 	[Serializable]
-	public class Arrow : Entity
+	public class Arrow : Construct
 	{
 		public Arrow()
 		{

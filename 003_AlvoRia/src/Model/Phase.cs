@@ -108,6 +108,11 @@ namespace AlvoRia
 			m_Phase = ((Phase)source).m_Phase;
 		}
 
+		public void b(ePhase phase)
+		{
+			m_Phase = phase;
+		}
+
 		public void Set(Phase source)
 		{
 			m_Phase = source.m_Phase;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace AlvoRia
 {
@@ -36,6 +37,77 @@ namespace AlvoRia
 		public void a(object source)
 		{
 			m_Wired = ((Wired)source).m_Wired;
+		}
+	}
+
+	/// <summary>
+	/// A lighting fitting: the lighting load it puts on a lighting column.
+	/// </summary>
+	[Serializable]
+	public class LightingFitting
+	{
+		private LightingLoad m_Load;
+
+		public LightingFitting(LightingLoad load)
+		{
+			m_Load = load;
+		}
+
+		public LightingLoad a()
+		{
+			return m_Load;
+		}
+	}
+
+	/// <summary>
+	/// The key of an entry of a StringLookupTable.
+	/// </summary>
+	[Serializable]
+	public class ItemKey
+	{
+	}
+
+	/// <summary>
+	/// A row set of four columns (a protective device's setting curve rows, a search condition).
+	/// </summary>
+	[Serializable]
+	public class Condition
+	{
+		private List<string> m_Column1 = new List<string>();
+		private List<string> m_Column2 = new List<string>();
+		private List<string> m_Column3 = new List<string>();
+		private List<string> m_Column4 = new List<string>();
+
+		public Condition()
+		{
+		}
+
+		public Condition(Condition source)
+		{
+			m_Column1.AddRange(source.m_Column1);
+			m_Column2.AddRange(source.m_Column2);
+			m_Column3.AddRange(source.m_Column3);
+			m_Column4.AddRange(source.m_Column4);
+		}
+
+		public List<string> a()
+		{
+			return m_Column1;
+		}
+
+		public List<string> b()
+		{
+			return m_Column2;
+		}
+
+		public List<string> c()
+		{
+			return m_Column3;
+		}
+
+		public List<string> d()
+		{
+			return m_Column4;
 		}
 	}
 }
