@@ -261,12 +261,12 @@ public sealed partial class CableLoadPair : AmtechObject
     {
         if (PfCorrection != null)
         {
-            if (PfCorrection.ItemName.a())
+            if (((Entity)PfCorrection.ItemName).a())
                 return PfCorrection.ItemNameText;
         }
         else if (Cable != null)
         {
-            if (Cable.ItemName.a())
+            if (((Entity)Cable.ItemName).a())
                 return Cable.ItemNameText;
         }
 

@@ -995,7 +995,7 @@ public partial class Drawing2 : Form
 					{
 						if (bDst && closedPoints == false)
 						{
-							sb.dB(this, false, (Open) ? (eSwitchStatus.MasterSwitchOpen) : (eSwitchStatus.MasterSwitchClosed));
+							sb.dB(this, false, (Open) ? (eSwitchStatus.Open) : (eSwitchStatus.Close));
 							changesMade = true;
 						}
 						else if (bSrc == true)

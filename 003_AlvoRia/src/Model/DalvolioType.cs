@@ -115,6 +115,68 @@ namespace AlvoRia
 		}
 
 		/// <summary>
+		/// No type: as a filter it matches every type.
+		/// </summary>
+		public bool i()
+		{
+			return m_Type == eType.Null;
+		}
+
+		public bool v()
+		{
+			return m_Type == eType.SwitchBoard;
+		}
+
+		/// <summary>
+		/// A conductor is being drawn point by point.
+		/// </summary>
+		public bool IsConductor()
+		{
+			return m_bConductor;
+		}
+
+		/// <summary>
+		/// Text typed in place, in a text box.
+		/// </summary>
+		public bool IsTextEntry()
+		{
+			return m_Type == eType.TextInBox;
+		}
+
+		/// <summary>
+		/// Selected entities are being dragged.
+		/// </summary>
+		public bool IsMoving()
+		{
+			return j(eType.DragSelected, eType.DragClipped);
+		}
+
+		/// <summary>
+		/// An item or symbol placed with one click.
+		/// </summary>
+		public bool IsPlaceable()
+		{
+			return (l() && !m_bConductor) || IsSymbol || m_Type == eType.Image;
+		}
+
+		/// <summary>
+		/// A network item placed with its labels in one go (conductors are drawn point by point).
+		/// </summary>
+		public bool IsCompound
+		{
+			get { return l() && !m_bConductor; }
+		}
+
+		/// <summary>
+		/// A mode that places entities, whose entity in progress can be finished or dropped (not
+		/// a selection, drag, stretch or zoom mode).
+		/// </summary>
+		public bool HasFinished
+		{
+			get { return m_Type != eType.Null && !IsInternal(); }
+		}
+
+		/// <summary>
 		/// Readable name of the type; with friendly set, the words of the name are split.
 		/// </summary>
 		public string B(bool friendly)

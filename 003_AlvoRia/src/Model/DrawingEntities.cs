@@ -88,6 +88,11 @@ namespace AlvoRia
 			m_bLocked = locked;
 		}
 
+		internal void SetVertical(bool vertical)
+		{
+			m_bVertical = vertical;
+		}
+
 		/// <summary>
 		/// Placed automatically beside its item.
 		/// </summary>
@@ -178,8 +183,41 @@ namespace AlvoRia
 		public new TBRichTextBox w()
 		{
 			if (m_Editor == null)
+			{
 				m_Editor = new TBRichTextBox();
+				m_Editor.Visible = false;
+			}
 			return m_Editor;
+		}
+
+		/// <summary>
+		/// Opens the text for editing in place: the editor is put over the text on the drawing,
+		/// holding its value, and takes the focus.
+		/// </summary>
+		public void Select(Drawing2 drawing)
+		{
+			TBRichTextBox editor = w();
+			if (editor.Parent != drawing)
+			{
+				drawing.Controls.Add(editor);
+				editor.Attach(drawing);
+			}
+			editor.Text = a();
+			RectangleF box = E();
+			Point topLeft = drawing.DrawingToScreen(null, box.Location);
+			Point bottomRight = drawing.DrawingToScreen(null, new PointF(box.Right, box.Bottom));
+			editor.Bounds = Rectangle.FromLTRB(topLeft.X, topLeft.Y, Math.Max(bottomRight.X, topLeft.X + 100), Math.Max(bottomRight.Y, topLeft.Y + 20));
+			editor.Visible = true;
+			editor.Focus();
+		}
+
+		/// <summary>
+		/// Takes the text typed in the editor.
+		/// </summary>
+		public void A(Drawing2 drawing)
+		{
+			if (m_Editor != null)
+				b(m_Editor.Text);
 		}
 
 	}
@@ -304,6 +342,14 @@ namespace AlvoRia
 	{
 		public Symbol()
 		{
+		}
+
+		/// <summary>
+		/// The number of a symbol kind, counted from the first one (Symbol_DC = 0).
+		/// </summary>
+		public int m(Entity symbol)
+		{
+			return (int)symbol.EntityType.m_Type - (int)eType.Symbol_DC;
 		}
 	}
 

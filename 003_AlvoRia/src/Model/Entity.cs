@@ -58,6 +58,27 @@ namespace AlvoRia
 			get { return !CanDraw; }
 		}
 
+		/// <summary>
+		/// The entity is an item that reaches a shown supply through shown items.
+		/// </summary>
+		public bool IsInActiveNetwork
+		{
+			get
+			{
+				Entity item = this;
+				for (int depth = 0; item is Item && depth < 10000; depth++)
+				{
+					if (item.c())
+						return false;
+					if (item.EntityType.q())
+						return true;
+					Link source = ((Item)item).cU();
+					item = source == null ? null : source.g();
+				}
+				return false;
+			}
+		}
+
 		public bool IsStretchableByGrip
 		{
 			get { return m_EntityType.m_bPolyline || m_EntityType.IsHorizontal(); }
@@ -154,6 +175,55 @@ namespace AlvoRia
 		{
 			m_Location.RemoveAt(index);
 			InvalidateGraphicsPath();
+		}
+
+		/// <summary>
+		/// Moves the first (StretchFirst) or last (StretchLast) point to a point, on the grid when
+		/// snap is set; false for any other mode or without points.
+		/// </summary>
+		public bool z(Drawing2 drawing, DalvolioType mode, PointF point, bool snap)
+		{
+			if (m_Location.Count == 0 || !mode.j(eType.StretchFirst, eType.StretchLast))
+				return false;
+			float grid = drawing.Preferences.i();
+			if (snap && grid > 0)
+				point = new PointF((float)Math.Round(point.X / grid) * grid, (float)Math.Round(point.Y / grid) * grid);
+			m_Location[DalvolioType.d(mode, eType.StretchFirst) ? 0 : m_Location.Count - 1] = point;
+			InvalidateGraphicsPath();
+			return true;
+		}
+
+		/// <summary>
+		/// Draws the entity in its colour at the given zoom: a box or circle from its first to its
+		/// last point, else the line through its points (a cross for a single point).
+		/// </summary>
+		public virtual void Draw(Drawing2 drawing, Graphics graphics, float zoom)
+		{
+			using (Pen pen = new Pen(m_Colour, (float)(1.0 / (graphics.DpiX / 25.4) / zoom)))
+			{
+				if (this is Construct)
+					pen.DashStyle = ((Construct)this).a();
+				PointF first = w(), last = j();
+				if (m_Location.Count == 1)
+				{
+					float size = 2 / zoom;
+					graphics.DrawLine(pen, first.X - size, first.Y, first.X + size, first.Y);
+					graphics.DrawLine(pen, first.X, first.Y - size, first.X, first.Y + size);
+				}
+				else if (m_EntityType.j(eType.Box))
+				{
+					graphics.DrawRectangle(pen, Math.Min(first.X, last.X), Math.Min(first.Y, last.Y), Math.Abs(last.X - first.X), Math.Abs(last.Y - first.Y));
+				}
+				else if (m_EntityType.j(eType.Circle))
+				{
+					float radius = (float)Distance(first, first, last);
+					graphics.DrawEllipse(pen, first.X - radius, first.Y - radius, 2 * radius, 2 * radius);
+				}
+				else if (m_Location.Count > 1)
+				{
+					graphics.DrawLines(pen, m_Location.ToArray());
+				}
+			}
 		}
 
 		public virtual void Offset(SizeF offset)

@@ -45,6 +45,10 @@ namespace AlvoRia
 		public short MaxLoads;
 		public bool SelectedForReport;
 		/// <summary>
+		/// The layer of Auto items that fixed this one at its calculated size or rating; 0 = none.
+		/// </summary>
+		internal uint FixedLayer;
+		/// <summary>
 		/// Switchboard section of the item (tf) and the feeder it belongs to (tg); -1 = none.
 		/// </summary>
 		public sbyte tf = -1;
@@ -176,6 +180,22 @@ namespace AlvoRia
 		}
 
 		/// <summary>
+		/// Drops the links to the item's sources.
+		/// </summary>
+		public void cS()
+		{
+			m_Sources.Clear();
+		}
+
+		/// <summary>
+		/// Drops the links to the item's destinations.
+		/// </summary>
+		public void df()
+		{
+			m_Destinations.Clear();
+		}
+
+		/// <summary>
 		/// Drops every link of the item.
 		/// </summary>
 		public void cF()
@@ -227,27 +247,6 @@ namespace AlvoRia
 			return item;
 		}
 
-		/// <summary>
-		/// The item reaches a shown supply through shown items.
-		/// </summary>
-		public bool IsInActiveNetwork
-		{
-			get
-			{
-				Entity item = this;
-				for (int depth = 0; item != null && depth < 10000; depth++)
-				{
-					if (item.c())
-						return false;
-					if (item.EntityType.q())
-						return true;
-					Link source = ((Item)item).cU();
-					item = source == null ? null : source.g();
-				}
-				return false;
-			}
-		}
-
 		#endregion
 
 		#region Supply and phase
@@ -270,6 +269,28 @@ namespace AlvoRia
 		public void SetPhase(Phase phase)
 		{
 			m_Phase = new Phase(phase);
+		}
+
+		/// <summary>
+		/// Passes a new phase down from the item: the item keeps its own phase when the new one
+		/// holds all of it, else takes the new phase, and its destinations follow its phase.
+		/// </summary>
+		public void dg(Drawing2 drawing, Phase phase)
+		{
+			foreach (ePhase single in m_Phase.I())
+			{
+				if (!phase.C(single))
+				{
+					SetPhase(phase);
+					break;
+				}
+			}
+			for (short way = 0; way < m_Destinations.Count; way++)
+			{
+				Item destination = GetDstItem(drawing.hbl, way);
+				if (destination != null && destination != this)
+					destination.dg(drawing, m_Phase);
+			}
 		}
 
 		#endregion
@@ -373,6 +394,66 @@ namespace AlvoRia
 				text.Offset(offset);
 		}
 
+		/// <summary>
+		/// Puts the labels that are placed automatically beside the item: along the first segment
+		/// of a conductor, else to the right of the item, the name below the IdNo.
+		/// </summary>
+		public void ShiftText(Drawing2 drawing)
+		{
+			if (Location.Count == 0)
+				return;
+			Text[] labels = new Text[] { m_IdNo, m_ItemName };
+			for (int i = 0; i < labels.Length; i++)
+			{
+				Text label = labels[i];
+				if (!label.s())
+					continue;
+				if (Location.Count > 1)
+					label.T(drawing, Location[0], Location[1]);
+				else
+				{
+					RectangleF bounds = BoundingRect(drawing, false);
+					label.z(new PointF(bounds.Right + label.g(), bounds.Top));
+				}
+				if (i > 0)
+					label.Offset(label.p() ? new SizeF(label.g() * 1.5f, 0) : new SizeF(0, label.g() * 1.5f));
+			}
+		}
+
+		/// <summary>
+		/// Turns the IdNo and the name vertical or horizontal.
+		/// </summary>
+		public void dW(Drawing2 drawing, bool idNoVertical, bool nameVertical)
+		{
+			m_IdNo.SetVertical(idNoVertical);
+			m_ItemName.SetVertical(nameVertical);
+		}
+
+		/// <summary>
+		/// The width the item takes across its points.
+		/// </summary>
+		public double Z()
+		{
+			if (Location.Count == 0)
+				return 0;
+			float left = Location[0].X, right = left;
+			foreach (PointF point in Location)
+			{
+				left = Math.Min(left, point.X);
+				right = Math.Max(right, point.X);
+			}
+			return right - left;
+		}
+
+		/// <summary>
+		/// The voltage drop (% of the supply voltage) permitted up to the item: 3 % for lighting,
+		/// 5 % for other uses (BS 7671 Appendix 4, Table 4Ab, low voltage public supply).
+		/// </summary>
+		public double dY(Drawing2 drawing)
+		{
+			return p(eType.LightingLoad, eType.LightingColumn) ? 3.0 : 5.0;
+		}
+
 		public bool bX() { return m_bIdNoVisible; }
 		public void bY(bool visible) { m_bIdNoVisible = visible; }
 		public bool bZ() { return m_bItemNameVisible; }
@@ -416,19 +497,75 @@ namespace AlvoRia
 			return th;
 		}
 
-		/// <summary>
-		/// The first device upstream of an item, walking towards the supply.
-		/// </summary>
 		public bool dL(Drawing2 drawing, Item item, out PDCombination device)
 		{
-			for (Item next = item.dy(drawing.hbl); next != null; next = next.dy(drawing.hbl))
+			Item upStreamItem;
+			return GetInstanceUpStreamPD(drawing, item, out device, out upStreamItem);
+		}
+
+		/// <summary>
+		/// The first device upstream of an item, walking towards the supply, and the item it
+		/// belongs to.
+		/// </summary>
+		public bool GetInstanceUpStreamPD(Drawing2 drawing, Item item, out PDCombination device, out Item upStreamItem)
+		{
+			for (upStreamItem = item.dy(drawing.hbl); upStreamItem != null; upStreamItem = upStreamItem.dy(drawing.hbl))
 			{
-				device = next.GetPDCombination(drawing);
+				device = upStreamItem.GetPDCombination(drawing);
 				if (!ReferenceEquals(device, null))
 					return true;
 			}
 			device = null;
 			return false;
+		}
+
+		/// <summary>
+		/// The device that trips for a fault on the item: the device of a circuit of the board when
+		/// one is given, else the incoming device on this item for the item that feeds it, else the
+		/// item's own device. The reference of the protecting item is given back with it.
+		/// </summary>
+		public PDCombination GetTrippingDeviceCombination(Drawing2 drawing, ref string protectingRef, CableLoadPair circuit, object selector, bool load, Item fromItem)
+		{
+			PDCombination device;
+			if (circuit != null)
+				device = circuit.PdCombination;
+			else if (fromItem != null && !ReferenceEquals(fromItem.ti, null))
+				device = fromItem.ti;
+			else
+				device = GetPDCombination(drawing);
+			if (!ReferenceEquals(device, null))
+				protectingRef = GetRefText();
+			return device;
+		}
+
+		/// <summary>
+		/// Reports a device of the item whose rating is below the item's design current.
+		/// </summary>
+		public void ProcessPDErrors(Drawing2 drawing)
+		{
+			PDCombination device = GetPDCombination(drawing);
+			if (PDCombination.c(device, null) || !device.F() || !device.H().t())
+				return;
+			double rating = device.H().bt();
+			if (rating < j())
+				drawing.a(26, 0, this, new AmtechValue((DataType)2, rating), new AmtechValue((DataType)2, j()));
+		}
+
+		/// <summary>
+		/// Opens or closes the incomer switch that the item feeds on its destination switchboard
+		/// (Ignore leaves it); with redraw, the drawing is repainted.
+		/// </summary>
+		public void dB(Drawing2 drawing, bool redraw, eSwitchStatus status)
+		{
+			SwitchBoard board = GetDstItem(drawing.hbl) as SwitchBoard;
+			if (board == null || status == eSwitchStatus.Ignore)
+				return;
+			int incomer = board.bR().FindIndex(link => Link.r(link, i()));
+			if (incomer < 0 || incomer >= board.Switch.Length)
+				return;
+			board.Switch[incomer].SwitchState(drawing, status == eSwitchStatus.Close);
+			if (redraw)
+				drawing.Invalidate();
 		}
 
 		#endregion

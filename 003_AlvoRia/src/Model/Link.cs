@@ -86,6 +86,14 @@ namespace AlvoRia
 			get { return m_Entity; }
 		}
 
+		/// <summary>
+		/// Takes the target entity from a database (after loading or pasting).
+		/// </summary>
+		internal void Resolve(EntityDatabase database)
+		{
+			m_Entity = database.e(this);
+		}
+
 		public override bool Equals(object obj)
 		{
 			return r(this, obj as Link);
@@ -114,6 +122,14 @@ namespace AlvoRia
 		{
 			foreach (Link link in source)
 				Add(new Link(link));
+		}
+
+		/// <summary>
+		/// Drops every link.
+		/// </summary>
+		public void g()
+		{
+			Clear();
 		}
 
 		public void Move(int from, int to)

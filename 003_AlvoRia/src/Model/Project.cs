@@ -34,6 +34,7 @@ namespace AlvoRia
 		private string m_Version = "";
 		private Password m_Password = new Password();
 		private TableH2 m_Table;
+		private double m_dTotalCableLength;
 
 		public Project()
 		{
@@ -80,6 +81,14 @@ namespace AlvoRia
 		public void UpdateSaveInfo()
 		{
 			m_Version = Application.ProductVersion;
+		}
+
+		/// <summary>
+		/// The total length of the conductors of the network, from the last calculation.
+		/// </summary>
+		public void B(double length)
+		{
+			m_dTotalCableLength = length;
 		}
 
 		/// <summary>
