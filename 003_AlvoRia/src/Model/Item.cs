@@ -204,6 +204,53 @@ namespace AlvoRia
 			m_Destinations.Clear();
 		}
 
+		/// <summary>
+		/// Connects the first point of a pasted conductor: on an item that can feed it, that item
+		/// becomes its source; on another conductor, the two are to be joined. The drawing keeps
+		/// the id of what the point landed on (0 = nothing); false when nothing fits there.
+		/// </summary>
+		public bool ValidateFirstPoint(Drawing2 drawing, Entity source)
+		{
+			Item item = ItemAtPoint(drawing, ((Entity)this).w(), source);
+			drawing.a(item == null ? 0 : ((Entity)item).e());
+			if (item == null || item.EntityType.u() || item.p(eType.PFC))
+				return false;
+			if (!item.EntityType.t())
+			{
+				dc(item);
+				item.bS().Add(i());
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Connects the last point of a pasted conductor to the item it lands on, which becomes its
+		/// destination. The drawing keeps the id of what the point landed on (0 = nothing); false
+		/// when nothing is there, when it is a supply, or when it is another conductor (the two are
+		/// to be joined).
+		/// </summary>
+		public bool ValidateLastPoint(Drawing2 drawing, Entity source)
+		{
+			Item item = ItemAtPoint(drawing, ((Entity)this).j(), source);
+			drawing.a(item == null ? 0 : ((Entity)item).e());
+			if (item == null || item.EntityType.t() || item.EntityType.q())
+				return false;
+			SetDst(item);
+			item.bR().Add(i());
+			return true;
+		}
+
+		private Item ItemAtPoint(Drawing2 drawing, PointF point, Entity source)
+		{
+			foreach (Link link in drawing.hbl.k(drawing, point))
+			{
+				Item item = drawing.hbl.e(link) as Item;
+				if (item != null && item != this && item != source)
+					return item;
+			}
+			return null;
+		}
+
 		public Item GetDstItem(EntityDatabase database)
 		{
 			return GetDstItem(database, 0);
