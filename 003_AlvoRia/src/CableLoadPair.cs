@@ -73,7 +73,7 @@ public sealed partial class CableLoadPair : AmtechObject
 
             // When a() is false, the pair gets its own copy of the drawing's cable, with b(false)
             // applied, instead of holding the drawing's instance.
-            if (sourceCable.a())
+            if (((Entity)sourceCable).a())
                 Cable = sourceCable;
             else
             {
@@ -88,7 +88,7 @@ public sealed partial class CableLoadPair : AmtechObject
             if (PDCombination.d(combination, null))
                 PdCombination = new PDCombination(combination);
 
-            if (sourceCable.cK().c().j(eType.Load, eType.Motor))
+            if (((Item)sourceCable).cK().c().j(eType.Load, eType.Motor))
             {
                 Load dstLoad = sourceCable.GetDstItem(DwgRef.hbl) as Load;
 
@@ -106,7 +106,7 @@ public sealed partial class CableLoadPair : AmtechObject
 
             // Only a warning is shown. Construction goes on, and the pair is left without a load,
             // so IsInvalid reports it.
-            if (!Cable.a() && Load == null)
+            if (!((Entity)Cable).a() && Load == null)
             {
                 string message = "Corrupted project.\n";
                 message += string.Format("Sub-Circuit/Internal Cable <{0}> found without ", Cable.IdNoText);
@@ -139,7 +139,7 @@ public sealed partial class CableLoadPair : AmtechObject
 
         if (copyFrom.Cable != null)
         {
-            if (copyFrom.Cable.a())
+            if (((Entity)copyFrom.Cable).a())
                 Cable = copyFrom.Cable;
             else
             {
@@ -174,7 +174,7 @@ public sealed partial class CableLoadPair : AmtechObject
         if (IsEmpty())
             return true;
 
-        return (Load == null) && !(Cable.a());
+        return (Load == null) && !((Entity)Cable).a();
     }
 
     /// <summary>

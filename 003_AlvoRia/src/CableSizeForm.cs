@@ -178,7 +178,7 @@ public partial class CableSizeForm : Form
                     row.a((Item)cable);
                     row.a(item.GetText().a());
                     row.a((int)cable.f());
-                    row.b(cable.aQ().N(cable.aR().j(true) - 1));
+                    row.b(cable.aQ().N(cable.aR().SelectId(true) - 1));
                     row.a(cable.Y());
                     row.a(cable.GetPhase());
                     row.a(cable.c(), (int)cable.a());
@@ -260,9 +260,9 @@ public partial class CableSizeForm : Form
                 InstallationMethod installationMethod = AppSettings.a()[i];
                 // Methods are matched on j(true), not on their list position. If nothing matches,
                 // "-" stays.
-                if (installationMethod.j(true) == iInstallationMethod)
+                if (installationMethod.SelectId(true) == iInstallationMethod)
                 {
-                    m_sInstallationMethod = installationMethod.d();
+                    m_sInstallationMethod = installationMethod.Description();
                     break;
                 }
             }

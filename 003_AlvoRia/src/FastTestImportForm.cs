@@ -502,7 +502,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 		for(int idx=0;idx<=cifTmp.Count;idx++) {
 			if(ctTemp.N(idx)>0) {
 				var tmpCrr=cifTmp[idx];
-				var tmpIdx=(tmpCrr.j(true));
+				var tmpIdx=(tmpCrr.SelectId(true));
 				if(currIdx==tmpIdx) {
 					bFound=false;
 					break;

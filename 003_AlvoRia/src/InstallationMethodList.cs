@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using AlvoRia;
 using System.Windows.Forms;
 
-public class InstallationMethodList: List<InstallationMethod>
+public partial class InstallationMethodList: List<InstallationMethod>
 {
 
 	/// <summary>

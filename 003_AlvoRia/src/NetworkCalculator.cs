@@ -1961,7 +1961,7 @@ public partial class NetworkCalculator
 						for (int i = 0; i < cableGlandColl.Count; i++)
 						{
 							singleCableGland = cableGlandColl[i];
-							string checkThisString = singleCableGland.c();
+							string checkThisString = singleCableGland.GetName();
 							// checkThisString must not be empty here, since its last character is
 							// read.
 							string ent_i_decompose = checkThisString.Substring(checkThisString.Length - 1, 1);
