@@ -35,11 +35,11 @@ using System.Windows.Forms;
 			_AutoSaveFolder = "";
 			InitializeComponent();
 			int interval;
-			AppSettings.GetAutoSaveInterval(out interval);
+			interval = AppSettings.fid;
 			// The cast to decimal throws if the stored interval is outside Interval_num's Minimum
 			// and Maximum.
 			Interval_num.Value = (decimal)interval;
-			_AutoSaveFolder = AppSettings.GetAutoSaveFolder();
+			_AutoSaveFolder = AppSettings.k();
 			// An empty stored folder falls back to an AutoSave folder under the user's data path.
 			if (string.IsNullOrEmpty(_AutoSaveFolder))
 				_AutoSaveFolder = AppSettings.GetUserDataPath("ExampleVendor\\AlvoRia\\AutoSave");
@@ -71,9 +71,9 @@ using System.Windows.Forms;
 			SettingsStore settings = new SettingsStore(0, "General Settings");
 			string folder = _AutoSaveFolder;
 			AppSettings.SetAutoSaveFolder(folder);
-			settings.SetValue("AutoSaveFolder", (object)folder);
-			AppSettings.AutoSaveInterval = Convert.ToInt32(Interval_num.Value);
-			settings.SetValue("AutoSaveInterval", AppSettings.AutoSaveInterval);
+			settings.a("AutoSaveFolder", (object)folder);
+			AppSettings.fid = Convert.ToInt32(Interval_num.Value);
+			settings.a("AutoSaveInterval", AppSettings.fid);
 			// Autosave is switched on whenever OK is pressed, even if it was off before.
 			_Drawing.SetAutoSave(true);
 		}
@@ -82,6 +82,6 @@ using System.Windows.Forms;
 		private void Help_btn_Click(object sender, System.EventArgs e)
 		//-----------------------------------------------------------------------
 		{
-			Help.ShowHelp(this, AppSettings.GetHelpFile(), "autosaveevery30minutes.htm");
+			Help.ShowHelp(this, AppSettings.d(), "autosaveevery30minutes.htm");
 		}
 	}

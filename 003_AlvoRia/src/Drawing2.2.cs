@@ -831,7 +831,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
 
         pMainForm.Text = Text;
         // The main window shows the application name followed by this document's title.
-        pMainForm.Text = string.Format("{0} - {1}", global::AppConfig.ApplicationName, Text);
+        pMainForm.Text = string.Format("{0} - {1}", global::AppConfig.eqr, Text);
     }
 
     public string GetDisplayName()

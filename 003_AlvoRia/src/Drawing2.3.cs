@@ -155,7 +155,7 @@ public partial class Drawing2 : Form
                 mbButton = MessageBoxButtons.YesNo;
             }
 
-            r = MessageBox.Show(sSave, AppConfig.DisplayName, mbButton, MessageBoxIcon.Question);
+            r = MessageBox.Show(sSave, global::AppConfig.eqr, mbButton, MessageBoxIcon.Question);
         }
 
         switch (r)
@@ -359,8 +359,8 @@ public partial class Drawing2 : Form
     {
         this.EnableAutoSave(false);
         exportDialog.FileName = this.GetDisplayName();
-        exportDialog.DefaultExt = AppSettings.GetFileExtension();
-        exportDialog.Filter = string.Format("AlvoRia Domestic Files (*.{0})|*.{0}", AppSettings.GetFileExtension());
+        exportDialog.DefaultExt = AppSettings.j();
+        exportDialog.Filter = string.Format("AlvoRia Domestic Files (*.{0})|*.{0}", AppSettings.j());
 
         // A plain Save reuses the current file name. Without one it turns into Save As.
         if (!isUntitled || !saveAs)
@@ -386,7 +386,7 @@ public partial class Drawing2 : Form
         if ((saveAs && isLockedFile) || (!saveAs && CurrentProject.IsLocked() && isLockedFile))
         {
             string message = Path.GetFileName(exportDialog.FileName) + " is a locked project.\n\nEither unlock and save OR \nsave with a different file name";
-            MessageBox.Show(message, AppConfig.DisplayName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(message, global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             return false;
         }
 
@@ -426,7 +426,7 @@ public partial class Drawing2 : Form
                     // Answering No here returns before anything is written, leaving the original
                     // file untouched.
                     if (MessageBox.Show(Path.GetFullPath(path) + "\n\nProject has been converted from old version.\n\nCouldn't create a back-up at the current project location.\n\nIt is always advisable maintaining a backup of the old version.\n\nDo you still wish to continue overwriting the existing project?",
-                            AppConfig.DisplayName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                            global::AppConfig.eqr, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     {
                         return false;
                     }
@@ -479,7 +479,7 @@ public partial class Drawing2 : Form
         catch (Exception ex)
         {
             // An open failure returns before any state changes, so the previous file name stays.
-            MessageBox.Show("File Opening failed.\n\n" + ex.Message, AppConfig.DisplayName);
+            MessageBox.Show("File Opening failed.\n\n" + ex.Message, global::AppConfig.eqr);
             return false;
         }
 
@@ -571,7 +571,7 @@ public partial class Drawing2 : Form
 
         // The license server is queried on every call, so a lost license is reported on each
         // modification.
-        if (AppConfig.UseFlexLicense && !AppSettings.CableGenOnly)
+        if (global::AppConfig.era && !AppSettings.CableGenOnly)
         {
             int status = LicenseManager.CheckLicenseServer();
             if (status != 0)
@@ -635,16 +635,16 @@ public partial class Drawing2 : Form
         if (this.GetSelection().GetCount() == 0)
             return false;
 
-        AppSettings.Clipboard.Clear();
-        AppSettings.Clipboard.SetOwner(this);
+        AppSettings.Clipboard.ClearEntities();
+        AppSettings.Clipboard.SetDrawing(this);
         foreach (Entity entity in this.GetSelection().GetItems())
         {
             if (!entity.EntityType.IsInternal() && !entity.IsOneOf(new eType[] { eType.Logo }))
             {
-                AppSettings.Clipboard.Add(entity.EntityType, entity);
+                AppSettings.Clipboard.InsertEntity((DalvolioType)entity.EntityType, entity);
             }
         }
-        AppSettings.Clipboard.SetOwner(null);
+        AppSettings.Clipboard.SetDrawing(null);
         return true;
     }
 
@@ -881,7 +881,7 @@ public partial class Drawing2 : Form
     {
         if (this.ShowPrintDialog() != DialogResult.OK)
             return;
-        printDocument.DocumentName = AppConfig.DisplayName + " - " + this.GetDisplayName();
+        printDocument.DocumentName = global::AppConfig.eqr + " - " + this.GetDisplayName();
         // The printer chosen in the dialog must be copied to the document before Print.
         printDocument.PrinterSettings = printDialog.PrinterSettings;
         printDocument.Print();
@@ -1073,21 +1073,21 @@ public partial class Drawing2 : Form
         // stored, so renaming one writes to a different entry.
         AppSettings.SetShowCalculationNotes(!AppSettings.GetShowCalculationNotes());
         SettingsStore store = new SettingsStore(0, "General Settings");
-        store.Write("ShowCalculationNotes", AppSettings.GetShowCalculationNotes());
+        store.a("ShowCalculationNotes", AppSettings.GetShowCalculationNotes());
     }
 
     private void OnToggleNetCheckStats(object sender, EventArgs e)
     {
         AppSettings.SetShowNetCheckStatistics(!AppSettings.GetShowNetCheckStatistics());
         SettingsStore store = new SettingsStore(0, "General Settings");
-        store.Write("ShowNetChkStatistics", AppSettings.GetShowNetCheckStatistics());
+        store.a("ShowNetChkStatistics", AppSettings.GetShowNetCheckStatistics());
     }
 
     private void OnTogglePromptCalc(object sender, EventArgs e)
     {
         AppSettings.SetPromptToCalculate(!AppSettings.GetPromptToCalculate());
         SettingsStore store = new SettingsStore(0, "General Settings");
-        store.Write("Prompt2Calculate", AppSettings.GetPromptToCalculate());
+        store.a("Prompt2Calculate", AppSettings.GetPromptToCalculate());
     }
 
     private void OnShowTemplates(object sender, EventArgs e)
@@ -1140,12 +1140,12 @@ public partial class Drawing2 : Form
     {
         // Zero or less shows as unchecked. Example: 1 gives "every minute", 5 gives "every 5
         // minutes".
-        this.autoSaveStatusMenuItem.Checked = AppSettings.AutoSaveMinutes > 0;
+        this.autoSaveStatusMenuItem.Checked = AppSettings.fid > 0;
         string text = "Automatic Save";
-        if (AppSettings.AutoSaveMinutes == 1)
+        if (AppSettings.fid == 1)
             text = "Automatic Save every minute";
-        else if (AppSettings.AutoSaveMinutes > 1)
-            text = string.Format("Automatic Save every {0} minutes", AppSettings.AutoSaveMinutes);
+        else if (AppSettings.fid > 1)
+            text = string.Format("Automatic Save every {0} minutes", AppSettings.fid);
         this.autoSaveStatusMenuItem.Text = text;
     }
 
@@ -1231,14 +1231,14 @@ public partial class Drawing2 : Form
     private void OnShowSettingsStore(object sender, EventArgs e)
     {
         SettingsStore store = new SettingsStore(0, "General Settings");
-        store.Write(AppSettings.RunCalcKey, this.RunCalcMenu.Checked);
+        store.a(AppSettings.fiq, this.RunCalcMenu.Checked);
     }
 
     private void OnTogglePrintNotes(object sender, EventArgs e)
     {
         AppSettings.SetPrintNotes(!AppSettings.GetPrintNotes());
         SettingsStore store = new SettingsStore(0, "General Settings");
-        store.Write("Print Notes", AppSettings.GetPrintNotes());
+        store.a("Print Notes", AppSettings.GetPrintNotes());
     }
 
     private void OnShowProfileDialog(object sender, EventArgs e)

@@ -76,7 +76,7 @@ public partial class Drawing2 : Form
             // A null or empty prompt selects the default question, so ShowAbout passing "" gets
             // the default text.
             string text = !string.IsNullOrEmpty(prompt) ? prompt : "This project has to be calculated\nbefore the results can be displayed.\n\nCalculate the project ?";
-            if (!AppSettings.GetPromptCalculate() || MessageBox.Show(text, global::AppConfig.Title, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (!AppSettings.GetPromptToCalculate() || MessageBox.Show(text, global::AppConfig.eqr, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 return this.CalculateProject(AppSettings.GetAutoSizeOnCalc()) && (!detailed || this.GetDragging());
             }
@@ -186,7 +186,7 @@ public partial class Drawing2 : Form
                 text += ".\n\n\rDo you wish to proceed with the discrimination check\n";
                 text += "without viewing the network errors or warnings?";
                 SystemSounds.Question.Play();
-                flag2 = (MessageBox.Show(text, global::AppConfig.Title, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes);
+                flag2 = (MessageBox.Show(text, global::AppConfig.eqr, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes);
                 if (!flag2)
                 {
                     // Declining marks the run as failed and clears the lock, so TraceRouteToSource
@@ -214,7 +214,7 @@ public partial class Drawing2 : Form
         if (AppSettings.GetShowCompletionMessage() && this.GetDragging() && this.discriminationPanel.GetIssueCount() == 0)
         {
             SystemSounds.Beep.Play();
-            MessageBox.Show("Calculations Complete.\n\nNo Errors or Warnings.", global::AppConfig.Title, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show("Calculations Complete.\n\nNo Errors or Warnings.", global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
         return flag;
     }
@@ -390,7 +390,7 @@ public partial class Drawing2 : Form
             this.ProjectLockButton.Enabled = true;
             this.ProjectLockMenu.Enabled = true;
         }
-        this.DeveloperMenu.Enabled = global::AppConfig.DeveloperMode;
+        this.DeveloperMenu.Enabled = AppSettings.fij;
         this.AutoSaveMenu.Checked = this.Preferences.ak();
     }
 
@@ -414,7 +414,7 @@ public partial class Drawing2 : Form
     internal void FixAutoItems(object sender, EventArgs e)
     {
         string prompt = "This project will be calculated and all 'Auto' items\rfixed at their calculated sizes or ratings.\r\rDo you wish to proceed ?";
-        if (MessageBox.Show(prompt, global::AppConfig.Title, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) != DialogResult.Yes)
+        if (MessageBox.Show(prompt, global::AppConfig.eqr, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) != DialogResult.Yes)
         {
             return;
         }
@@ -435,7 +435,7 @@ public partial class Drawing2 : Form
     internal void ReturnAutoItems(object sender, EventArgs e)
     {
         string prompt = "All 'Auto' items previously fixed\rwill be returned to the Auto condition.\r\rDo you wish to proceed ?";
-        if (MessageBox.Show(prompt, global::AppConfig.Title, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) != DialogResult.Yes)
+        if (MessageBox.Show(prompt, global::AppConfig.eqr, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) != DialogResult.Yes)
         {
             return;
         }
@@ -802,14 +802,14 @@ public partial class Drawing2 : Form
         {
             string text = "";
             text = string.Format("Please highlight a single Cable, Busbar, Board, TapOff, Load or Motor\nto define the route back to the source.", new object[0]);
-            MessageBox.Show(text, global::AppConfig.Title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(text, global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return;
         }
         // A locked drawing refuses the trace when GetSnapToGrid() is true, and no state is
         // changed.
         if (this.GetSnapToGrid() && this.GetIsLocked())
         {
-            MessageBox.Show("There are no valid circuits found to perform discrimination check.", global::AppConfig.Title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("There are no valid circuits found to perform discrimination check.", global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return;
         }
         this.SetIsBusy(true);

@@ -21,7 +21,7 @@ public partial class Drawing2 : Form
 	{
 		bool haveItems = this.e().h() > 0;
 		CutMenuItem.Enabled = CopyMenuItem.Enabled = DeleteMenuItem.Enabled = haveItems;
-		PasteMenuItem.Enabled = AppSettings.fhz.h() > 0;
+		PasteMenuItem.Enabled = AppSettings.Clipboard.GetEntityCount() > 0;
 
 		AlvoRia.DalvolioType TheType = new DalvolioType(this.e().h() == 1 ? this.e().c()[0].EntityType.m_Type : default(eType));
 		AlvoRia.Entity TheItem = this.e().h() == 1 ? this.e().c()[0] : null;
@@ -1072,12 +1072,12 @@ public partial class Drawing2 : Form
 
 	private void OnShowEditorDialogClick(object sender, System.EventArgs e)
 	{
-		bool oldValue = AppSettings.g();
-		AppSettings.g(false);
+		bool oldValue = AppSettings.GetShowCompletionMessage();
+		AppSettings.SetShowCompletionMessage(false);
 
 		bool _le2127 = this.EnsureCalculated(false, "");
 
-		AppSettings.g(oldValue);
+		AppSettings.SetShowCompletionMessage(oldValue);
 
 		if (!_le2127)
 		{

@@ -1309,7 +1309,7 @@ internal partial class DxfWriter
         using (dialog = new SaveFileDialog())
         {
             SettingsStore settings = new SettingsStore(0, "General Settings");
-            string folder = (string) settings.a(AppSettings.fip, "", null);
+            string folder = (string) settings.idb(AppSettings.fip, "");
             dialog.InitialDirectory = folder;
             dialog.FileName = fileName;
             dialog.Filter = "AutoCAD Files(*.DXF)|*.DXF|All Files(*.*)|*.*||";

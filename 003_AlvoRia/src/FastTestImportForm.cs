@@ -577,7 +577,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 			drawing.hbl.E(this.drawing);
 			}
 			// selectToClipboard picks the shared design clipboard instead of the drawing's own.
-			AlvoRia.ClipBrd cb=(selectToClipboard==true)?AppSettings.fhz:drawing.e();
+			AlvoRia.ClipBrd cb=(selectToClipboard==true)?AppSettings.Clipboard:drawing.e();
 			cb.ClearEntities();
 			cb.ScrollIntoView(drawing);
 			int indx=emu.v(ci.i());

@@ -321,8 +321,8 @@ public partial class MainForm : Form, IRecentFileOpener
         {
             projectName = drawing.j();
         }
-        // With AppSettings.fie set, no Cancel button is offered, so the user can't abort here.
-        MessageBoxButtons buttons = AppSettings.fie ? MessageBoxButtons.YesNo : MessageBoxButtons.YesNoCancel;
+        // With AppSettings.CableGenOnly set, no Cancel button is offered, so the user can't abort here.
+        MessageBoxButtons buttons = AppSettings.CableGenOnly ? MessageBoxButtons.YesNo : MessageBoxButtons.YesNoCancel;
         bool isLocked = drawing.CurrentProject.u();
         string lockedNote = isLocked ? "\nNOTE: This is a locked project" : "";
         switch (MessageBox.Show("Save Changes to '" + projectName + "' ?" + lockedNote, AppConfig.eqr, buttons, MessageBoxIcon.Question))

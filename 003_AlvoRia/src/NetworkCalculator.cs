@@ -2934,7 +2934,7 @@ public partial class NetworkCalculator
 		}
 		if (bcDlgRslt == DialogResult.OK)
 		{
-			if (!drawing.b(2) && AppSettings.g() && DiscriminationSetting.CloseDlgOnCompletion)
+			if (!drawing.b(2) && AppSettings.GetShowCompletionMessage() && DiscriminationSetting.CloseDlgOnCompletion)
 			{
 				MessageBox.Show("Calculations complete." + "\n" + "Discrimination check complete.", AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}

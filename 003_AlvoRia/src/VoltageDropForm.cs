@@ -117,7 +117,7 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 
         for (int i = 0; i < fpSprdMSVD.ActiveSheet.ColumnCount; i++)
 		{
-			byte [] byWidthIndex = (byte[])hkcu.b(GetColumnValueIndex(i),AppSettings.a(defaultWidth[i]));
+			byte [] byWidthIndex = (byte[])hkcu.idb(GetColumnValueIndex(i),AppSettings.a(defaultWidth[i]));
 			int nIndex = AppSettings.a(byWidthIndex,(float)defaultWidth[i]);
 			// A stored width of zero falls back to the default, so a column can never be restored
 			// as hidden.

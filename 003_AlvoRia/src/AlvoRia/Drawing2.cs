@@ -3,10 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using AlvoRia;
 using AlvoRia.Properties;
 
-namespace AlvoRia
-{
 	public partial class Drawing2 : Form
 	{
 		public int GetPointIndex()
@@ -1000,4 +999,3 @@ namespace AlvoRia
 			Refresh();
 		}
 	}
-}

@@ -105,7 +105,7 @@ namespace AlvoRia
         public void SaveToolTipFileName(string sFileName)
         {
             SettingsStore store = new SettingsStore(0, "General Settings");
-            store.SetValue("TOOL_TIP", sFileName);
+            store.a("TOOL_TIP", sFileName);
         }
 
         private void ClearAllFlags()

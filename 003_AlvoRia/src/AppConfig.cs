@@ -1,0 +1,25 @@
+using System.Diagnostics;
+
+/// <summary>
+/// The product's fixed configuration.
+/// </summary>
+public static class AppConfig
+{
+	/// <summary>
+	/// The product title, used as the caption of message boxes and windows.
+	/// </summary>
+	public static string eqr = "AlvoRia Domestic";
+
+	/// <summary>
+	/// True when the program runs on a FLEXlm network licence.
+	/// </summary>
+	public static bool era;
+
+	/// <summary>
+	/// Opens a web address in the default browser.
+	/// </summary>
+	public static void b(string url)
+	{
+		Process.Start(url.StartsWith("http") ? url : "http://" + url);
+	}
+}
