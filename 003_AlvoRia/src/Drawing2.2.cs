@@ -816,9 +816,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
         {
             Text = "Untitled";
         }
-        else if (GetFilePath().Length != 0)
+        else if (GetFileName().Length != 0)
         {
-            Text = System.IO.Path.GetFileName(GetFilePath());
+            Text = System.IO.Path.GetFileName(GetFileName());
         }
 
         // The modified mark always comes before the read-only suffix, and the read-only suffix is
@@ -838,9 +838,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
     {
         // The file name wins. Otherwise the title is used, with one trailing '*' and the read-only
         // suffix taken off.
-        if (!string.IsNullOrEmpty(GetFilePath()))
+        if (!string.IsNullOrEmpty(GetFileName()))
         {
-            return System.IO.Path.GetFileName(GetFilePath());
+            return System.IO.Path.GetFileName(GetFileName());
         }
 
         string sName = Text;

@@ -127,7 +127,7 @@ public partial class Drawing2 : Form
         bool bIsLocked = false;
 
         // An unaltered project closes without a prompt, treated as if the user answered No.
-        if (!this.IsAltered())
+        if (!this.IsModified())
         {
             r = DialogResult.No;
         }
@@ -137,7 +137,7 @@ public partial class Drawing2 : Form
             string sSave = string.Empty;
             // The locked wording is used only when the project has a file name. A Yes answer then
             // forces Save As, so the locked file itself is not overwritten.
-            if (CurrentProject.IsLocked() && !string.IsNullOrEmpty(fileName))
+            if (CurrentProject.IsLocked() && !string.IsNullOrEmpty(currentFileName))
             {
                 sSave = string.Format("'{0}' is a Locked project.\nDo you wish to save the changes ?", sName);
                 bIsLocked = true;
@@ -167,7 +167,7 @@ public partial class Drawing2 : Form
                 r = DialogResult.No;
                 break;
             case DialogResult.Yes:
-                string backupfile = fileName;
+                string backupfile = currentFileName;
                 // A project with no file name also goes to Save As. Closing goes on whatever
                 // SaveProjectAs returns.
                 if (bIsLocked || string.IsNullOrEmpty(backupfile))
@@ -307,6 +307,32 @@ public partial class Drawing2 : Form
         this.StoreLayout();
         CurrentProject.UpdateSaveInfo();
         return true;
+    }
+
+    /// <summary>
+    /// A new document holds the default domestic network that MainForm shows: the active supply feeding
+    /// Consumer Unit 1 through its supply cable, linked as MainForm links them when the cable is put
+    /// back. A document that already has a supply is left as it is.
+    /// </summary>
+    private void StoreLayout()
+    {
+        if (database.D(false) != null)
+            return;
+        SupplyGeneric supply = new SupplyGeneric();
+        Cable cable = new Cable();
+        ConsumerUnit consumerUnit = new ConsumerUnit();
+        database.Add(supply);
+        database.Add(cable);
+        database.Add(consumerUnit);
+        supply.aQ(this, true);
+        ((Entity)cable).b(true);
+        ((Item)cable).dc(supply);
+        cable.SetDst(consumerUnit);
+        cable.SetPhase(supply.GetPhase());
+        cable.di(supply);
+        supply.SetDst(cable);
+        consumerUnit.dc(cable);
+        consumerUnit.di(supply);
     }
 
     /// <summary>
@@ -560,7 +586,7 @@ public partial class Drawing2 : Form
     {
         if (undoEnabled && changed)
         {
-            undoBuffer.Push();
+            undoManager.SaveState();
             saveRequested = true;
         }
         saveRequested = changed;
@@ -603,7 +629,7 @@ public partial class Drawing2 : Form
         float zoom = Preferences.GetZoom();
         int paperSize = Preferences.GetPaperSize();
         SizeF pageSize = Preferences.GetPageSize();
-        undoBuffer.Reset();
+        undoManager.TrimUndo(-1);
         this.ResetProject();
         Preferences.SetZoom(zoom);
         return paperSize != Preferences.GetPaperSize()
@@ -616,7 +642,7 @@ public partial class Drawing2 : Form
         float zoom = Preferences.GetZoom();
         int paperSize = Preferences.GetPaperSize();
         SizeF pageSize = Preferences.GetPageSize();
-        this.GetHistory().Clear();
+        undoManager.TrimUndo(-1);
         this.ResetProject();
         Preferences.SetZoom(zoom);
         return paperSize != Preferences.GetPaperSize()

@@ -419,7 +419,7 @@ public partial class Drawing2 : Form
 
 	private bool AutoSaveIfNeeded()
 	{
-		bool result = this.k();
+		bool result = this.IsModified();
 
 		if (result && saveRequested)
 		{

@@ -1059,7 +1059,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         CableRoutesMenu.Name = "tsmiSetCableSize";
         CableRoutesMenu.Size = new System.Drawing.Size(213, 22);
         CableRoutesMenu.Text = "Set Cable &Size...";
-        CableRoutesMenu.Click += new System.EventHandler(this.SetCableSize);
+        CableRoutesMenu.Click += new System.EventHandler(this.OpenCableSizeDialog);
         // 
         // tsmiBulkCableChange
         // 

@@ -137,6 +137,26 @@ public partial class Drawing2 : Form
 	[NonSerialized]
 	private bool isRestoringUndo;
 	/// <summary>
+	/// The network and drawing entities of the document (hbl is the same object).
+	/// </summary>
+	private EntityDatabase database;
+	private string currentFileName;
+	private bool isModified;
+	[NonSerialized]
+	private bool undoEnabled = true;
+	private DalvolioType selectedItemType;
+	[NonSerialized]
+	private SizeF dragSize;
+	[NonSerialized]
+	private string pendingText;
+	private DiscriminationSetting discrimination;
+	[NonSerialized]
+	private bool isInitialView;
+	[NonSerialized]
+	private float fitZoom;
+	[NonSerialized]
+	private RectangleF invalidRect;
+	/// <summary>
 	/// templateSet, templateSlot, templatesLoaded, templateFound and templateNames are all
 	/// runtime-only and are excluded from serialization together.
 	/// </summary>
@@ -641,6 +661,58 @@ public partial class Drawing2 : Form
 	private ToolStripMenuItem toolStripMenuItem192;
 
 	#region Methods
+	internal EntityDatabase hbl
+	{
+		get { return database; }
+	}
+
+	internal Preference hbk
+	{
+		get { return Preferences; }
+	}
+
+	internal Project hbm
+	{
+		get { return CurrentProject; }
+	}
+
+	public string GetFileName()
+	{
+		return currentFileName;
+	}
+
+	public void SetFileName(string ea)
+	{
+		currentFileName = ea;
+	}
+
+	public bool IsModified()
+	{
+		return isModified;
+	}
+
+	/// <summary>
+	/// Edit > Undo: goes back to the state before the last change.
+	/// </summary>
+	private void Undo(object sender, EventArgs e)
+	{
+		undoManager.UndoOne();
+		isModified = true;
+		UpdateTitle();
+		Invalidate();
+	}
+
+	/// <summary>
+	/// Edit > Redo: goes forward again to the state that the last undo left.
+	/// </summary>
+	private void Redo(object sender, EventArgs e)
+	{
+		undoManager.Redo();
+		isModified = true;
+		UpdateTitle();
+		Invalidate();
+	}
+
 	internal MainForm GetMainForm()
 	{
 		return mainForm;

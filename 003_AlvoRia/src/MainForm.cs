@@ -191,7 +191,7 @@ public partial class MainForm : Form, IRecentFileOpener
         // Loading into a separate Drawing2 keeps the current project in place if the file can't be
         // read. The recent-files list changes only on success.
         Drawing2 loaded = new Drawing2();
-        if (!loaded.d(fileName))
+        if (!loaded.LoadFromFile(fileName))
         {
             return false;
         }
@@ -238,9 +238,9 @@ public partial class MainForm : Form, IRecentFileOpener
         saveFileDialog.FileName = drawing.GetDisplayName();
         if (!drawing.GetIsReady() || !saveAs)
         {
-            if (drawing.j().Length != 0)
+            if (drawing.GetFileName().Length != 0)
             {
-                saveFileDialog.FileName = drawing.j();
+                saveFileDialog.FileName = drawing.GetFileName();
             }
             else
             {
@@ -275,7 +275,7 @@ public partial class MainForm : Form, IRecentFileOpener
             drawing.CurrentProject.v(false);
         }
         drawing.SaveToFile(saveFileDialog.FileName);
-        drawing.b(saveFileDialog.FileName);
+        drawing.SetFileName(saveFileDialog.FileName);
         drawing.ApplyModification(false, false);
         drawing.UpdateTitle();
         recentFiles.b(saveFileDialog.FileName);
@@ -308,18 +308,18 @@ public partial class MainForm : Form, IRecentFileOpener
     /// </summary>
     private bool ConfirmSaveChanges(bool validate)
     {
-        if (!drawing.k())
+        if (!drawing.IsModified())
         {
             return true;
         }
         string projectName;
-        if (string.IsNullOrEmpty(drawing.j()))
+        if (string.IsNullOrEmpty(drawing.GetFileName()))
         {
             projectName = drawing.GetDisplayName();
         }
         else
         {
-            projectName = drawing.j();
+            projectName = drawing.GetFileName();
         }
         // With AppSettings.CableGenOnly set, no Cancel button is offered, so the user can't abort here.
         MessageBoxButtons buttons = AppSettings.CableGenOnly ? MessageBoxButtons.YesNo : MessageBoxButtons.YesNoCancel;
@@ -355,9 +355,9 @@ public partial class MainForm : Form, IRecentFileOpener
             return;
         }
         // The current file is put back into the recent-files list so the next start can reopen it.
-        if (!string.IsNullOrEmpty(drawing.j()))
+        if (!string.IsNullOrEmpty(drawing.GetFileName()))
         {
-            recentFiles.b(drawing.j());
+            recentFiles.b(drawing.GetFileName());
         }
         string autoSavePath = drawing.GetDefaultFilePath();
         try
@@ -694,7 +694,7 @@ public partial class MainForm : Form, IRecentFileOpener
             {
                 return false;
             }
-            if (!target.d(dialog.FileName))
+            if (!target.LoadFromFile(dialog.FileName))
             {
                 return false;
             }
@@ -768,7 +768,7 @@ public partial class MainForm : Form, IRecentFileOpener
                         }
                         else if (File.Exists(lastFile))
                         {
-                            if (drawing.d(lastFile))
+                            if (drawing.LoadFromFile(lastFile))
                             {
                                 drawing.MarkModified(false);
                             }

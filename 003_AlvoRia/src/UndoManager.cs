@@ -100,13 +100,13 @@ public class UndoManager
         // current one instead of adding to it.
         etr.hbl.Clear();
         ea.Seek(0, SeekOrigin.Begin);
-        etr.a(ea, false);
+        etr.LoadFromStream(ea, false);
     }
 
     private void StoreState(MemoryStream ea)
     {
         ea.Seek(0, SeekOrigin.Begin);
-        etr.a(ea, true);
+        etr.LoadFromStream(ea, true);
     }
 
     //return if an undo can be done or not

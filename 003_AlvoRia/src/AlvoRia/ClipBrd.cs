@@ -817,7 +817,7 @@ namespace AlvoRia
         /// Pastes the clipboard into the drawing. It works in two passes: first every
         /// non-conductor, then the conductors, which need their end items in place to validate
         /// their first and last points. The first validation failure stops the rest of the paste.
-        /// Outside clipboard mode, the undo step is cancelled through drawing.d().a(false).
+        /// Outside clipboard mode, the undo step is cancelled through the drawing's UndoManager.Undo(false).
         /// </summary>
         public bool PasteToDrawing(Drawing2 drawing)
         {
@@ -927,7 +927,7 @@ namespace AlvoRia
                                         if (m_bClip)
                                             break;
 
-                                        drawing.d().a(false);
+                                        drawing.GetUndoManager().Undo(false);
 
                                         break;
                                     }
@@ -965,7 +965,7 @@ namespace AlvoRia
                         {
                             if (!m_bClip)
                             {
-                                drawing.d().a(false);
+                                drawing.GetUndoManager().Undo(false);
                             }
 
                             pasted = false;
@@ -991,7 +991,7 @@ namespace AlvoRia
                             {
                                 if (!m_bClip)
                                 {
-                                    drawing.d().a(false);
+                                    drawing.GetUndoManager().Undo(false);
                                 }
 
                                 pasted = false;
@@ -1016,7 +1016,7 @@ namespace AlvoRia
 
             if (pasted)
             {
-                drawing.d().ida();
+                drawing.GetUndoManager().SaveState();
                 drawing.p(true);
 
                 // Pasting nothing but text does not call drawing.r(false).

@@ -305,14 +305,14 @@ using AlvoRia.Properties;
 			// It needs Preferences from above.
 			UpdateScrollSize(null);
 			InitializeComponent();
-			DeveloperMenuItem.Visible = AppSettings.fij;
-			DeveloperToolItem.Visible = AppSettings.fij;
+			debugTestToolStripMenuItem.Visible = AppSettings.fij;
+			DeveloperMenu.Visible = AppSettings.fij;
 			// With Opaque and AllPaintingInWmPaint the background is never erased separately, so
 			// painting must fill the whole client area.
 			SetStyle(ControlStyles.Opaque | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, value: true);
 			printDocument.PrinterSettings.DefaultPageSettings.Landscape = Preferences.e() > Preferences.g();
 			Icon = Resources.q();
-			isRestoring = false;
+			isRestoringUndo = false;
 			undoManager = new UndoManager(this);
 		}
 
