@@ -144,7 +144,7 @@ public partial class CableSizeForm : Form
         EntityDatabase items = m_Draw.hbl;
         // When e().h() is above zero, the rows come from e().c(); otherwise every item in hbl is
         // listed. Cables are still looked up in hbl.
-        EntityDatabase items2 = (m_Draw.e().h() > 0) ? m_Draw.e().c() : items;
+        EntityDatabase items2 = (m_Draw.GetClipboard().GetEntityCount() > 0) ? m_Draw.GetClipboard().GetEntities() : items;
         int num2 = 0;
         int num3 = 0;
         for (; num2 < items2.Count; num2++)

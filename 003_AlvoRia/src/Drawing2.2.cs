@@ -531,7 +531,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
             {
                 // The same hit is reported as Entity against the main model and as Item against
                 // any other hit-test model.
-                eRet = (ReferenceEquals(pClipboard, GetModel()) ? eType.Entity : eType.Item);
+                eRet = (ReferenceEquals(pClipboard, GetClipboard()) ? eType.Entity : eType.Item);
                 SetHint("Drag");
                 snapPoint = PointLoc;
                 break;
@@ -595,10 +595,10 @@ public partial class Drawing2 : System.Windows.Forms.Form
         // afterwards.
         Preferences.RenderingMode = false;
 
-        if (GetModel().GetEntityCount() > 0) GetModel().ClearEntities();
+        if (GetClipboard().GetEntityCount() > 0) GetClipboard().ClearEntities();
         // Y is flipped because the model uses drawing coordinates rather than screen direction.
         PointF ptCur = FlipToDrawingY(ScreenToDrawing(null, e.Location));
-        GetModel().PasteClipboard(ptCur, false);
+        GetClipboard().PasteClipboard(ptCur, false);
 
         EditSelectedEntity(sender, e);
 
@@ -608,9 +608,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
     void EditSelectedEntity(object sender, EventArgs e)
     {
         // Check and open a modification dialog in response to a primitive selection
-        for (int i = 0; i < GetModel().GetEntityCount(); i++)
+        for (int i = 0; i < GetClipboard().GetEntityCount(); i++)
         {
-            Entity pEntity = GetModel().GetEntities()[i];
+            Entity pEntity = GetClipboard().GetEntities()[i];
 
             // Only conductors, supplies, loads and text kinds stay eligible. Stepping the index
             // back after a removal keeps the next entity from being skipped.
@@ -622,14 +622,14 @@ public partial class Drawing2 : System.Windows.Forms.Form
             {
                 // When only one entity is left, the method stops instead of removing it, so a lone
                 // non-editable pick opens nothing.
-                if (GetModel().GetEntityCount() == 1) return;
-                GetModel().RemoveEntityAt(i);
+                if (GetClipboard().GetEntityCount() == 1) return;
+                GetClipboard().RemoveEntityAt(i);
                 --i;
             }
         }
 
         short n = -1;
-        if (GetModel().GetEntityCount() > 1)
+        if (GetClipboard().GetEntityCount() > 1)
         {
             EntityPickerDialog pDialog = new EntityPickerDialog(this);
             // A cancelled picker gives -1, which the range check below rejects.
@@ -638,12 +638,12 @@ public partial class Drawing2 : System.Windows.Forms.Form
         }
         else n = 0;
 
-        if (n < 0 || n >= GetModel().GetEntities().Count)
+        if (n < 0 || n >= GetClipboard().GetEntities().Count)
         {
             return;
         }
 
-        Entity pPrimitive = GetModel().GetEntities()[n];
+        Entity pPrimitive = GetClipboard().GetEntities()[n];
         DialogResult result = DialogResult.None;
         if (pPrimitive is TextInBox)
         {
@@ -745,7 +745,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         }
 
         // The pick model is emptied so that the next click starts from an empty model.
-        GetModel().ClearEntities();
+        GetClipboard().ClearEntities();
         Invalidate();
     }
 

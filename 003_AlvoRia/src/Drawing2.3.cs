@@ -49,7 +49,7 @@ public partial class Drawing2 : Form
         // The selection checks come before the tool checks, so with anything selected a move, grip
         // or hit on the selection overrides the tool cursor. These returns leave cursor visibility
         // as it already was.
-        if (GetSelection().GetCount() > 0)
+        if (GetClipboard().GetEntityCount() > 0)
         {
             if (GetActiveType().IsMoving())
             {
@@ -66,7 +66,7 @@ public partial class Drawing2 : Form
                 this.Cursor = (gripEntity == null || !gripEntity.EntityType.IsHorizontal()) ? Cursors.SizeAll : Cursors.SizeWE;
                 return;
             }
-            if (GetSelection().Contains(scrPoint))
+            if (GetClipboard().HitTestSwitchBoard(scrPoint))
             {
                 this.Cursor = LoadCursor(eCursorMode.Entity);
                 return;
@@ -252,7 +252,7 @@ public partial class Drawing2 : Form
         }
 
         //Now remove duplicates
-        EntityDatabase edb = pC.GetSelection().GetDatabase();
+        EntityDatabase edb = pC.GetClipboard().GetEntities();
         // With no database or an empty one nothing is removed.
         if (edb != null && edb.Count > 0)
         {
@@ -658,12 +658,12 @@ public partial class Drawing2 : Form
     private bool ExportEntitiesForPrint()
     {
         this.SetPointIndex(0);
-        if (this.GetSelection().GetCount() == 0)
+        if (this.GetClipboard().GetEntityCount() == 0)
             return false;
 
         AppSettings.Clipboard.ClearEntities();
         AppSettings.Clipboard.SetDrawing(this);
-        foreach (Entity entity in this.GetSelection().GetItems())
+        foreach (Entity entity in this.GetClipboard().GetEntities())
         {
             if (!entity.EntityType.IsInternal() && !entity.IsOneOf(new eType[] { eType.Logo }))
             {
@@ -678,8 +678,7 @@ public partial class Drawing2 : Form
     {
         if (!this.ExportEntitiesForPrint())
             return;
-        this.GetSelection().ResetSelection();
-        this.GetSelection().UpdateBounds();
+        this.GetClipboard().ResetSelection();
         this.Invalidate();
     }
 
@@ -994,7 +993,7 @@ public partial class Drawing2 : Form
             logos[0].SetVisible(!logos[0].IsVisible());
         }
 
-        if (this.GetSelection().GetCount() > 0 && this.GetSelection().GetItems()[0] is Logo)
+        if (this.GetClipboard().GetEntityCount() > 0 && this.GetClipboard().GetEntities()[0] is Logo)
         {
             this.MarkChanged();
             this.ClearCurrentOperation();
@@ -1043,7 +1042,7 @@ public partial class Drawing2 : Form
     private void OnToggleNotesClick(object sender, EventArgs e)
     {
         Preferences.SetShowNotes(!Preferences.GetShowNotes());
-        if (!Preferences.GetShowNotes() && this.GetSelection().GetDatabase().Count > 0)
+        if (!Preferences.GetShowNotes() && this.GetClipboard().GetEntities().Count > 0)
         {
             this.MarkChanged();
             this.ClearCurrentOperation();

@@ -332,7 +332,7 @@ public partial class Drawing2 : Form
         this.CableInfoButton.Enabled = this.GetInfoAvailability().icx();
         this.BusInfoMenu.Enabled = this.GetInfoAvailability().icy();
         this.BusInfoButton.Enabled = this.GetInfoAvailability().icy();
-        bool flag = this.GetSelection().h() > 0;
+        bool flag = this.GetClipboard().GetEntityCount() > 0;
         this.SelectionMenu.Enabled = flag;
         this.SelectionButton.Enabled = flag;
         this.SelectionDeleteMenu.Enabled = flag;
@@ -343,7 +343,7 @@ public partial class Drawing2 : Form
         this.ResultsButton.Enabled = (AppSettings.Results.h() > 0);
         // Notes can be attached only when exactly one entity is selected and it is an Item, a Text
         // or a Note.
-        this.NoteMenu.Enabled = this.GetSelection().h() == 1 && (this.GetSelection().c()[0] is Item || this.GetSelection().c()[0] is AlvoRia.Text || this.GetSelection().c()[0].p(new eType[]
+        this.NoteMenu.Enabled = this.GetClipboard().GetEntityCount() == 1 && (this.GetClipboard().GetEntities()[0] is Item || this.GetClipboard().GetEntities()[0] is AlvoRia.Text || this.GetClipboard().GetEntities()[0].p(new eType[]
         {
             eType.Note
         }));
@@ -758,14 +758,14 @@ public partial class Drawing2 : Form
 
     private void TraceRouteToSource(object sender, EventArgs e)
     {
-        int num = this.GetSelection().h();
+        int num = this.GetClipboard().GetEntityCount();
         Item item = null;
         // The first selected item of a listed type is used, after being reloaded from the database
         // through its link.
         for (int i = 0; i < num; i++)
         {
-            Entity entity = this.GetSelection().c()[i];
-            if (entity != null && entity is Item && this.GetSelection().c()[i].EntityType.j(new eType[]
+            Entity entity = this.GetClipboard().GetEntities()[i];
+            if (entity != null && entity is Item && this.GetClipboard().GetEntities()[i].EntityType.j(new eType[]
             {
                 eType.Cable,
                 eType.Busbar,
@@ -777,7 +777,7 @@ public partial class Drawing2 : Form
                 eType.ConsumerUnit
             }))
             {
-                item = (this.GetSelection().c()[i] as Item);
+                item = (this.GetClipboard().GetEntities()[i] as Item);
                 if (item == null)
                 {
                     item = null;
@@ -840,7 +840,7 @@ public partial class Drawing2 : Form
         }
         // The selection, busy flag and lock are reset only after a full pass; the earlier returns
         // leave them as they are.
-        this.GetSelection().r();
+        this.GetClipboard().ClearEntities();
         this.SetIsBusy(false);
         this.SetIsLocked(false);
     }
@@ -954,7 +954,7 @@ public partial class Drawing2 : Form
     {
         // The filter takes the type of the single selected entity. Zero or several selected
         // entities leave the default type.
-        AmtechType filter = new AmtechType((this.GetSelection().h() == 1) ? this.GetSelection().c()[0].EntityType.m_Type : default(eType));
+        AmtechType filter = new AmtechType((this.GetClipboard().GetEntityCount() == 1) ? this.GetClipboard().GetEntities()[0].EntityType.m_Type : default(eType));
         // A Logo type, or a type that q counts at most once, falls back to eType.Null.
         if (AmtechType.d(filter, eType.Logo) || (!filter.i() && this.database.q(false, false, new AmtechType[]
         {
@@ -963,7 +963,7 @@ public partial class Drawing2 : Form
         {
             filter.m_Type = eType.Null;
         }
-        this.GetSelection().r();
+        this.GetClipboard().ClearEntities();
         foreach (Entity entity in this.database)
         {
             // Logos are never selected. Every other entity for which a() holds is selected if it
@@ -976,7 +976,7 @@ public partial class Drawing2 : Form
                 AmtechType.b(filter)
             })))
             {
-                this.GetSelection().m(entity.EntityType, entity);
+                this.GetClipboard().InsertEntity(entity.EntityType, entity);
             }
         }
         this.Invalidate();
@@ -989,7 +989,7 @@ public partial class Drawing2 : Form
 
     private void SelectSimilarItems(object sender, EventArgs e)
     {
-        Item item = this.GetSelection().c()[0] as Item;
+        Item item = this.GetClipboard().GetEntities()[0] as Item;
         EntityDatabase similar;
         // The selection is replaced only when ak reports more than 3. With 3 or fewer, the current
         // selection stays.
@@ -997,10 +997,10 @@ public partial class Drawing2 : Form
         {
             return;
         }
-        this.GetSelection().r();
+        this.GetClipboard().ClearEntities();
         foreach (Entity entity in similar)
         {
-            this.GetSelection().m(entity.EntityType, entity);
+            this.GetClipboard().InsertEntity(entity.EntityType, entity);
         }
         this.Invalidate();
     }
@@ -1008,11 +1008,11 @@ public partial class Drawing2 : Form
     private void ApplySupplyFromLink(object sender, EventArgs e)
     {
         // Requires a non-null first selected entity. Its link is resolved in the database.
-        if (this.GetSelection().h() == 0 || this.GetSelection().c()[0] == null)
+        if (this.GetClipboard().GetEntityCount() == 0 || this.GetClipboard().GetEntities()[0] == null)
         {
             return;
         }
-        Link link = new Link(this.GetSelection().c()[0].i());
+        Link link = new Link(this.GetClipboard().GetEntities()[0].i());
         SupplyGeneric supplyGeneric = (SupplyGeneric)this.database.e(link);
         // Proceeds only for a supply whose type satisfies q(). The selection is cleared before aQ
         // runs.
@@ -1020,7 +1020,7 @@ public partial class Drawing2 : Form
         {
             return;
         }
-        this.GetSelection().r();
+        this.GetClipboard().ClearEntities();
         supplyGeneric.aQ(this, true);
         this.Refresh();
     }

@@ -19,12 +19,12 @@ public partial class Drawing2 : Form
 	// Handles the context menu's Opening event
 	private void OnContextMenuOpening(object sender, System.ComponentModel.CancelEventArgs e)
 	{
-		bool haveItems = this.e().h() > 0;
+		bool haveItems = this.GetClipboard().GetEntityCount() > 0;
 		CutMenuItem.Enabled = CopyMenuItem.Enabled = DeleteMenuItem.Enabled = haveItems;
 		PasteMenuItem.Enabled = AppSettings.Clipboard.GetEntityCount() > 0;
 
-		AlvoRia.DalvolioType TheType = new DalvolioType(this.e().h() == 1 ? this.e().c()[0].EntityType.m_Type : default(eType));
-		AlvoRia.Entity TheItem = this.e().h() == 1 ? this.e().c()[0] : null;
+		AlvoRia.DalvolioType TheType = new DalvolioType(this.GetClipboard().GetEntityCount() == 1 ? this.GetClipboard().GetEntities()[0].EntityType.m_Type : default(eType));
+		AlvoRia.Entity TheItem = this.GetClipboard().GetEntityCount() == 1 ? this.GetClipboard().GetEntities()[0] : null;
 
 		bool bLogo = DalvolioType.d(TheType, eType.Logo);
 		int NumItems = database.q(false, false, new DalvolioType[] { DalvolioType.a(eType.Null) });
@@ -48,7 +48,7 @@ public partial class Drawing2 : Form
 		SelectAllSupplyMenuItem.Visible = false;
 		ToggleCheckMenuItem.Visible = true;
 
-		if (this.e().h() == 1 || TheType.t())
+		if (this.GetClipboard().GetEntityCount() == 1 || TheType.t())
 		{
 			if (DalvolioType.d(TheType, eType.SwitchBoard))
 			{
@@ -88,7 +88,7 @@ public partial class Drawing2 : Form
 
 		if (projectOptions.z())
 		{
-			foreach (Entity entity in this.e().c())
+			foreach (Entity entity in this.GetClipboard().GetEntities())
 			{
 				Item i = entity as Item;
 				if (i == null || !i.p(new eType[] { eType.SupplySRC, eType.SupplyTX, eType.SupplyGNR, eType.Cable, eType.Busbar, eType.TapOff }))
@@ -147,7 +147,7 @@ public partial class Drawing2 : Form
 
 		this.ApplyMenuItem.Enabled = isTextItem;
 
-		if (bLogo || NumItems == 0 || (NumItems == 1 && this.e().h() > 0))
+		if (bLogo || NumItems == 0 || (NumItems == 1 && this.GetClipboard().GetEntityCount() > 0))
 		{
 			SelectAllMenuItem.Visible = false;
 		}
@@ -158,7 +158,7 @@ public partial class Drawing2 : Form
 
 			bool bClearTextOrIdentifier = false;
 
-			foreach (Entity entity in this.e().c())
+			foreach (Entity entity in this.GetClipboard().GetEntities())
 			{
 				Item i = entity as Item;
 				if (i != null)
@@ -197,14 +197,14 @@ public partial class Drawing2 : Form
 		bool bFoundCircuitSRC = false;
 		bool bFoundCircuitOP = false;
 
-		AlvoRia.EntityDatabase block = (this.e().h() == 0 ? database : this.e().c());
+		AlvoRia.EntityDatabase block = (this.GetClipboard().GetEntityCount() == 0 ? database : this.GetClipboard().GetEntities());
 
 		foreach (Entity entity in block)
 		{
 			Item i = entity as Item;
 			if (i != null)
 			{
-				if (this.e().h() == 0 && !i.IsInActiveNetwork)
+				if (this.GetClipboard().GetEntityCount() == 0 && !i.IsInActiveNetwork)
 					continue;
 
 				DalvolioType at = new DalvolioType(DalvolioType.b(i.EntityType));
@@ -978,9 +978,9 @@ public partial class Drawing2 : Form
 	{
 		bool changesMade = false;
 
-		for (int i = 0; i < this.e().h(); i++)
+		for (int i = 0; i < this.GetClipboard().GetEntityCount(); i++)
 		{
-			Item item = this.e().c()[i] as Item;
+			Item item = this.GetClipboard().GetEntities()[i] as Item;
 
 			if (item != null)
 			{
@@ -1011,7 +1011,7 @@ public partial class Drawing2 : Form
 			}
 		}
 
-		this.e().r();        // Clear selection
+		this.GetClipboard().ClearEntities();        // Clear selection
 		this.MarkModified(true);
 		this.RefreshState(false);
 		database.E(this);
@@ -1090,7 +1090,7 @@ public partial class Drawing2 : Form
 
 			if (s.b())
 			{
-				this.e().r();
+				this.GetClipboard().ClearEntities();
 			}
 		}
 	}
@@ -1132,11 +1132,11 @@ public partial class Drawing2 : Form
 	private void OnApplyCheckedClick(object sender, System.EventArgs e)
 	{
 		bool bFoundIdText = false;
-		int nItems = this.e().h();
+		int nItems = this.GetClipboard().GetEntityCount();
 
 		for (int i = 0; i < nItems; i++)
 		{
-			Item item = this.e().c()[i] as Item;
+			Item item = this.GetClipboard().GetEntities()[i] as Item;
 
 			if (item != null)
 			{
@@ -1164,7 +1164,7 @@ public partial class Drawing2 : Form
 		EntityDatabase db = database;
 		for (int i = 0; i < nItems; i++)
 		{
-			Item item = this.e().c()[i] as Item;
+			Item item = this.GetClipboard().GetEntities()[i] as Item;
 
 			if (item != null)
 			{
@@ -1206,7 +1206,7 @@ public partial class Drawing2 : Form
 			}
 		}
 
-		this.e().r();
+		this.GetClipboard().ClearEntities();
 
 		this.MarkModified(true);
 	}

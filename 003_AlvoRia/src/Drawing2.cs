@@ -156,6 +156,10 @@ public partial class Drawing2 : Form
 	private float fitZoom;
 	[NonSerialized]
 	private RectangleF invalidRect;
+	[NonSerialized]
+	private string findText = "";
+	[NonSerialized]
+	private int findIndex = -1;
 	/// <summary>
 	/// templateSet, templateSlot, templatesLoaded, templateFound and templateNames are all
 	/// runtime-only and are excluded from serialization together.
@@ -716,6 +720,155 @@ public partial class Drawing2 : Form
 	internal MainForm GetMainForm()
 	{
 		return mainForm;
+	}
+
+	/// <summary>
+	/// Edit > Delete: the selected entities leave the document.
+	/// </summary>
+	private void tsbtnDelete_Click(object sender, EventArgs e)
+	{
+		if (GetClipboard().GetEntityCount() == 0)
+			return;
+		GetClipboard().ResetSelection();
+		MarkChanged();
+		Invalidate();
+	}
+
+	/// <summary>
+	/// Edit > Find...: asks for a reference and selects the first item whose reference contains
+	/// it; F3 (OnFindNext) goes on to the next one.
+	/// </summary>
+	private void ShowFind(object sender, EventArgs e)
+	{
+		string text = Microsoft.VisualBasic.Interaction.InputBox("Find item reference:", "Find", findText);
+		if (text.Length == 0)
+			return;
+		findText = text;
+		findIndex = -1;
+		OnFindNext(sender, e);
+	}
+
+	private void OnFindNext(object sender, EventArgs e)
+	{
+		if (findText.Length == 0)
+			return;
+		for (int i = findIndex + 1; i < database.Count; i++)
+		{
+			Item item = database[i] as Item;
+			if (item != null && item.IdNoText != null && item.IdNoText.IndexOf(findText, StringComparison.OrdinalIgnoreCase) >= 0)
+			{
+				findIndex = i;
+				GetClipboard().ClearEntities();
+				GetClipboard().InsertEntity((DalvolioType)item.EntityType, item);
+				GetClipboard().ScrollIntoView(this);
+				Invalidate();
+				return;
+			}
+		}
+		findIndex = -1;
+		MessageBox.Show("\"" + findText + "\" not found.", global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Information);
+	}
+
+	/// <summary>
+	/// Preferences > Drawing > Font...: the font that the entities draw their text with.
+	/// </summary>
+	private void tsmiFont_Click(object sender, EventArgs e)
+	{
+		using (FontDialog dialog = new FontDialog())
+		{
+			dialog.Font = Font;
+			if (dialog.ShowDialog() != DialogResult.OK)
+				return;
+			Font = dialog.Font;
+		}
+		MarkChanged();
+		Invalidate();
+	}
+
+	/// <summary>
+	/// Reports > Custom Reports...: writes the calculated components to "Project Components.xml",
+	/// which the custom report designer reads.
+	/// </summary>
+	private void tsmiReportsCustomReports_Click(object sender, EventArgs e)
+	{
+		if (!EnsureCalculated(false, ""))
+			return;
+		new ComponentExporter(this).Export();
+	}
+
+	/// <summary>
+	/// File > Save All: every open document is saved as File > Save saves one.
+	/// </summary>
+	private void tsmiSaveAll_Click(object sender, EventArgs e)
+	{
+		Form[] documents = (MdiParent != null) ? MdiParent.MdiChildren : new Form[] { this };
+		foreach (Form form in documents)
+		{
+			if (form is Drawing2)
+				((Drawing2)form).SaveProjectAs(false);
+		}
+	}
+
+	/// <summary>
+	/// Preferences > Calculations > Voltage Drop...: the voltage drop limits belong to the active
+	/// supply (the calculation reads them from it), so its editor is opened.
+	/// </summary>
+	private void tsmiVoltageDrop_Click(object sender, EventArgs e)
+	{
+		SupplyGeneric supply = database.D(true) as SupplyGeneric;
+		if (supply == null)
+			return;
+		GetClipboard().ClearEntities();
+		GetClipboard().InsertEntity((DalvolioType)supply.EntityType, supply);
+		EditSelectedEntity(sender, e);
+	}
+
+	/// <summary>
+	/// With a tool active, each left click fixes a point of the entity being placed (the first puts
+	/// it into the document; a multi-point entity gets a further point that follows the pointer).
+	/// Without a tool, a left click selects what lies under the pointer.
+	/// </summary>
+	private void Drawing_MouseDown(object sender, MouseEventArgs e)
+	{
+		if (e.Button != MouseButtons.Left || !IsActiveDocument())
+			return;
+		PointF ptCur = FlipToDrawingY(ScreenToDrawing(null, e.Location));
+		if (currentEntity == null)
+		{
+			GetClipboard().ClearEntities();
+			GetClipboard().PasteClipboard(ptCur, false);
+			Invalidate();
+			return;
+		}
+		if (pointStage == 0)
+		{
+			currentEntity.Location.Add(ptCur);
+			database.Add(currentEntity);
+		}
+		else
+		{
+			currentEntity.Location[pointStage] = ptCur;
+		}
+		pointStage++;
+		if (!GetCurrentMode().IsOneShot())
+			currentEntity.Location.Add(ptCur);
+		UpdatePromptText();
+		MarkChanged();
+		Invalidate();
+	}
+
+	/// <summary>
+	/// The cursor follows the pointer, and so does the free point of the entity being placed.
+	/// </summary>
+	private void Drawing_MouseMove(object sender, MouseEventArgs e)
+	{
+		mouseLocation = ScreenToDrawing(null, e.Location);
+		UpdateCursor(e.Location);
+		if (currentEntity != null && pointStage > 0 && currentEntity.Location.Count > pointStage)
+		{
+			currentEntity.Location[currentEntity.Location.Count - 1] = FlipToDrawingY(mouseLocation);
+			Invalidate();
+		}
 	}
 
 	/// <summary>

@@ -572,12 +572,12 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 		TAG_ALL_ENTITIES_NOT_BELONGING_TO_ME(ci);//tag all items
 		if(this.TraceFromTo(ci)==false) return false;//fills in emu with all relevant items
 		{
-			if(drawing.e().GetEntityCount()>0) {
-			drawing.e().ClearEntities();
+			if(drawing.GetClipboard().GetEntityCount()>0) {
+			drawing.GetClipboard().ClearEntities();
 			drawing.hbl.E(this.drawing);
 			}
 			// selectToClipboard picks the shared design clipboard instead of the drawing's own.
-			AlvoRia.ClipBrd cb=(selectToClipboard==true)?AppSettings.Clipboard:drawing.e();
+			AlvoRia.ClipBrd cb=(selectToClipboard==true)?AppSettings.Clipboard:drawing.GetClipboard();
 			cb.ClearEntities();
 			cb.ScrollIntoView(drawing);
 			int indx=emu.v(ci.i());

@@ -185,7 +185,7 @@ public partial class ProfileDialog : System.Windows.Forms.Form
             }
         }
         int defaultIndex = idx;
-        if (drawing.e().h() > 0) {
+        if (drawing.GetClipboard().GetEntityCount() > 0) {
             int itemIndex = itemsComboBox.Items.Add(new DALVOLIOLibrary.ListItem("Selected Items", (-2)));
             defaultIndex = itemIndex;
             selectedItemIndex = itemsComboBox.SelectedIndex = defaultIndex;
@@ -199,7 +199,7 @@ public partial class ProfileDialog : System.Windows.Forms.Form
         sheetView.ClearRange(0, 0, sheetView.RowCount, sheetView.ColumnCount, true);
 
         int itemType = (int) ((DALVOLIOLibrary.ListItem) itemsComboBox.SelectedItem).ItemData;
-        int itemCount = drawing.e().h();
+        int itemCount = drawing.GetClipboard().GetEntityCount();
         bool displaySelectedItemsInTheDrawing = false;
         int rowIndex = -1;
 
@@ -212,7 +212,7 @@ public partial class ProfileDialog : System.Windows.Forms.Form
             case -2:
                 //display cables owned by selected boards
                 //the code below uses the selection list to identify selected boards
-                selectionSet = drawing.e().c();
+                selectionSet = drawing.GetClipboard().GetEntities();
                 for (index = 0; index < itemCount; index++) {
                     itemObject = selectionSet[index];
                     if (itemObject is AlvoRia.Board) {
@@ -288,8 +288,8 @@ public partial class ProfileDialog : System.Windows.Forms.Form
         //Some items do not belong to a board, yet need to be listed
         // particularly when selected items are being shown
         if (displaySelectedItemsInTheDrawing) {
-            AlvoRia.EntityDatabase handler = drawing.e().c();
-            int selectionTableSize = drawing.e().h();
+            AlvoRia.EntityDatabase handler = drawing.GetClipboard().GetEntities();
+            int selectionTableSize = drawing.GetClipboard().GetEntityCount();
             for (index = 0; index < selectionTableSize; index++) {
                 object itemEntity = handler[index];
                 AlvoRia.Cable cable = null;

@@ -518,6 +518,20 @@ namespace AlvoRia
             this.SetImportElcoCad(false);
         }
 
+        /// <summary>
+        /// The selected entities leave their drawing's database, and the selection is emptied.
+        /// </summary>
+        public void ResetSelection()
+        {
+            foreach (Entity entity in this.GetEntities())
+            {
+                Int32 index = this.GetDrawing().hbl.IndexOf(entity);
+                if (index != -1)
+                    this.GetDrawing().hbl.RemoveAt(index);
+            }
+            this.ClearEntities();
+        }
+
         public System.Int32 PasteClipboard(object data, bool option)
         {
             return this.s(data, option, null);
