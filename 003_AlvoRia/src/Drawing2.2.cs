@@ -98,7 +98,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
                 !pPicture.LoadImage(openDialog.FileName))
             {
                 // A cancelled file dialog or an image that fails to load drops back to no mode.
-                SetEntityType(DalvolioType.Create(eType.Null));
+                SetSelectedItemType(DalvolioType.Create(eType.Null));
                 return;
             }
         }
@@ -110,7 +110,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
                 if (pDialogText.ShowDialog() != DialogResult.OK ||
                     ((Text)currentEntity).Value.Length == 0)
                 {
-                    SetEntityType(DalvolioType.Create(eType.Null));
+                    SetSelectedItemType(DalvolioType.Create(eType.Null));
                     currentEntity = null;
                     return;
                 }
@@ -131,7 +131,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         }
 
         // The mode must be set before the prompt is built, because UpdatePromptText reads it.
-        SetEntityType(ElemType);
+        SetSelectedItemType(ElemType);
         UpdatePromptText();
         OnInstantlyUpdateCursorAppearance();
         SetTemplateSlotForSelection();
@@ -144,7 +144,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
     void UpdatePromptText()
     {
         string sHints = "";
-        switch (GetCurrentMode().m_Type)
+        switch (GetSelectedItemType().m_Type)
         {
             // Supply
             case eType.SupplySRC: sHints = "Source of Supply(Source): Insertion Point"; break;
@@ -181,7 +181,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
             default: sHints = "Location"; break;
         }
 
-        SetHint(sHints);
+        SetStatusMessage(sHints);
     }
 
     private eType ParseToolTag(object sender)
@@ -330,7 +330,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         bool bRet = (currentEntity != null);
         if (currentEntity != null)
         {
-            if (GetCurrentMode().HasFinished && currentEntity.IsAbortable)
+            if (GetSelectedItemType().HasFinished && currentEntity.IsAbortable)
             {
                 int i = database.IndexOf(currentEntity);
                 // A symbol already in the database is removed outright. Other entities lose only
@@ -363,9 +363,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
         if (MdiParent is IconListForm)
         {
             IconListForm pParent = (IconListForm)MdiParent;
-            pParent.mPanelHint.Text = (GetHints().Length) <= 0 ?
+            pParent.mPanelHint.Text = (GetStatusMessage().Length) <= 0 ?
                 (database.Count > 0 ? string.Concat(database.Count.ToString(), " Items") : "Ready...") :
-                GetHints();
+                GetStatusMessage();
         }
     }
 
@@ -431,7 +431,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         {
             if (!bSelect || IsSelectableMode() == false)
             {
-                if (!GetCurrentMode().OneOf(eType.ZoomWindow, eType.BoxSelection))
+                if (!GetSelectedItemType().OneOf(eType.ZoomWindow, eType.BoxSelection))
                 {
                     bRedraw = false;
                 }
@@ -441,9 +441,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
         snapPoints.Clear();
         snapRectangles.Clear();
 
-        SetEntityType(DalvolioType.Create(eType.Null));
+        SetSelectedItemType(DalvolioType.Create(eType.Null));
         if (bRedraw) Invalidate();
-        SetHint("");
+        SetStatusMessage("");
 
         pointStage = 0;
         SetPointIndex(0);
@@ -470,7 +470,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         // The Graphics object made from the window handle is disposed at the end of the method.
         Graphics pGraphics = Graphics.FromHwnd(Handle);
 
-        ClipBrd pClipboard = GetHitTestModel();
+        ClipBrd pClipboard = GetClipboard();
 
         List<RectangleF> Rects;
         bool bHitResult;
@@ -532,7 +532,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
                 // The same hit is reported as Entity against the main model and as Item against
                 // any other hit-test model.
                 eRet = (ReferenceEquals(pClipboard, GetClipboard()) ? eType.Entity : eType.Item);
-                SetHint("Drag");
+                SetStatusMessage("Drag");
                 snapPoint = PointLoc;
                 break;
             }
@@ -560,7 +560,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
 
         // The ignore flag is consumed by the next click in either branch, so it can suppress at
         // most one click.
-        if (GetCurrentMode() == eType.Null && ignoreNextClick)
+        if (GetSelectedItemType() == eType.Null && ignoreNextClick)
         {
             ignoreNextClick = false;
             return;
@@ -568,27 +568,27 @@ public partial class Drawing2 : System.Windows.Forms.Form
 
         ignoreNextClick = false;
 
-        DalvolioType pmode = GetCurrentMode();
+        DalvolioType pmode = GetSelectedItemType();
         // One-shot and compound modes end on mouse-up, except for the switchboard, and the context
         // menu is then suppressed for this click.
-        if (pmode.IsOneShot() || (GetCurrentMode() != eType.SwitchBoard && GetCurrentMode().IsCompound))
+        if (pmode.IsOneShot() || (GetSelectedItemType() != eType.SwitchBoard && GetSelectedItemType().IsCompound))
         {
-            SetEntityType(DalvolioType.Create(eType.Null));
-            SetHint("");
+            SetSelectedItemType(DalvolioType.Create(eType.Null));
+            SetStatusMessage("");
 
             suppressContextMenu = true;
         }
 
         if (e.Button == MouseButtons.Right && !suppressContextMenu)
         {
-            hot.Show(this, e.Location);
+            contextMenu.Show(this, e.Location);
         }
     }
 
     void OnCanvasMouseDown(object sender, MouseEventArgs e)
     {
         // Editing on click happens only when no tool is active.
-        if (!IsActiveDocument() || GetCurrentMode() != eType.Null) return;
+        if (!IsActiveDocument() || GetSelectedItemType() != eType.Null) return;
 
         bool bRenderingMode = Preferences.RenderingMode;
         // Rendering mode is switched off while the pick is pasted into the model and restored
@@ -694,7 +694,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
 
                     pTargetBoard.Switch[SW].SetSelStatus(false);
                     database.Select(this);
-                    SetEntityType(DalvolioType.Create(eType.Null));
+                    SetSelectedItemType(DalvolioType.Create(eType.Null));
 
                     bSkipElseStatment = true;
                 }

@@ -40,7 +40,7 @@ public partial class Drawing2 : Form
 
         // Note and text-entry tools hide the pointer and leave Cursor unchanged. Visibility is
         // restored only by a later call or by a redraw request.
-        if (GetActiveType().IsOneOf(new eType[] { eType.Note }) || GetActiveType().IsTextEntry())
+        if (GetSelectedItemType().IsOneOf(new eType[] { eType.Note }) || GetSelectedItemType().IsTextEntry())
         {
             SetCursorVisible(false);
             return;
@@ -51,7 +51,7 @@ public partial class Drawing2 : Form
         // as it already was.
         if (GetClipboard().GetEntityCount() > 0)
         {
-            if (GetActiveType().IsMoving())
+            if (GetSelectedItemType().IsMoving())
             {
                 this.Cursor = Cursors.SizeAll;
                 return;
@@ -59,7 +59,7 @@ public partial class Drawing2 : Form
 
             // The hit tests use the Y-flipped point, not mousePoint.
             PointF scrPoint = FlipToDrawingY(mousePoint);
-            if (AmtechType.IsType(GetActiveType(), eType.GripStretch) || HitTestEntity(scrPoint) == eType.GripStretch)
+            if (AmtechType.IsType(GetSelectedItemType(), eType.GripStretch) || HitTestEntity(scrPoint) == eType.GripStretch)
             {
                 // A horizontal grip entity can only stretch sideways, so it gets the west-east
                 // cursor. With no grip entity the all-directions cursor is used.
@@ -73,32 +73,32 @@ public partial class Drawing2 : Form
             }
         }
 
-        if (GetActiveType().IsConductor())
+        if (GetSelectedItemType().IsConductor())
         {
             Cursor = LoadCursor(eCursorMode.Conductor);
         }
-        else if (AmtechType.IsType(GetActiveType(), eType.Line))
+        else if (AmtechType.IsType(GetSelectedItemType(), eType.Line))
         {
             // Any non-zero line style selects the orthogonal variant of the line and box cursors.
             this.Cursor = LoadCursor((int)lineStyle != 0 ? eCursorMode.OrthoLine : eCursorMode.Line);
         }
-        else if (AmtechType.IsType(GetActiveType(), eType.Box))
+        else if (AmtechType.IsType(GetSelectedItemType(), eType.Box))
         {
             this.Cursor = LoadCursor((int)lineStyle != 0 ? eCursorMode.OrthoRectangle : eCursorMode.Rectangle);
         }
-        else if (GetActiveType().m_Type == eType.Circle)
+        else if (GetSelectedItemType().m_Type == eType.Circle)
         {
             this.Cursor = LoadCursor(eCursorMode.Circle);
         }
-        else if (GetActiveType().m_Type == eType.Arrow)
+        else if (GetSelectedItemType().m_Type == eType.Arrow)
         {
             this.Cursor = LoadCursor(eCursorMode.Arrow);
         }
-        else if (GetActiveType().m_Type == eType.Text)
+        else if (GetSelectedItemType().m_Type == eType.Text)
         {
             this.Cursor = Cursors.IBeam;
         }
-        else if (GetActiveType().IsPlaceable())
+        else if (GetSelectedItemType().IsPlaceable())
         {
             this.Cursor = LoadCursor(eCursorMode.Entity);
         }
@@ -828,7 +828,7 @@ public partial class Drawing2 : Form
         bool wasDiagram = Preferences.IsDiagramView();
         // The sender decides the target view: the diagram menu item or button selects diagram,
         // anything else selects plan. Picking the current view does nothing more.
-        Preferences.SetDiagramView(sender == diagramViewMenuItem || sender == DiagramViewButton);
+        Preferences.SetDiagramView(sender == tsmiSrcAtBottom || sender == DiagramViewButton);
         if (wasDiagram == Preferences.IsDiagramView())
             return;
 
@@ -852,8 +852,8 @@ public partial class Drawing2 : Form
 
     private void OnUpdateLockMenu(object sender, EventArgs e)
     {
-        this.lockProjectMenuItem.Text = CurrentProject.IsLocked() ? "&Unlock Project" : "&Lock Project";
-        printNotesMenuItem.Checked = AppSettings.GetPrintNotes();
+        this.tsmiLockProject.Text = CurrentProject.IsLocked() ? "&Unlock Project" : "&Lock Project";
+        tsmiPrintNoteIcons.Checked = AppSettings.GetPrintNotes();
     }
 
     private void OnExportBitmap(object sender, EventArgs e)
@@ -1022,16 +1022,16 @@ public partial class Drawing2 : Form
 
     private void OnUpdateViewMenu(object sender, EventArgs e)
     {
-        planViewMenuItem.Checked = !Preferences.IsDiagramView();
-        diagramViewMenuItem.Checked = Preferences.IsDiagramView();
-        notesMenuItem.Checked = Preferences.GetShowNotes();
+        tsmiSrcAtTop.Checked = !Preferences.IsDiagramView();
+        tsmiSrcAtBottom.Checked = Preferences.IsDiagramView();
+        tsmiPersistantConnection.Checked = Preferences.GetShowNotes();
         SnapMenu.Checked = this.CanStartEdit();
     }
 
     private void OnUndoPointClick(object sender, EventArgs e)
     {
         Preferences.SetOrthoMode(!Preferences.GetOrthoMode());
-        if (this.GetActiveType().IsConductor() && currentEntity != null && currentEntity.CanDraw)
+        if (this.GetSelectedItemType().IsConductor() && currentEntity != null && currentEntity.CanDraw)
         {
             // Toggling ortho mode also drops the last point of the conductor being drawn.
             currentEntity.Location.RemoveAt(currentEntity.Location.Count - 1);
@@ -1069,9 +1069,9 @@ public partial class Drawing2 : Form
 
     private void OnUpdateCheckMenu(object sender, EventArgs e)
     {
-        calcNotesMenuItem.Checked = AppSettings.GetShowCalculationNotes();
-        promptCalcMenuItem.Checked = AppSettings.GetPromptToCalculate();
-        netCheckStatsMenuItem.Checked = AppSettings.GetShowNetCheckStatistics();
+        tsmiShowCalculationNotes.Checked = AppSettings.GetShowCalculationNotes();
+        tsmiPromptToCalculate.Checked = AppSettings.GetPromptToCalculate();
+        tsmiShowNetworkStatistics.Checked = AppSettings.GetShowNetCheckStatistics();
     }
 
     private void OnShowHelpDialog(object sender, EventArgs e)
@@ -1122,7 +1122,7 @@ public partial class Drawing2 : Form
         {
             zoomComboBox.Items.Clear();
             zoomComboBox.Text = "";
-            this.SetActiveType(AmtechType.FromType(eType.Null));
+            this.SetSelectedItemType(AmtechType.FromType(eType.Null));
             zoomComboBox.Text = "Templates: ";
             templateFound = false;
         }
@@ -1165,18 +1165,18 @@ public partial class Drawing2 : Form
     {
         // Zero or less shows as unchecked. Example: 1 gives "every minute", 5 gives "every 5
         // minutes".
-        this.autoSaveStatusMenuItem.Checked = AppSettings.fid > 0;
+        this.tsmiAutoSave.Checked = AppSettings.fid > 0;
         string text = "Automatic Save";
         if (AppSettings.fid == 1)
             text = "Automatic Save every minute";
         else if (AppSettings.fid > 1)
             text = string.Format("Automatic Save every {0} minutes", AppSettings.fid);
-        this.autoSaveStatusMenuItem.Text = text;
+        this.tsmiAutoSave.Text = text;
     }
 
     private void OnUpdateFlagMenu(object sender, EventArgs e)
     {
-        this.generalFlagMenuItem.Checked = !Preferences.GetHideFlag();
+        this.tsmiDisplayGraphicalTooltip.Checked = !Preferences.GetHideFlag();
     }
 
     private void OnToggleFlag(object sender, EventArgs e)

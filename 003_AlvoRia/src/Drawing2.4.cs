@@ -59,7 +59,7 @@ public partial class Drawing2 : Form
         this.EnsureDiscriminationPanel();
         NetworkChecker checker = new NetworkChecker(this);
         checker.CheckNetwork(true);
-        this.SetActiveTool(AmtechType.a(eType.Null));
+        this.SetSelectedItemType(AmtechType.a(eType.Null));
         this.Cursor = Cursors.Default;
     }
 
@@ -480,7 +480,7 @@ public partial class Drawing2 : Form
         // and TraceRouteToSource sets it, which gives opposite arguments.
         bool flag = !this.GetIsBusy();
         this.ResetDrawing(flag);
-        this.SetActiveTool(AmtechType.a(eType.Null));
+        this.SetSelectedItemType(AmtechType.a(eType.Null));
         // When GetSnapToGrid() is true, only the results dialog is shown and nothing is
         // recalculated.
         if (this.GetSnapToGrid())

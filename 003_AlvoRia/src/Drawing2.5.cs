@@ -86,7 +86,7 @@ public partial class Drawing2 : Form
 		bool bFoundSwitchUp = false;
 		bool bFoundSwitchTarget = false;
 
-		if (projectOptions.z())
+		if (Preferences.z())
 		{
 			foreach (Entity entity in this.GetClipboard().GetEntities())
 			{
@@ -435,13 +435,13 @@ public partial class Drawing2 : Form
 
 			if (!string.IsNullOrEmpty(path))
 			{
-				string lastfile = documentStore.N();
+				string lastfile = this.GetFileName();
 
 				FileStream fs = new FileStream(path, FileMode.Create);
 				this.LoadFromStream(fs, true);
 				fs.Close();
 
-				documentStore.O(lastfile);
+				this.SetFileName(lastfile);
 
 				this.MarkModified(true);
 
@@ -600,17 +600,17 @@ public partial class Drawing2 : Form
 
 						if (AlvoRia.Component.u(this.GetPreviewSettings().iap().IdNoComponent, null))
 						{
-							this.GetPreviewSettings().iap().IdNoComponent = new AlvoRia.Component(componentLibrary.x(DalvolioType.a(eType.Cable), AlvoRia.Component.eCableType.SubMain));
+							this.GetPreviewSettings().iap().IdNoComponent = new AlvoRia.Component(componentNumbering.GetComponentFor(DalvolioType.a(eType.Cable), AlvoRia.Component.eCableType.SubMain));
 						}
 
 						idText23 = this.GetPreviewSettings().iap().IdNoComponent.d();
 
 						this.GetPreviewSettings().iap().aA(true);
 
-						if (idText23.CompareTo(componentLibrary.i().d()) == 0 || idText23.CompareTo(componentLibrary.j().d()) == 0)
+						if (idText23.CompareTo(componentNumbering.GetCableSubmain().d()) == 0 || idText23.CompareTo(componentNumbering.GetCableFinalCircuit().d()) == 0)
 						{
-							componentLibrary.i().c("");
-							componentLibrary.j().c("");
+							componentNumbering.GetCableSubmain().c("");
+							componentNumbering.GetCableFinalCircuit().c("");
 						}
 					}
 
@@ -1046,7 +1046,7 @@ public partial class Drawing2 : Form
 
 	private void OnTooltipClick(object sender, System.EventArgs e)
 	{
-		if (!projectOptions.@as() || !this.c().i())
+		if (!Preferences.@as() || !this.c().i())
 		{
 			this.ResetMouseEventArgs();
 			return;

@@ -160,6 +160,47 @@ public partial class Drawing2 : Form
 	private string findText = "";
 	[NonSerialized]
 	private int findIndex = -1;
+	[NonSerialized]
+	private ImageList menuIcons, headerIcons, contextIcons, viewIcons, drawingIcons, annotationIcons, reportIcons;
+	[NonSerialized]
+	private List<Color> flashColours;
+	[NonSerialized]
+	private Entity flashTarget;
+	[NonSerialized]
+	private DiscriminationPanel discriminationPanel;
+	[NonSerialized]
+	private TemplateSet previewSettings;
+	private static List<string> productNames;
+	private ViewSettings viewSettings;
+	[NonSerialized]
+	private bool autoSnap, dragging, drawWholePage, exportingBitmap, fitOnLoad, hasChanges, isBusy, isLocked, isMetric, isPrinting, isSelecting, projectReset, resultsPanelVisible, showGrid, showRuler;
+	[NonSerialized]
+	private PointF mouseLocation;
+	[NonSerialized]
+	private int pointIndex;
+	[NonSerialized]
+	private Point previousScrollPosition;
+	[NonSerialized]
+	private string statusText;
+	[NonSerialized]
+	private long lastChangeTick, dragStartTicks;
+	/// <summary>
+	/// Menu items of the icon lists that OnLoaded fills; no menu holds them.
+	/// </summary>
+	private ToolStripMenuItem AnnotationItem0 = new ToolStripMenuItem(), AnnotationItem1 = new ToolStripMenuItem(), AnnotationItem2 = new ToolStripMenuItem(), AnnotationItem3 = new ToolStripMenuItem();
+	private ToolStripMenuItem ComponentItem6 = new ToolStripMenuItem(), ComponentItem7 = new ToolStripMenuItem(), ComponentItem8 = new ToolStripMenuItem(), ComponentItem9 = new ToolStripMenuItem(), ComponentItem10 = new ToolStripMenuItem(), ComponentItem11 = new ToolStripMenuItem(), ComponentItem12 = new ToolStripMenuItem(), ComponentItem13 = new ToolStripMenuItem(), ComponentItem14 = new ToolStripMenuItem(), ComponentItem15 = new ToolStripMenuItem();
+	private ToolStripMenuItem ContextItem3 = new ToolStripMenuItem(), ContextItem4 = new ToolStripMenuItem(), ContextItem5 = new ToolStripMenuItem();
+	private ToolStripMenuItem DrawingItem6 = new ToolStripMenuItem();
+	private ToolStripMenuItem HeaderItem1 = new ToolStripMenuItem();
+	private ToolStripMenuItem MainItem1 = new ToolStripMenuItem(), MainItem8 = new ToolStripMenuItem(), MainItem9 = new ToolStripMenuItem(), MainItem10 = new ToolStripMenuItem(), MainItem12 = new ToolStripMenuItem();
+	private ToolStripMenuItem ReportItem0 = new ToolStripMenuItem(), ReportItem3 = new ToolStripMenuItem(), ReportItem4 = new ToolStripMenuItem(), ReportItem5 = new ToolStripMenuItem();
+	private ToolStripMenuItem SymbolAItem0 = new ToolStripMenuItem(), SymbolAItem1 = new ToolStripMenuItem(), SymbolAItem2 = new ToolStripMenuItem(), SymbolAItem3 = new ToolStripMenuItem(), SymbolAItem4 = new ToolStripMenuItem(), SymbolAItem5 = new ToolStripMenuItem(), SymbolAItem6 = new ToolStripMenuItem(), SymbolAItem7 = new ToolStripMenuItem(), SymbolAItem8 = new ToolStripMenuItem(), SymbolAItem9 = new ToolStripMenuItem(), SymbolAItem10 = new ToolStripMenuItem(), SymbolAItem11 = new ToolStripMenuItem(), SymbolAItem12 = new ToolStripMenuItem(), SymbolAItem13 = new ToolStripMenuItem(), SymbolAItem14 = new ToolStripMenuItem(), SymbolAItem15 = new ToolStripMenuItem();
+	private ToolStripMenuItem SymbolBItem1 = new ToolStripMenuItem(), SymbolBItem2 = new ToolStripMenuItem(), SymbolBItem3 = new ToolStripMenuItem(), SymbolBItem4 = new ToolStripMenuItem(), SymbolBItem5 = new ToolStripMenuItem(), SymbolBItem6 = new ToolStripMenuItem(), SymbolBItem7 = new ToolStripMenuItem();
+	private ToolStripMenuItem SymbolCItem0 = new ToolStripMenuItem(), SymbolCItem1 = new ToolStripMenuItem(), SymbolCItem2 = new ToolStripMenuItem(), SymbolCItem3 = new ToolStripMenuItem(), SymbolCItem4 = new ToolStripMenuItem(), SymbolCItem5 = new ToolStripMenuItem(), SymbolCItem6 = new ToolStripMenuItem(), SymbolCItem7 = new ToolStripMenuItem(), SymbolCItem8 = new ToolStripMenuItem();
+	private ToolStripMenuItem SymbolDItem0 = new ToolStripMenuItem(), SymbolDItem1 = new ToolStripMenuItem(), SymbolDItem2 = new ToolStripMenuItem(), SymbolDItem3 = new ToolStripMenuItem(), SymbolDItem4 = new ToolStripMenuItem(), SymbolDItem5 = new ToolStripMenuItem(), SymbolDItem6 = new ToolStripMenuItem();
+	private ToolStripMenuItem SymbolEItem0 = new ToolStripMenuItem(), SymbolEItem1 = new ToolStripMenuItem(), SymbolEItem2 = new ToolStripMenuItem(), SymbolEItem3 = new ToolStripMenuItem(), SymbolEItem4 = new ToolStripMenuItem(), SymbolEItem5 = new ToolStripMenuItem(), SymbolEItem6 = new ToolStripMenuItem(), SymbolEItem7 = new ToolStripMenuItem(), SymbolEItem8 = new ToolStripMenuItem();
+	private ToolStripMenuItem ViewItem0 = new ToolStripMenuItem(), ViewItem1 = new ToolStripMenuItem(), ViewItem2 = new ToolStripMenuItem(), ViewItem3 = new ToolStripMenuItem(), ViewItem4 = new ToolStripMenuItem(), ViewItem5 = new ToolStripMenuItem(), ViewItem6 = new ToolStripMenuItem(), ViewItem7 = new ToolStripMenuItem(), ViewItem9 = new ToolStripMenuItem(), ViewItem10 = new ToolStripMenuItem();
+	private ToolStripMenuItem HiddenMenuItem = new ToolStripMenuItem();
 	/// <summary>
 	/// templateSet, templateSlot, templatesLoaded, templateFound and templateNames are all
 	/// runtime-only and are excluded from serialization together.
@@ -850,7 +891,7 @@ public partial class Drawing2 : Form
 			currentEntity.Location[pointStage] = ptCur;
 		}
 		pointStage++;
-		if (!GetCurrentMode().IsOneShot())
+		if (!GetSelectedItemType().IsOneShot())
 			currentEntity.Location.Add(ptCur);
 		UpdatePromptText();
 		MarkChanged();
@@ -902,6 +943,52 @@ public partial class Drawing2 : Form
 	public void SetSelectedItemType(AmtechType ea)
 	{
 		selectedItemType = ea;
+	}
+
+	internal void SetLastChangeTick(long ea)
+	{
+		lastChangeTick = ea;
+	}
+
+	internal void SetDragStartTicks(long ea)
+	{
+		dragStartTicks = ea;
+	}
+
+	/// <summary>
+	/// Pan mode on or off, starting from the given client point.
+	/// </summary>
+	private void SetPanMode(bool ea, Point id)
+	{
+		isPanning = ea;
+		dragStart = id;
+	}
+
+	/// <summary>
+	/// Something selected stays on screen until it is redrawn.
+	/// </summary>
+	private bool IsSelectableMode()
+	{
+		return GetClipboard().GetEntityCount() > 0;
+	}
+
+	/// <summary>
+	/// The pick distance: three device pixels at the current zoom, in drawing millimetres.
+	/// </summary>
+	internal float GetHitTolerance()
+	{
+		using (Graphics graphics = Graphics.FromHwnd(Handle))
+		{
+			return (float)(3.0 / ((double)graphics.DpiX / 25.4) / (double)GetZoom());
+		}
+	}
+
+	/// <summary>
+	/// The cursor is brought up to date at once for where the pointer now is.
+	/// </summary>
+	private void OnInstantlyUpdateCursorAppearance()
+	{
+		UpdateCursor(PointToClient(Cursor.Position));
 	}
 
 	public UndoManager GetUndoManager()

@@ -17,6 +17,8 @@ namespace AlvoRia
         public Dictionary<Item, LightingCircuit> LC_Circuits;
         private List<Int32> _RubberBandEnds;
         private bool _bImportElcoCAD;
+        private EntityDatabase _Entities;
+        private EntityDatabase _ItemsRubberBand;
 
         public Drawing2 GetDrawing()
         { // get
@@ -404,7 +406,7 @@ namespace AlvoRia
                         Int32 section = board.i();
 
                         if (section != -1)
-                            return board.d()[section].IsAtPoint(this.GetDrawing(), null, point, this.GetDrawing().i());
+                            return board.d()[section].IsAtPoint(this.GetDrawing(), null, point, this.GetDrawing().GetHitTolerance());
                     }
                 }
 

@@ -218,18 +218,18 @@ using AlvoRia.Properties;
 		/// </summary>
 		internal bool CanStartEdit()
 		{
-			if (GetCurrentTool().i())
+			if (GetSelectedItemType().i())
 			{
 				return false;
 			}
-			if (Preferences.aw() && GetCurrentTool().k())
+			if (Preferences.aw() && GetSelectedItemType().k())
 			{
 				return true;
 			}
-			AmtechType amtechType = GetCurrentTool();
+			AmtechType amtechType = GetSelectedItemType();
 			if (!amtechType.l())
 			{
-				if (!GetCurrentTool().A() && !GetCurrentTool().j(new eType[] { eType.GripStretch }))
+				if (!GetSelectedItemType().A() && !GetSelectedItemType().j(new eType[] { eType.GripStretch }))
 				{
 					return false;
 				}
@@ -321,7 +321,7 @@ using AlvoRia.Properties;
 			UpdateGridMenuChecks();
 			InitGeneralSettings();
 			UpdateTitle();
-			SetPrompt("Ready");
+			SetStatusMessage("Ready");
 			SetColourIndex(1);
 			HiddenMenuItem.Visible = false;
 			// Must run before the Assign methods, which read the lists it fills. Every index used
@@ -936,7 +936,7 @@ using AlvoRia.Properties;
 		{
 			// Saved first so zoom-previous can return to the view before the reset.
 			SaveViewState();
-			SetCurrentTool(AmtechType.a(eType.Null));
+			SetSelectedItemType(AmtechType.a(eType.Null));
 			SetZoom(0.75f);
 			AutoScrollPosition = new Point(0, 0);
 			UpdateScrollSize(null);
@@ -945,8 +945,8 @@ using AlvoRia.Properties;
 
 		private void OnZoomWindowStart(object ea, EventArgs id)
 		{
-			SetCurrentTool(AmtechType.a(eType.ZoomWindow));
-			SetPrompt("Zoom: Select 1st corner");
+			SetSelectedItemType(AmtechType.a(eType.ZoomWindow));
+			SetStatusMessage("Zoom: Select 1st corner");
 		}
 
 		private void OnZoomPrevious(object ea, EventArgs id)
@@ -956,7 +956,7 @@ using AlvoRia.Properties;
 			float num = previousZoom;
 			Point point = previousScrollPosition;
 			SaveViewState();
-			SetCurrentTool(AmtechType.a(eType.Null));
+			SetSelectedItemType(AmtechType.a(eType.Null));
 			// Scroll is zeroed before the zoom change so the old scroll range cannot clamp the
 			// restore. AutoScrollPosition reads negative but must be set with positive values,
 			// hence Math.Abs.
