@@ -148,7 +148,7 @@ public partial class BoardPhaseDiversityPanel : UserControl
 
         // Marked dirty only when values were spread; an edit that returns early after storing its
         // own phase leaves the flag untouched.
-        m_Sheet.SetIsDirty(true, true);
+        m_Sheet.ApplyModification(true, true);
     }	// ApplyColumn3
 
     private void Column3A_Changed(object sender, EventArgs e)
@@ -207,7 +207,7 @@ public partial class BoardPhaseDiversityPanel : UserControl
             }	// if
         }	// for (int i = 0; i < 3; i++)
 
-        m_Sheet.SetIsDirty(true, true);
+        m_Sheet.ApplyModification(true, true);
     }	// ApplyColumn4
 
     private void Column4A_Changed(object sender, EventArgs e)

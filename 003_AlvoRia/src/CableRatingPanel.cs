@@ -42,7 +42,7 @@ using System.Windows.Forms;
 			if (_Load.EntityType.m_Type == AlvoRia.eType.LightingLoad)
 				c=_Cable;
 			else
-			 c = _Load.GetConductor(eDesign.Entities) as AlvoRia.Cable;
+			 c = _Load.GetConductor(eDesign.hbl) as AlvoRia.Cable;
 		
 			ComboBox_item.Items.Clear();
 			// Entry 0 is always "No limit" with item data -1, so fuse entries start at index 1 and

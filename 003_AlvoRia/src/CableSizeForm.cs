@@ -492,7 +492,7 @@ public partial class CableSizeForm : Form
         {
             return;
         }
-        m_Draw.a(true, true);
+        m_Draw.ApplyModification(true, true);
     }
     private void button_select_all_Click(object sender, EventArgs e)
     {

@@ -93,7 +93,7 @@ public partial class ColourSettingsControl : System.Windows.Forms.UserControl
         clrRef = new Colours();
 
         this.dwgRef = dwgRef;
-        this.prefRef = this.dwgRef.pref;
+        this.prefRef = this.dwgRef.hbk;
         InitializeComponent();
         PopulateControl();
     }
@@ -102,7 +102,7 @@ public partial class ColourSettingsControl : System.Windows.Forms.UserControl
     public void Bind(Drawing2 dwgRef)
     {
         this.dwgRef = dwgRef;
-        this.prefRef = this.dwgRef.pref;
+        this.prefRef = this.dwgRef.hbk;
         PopulateControl();
     }
 

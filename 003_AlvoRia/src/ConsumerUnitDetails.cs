@@ -773,7 +773,7 @@ public partial class ConsumerUnitDetails : UserControl
 		this.UpdateIncomerControls();
 		this.UpdateWayLabels();
 
-		drawing.a(true, true);
+		drawing.ApplyModification(true, true);
 
 		boardContext.j();
 		boardContext.f();
@@ -784,7 +784,7 @@ public partial class ConsumerUnitDetails : UserControl
 		//cbxIncomerRating
 
 		((AlvoRia.DistributionBoard)consumerUnit).d((short)cbxIncomerRating.SelectedValue);
-		drawing.a(true, true);
+		drawing.ApplyModification(true, true);
 	}
 
 	private void cbxTouchV_SelectionChangeCommitted(object sender, EventArgs e)
@@ -797,7 +797,7 @@ public partial class ConsumerUnitDetails : UserControl
 		}
 
 		consumerUnit.h(selec);
-		drawing.a(true, true);
+		drawing.ApplyModification(true, true);
 	}
 
 	private void chkTimeDelayed_Click(object sender, EventArgs e)
@@ -805,7 +805,7 @@ public partial class ConsumerUnitDetails : UserControl
 		//chkTimeDelayed
 
 		consumerUnit.j(chkTimeDelayed.Checked);
-		drawing.a(true, true);
+		drawing.ApplyModification(true, true);
 	}
 
 	private void rdoSplitYesNo_Click(object sender, EventArgs e)
@@ -876,7 +876,7 @@ public partial class ConsumerUnitDetails : UserControl
 
 		this.UpdateSplitControls();
 		drawing.a(this);
-		drawing.a(true, true);
+		drawing.ApplyModification(true, true);
 	}
 
 	private void cbxSplitRCDTrip_SelectionChangeCommitted(object sender, EventArgs e)
@@ -895,7 +895,7 @@ public partial class ConsumerUnitDetails : UserControl
 		// Passing 0 on a plain board touches every circuit.
 		this.UpdateNormalWayNos(0);
 
-		drawing.a(true, true);
+		drawing.ApplyModification(true, true);
 		boardContext.j();
 		boardContext.f();
 	}
@@ -910,7 +910,7 @@ public partial class ConsumerUnitDetails : UserControl
 			return;
 		}
 		this.UpdateNumOfWaysAndCheck(newValue, consumerUnit.t(false), true);
-		drawing.a(true, true);
+		drawing.ApplyModification(true, true);
 	}
 
 	private void updnWaysAfterSplit_Validated(object sender, EventArgs e)
@@ -922,7 +922,7 @@ public partial class ConsumerUnitDetails : UserControl
 			return;
 		}
 		this.UpdateNumOfWaysAndCheck(consumerUnit.t(true), newValue, false);
-		drawing.a(true, true);
+		drawing.ApplyModification(true, true);
 	}
 
 	private void updnSplitWayNoStart_Validated(object sender, EventArgs e)
@@ -939,7 +939,7 @@ public partial class ConsumerUnitDetails : UserControl
 		this.ShiftCablesOnChangeOfSplitWayNo(oldStartNo, newStartNo);
 		drawing.a(this);
 
-		drawing.a(true, true);
+		drawing.ApplyModification(true, true);
 	}
 
 	private void btnCircuitDiagram_Click(object sender, EventArgs e)
@@ -978,7 +978,7 @@ public partial class ConsumerUnitDetails : UserControl
 			}
 		}
 
-		drawing.a(true, true);
+		drawing.ApplyModification(true, true);
 		boardContext.ju.b();
 	}
 

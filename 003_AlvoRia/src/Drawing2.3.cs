@@ -383,7 +383,7 @@ public partial class Drawing2 : Form
     /// </summary>
     public bool SaveProjectAs(bool saveAs)
     {
-        this.EnableAutoSave(false);
+        this.SetAutoSave(false);
         exportDialog.FileName = this.GetDisplayName();
         exportDialog.DefaultExt = AppSettings.j();
         exportDialog.Filter = string.Format("AlvoRia Domestic Files (*.{0})|*.{0}", AppSettings.j());
@@ -482,7 +482,7 @@ public partial class Drawing2 : Form
 
         // These steps run whether or not the write succeeded. The outcome is reported only through
         // the return value. The stored name comes from exportDialog, not from path.
-        this.EnableAutoSave(true);
+        this.SetAutoSave(true);
         this.SetFileName(exportDialog.FileName);
         isUntitled = false;
         this.MarkModified(false);
@@ -689,7 +689,7 @@ public partial class Drawing2 : Form
 
     private void OnStartRun(object sender, EventArgs e)
     {
-        this.RunProject();
+        AppSettings.Clipboard.PasteToDrawing(this);
     }
 
     internal void OnShowCableDialog(object sender, EventArgs e)
@@ -904,7 +904,7 @@ public partial class Drawing2 : Form
 
     private void OnPrintClick(object sender, EventArgs e)
     {
-        if (this.ShowPrintDialog() != DialogResult.OK)
+        if (printDialog.ShowDialog() != DialogResult.OK)
             return;
         printDocument.DocumentName = global::AppConfig.eqr + " - " + this.GetDisplayName();
         // The printer chosen in the dialog must be copied to the document before Print.
@@ -1224,7 +1224,7 @@ public partial class Drawing2 : Form
                     if (form.ShowDialog() != DialogResult.OK)
                     {
                         ProjectLockButton.Enabled = false;
-                        this.GetOwnerForm().LockProjectMenuItem.Enabled = false;
+                        this.GetMainForm().lockProjectMenuItem.Enabled = false;
                         return;
                     }
                 }
@@ -1244,13 +1244,13 @@ public partial class Drawing2 : Form
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     ProjectLockButton.Enabled = false;
-                    this.GetOwnerForm().LockProjectMenuItem.Enabled = false;
+                    this.GetMainForm().lockProjectMenuItem.Enabled = false;
                     return;
                 }
             }
         }
         ProjectLockButton.Enabled = true;
-        this.GetOwnerForm().LockProjectMenuItem.Enabled = true;
+        this.GetMainForm().lockProjectMenuItem.Enabled = true;
     }
 
     private void OnShowSettingsStore(object sender, EventArgs e)

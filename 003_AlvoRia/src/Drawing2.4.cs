@@ -208,7 +208,7 @@ public partial class Drawing2 : Form
             this.SetColourIndex(1);
         }
         this.database.Y();
-        this.UpdateOpenForms(this.GetOwnerForm(), typeof(ResultsView));
+        this.UpdateOpenForms(this.GetMainForm(), typeof(ResultsView));
         // PrepareDiscrimination and ShowAbout switch the completion message off so it cannot
         // appear on top of their own dialogs.
         if (AppSettings.GetShowCompletionMessage() && this.GetDragging() && this.discriminationPanel.GetIssueCount() == 0)
@@ -328,10 +328,10 @@ public partial class Drawing2 : Form
         this.ConsumerUnitButton.Enabled = this.CanAddEntity(AmtechType.a(eType.ConsumerUnit));
         this.SwitchBoardMenu.Enabled = this.CanAddEntity(AmtechType.a(eType.SwitchBoard));
         this.SwitchBoardButton.Enabled = this.CanAddEntity(AmtechType.a(eType.SwitchBoard));
-        this.CableInfoMenu.Enabled = this.GetInfoAvailability().icx();
-        this.CableInfoButton.Enabled = this.GetInfoAvailability().icx();
-        this.BusInfoMenu.Enabled = this.GetInfoAvailability().icy();
-        this.BusInfoButton.Enabled = this.GetInfoAvailability().icy();
+        this.CableInfoMenu.Enabled = this.GetUndoManager().CanUndo();
+        this.CableInfoButton.Enabled = this.GetUndoManager().CanUndo();
+        this.BusInfoMenu.Enabled = this.GetUndoManager().CanRedo();
+        this.BusInfoButton.Enabled = this.GetUndoManager().CanRedo();
         bool flag = this.GetClipboard().GetEntityCount() > 0;
         this.SelectionMenu.Enabled = flag;
         this.SelectionButton.Enabled = flag;
@@ -427,7 +427,7 @@ public partial class Drawing2 : Form
         // Redraw and the modified mark happen only when at least one item was changed.
         if (this.ApplyAutoSizing(true) > 0)
         {
-            this.RedrawAll();
+            this.Invalidate();
             this.MarkModified(true);
         }
     }
@@ -441,7 +441,7 @@ public partial class Drawing2 : Form
         }
         if (this.ApplyAutoSizing(false) > 0)
         {
-            this.RedrawAll();
+            this.Invalidate();
             this.MarkModified(true);
             // The dragging flag and the pending flag are cleared only when something was actually
             // released.
@@ -904,7 +904,7 @@ public partial class Drawing2 : Form
         {
             SystemSounds.Exclamation.Play();
         }
-        this.GetToolState().ShowDialog(this.GetOwnerForm());
+        this.GetToolState().ShowDialog(this.GetMainForm());
         return true;
     }
 

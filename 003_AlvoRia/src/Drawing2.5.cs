@@ -404,7 +404,7 @@ public partial class Drawing2 : Form
 			return defaultFilePath;
 		}
 
-		string text2 = Path.GetFileName(this.j());
+		string text2 = Path.GetFileName(this.GetFileName());
 
 		if (string.IsNullOrEmpty(text2))
 		{
@@ -1046,7 +1046,7 @@ public partial class Drawing2 : Form
 
 	private void OnTooltipClick(object sender, System.EventArgs e)
 	{
-		if (!Preferences.@as() || !this.c().i())
+		if (!Preferences.@as() || !this.GetSelectedItemType().i())
 		{
 			this.ResetMouseEventArgs();
 			return;

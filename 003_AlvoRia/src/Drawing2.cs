@@ -185,6 +185,13 @@ public partial class Drawing2 : Form
 	[NonSerialized]
 	private long lastChangeTick, dragStartTicks;
 	/// <summary>
+	/// False while MainForm binds its controls to a new document, true again before it applies
+	/// the modification.
+	/// </summary>
+	internal static bool heg = true;
+	[NonSerialized]
+	private SyncToken syncToken = 0;
+	/// <summary>
 	/// Menu items of the icon lists that OnLoaded fills; no menu holds them.
 	/// </summary>
 	private ToolStripMenuItem AnnotationItem0 = new ToolStripMenuItem(), AnnotationItem1 = new ToolStripMenuItem(), AnnotationItem2 = new ToolStripMenuItem(), AnnotationItem3 = new ToolStripMenuItem();
@@ -989,6 +996,65 @@ public partial class Drawing2 : Form
 	private void OnInstantlyUpdateCursorAppearance()
 	{
 		UpdateCursor(PointToClient(Cursor.Position));
+	}
+
+	/// <summary>
+	/// The object that NextSyncToken locks on, made from its number.
+	/// </summary>
+	public class SyncToken
+	{
+		private int value;
+
+		public static implicit operator SyncToken(int ea)
+		{
+			SyncToken token = new SyncToken();
+			token.value = ea;
+			return token;
+		}
+	}
+
+	/// <summary>
+	/// Automatic saving on (the timer is armed afresh) or off (the timer is stopped).
+	/// </summary>
+	public void SetAutoSave(bool ea)
+	{
+		if (ea)
+		{
+			ArmAutoSaveTimer(true);
+			return;
+		}
+		autoSaveTimer.Stop();
+		autoSaveSuspended = false;
+	}
+
+	/// <summary>
+	/// The open windows of the given kind that the owner holds are redrawn with the new results.
+	/// </summary>
+	internal void UpdateOpenForms(Form owner, Type formType)
+	{
+		if (owner == null)
+			return;
+		foreach (Form form in owner.OwnedForms)
+		{
+			if (formType.IsInstanceOfType(form))
+				form.Refresh();
+		}
+	}
+
+	/// <summary>
+	/// Flashes the entity through the flash colours, count times over Timeout seconds.
+	/// </summary>
+	internal void a(Entity TheItem, float Timeout, int count)
+	{
+		StopFlash();
+		if (TheItem == null)
+			return;
+		flashTarget = TheItem;
+		flashTarget.n(true);
+		flashLimit = count;
+		flashTimer.Interval = Math.Max(1, (int)(Timeout * 1000f / count));
+		flashDirtyRect = DrawingRectToScreen(null, FlipRectToDrawingY(TheItem.BoundingRect(this, false)));
+		flashTimer.Start();
 	}
 
 	public UndoManager GetUndoManager()

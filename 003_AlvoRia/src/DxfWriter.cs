@@ -1305,7 +1305,7 @@ internal partial class DxfWriter
     public void ExportDxf()
     {
         SaveFileDialog dialog;
-        string fileName = Path.ChangeExtension(this.drawing.ag(), ".dxf");
+        string fileName = Path.ChangeExtension(this.drawing.GetFileName(), ".dxf");
         using (dialog = new SaveFileDialog())
         {
             SettingsStore settings = new SettingsStore(0, "General Settings");

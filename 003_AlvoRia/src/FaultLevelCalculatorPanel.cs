@@ -272,7 +272,7 @@ public partial class FaultLevelCalculatorPanel : UserControl
 
 			if(updateSupply == true)
 			{
-				mainForm.a(true, true);
+				mainForm.ApplyModification(true, true);
 			}
 		}
 	}
@@ -403,7 +403,7 @@ public partial class FaultLevelCalculatorPanel : UserControl
 	{
 		{
 			supply.au(chkTTProtectiveEquPotBond.Checked);
-			mainForm.a(true, true);
+			mainForm.ApplyModification(true, true);
 		}
 	}
 

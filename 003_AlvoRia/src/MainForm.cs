@@ -42,7 +42,7 @@ public partial class MainForm : Form, IRecentFileOpener
     private ToolStripMenuItem menuItem13;
     private ToolStripSeparator menuSeparator5;
     private ToolStripMenuItem autoSaveMenuItem;
-    private ToolStripMenuItem lockProjectMenuItem;
+    internal ToolStripMenuItem lockProjectMenuItem;
     private ToolStripMenuItem openLastProjectMenuItem;
     private ToolStripSeparator menuSeparator6;
     private ToolStripMenuItem menuItem14;

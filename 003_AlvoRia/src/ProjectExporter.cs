@@ -54,7 +54,7 @@ internal partial class ProjectExporter
         {
             writer.WriteStartElement("Projects");
 
-            SaveProject(writer, m_oCurrDrawing.Project);
+            SaveProject(writer, m_oCurrDrawing.hbm);
 
             writer.WriteEndElement();
             writer.Flush();
@@ -221,7 +221,7 @@ internal partial class ProjectExporter
                             {
                                 // For sources, the settings are saved against the downstream item,
                                 // not against the source itself.
-                                SaveDevice(writer, oPDCombination, Src.GetDstItem(m_oCurrDrawing.DB));
+                                SaveDevice(writer, oPDCombination, Src.GetDstItem(m_oCurrDrawing.hbl));
                             }
                         }
                         break;
@@ -232,7 +232,7 @@ internal partial class ProjectExporter
                             PDCombination oPDCombination = LC.GetPDCombination(m_oCurrDrawing);
                             if (PDCombination.d(oPDCombination, null) && oPDCombination.F())
                             {
-                                SaveDevice(writer, oPDCombination, (Item)LC.f(m_oCurrDrawing.DB));
+                                SaveDevice(writer, oPDCombination, (Item)LC.f(m_oCurrDrawing.hbl));
                             }
                         }
                         break;
@@ -265,7 +265,7 @@ internal partial class ProjectExporter
                             // conductor returned by cM.
                             if (oBrd.bT() > 0)
                             {
-                                List<Item> LdList = oBrd.cM(m_oCurrDrawing.DB);
+                                List<Item> LdList = oBrd.cM(m_oCurrDrawing.hbl);
 
                                 foreach (Item Itm in LdList)
                                 {
@@ -452,7 +452,7 @@ internal partial class ProjectExporter
         writer.WriteElementString("Name", TapOff.ItemNameText);
 
         // The busbar is written nested inside the TapOff element, without its own file wrapper.
-        Busbar busbar = (Busbar)TapOff.cW(m_oCurrDrawing.DB);
+        Busbar busbar = (Busbar)TapOff.cW(m_oCurrDrawing.hbl);
         SaveBusbar(writer, busbar, false);
 
         PDCombination oPDCombination = TapOff.GetPDCombination(m_oCurrDrawing);

@@ -132,7 +132,7 @@ public class ProtectionCombinationList : List<ProtectionCombinationItem>
             default:
                 if (item.GetNumDestinations() > 0)
                 {
-                    Item pdItem = item.GetDstItem(entities.HostInstance);
+                    Item pdItem = item.GetDstItem(entities.hbl);
                     pdc = pdItem.GetTrippingDeviceCombination(entities, ref sProtectingRef, null, null, false, item);
                 }
                 break;
@@ -166,7 +166,7 @@ public class ProtectionCombinationList : List<ProtectionCombinationItem>
         }
         if (item.GetNumSources() > 0)
         {
-            Item srcItem = item.GetSrcItem(entities.HostInstance);
+            Item srcItem = item.GetSrcItem(entities.hbl);
             srcItem.GetInstanceUpStreamPD(entities, srcItem, out pdCombo, out upStreamItem);
         }
         // The protecting reference is taken from the upstream item only for a lower source of

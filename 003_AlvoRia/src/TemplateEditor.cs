@@ -251,7 +251,7 @@ public partial class TemplateEditor : Form
 		// Sets the key, the default-setting name and the title for the current type. Returns false
 		// for types without templates, leaving the list unfilled.
 		string strType = m_EntityType.B(false);
-		TemplateSet refTemplateSet = m_Dwg.D();
+		TemplateSet refTemplateSet = m_Dwg.GetPreviewSettings();
 		// set the extension & settings key for the current type...
 		switch (m_EntityType.m_Type)
 		{
@@ -387,9 +387,9 @@ public partial class TemplateEditor : Form
 					// A sub-circuit template is three files sharing one base name, each with its
 					// own extension: the cable, the load and the protective device combination.
 					// All three are loaded together from the base name.
-					m_SubCctLoad.ac(strGlobalTypeName + m_Dwg.D().b().n);
+					m_SubCctLoad.ac(strGlobalTypeName + m_Dwg.GetPreviewSettings().b().n);
 					m_SubCctLoad.IdNoComponent = new Component(oOldPointer);
-					m_PD.i(strGlobalTypeName + m_Dwg.D().b().m);
+					m_PD.i(strGlobalTypeName + m_Dwg.GetPreviewSettings().b().m);
 				}
 				break;
 			case eType.Busbar:
@@ -435,9 +435,9 @@ public partial class TemplateEditor : Form
 					// A lighting column template also spans three files: column, lighting load and
 					// feed cable. The load and cable are read from the same base name with their
 					// own extensions.
-					m_LightingLoad.p(strGlobalTypeName + m_Dwg.D().b().p);
+					m_LightingLoad.p(strGlobalTypeName + m_Dwg.GetPreviewSettings().b().p);
 					oOldPointer14 = m_cblLightingFeed.IdNoComponent;
-					m_cblLightingFeed.bN(strGlobalTypeName + m_Dwg.D().b().o);
+					m_cblLightingFeed.bN(strGlobalTypeName + m_Dwg.GetPreviewSettings().b().o);
 					m_cblLightingFeed.IdNoComponent = new Component(oOldPointer14);
 					break;
 				}
@@ -449,7 +449,7 @@ public partial class TemplateEditor : Form
 	private void DoLoad(object sender, EventArgs ea)
 	{
 		m_bSaving = false;
-		TemplateSet oTemplates = m_Dwg.D();
+		TemplateSet oTemplates = m_Dwg.GetPreviewSettings();
 
 		// If there is no default, use the standard values...
 		if (lbTypes.Items.Count == 0 || !m_bDefaultFileSet)
@@ -458,35 +458,35 @@ public partial class TemplateEditor : Form
 			{
 				case eType.Load:
 					oTemplates.c().K(false);
-					oTemplates.c().IdNoComponent = new Component(m_Dwg.hes.o());
+					oTemplates.c().IdNoComponent = new Component(m_Dwg.componentNumbering.GetLoad());
 					m_Load.a((object)oTemplates.c());
 					m_Load.IdNoText = "";
 					break;
 
 				case eType.Motor:
 					oTemplates.ial().K(false);
-					oTemplates.ial().IdNoComponent = new Component(m_Dwg.hes.p());
+					oTemplates.ial().IdNoComponent = new Component(m_Dwg.componentNumbering.GetMotor());
 					m_Motor.a((object)oTemplates.ial());
 					m_Motor.IdNoText = "";
 					break;
 
 				case eType.SupplySRC:
 					oTemplates.iam().aF(false);
-					oTemplates.iam().IdNoComponent = new Component(m_Dwg.hes.a());
+					oTemplates.iam().IdNoComponent = new Component(m_Dwg.componentNumbering.GetSource());
 					m_SupplySourceFixed.a((object)oTemplates.iam());
 					m_SupplySourceFixed.IdNoText = "";
 					break;
 
 				case eType.SupplyTX:
 					oTemplates.ian().e(false);
-					oTemplates.ian().IdNoComponent = new Component(m_Dwg.hes.c());
+					oTemplates.ian().IdNoComponent = new Component(m_Dwg.componentNumbering.GetSupplyTx());
 					m_Tx.a((object)oTemplates.ian());
 					m_Tx.IdNoText = "";
 					break;
 
 				case eType.SupplyGNR:
 					oTemplates.iao().a(false);
-					oTemplates.iao().IdNoComponent = new Component(m_Dwg.hes.b());
+					oTemplates.iao().IdNoComponent = new Component(m_Dwg.componentNumbering.GetGenerator());
 					m_Generator.a((object)oTemplates.iao());
 					m_Generator.IdNoText = "";
 					break;
@@ -495,14 +495,14 @@ public partial class TemplateEditor : Form
 					if (!m_bSubCct)
 					{
 						oTemplates.iap().aA(false);
-						oTemplates.iap().IdNoComponent = new Component(m_Dwg.hes.i());
+						oTemplates.iap().IdNoComponent = new Component(m_Dwg.componentNumbering.GetCableSubmain());
 						m_cblFeedFixed.a((object)oTemplates.iap());
 					}
 					else
 					{
 						// set generic load for sub-circuit cable
 						oTemplates.ibb().aA(false);
-						oTemplates.ibb().IdNoComponent = new Component(m_Dwg.hes.j());
+						oTemplates.ibb().IdNoComponent = new Component(m_Dwg.componentNumbering.GetCableFinalCircuit());
 						m_SubCctCable.a((object)oTemplates.ibb());
 
 						oTemplates.iav().a(false);
@@ -512,7 +512,7 @@ public partial class TemplateEditor : Form
 						// The sub-circuit load takes the load or the motor ID component depending
 						// on its current entity type.
 						Component oFlexComp = (AmtechType.d(m_SubCctLoad.EntityType, eType.Load) ?
-							m_Dwg.hes.o() : m_Dwg.hes.p());
+							m_Dwg.componentNumbering.GetLoad() : m_Dwg.componentNumbering.GetMotor());
 						oTemplates.iba().IdNoComponent = new Component(oFlexComp);
 						m_SubCctLoad.a((object)oTemplates.iba());
 					}
@@ -520,14 +520,14 @@ public partial class TemplateEditor : Form
 
 				case eType.Busbar:
 					oTemplates.iaq().u(false);
-					oTemplates.iaq().IdNoComponent = new Component(m_Dwg.hes.k());
+					oTemplates.iaq().IdNoComponent = new Component(m_Dwg.componentNumbering.GetBusbar());
 					m_Busbar.a((object)oTemplates.iaq());
 					m_Busbar.IdNoText = "";
 					break;
 
 				case eType.DistBoard:
 					oTemplates.iar().o(false);
-					oTemplates.iar().IdNoComponent = new Component(m_Dwg.hes.e());
+					oTemplates.iar().IdNoComponent = new Component(m_Dwg.componentNumbering.GetDB());
 
 					// Board types 0, 1 and 2 map to three-phase, single-phase and balanced
 					// three-phase diversity. Each one that exists is reset by k().
@@ -558,7 +558,7 @@ public partial class TemplateEditor : Form
 
 				case eType.ConsumerUnit:
 					oTemplates.ias().s(true);
-					oTemplates.ias().IdNoComponent = new Component(m_Dwg.hes.f());
+					oTemplates.ias().IdNoComponent = new Component(m_Dwg.componentNumbering.GetConsumerUnit());
 					for (int nBoardType = 0; nBoardType < 3; nBoardType++)
 					{
 						PhaseDiversity oPhaseDiversity = oTemplates.ias().U();
@@ -586,21 +586,21 @@ public partial class TemplateEditor : Form
 
 				case eType.SwitchBoard:
 					oTemplates.iat().h(false);
-					oTemplates.iat().IdNoComponent = new Component(m_Dwg.hes.d());
+					oTemplates.iat().IdNoComponent = new Component(m_Dwg.componentNumbering.GetMSB());
 					m_SwitchBoard.a((object)oTemplates.iat());
 					m_SwitchBoard.IdNoText = "";
 					break;
 
 				case eType.TapOff:
 					oTemplates.iau().c(false);
-					oTemplates.iau().IdNoComponent = new Component(m_Dwg.hes.n());
+					oTemplates.iau().IdNoComponent = new Component(m_Dwg.componentNumbering.GetTapOff());
 					m_TapOff.a((object)oTemplates.iau());
 					m_TapOff.IdNoText = "";
 					break;
 
 				case eType.LightingColumn:
 					oTemplates.iaw().c(false);
-					oTemplates.iaw().IdNoComponent = new Component(m_Dwg.hes.g());
+					oTemplates.iaw().IdNoComponent = new Component(m_Dwg.componentNumbering.GetLightCol());
 					m_LightingColumn.a((object)oTemplates.iaw());
 					m_LightingColumn.IdNoText = "";
 
@@ -610,7 +610,7 @@ public partial class TemplateEditor : Form
 
 					m_LightingLoad.a((object)oTemplates.iax());
 					oTemplates.ibd().aA(false);
-					oTemplates.ibd().IdNoComponent = new Component(m_Dwg.hes.h());
+					oTemplates.ibd().IdNoComponent = new Component(m_Dwg.componentNumbering.GetLightSupply());
 					m_cblLightingFeed.a((object)oTemplates.ibd());
 					break;
 			}
@@ -702,72 +702,72 @@ public partial class TemplateEditor : Form
 				System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_strKeyName);
 				tbDefault.Text = "";
 				m_bDefaultFileSet = false;
-				m_Dwg.D().a(m_strGlobalTypeName, "");
+				m_Dwg.GetPreviewSettings().a(m_strGlobalTypeName, "");
 				
 				switch (m_EntityType.m_Type)
 				{
 					case eType.Load:
-						m_Dwg.D().c().K(true);
-						Component oIDno = m_Dwg.hes.o();
-						oIDno.c(m_Dwg.D().c().IdNoText);
+						m_Dwg.GetPreviewSettings().c().K(true);
+						Component oIDno = m_Dwg.componentNumbering.GetLoad();
+						oIDno.c(m_Dwg.GetPreviewSettings().c().IdNoText);
 						break;
 					case eType.Motor:
-						m_Dwg.D().ial().K(true);
-						Component oIDno2 = m_Dwg.hes.p();
-						oIDno2.c(m_Dwg.D().ial().IdNoText);
+						m_Dwg.GetPreviewSettings().ial().K(true);
+						Component oIDno2 = m_Dwg.componentNumbering.GetMotor();
+						oIDno2.c(m_Dwg.GetPreviewSettings().ial().IdNoText);
 						break;
 					case eType.SupplySRC:
-						m_Dwg.D().iam().aF(true);
-						Component oIDno3 = m_Dwg.hes.a();
-						oIDno3.c(m_Dwg.D().iam().IdNoText);
+						m_Dwg.GetPreviewSettings().iam().aF(true);
+						Component oIDno3 = m_Dwg.componentNumbering.GetSource();
+						oIDno3.c(m_Dwg.GetPreviewSettings().iam().IdNoText);
 						break;
 					case eType.SupplyTX:
-						m_Dwg.D().ian().e(true);
-						Component oIDno4 = m_Dwg.hes.c();
-						oIDno4.c(m_Dwg.D().ian().IdNoText);
+						m_Dwg.GetPreviewSettings().ian().e(true);
+						Component oIDno4 = m_Dwg.componentNumbering.GetSupplyTx();
+						oIDno4.c(m_Dwg.GetPreviewSettings().ian().IdNoText);
 						break;
 					case eType.SupplyGNR:
-						m_Dwg.D().iao().a(true);
-						Component oIDno5 = m_Dwg.hes.b();
-						oIDno5.c(m_Dwg.D().iao().IdNoText);
+						m_Dwg.GetPreviewSettings().iao().a(true);
+						Component oIDno5 = m_Dwg.componentNumbering.GetGenerator();
+						oIDno5.c(m_Dwg.GetPreviewSettings().iao().IdNoText);
 						break;
 					
 					case eType.Cable:
 						if (!m_bSubCct)
 						{
-							m_Dwg.D().iap().aA(true);
+							m_Dwg.GetPreviewSettings().iap().aA(true);
 						}
 						else
 						{
-							m_Dwg.D().ibb().aA(true);
+							m_Dwg.GetPreviewSettings().ibb().aA(true);
 							// The linked device and load files of a sub-circuit default are
 							// deleted, and their stored default names are cleared with the main
 							// one.
-							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.D().b().m);
-							m_Dwg.D().a(m_Dwg.D().a().m, "");
-							m_Dwg.D().iav().a(true);
-							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.D().b().n);
-							m_Dwg.D().a(m_Dwg.D().a().n, "");
-							m_Dwg.D().iba().K(true);
+							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().m);
+							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().m, "");
+							m_Dwg.GetPreviewSettings().iav().a(true);
+							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().n);
+							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().n, "");
+							m_Dwg.GetPreviewSettings().iba().K(true);
 						}
 						break;
 					
 					case eType.Busbar:
 						{
-							m_Dwg.D().iaq().u(true);
-							Component oIDno6 = m_Dwg.hes.k();
-							oIDno6.c(m_Dwg.D().iaq().IdNoText);
+							m_Dwg.GetPreviewSettings().iaq().u(true);
+							Component oIDno6 = m_Dwg.componentNumbering.GetBusbar();
+							oIDno6.c(m_Dwg.GetPreviewSettings().iaq().IdNoText);
 							break;
 						}
 					
 					case eType.DistBoard:
 						{
-							m_Dwg.D().iar().o(true);
-							Component oIDno7 = m_Dwg.hes.e();
-							oIDno7.c(m_Dwg.D().iar().IdNoText);
+							m_Dwg.GetPreviewSettings().iar().o(true);
+							Component oIDno7 = m_Dwg.componentNumbering.GetDB();
+							oIDno7.c(m_Dwg.GetPreviewSettings().iar().IdNoText);
 							for (int nBoardType = 0; nBoardType < 3; nBoardType++)
 							{
-								PhaseDiversity oPhaseDiversity = m_Dwg.D().iar().U();
+								PhaseDiversity oPhaseDiversity = m_Dwg.GetPreviewSettings().iar().U();
 								ePhase phase;
 								switch (nBoardType)
 								{
@@ -791,12 +791,12 @@ public partial class TemplateEditor : Form
 
 					case eType.ConsumerUnit:
 						{
-							m_Dwg.D().ias().s(true);
-							Component oIDno8 = m_Dwg.hes.f();
-							oIDno8.c(m_Dwg.D().ias().IdNoText);
+							m_Dwg.GetPreviewSettings().ias().s(true);
+							Component oIDno8 = m_Dwg.componentNumbering.GetConsumerUnit();
+							oIDno8.c(m_Dwg.GetPreviewSettings().ias().IdNoText);
 							for (int nBoardType = 0; nBoardType < 3; nBoardType++)
 							{
-								PhaseDiversity oPhaseDiversity = m_Dwg.D().ias().U();
+								PhaseDiversity oPhaseDiversity = m_Dwg.GetPreviewSettings().ias().U();
 								ePhase phase;
 								switch (nBoardType)
 								{
@@ -820,34 +820,34 @@ public partial class TemplateEditor : Form
 					
 					case eType.SwitchBoard:
 						{
-							m_Dwg.D().iat().h(true);
-							Component oIDno9 = m_Dwg.hes.d();
-							oIDno9.c(m_Dwg.D().iat().IdNoText);
+							m_Dwg.GetPreviewSettings().iat().h(true);
+							Component oIDno9 = m_Dwg.componentNumbering.GetMSB();
+							oIDno9.c(m_Dwg.GetPreviewSettings().iat().IdNoText);
 							break;
 						}
 
 					case eType.TapOff:
 						{
-							m_Dwg.D().iau().c(true);
-							Component oIDno10 = m_Dwg.hes.n();
-							oIDno10.c(m_Dwg.D().iau().IdNoText);
+							m_Dwg.GetPreviewSettings().iau().c(true);
+							Component oIDno10 = m_Dwg.componentNumbering.GetTapOff();
+							oIDno10.c(m_Dwg.GetPreviewSettings().iau().IdNoText);
 							break;
 						}
 
 					case eType.LightingColumn:
 						{
-							m_Dwg.D().iaw().c(true);
-							Component oIDno11 = m_Dwg.hes.g();
-							oIDno11.c(m_Dwg.D().iaw().IdNoText);
-							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.D().b().p);
-							m_Dwg.D().a(m_Dwg.D().a().p, "");
-							m_Dwg.D().iax().k(true);
+							m_Dwg.GetPreviewSettings().iaw().c(true);
+							Component oIDno11 = m_Dwg.componentNumbering.GetLightCol();
+							oIDno11.c(m_Dwg.GetPreviewSettings().iaw().IdNoText);
+							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().p);
+							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().p, "");
+							m_Dwg.GetPreviewSettings().iax().k(true);
 							LightingFitting oFitting = AppSettings.a();
 							if (oFitting != null)
-								m_Dwg.D().a(oFitting.a());
-							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.D().b().o);
-							m_Dwg.D().a(m_Dwg.D().a().o, "");
-							m_Dwg.D().ibd().aA(true);
+								m_Dwg.GetPreviewSettings().a(oFitting.a());
+							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().o);
+							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().o, "");
+							m_Dwg.GetPreviewSettings().ibd().aA(true);
 							break;
 						}
 				}
@@ -860,13 +860,13 @@ public partial class TemplateEditor : Form
 				// check for connected files...
 				if (AmtechType.d(m_EntityType, eType.Cable) && m_bSubCct)
 				{
-					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.D().b().m);
-					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.D().b().n);
+					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.GetPreviewSettings().b().m);
+					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.GetPreviewSettings().b().n);
 				}
 				if (AmtechType.d(m_EntityType, eType.LightingColumn))
 				{
-					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.D().b().p);
-					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.D().b().o);
+					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.GetPreviewSettings().b().p);
+					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.GetPreviewSettings().b().o);
 				}
 			}
 
@@ -896,7 +896,7 @@ public partial class TemplateEditor : Form
 		string str = lbTypes.Items[n].ToString();
 		string old = AppSettings.f() + str + m_strKeyName;
 		string str4 = str + m_strKeyName;
-		TemplateSet oTemplates = m_Dwg.D();
+		TemplateSet oTemplates = m_Dwg.GetPreviewSettings();
 
 		// When a default already exists the user must confirm the change. Saying No returns before
 		// the template set is reloaded.
@@ -1095,8 +1095,8 @@ public partial class TemplateEditor : Form
 					m_SubCctCable.IdNoText = "";
 					m_SubCctCable.bO(str);
 					// set the sub global types..
-					m_PD.j(tbName.Text + m_Dwg.D().b().m);
-					m_SubCctLoad.ad(tbName.Text + m_Dwg.D().b().n);
+					m_PD.j(tbName.Text + m_Dwg.GetPreviewSettings().b().m);
+					m_SubCctLoad.ad(tbName.Text + m_Dwg.GetPreviewSettings().b().n);
 				}
 				break;
 
@@ -1135,8 +1135,8 @@ public partial class TemplateEditor : Form
 				m_LightingColumn.IdNoText = "";
 				m_cblLightingFeed.IdNoText = "";
 				m_LightingColumn.k(str);
-				m_LightingLoad.q(tbName.Text + m_Dwg.D().b().p);
-				m_cblLightingFeed.bO(tbName.Text + m_Dwg.D().b().o);
+				m_LightingLoad.q(tbName.Text + m_Dwg.GetPreviewSettings().b().p);
+				m_cblLightingFeed.bO(tbName.Text + m_Dwg.GetPreviewSettings().b().o);
 				break;
 		}
 
@@ -1159,7 +1159,7 @@ public partial class TemplateEditor : Form
 
 		// build the file name for this item
 		string str2 = tbName.Text + m_strKeyName;
-		TemplateSet oTemplates = m_Dwg.D();
+		TemplateSet oTemplates = m_Dwg.GetPreviewSettings();
 		
 		DialogResult result;
 
@@ -1178,7 +1178,7 @@ public partial class TemplateEditor : Form
 			{
 				case eType.Load:
 					oTemplates.c().K(true);
-					oTemplates.c().IdNoComponent = new Component(m_Dwg.hes.o());
+					oTemplates.c().IdNoComponent = new Component(m_Dwg.componentNumbering.GetLoad());
 					oTemplates.c().IdNoText = oTemplates.c().IdNoComponent.d();
 					// create a new dialog..
 					LoadEditorForm dlgLoad = new LoadEditorForm(m_Dwg, oTemplates.c());
@@ -1190,7 +1190,7 @@ public partial class TemplateEditor : Form
 				
 				case eType.Motor:
 					oTemplates.ial().K(true);
-					oTemplates.ial().IdNoComponent = new Component(m_Dwg.hes.p());
+					oTemplates.ial().IdNoComponent = new Component(m_Dwg.componentNumbering.GetMotor());
 					oTemplates.ial().IdNoText = oTemplates.ial().IdNoComponent.d();
 					LoadEditorForm dlgMotor = new LoadEditorForm(m_Dwg, oTemplates.ial());
 					if ((result = dlgMotor.ShowDialog()) == DialogResult.OK)
@@ -1201,7 +1201,7 @@ public partial class TemplateEditor : Form
 
 				case eType.SupplySRC:
 					oTemplates.iam().aF(true);
-					oTemplates.iam().IdNoComponent = new Component(m_Dwg.hes.a());
+					oTemplates.iam().IdNoComponent = new Component(m_Dwg.componentNumbering.GetSource());
 					oTemplates.iam().IdNoText = oTemplates.iam().IdNoComponent.d();
 					SupplyEditorForm dlgSource = new SupplyEditorForm(m_Dwg, oTemplates.iam());
 					if ((result = dlgSource.ShowDialog()) == DialogResult.OK)
@@ -1212,7 +1212,7 @@ public partial class TemplateEditor : Form
 
 				case eType.SupplyTX:
 					oTemplates.ian().e(true);
-					oTemplates.ian().IdNoComponent = new Component(m_Dwg.hes.c());
+					oTemplates.ian().IdNoComponent = new Component(m_Dwg.componentNumbering.GetSupplyTx());
 					oTemplates.ian().IdNoText = oTemplates.ian().IdNoComponent.d();
 					SupplyEditorForm dlgTransformer = new SupplyEditorForm(m_Dwg, oTemplates.ian());
 					if ((result = dlgTransformer.ShowDialog()) == DialogResult.OK)
@@ -1223,7 +1223,7 @@ public partial class TemplateEditor : Form
 
 				case eType.SupplyGNR:
 					oTemplates.iao().a(true);
-					oTemplates.iao().IdNoComponent = new Component(m_Dwg.hes.b());
+					oTemplates.iao().IdNoComponent = new Component(m_Dwg.componentNumbering.GetGenerator());
 					oTemplates.iao().IdNoText = oTemplates.iao().IdNoComponent.d();
 					SupplyEditorForm dlgGenerator = new SupplyEditorForm(m_Dwg, oTemplates.iao());
 					if ((result = dlgGenerator.ShowDialog()) == DialogResult.OK)
@@ -1236,7 +1236,7 @@ public partial class TemplateEditor : Form
 					if(!m_bSubCct)
 					{
 						oTemplates.iap().aA(true);
-						oTemplates.iap().IdNoComponent = new Component(m_Dwg.hes.i());
+						oTemplates.iap().IdNoComponent = new Component(m_Dwg.componentNumbering.GetCableSubmain());
 						oTemplates.iap().IdNoText = oTemplates.iap().IdNoComponent.d();
 						CableEditorForm dlgCable = new CableEditorForm(m_Dwg, (Item)oTemplates.iap());
 						if ((result = dlgCable.ShowDialog()) == DialogResult.OK)
@@ -1247,11 +1247,11 @@ public partial class TemplateEditor : Form
 					else
 					{
 						oTemplates.ibb().aA(true);
-						oTemplates.ibb().IdNoComponent = new Component(m_Dwg.hes.j());
+						oTemplates.ibb().IdNoComponent = new Component(m_Dwg.componentNumbering.GetCableFinalCircuit());
 						oTemplates.ibb().IdNoText = oTemplates.ibb().IdNoComponent.d();
 						((Entity)oTemplates.ibb()).b(false);
 						oTemplates.iba().L();
-						oTemplates.iba().IdNoComponent = new Component(m_Dwg.hes.o());
+						oTemplates.iba().IdNoComponent = new Component(m_Dwg.componentNumbering.GetLoad());
 						oTemplates.iba().IdNoText = oTemplates.iba().IdNoComponent.d();
 						oTemplates.iav().a(true);
 						DistributionBoard oDB = new DistributionBoard();
@@ -1268,7 +1268,7 @@ public partial class TemplateEditor : Form
 				
 				case eType.Busbar:
 					oTemplates.iaq().u(true);
-					oTemplates.iaq().IdNoComponent = new Component(m_Dwg.hes.k());
+					oTemplates.iaq().IdNoComponent = new Component(m_Dwg.componentNumbering.GetBusbar());
 					oTemplates.iaq().IdNoText = oTemplates.iaq().IdNoComponent.d();
 					BusbarEditorForm dlgBusbar = new BusbarEditorForm(m_Dwg, oTemplates.iaq());
 					if ((result = dlgBusbar.ShowDialog()) == DialogResult.OK)
@@ -1279,7 +1279,7 @@ public partial class TemplateEditor : Form
 				
 				case eType.DistBoard:
 					oTemplates.iar().o(true);
-					oTemplates.iar().IdNoComponent = new Component(m_Dwg.hes.e());
+					oTemplates.iar().IdNoComponent = new Component(m_Dwg.componentNumbering.GetDB());
 					oTemplates.iar().IdNoText = oTemplates.iar().IdNoComponent.d();
 					BoardEditorForm dlgBoard = new BoardEditorForm(m_Dwg, oTemplates.iar());
 						
@@ -1291,7 +1291,7 @@ public partial class TemplateEditor : Form
 				
 				case eType.ConsumerUnit:
 					oTemplates.ias().s(true);
-					oTemplates.ias().IdNoComponent = new Component(m_Dwg.hes.f());
+					oTemplates.ias().IdNoComponent = new Component(m_Dwg.componentNumbering.GetConsumerUnit());
 					oTemplates.ias().IdNoText = oTemplates.ias().IdNoComponent.d();
 					BoardEditorForm dlgConsumerUnit = new BoardEditorForm(m_Dwg, (DistributionBoard)oTemplates.ias());
 						
@@ -1303,7 +1303,7 @@ public partial class TemplateEditor : Form
 				
 				case eType.SwitchBoard:
 					oTemplates.iat().h(true);
-					oTemplates.iat().IdNoComponent = new Component(m_Dwg.hes.d());
+					oTemplates.iat().IdNoComponent = new Component(m_Dwg.componentNumbering.GetMSB());
 					oTemplates.iat().IdNoText = oTemplates.iat().IdNoComponent.d();
 					SwitchBoardEditorForm dlgSwitchBoard = new SwitchBoardEditorForm(m_Dwg, oTemplates.iat());
 					
@@ -1315,7 +1315,7 @@ public partial class TemplateEditor : Form
 				
 				case eType.TapOff:
 					oTemplates.iau().c(true);
-					oTemplates.iau().IdNoComponent = new Component(m_Dwg.hes.n());
+					oTemplates.iau().IdNoComponent = new Component(m_Dwg.componentNumbering.GetTapOff());
 					oTemplates.iau().IdNoText = oTemplates.iau().IdNoComponent.d();
 					TapOffEditorForm dlgTapOff = new TapOffEditorForm(m_Dwg, oTemplates.iau());
 						
@@ -1329,13 +1329,13 @@ public partial class TemplateEditor : Form
 					oTemplates.iaw().c(true);
 					// The fresh ID for a lighting column is given to the lighting load, not the
 					// column.
-					oTemplates.iax().IdNoComponent = new Component(m_Dwg.hes.g());
+					oTemplates.iax().IdNoComponent = new Component(m_Dwg.componentNumbering.GetLightCol());
 					oTemplates.iax().IdNoText = oTemplates.iax().IdNoComponent.d();
 					LightingFitting oFitting = AppSettings.a();
 					if(oFitting != null)
 						oTemplates.a(oFitting.a());
 					oTemplates.ibd().aA(true);
-					oTemplates.ibd().IdNoComponent = new Component(m_Dwg.hes.h());
+					oTemplates.ibd().IdNoComponent = new Component(m_Dwg.componentNumbering.GetLightSupply());
 					oTemplates.ibd().IdNoText = oTemplates.ibd().IdNoComponent.d();
 					CableEditorForm dlgLighting = new CableEditorForm(m_Dwg, (Item)oTemplates.iaw(), oTemplates.iax(), oTemplates.ibd());
 						
@@ -1564,36 +1564,36 @@ public partial class TemplateEditor : Form
 		// The default file name is built here even when no default is set. It is used only when
 		// m_bDefaultFileSet is true.
 		string strLine = m_strDefaultFileName + m_strKeyName;
-		TemplateSet oTemplates = m_Dwg.D();
+		TemplateSet oTemplates = m_Dwg.GetPreviewSettings();
 		switch (m_EntityType.m_Type)
 		{
 			case eType.Load:
 				oTemplates.c().K(true);
-				oTemplates.c().IdNoText = m_Dwg.hes.o().d();
+				oTemplates.c().IdNoText = m_Dwg.componentNumbering.GetLoad().d();
 				if(m_bDefaultFileSet)
 					oTemplates.c().ac(strLine);
 				break;
 			case eType.Motor:
 				oTemplates.ial().K(true);
-				oTemplates.ial().IdNoText = m_Dwg.hes.p().d();
+				oTemplates.ial().IdNoText = m_Dwg.componentNumbering.GetMotor().d();
 				if(m_bDefaultFileSet)
 					oTemplates.ial().ac(strLine);
 				break;
 			case eType.SupplySRC:
 				oTemplates.iam().aF(true);
-				oTemplates.iam().IdNoText = m_Dwg.hes.a().d();
+				oTemplates.iam().IdNoText = m_Dwg.componentNumbering.GetSource().d();
 				if(m_bDefaultFileSet)
 					oTemplates.iam().bx(strLine);
 				break;
 			case eType.SupplyTX:
 				oTemplates.ian().e(true);
-				oTemplates.ian().IdNoText = m_Dwg.hes.c().d();
+				oTemplates.ian().IdNoText = m_Dwg.componentNumbering.GetSupplyTx().d();
 				if(m_bDefaultFileSet)
 					oTemplates.ian().i(strLine);
 				break;
 			case eType.SupplyGNR:
 				oTemplates.iao().a(true);
-				oTemplates.iao().IdNoText = m_Dwg.hes.b().d();
+				oTemplates.iao().IdNoText = m_Dwg.componentNumbering.GetGenerator().d();
 				if(m_bDefaultFileSet)
 					oTemplates.iao().c(strLine);
 				break;
@@ -1601,7 +1601,7 @@ public partial class TemplateEditor : Form
 				if (!m_bSubCct)
 				{
 					oTemplates.iap().aA(true);
-					oTemplates.iap().IdNoText = m_Dwg.hes.i().d();
+					oTemplates.iap().IdNoText = m_Dwg.componentNumbering.GetCableSubmain().d();
 					if(m_bDefaultFileSet)
 						oTemplates.iap().bN(strLine);
 				}
@@ -1620,13 +1620,13 @@ public partial class TemplateEditor : Form
 				break;
 			case eType.Busbar:
 				oTemplates.iaq().u(true);
-				oTemplates.iaq().IdNoText = m_Dwg.hes.k().d();
+				oTemplates.iaq().IdNoText = m_Dwg.componentNumbering.GetBusbar().d();
 				if(m_bDefaultFileSet)
 					oTemplates.iaq().J(strLine);
 				break;
 			case eType.DistBoard:
 				oTemplates.iar().o(true);
-				oTemplates.iar().IdNoText = m_Dwg.hes.e().d();
+				oTemplates.iar().IdNoText = m_Dwg.componentNumbering.GetDB().d();
 				BoardDiversity oBoardDiversity;
 
 				for (int nBoardType = 0; nBoardType < 3; nBoardType++)
@@ -1656,7 +1656,7 @@ public partial class TemplateEditor : Form
 				break;
 			case eType.ConsumerUnit:
 				oTemplates.ias().s(true);
-				oTemplates.ias().IdNoText = m_Dwg.hes.f().d();
+				oTemplates.ias().IdNoText = m_Dwg.componentNumbering.GetConsumerUnit().d();
 
 				for (int nBoardType = 0; nBoardType < 3; nBoardType++)
 				{
@@ -1685,19 +1685,19 @@ public partial class TemplateEditor : Form
 				break;
 			case eType.SwitchBoard:
 				oTemplates.iat().h(true);
-				oTemplates.iat().IdNoText = m_Dwg.hes.d().d();
+				oTemplates.iat().IdNoText = m_Dwg.componentNumbering.GetMSB().d();
 				if(m_bDefaultFileSet)
 					oTemplates.iat().S(strLine);
 				break;
 			case eType.TapOff:
 				oTemplates.iau().c(true);
-				oTemplates.iau().IdNoText = m_Dwg.hes.n().d();
+				oTemplates.iau().IdNoText = m_Dwg.componentNumbering.GetTapOff().d();
 				if(m_bDefaultFileSet)
 					oTemplates.iau().m(strLine);
 				break;
 			case eType.LightingColumn:
 				oTemplates.iaw().c(true);
-				oTemplates.iaw().IdNoText = m_Dwg.hes.g().d();
+				oTemplates.iaw().IdNoText = m_Dwg.componentNumbering.GetLightCol().d();
 				oTemplates.iax().k(true);
 				oTemplates.ibd().aA(true);
 				if(m_bDefaultFileSet)
@@ -1765,7 +1765,7 @@ public partial class TemplateEditor : Form
 		PopulateTypesFileNames();
 		// An empty stored name means no default is set. The flag then keeps its false value from
 		// the constructor.
-		string strDefaultFile = m_Dwg.D().ibf(m_strGlobalTypeName, "");
+		string strDefaultFile = m_Dwg.GetPreviewSettings().ibf(m_strGlobalTypeName, "");
 		if (strDefaultFile.Length > 0)
 		{
 			m_strDefaultFileName = strDefaultFile;

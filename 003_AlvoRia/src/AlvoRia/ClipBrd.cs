@@ -742,7 +742,7 @@ namespace AlvoRia
                                         {
                                             if (destination.EntityType.u())
                                             {
-                                                relatedItem.IdNoComponent.a(this.GetDrawing().hes.x(relatedItem.EntityType, Component.eCableType.SubCircuit));
+                                                relatedItem.IdNoComponent.a(this.GetDrawing().componentNumbering.GetComponentFor(relatedItem.EntityType, Component.eCableType.SubCircuit));
                                             }
                                         }
 
@@ -754,7 +754,7 @@ namespace AlvoRia
                                                 Boolean previousState = relatedItem.IdNoComponent.p();
                                                 String standard = relatedItem.IdNoComponent.G(relatedItem);
                                                 Boolean wasLightSupply = (relatedItem.IdNoComponent.t() == Component.eCableType.LightSupply);
-                                                relatedItem.IdNoComponent.a(this.GetDrawing().hes.x(relatedItem.EntityType, Component.eCableType.SubMain));
+                                                relatedItem.IdNoComponent.a(this.GetDrawing().componentNumbering.GetComponentFor(relatedItem.EntityType, Component.eCableType.SubMain));
                                                 if (previousState && !relatedItem.IdNoComponent.p() && standard != "None-Standard")
                                                 {
                                                     relatedItem.IdNoText = String.Concat(relatedItem.IdNoComponent.d(), relatedItem.IdNoComponent.b(), relatedItem.IdNoComponent.f());
@@ -769,7 +769,7 @@ namespace AlvoRia
 
                                         if (origin != null && DalvolioType.d(origin.EntityType, eType.LightingColumn))
                                         {
-                                            relatedItem.IdNoComponent.a(this.GetDrawing().hes.x(relatedItem.EntityType, Component.eCableType.LightSupply));
+                                            relatedItem.IdNoComponent.a(this.GetDrawing().componentNumbering.GetComponentFor(relatedItem.EntityType, Component.eCableType.LightSupply));
                                         }
 
                                         if (origin == null && destination == null
@@ -778,7 +778,7 @@ namespace AlvoRia
                                             String currentStandard = relatedItem.IdNoComponent.G(relatedItem);
                                             if (currentStandard != "None-Standard")
                                             {
-                                                relatedItem.IdNoComponent.a(this.GetDrawing().hes.x(relatedItem.EntityType, Component.eCableType.SubMain));
+                                                relatedItem.IdNoComponent.a(this.GetDrawing().componentNumbering.GetComponentFor(relatedItem.EntityType, Component.eCableType.SubMain));
                                                 relatedItem.IdNoText = String.Concat(relatedItem.IdNoComponent.d(), relatedItem.IdNoComponent.b(), relatedItem.IdNoComponent.f());
                                             }
                                         }
@@ -905,7 +905,7 @@ namespace AlvoRia
 
                             if (m_bClip)
                             {
-                                if (!drawing.d(entityType))
+                                if (!drawing.CanAddEntity(entityType))
                                     continue;
 
                                 DalvolioType itemType = (DalvolioType)entity.EntityType;
@@ -1050,7 +1050,7 @@ namespace AlvoRia
             foreach (Entity entity in this.GetEntities())
             {
                 RectangleF bounds = entity.BoundingRect(drawing, true);
-                if (drawing.b(bounds))
+                if (drawing.IsRectangleVisible(bounds))
                 {
                     return true;
                 }
@@ -1119,7 +1119,7 @@ namespace AlvoRia
         private bool StretchRubberBand(Drawing2 drawing, SizeF offset)
         {
 
-            DalvolioType mode = drawing.c();
+            DalvolioType mode = drawing.GetSelectedItemType();
             if (mode.A())
             {
                 return true;

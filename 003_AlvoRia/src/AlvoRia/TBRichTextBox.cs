@@ -188,7 +188,7 @@ namespace AlvoRia
             bool boolDone = false;
             if (this.m_parentTextObject != null)
             {
-                TextInBox t = this.m_parentTextObject.G();
+                TextInBox t = this.m_parentTextObject.GetTextInput();
                 if (t != null)
                 {
                     string sz = t.u();
@@ -340,11 +340,11 @@ namespace AlvoRia
             if (this.m_parentTextObject == null)
                 return;
 
-            if (this.m_parentTextObject.G() != null)
+            if (this.m_parentTextObject.GetTextInput() != null)
             {
-                string sz = this.m_parentTextObject.G().w().Text;
-                ((Text)m_parentTextObject.G()).b(sz);
-                this.m_parentTextObject.G().t(sz);
+                string sz = this.m_parentTextObject.GetTextInput().w().Text;
+                ((Text)m_parentTextObject.GetTextInput()).b(sz);
+                this.m_parentTextObject.GetTextInput().t(sz);
             }
         }
     }
