@@ -166,4 +166,130 @@ public static class AppSettings
 	{
 		autoSizeOnCalc = value;
 	}
+
+	/// <summary>
+	/// The data files shipped with the program (the Data folder beside it), with a closing separator.
+	/// </summary>
+	public static string GetDataFolder()
+	{
+		return Path.Combine(c(), "Data") + Path.DirectorySeparatorChar;
+	}
+
+	/// <summary>
+	/// The folders under the user's data path that the program writes to, created on first use, each with a
+	/// closing separator: XML report data, component templates, tooltip settings and colour settings.
+	/// </summary>
+	public static string XMLPath()
+	{
+		return UserFolder("XML");
+	}
+
+	public static string f()
+	{
+		return UserFolder("Templates");
+	}
+
+	public static string GetToolTipFolder()
+	{
+		return UserFolder("ToolTips");
+	}
+
+	public static string ColourSetting_FullPath
+	{
+		get { return UserFolder("ColourSettings"); }
+	}
+
+	private static string UserFolder(string name)
+	{
+		string folder = GetUserDataPath("ExampleVendor\\AlvoRia\\" + name);
+		Directory.CreateDirectory(folder);
+		return folder + Path.DirectorySeparatorChar;
+	}
+
+	/// <summary>
+	/// The cable drawings (gif) that the cable image view shows, in the data folder.
+	/// </summary>
+	public static string CustomProdFolder
+	{
+		get { return Path.Combine(GetDataFolder(), "CustomProducts"); }
+	}
+
+	/// <summary>
+	/// The folder of the help files.
+	/// </summary>
+	public static string HelpFileFolder
+	{
+		get { return c(); }
+	}
+
+	/// <summary>
+	/// The default diversity table, used where the project has none of its own.
+	/// </summary>
+	public static TableH2 DefaultTable = new TableH2();
+
+	/// <summary>
+	/// The installation methods, made once.
+	/// </summary>
+	public static InstallationMethodList GetInstallationMethods()
+	{
+		if (installationMethods == null)
+		{
+			installationMethods = new InstallationMethodList();
+		}
+		return installationMethods;
+	}
+
+	private static InstallationMethodList installationMethods;
+
+	/// <summary>
+	/// The lighting fitting that new lighting loads take; none until one is chosen.
+	/// </summary>
+	public static LightingFitting GetLightingFitting()
+	{
+		return lightingFitting;
+	}
+
+	private static LightingFitting lightingFitting;
+
+	/// <summary>
+	/// The protective device library, read once from the .pddb file in the data folder (empty when there is none).
+	/// </summary>
+	public static ProtectiveDeviceLibrary.ProtectiveDevices ProtectiveDevices
+	{
+		get
+		{
+			if (protectiveDevices == null)
+			{
+				string[] files = Directory.Exists(GetDataFolder()) ? Directory.GetFiles(GetDataFolder(), "*.pddb") : new string[0];
+				if (files.Length > 0)
+				{
+					protectiveDevices = ProtectiveDeviceLibrary.ProtectiveDevices.LoadFromFile(files[0]);
+				}
+				if (protectiveDevices == null)
+				{
+					protectiveDevices = new ProtectiveDeviceLibrary.ProtectiveDevices();
+				}
+			}
+			return protectiveDevices;
+		}
+	}
+
+	private static ProtectiveDeviceLibrary.ProtectiveDevices protectiveDevices;
+
+	/// <summary>
+	/// A column width as the bytes that the settings store keeps, and back; a missing or short value gives the default.
+	/// </summary>
+	public static byte[] a(int width)
+	{
+		return BitConverter.GetBytes(width);
+	}
+
+	public static int a(byte[] bytes, float defaultWidth)
+	{
+		if (bytes == null || bytes.Length < 4)
+		{
+			return (int)defaultWidth;
+		}
+		return BitConverter.ToInt32(bytes, 0);
+	}
 }

@@ -255,9 +255,9 @@ public partial class CableSizeForm : Form
         }
         if (iInstallationMethod != -1)
         {
-            for (int i = 0; i < AppSettings.a().Count; i++)
+            for (int i = 0; i < AppSettings.GetInstallationMethods().Count; i++)
             {
-                InstallationMethod installationMethod = AppSettings.a()[i];
+                InstallationMethod installationMethod = AppSettings.GetInstallationMethods()[i];
                 // Methods are matched on j(true), not on their list position. If nothing matches,
                 // "-" stays.
                 if (installationMethod.j(true) == iInstallationMethod)

@@ -127,7 +127,7 @@ public partial class ColourSettingsControl : System.Windows.Forms.UserControl
     {
         lboxName.Items.Clear();
 
-        DirectoryInfo dirInfo = new DirectoryInfo(AppSettings.get_ColourSetting_FullPath());
+        DirectoryInfo dirInfo = new DirectoryInfo(AppSettings.ColourSetting_FullPath);
 
         string filter = clrRef.get_ColourSettingFullPath("*");
         string selectedSetting = clrRef.get_ActiveColourSetting();

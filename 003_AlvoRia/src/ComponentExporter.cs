@@ -22,7 +22,7 @@ internal class ComponentExporter
 
         // The output file name is fixed, so each export overwrites the previous file in the same
         // folder.
-        string fileName = AppSettings.b() + "Project Components.xml";
+        string fileName = AppSettings.XMLPath() + "Project Components.xml";
         using (XmlWriter writer = XmlWriter.Create(fileName, Setting))
         {
             // The tables block must come before the components block because both sit under one

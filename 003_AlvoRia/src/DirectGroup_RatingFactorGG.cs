@@ -32,7 +32,7 @@ internal class DirectGroupRatingTable : Dictionary<int, RatingFactorSeries>
     /// </summary>
     public bool LoadFromCsv()
     {
-        string s = String.Concat(AppSettings.GetModulePath(), "DirectGroupRatingFactorsCgg.csv");
+        string s = String.Concat(AppSettings.GetDataFolder(), "DirectGroupRatingFactorsCgg.csv");
         string l;
         string[] fields;
         bool bFirst = false;

@@ -339,8 +339,8 @@ public partial class Drawing2 : Form
         this.SelectionDeleteButton.Enabled = flag;
         this.SelectionCopyMenu.Enabled = flag;
         this.SelectionCopyButton.Enabled = flag;
-        this.ResultsMenu.Enabled = (AppSettings.Results.h() > 0);
-        this.ResultsButton.Enabled = (AppSettings.Results.h() > 0);
+        this.ResultsMenu.Enabled = (AppSettings.Clipboard.GetEntityCount() > 0);
+        this.ResultsButton.Enabled = (AppSettings.Clipboard.GetEntityCount() > 0);
         // Notes can be attached only when exactly one entity is selected and it is an Item, a Text
         // or a Note.
         this.NoteMenu.Enabled = this.GetClipboard().GetEntityCount() == 1 && (this.GetClipboard().GetEntities()[0] is Item || this.GetClipboard().GetEntities()[0] is AlvoRia.Text || this.GetClipboard().GetEntities()[0].p(new eType[]

@@ -633,7 +633,7 @@ public partial class Drawing2 : Form
 						this.GetPreviewSettings().a(this.GetPreviewSettings().a().Text16, "");
 
 						this.GetPreviewSettings().iax().k(true);
-						LightingFitting iLightType = AppSettings.a();
+						LightingFitting iLightType = AppSettings.GetLightingFitting();
 						if (iLightType != null)
 						{
 							this.GetPreviewSettings().a(iLightType.a());

@@ -556,7 +556,7 @@ internal partial class DxfWriter
         FileStream stream = null;
         StreamReader reader = null;
         string path = "";
-        path = AppSettings.a();
+        path = AppSettings.GetDataFolder();
         path = path.Replace("Data", "Dxf");
         path = path + blockName + ".dxf";
         try

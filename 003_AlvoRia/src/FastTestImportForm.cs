@@ -491,7 +491,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 	}
 	private int GetWirings(AlvoRia.Cable m__Cable) {
 		System.Collections.Generic.List<AlvoRia.eConfig> wiringsList=new System.Collections.Generic.List<AlvoRia.eConfig>();
-		InstallationMethodList cifTmp=AppSettings.a();
+		InstallationMethodList cifTmp=AppSettings.GetInstallationMethods();
 		AlvoRia.CableType ctTemp=m__Cable.aQ();
 		var retInstMthd=new IntList();
 		int currIdx=m__Cable.h();

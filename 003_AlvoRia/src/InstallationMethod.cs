@@ -86,7 +86,7 @@ internal class CgTable
     /// </summary>
     public bool LoadCgData()
     {
-        string fileName = AppSettings.a() + "MulicoreGroupCg.csv";
+        string fileName = AppSettings.GetDataFolder() + "MulicoreGroupCg.csv";
         try
         {
             using (System.IO.StreamReader file = new System.IO.StreamReader(fileName))

@@ -286,7 +286,7 @@ public partial class OverloadSettings : AmtechObject
     public bool IsDeviceSupported()
     {
         ProtectiveDevice protectiveDevice;
-        AppSettings.fhh.TryGetValue(this.m_pPD.ai(), out protectiveDevice);
+        AppSettings.ProtectiveDevices.TryGetValue(this.m_pPD.ai(), out protectiveDevice);
         if (!protectiveDevice.O() || !protectiveDevice.Y() || protectiveDevice.au() == 2 || protectiveDevice.ai() || protectiveDevice.ax())
         {
             return false;

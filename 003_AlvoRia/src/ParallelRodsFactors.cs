@@ -21,7 +21,7 @@ public class ParallelRodsFactors
         string initialMarker = "<Initial>";
         try
         {
-            using (StreamReader streamReader = new StreamReader(AppSettings.a() + "TT_ParallelRodsFactor.csv"))
+            using (StreamReader streamReader = new StreamReader(AppSettings.GetDataFolder() + "TT_ParallelRodsFactor.csv"))
             {
                 bool inSection = false;
                 bool initialFound = false;

@@ -89,7 +89,7 @@
 			private void init()
 			{
               #region Help Namespace
-              this.HelpProvider1.HelpNamespace = AppSettings.GetHelpPath();
+              this.HelpProvider1.HelpNamespace = AppSettings.d();
               #endregion
 				System.Drawing.Rectangle rect = this.Bounds;
 				// The size is captured before SetBounds shrinks the form, so mySize is the full

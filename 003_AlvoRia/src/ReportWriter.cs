@@ -31,7 +31,7 @@ internal class ReportWriter
         // with one, or the file name is joined straight onto the last folder name.
         // XmlWriter.Create replaces any existing file with this name, so each export overwrites
         // the previous report.
-        using (var writer = XmlWriter.Create(string.Concat(AppSettings.b(), "CustomReport.xml"), settings))
+        using (var writer = XmlWriter.Create(string.Concat(AppSettings.XMLPath(), "CustomReport.xml"), settings))
         {
             //Customer Custom Report SubHead
             writer.WriteStartElement("CustomReport");

@@ -20,7 +20,7 @@ using System.IO;
         private List<int> NoCables = new List<int>();
         public bool LoadRatings() // Read Data from the File
         {
-            string sFile = AppSettings.a() + "AirGroupRatingFactorsCg.csv";
+            string sFile = AppSettings.GetDataFolder() + "AirGroupRatingFactorsCg.csv";
             string sInputLine;
             String[] sArray;
             bool bRead = false;

@@ -604,7 +604,7 @@ public partial class TemplateEditor : Form
 					m_LightingColumn.a((object)oTemplates.iaw());
 					m_LightingColumn.IdNoText = "";
 
-					LightingFitting oFitting = AppSettings.a();
+					LightingFitting oFitting = AppSettings.GetLightingFitting();
 					if (oFitting != null)
 						oTemplates.a(oFitting.a());
 
@@ -842,7 +842,7 @@ public partial class TemplateEditor : Form
 							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().p);
 							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().p, "");
 							m_Dwg.GetPreviewSettings().iax().k(true);
-							LightingFitting oFitting = AppSettings.a();
+							LightingFitting oFitting = AppSettings.GetLightingFitting();
 							if (oFitting != null)
 								m_Dwg.GetPreviewSettings().a(oFitting.a());
 							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().o);
@@ -1331,7 +1331,7 @@ public partial class TemplateEditor : Form
 					// column.
 					oTemplates.iax().IdNoComponent = new Component(m_Dwg.componentNumbering.GetLightCol());
 					oTemplates.iax().IdNoText = oTemplates.iax().IdNoComponent.d();
-					LightingFitting oFitting = AppSettings.a();
+					LightingFitting oFitting = AppSettings.GetLightingFitting();
 					if(oFitting != null)
 						oTemplates.a(oFitting.a());
 					oTemplates.ibd().aA(true);

@@ -63,7 +63,7 @@ public class SupplyData
          try
          {
             // Create an instance of StreamReader to read from a file.
-            using (StreamReader reader = new StreamReader(AppSettings.a() + fileNames[fileIndex]))
+            using (StreamReader reader = new StreamReader(AppSettings.GetDataFolder() + fileNames[fileIndex]))
             {
                bool inData = false;
                List<String> columnNames = new List<String>();

@@ -76,7 +76,7 @@ class CableGroupTable
 		// Rows whose first cell is blank supply the cable-count columns, and rows starting with a
 		// digit supply factors; every other row is skipped. The cable-count row must come before
 		// any data row, because each factor column reads its count from iTrayList by position.
-		string inFilePath = string.Concat (AppSettings.GetBaseDirectory (), @"SingleCoreGroupCg.csv");
+		string inFilePath = string.Concat (AppSettings.GetDataFolder(), @"SingleCoreGroupCg.csv");
 		string line ;
 		string[] subs;
 

@@ -121,7 +121,7 @@ namespace AlvoRia
 
         public bool LoadFromCsv()
         {
-            String filename = String.Concat(AppSettings.GetModulePath(), "CableGland.csv");
+            String filename = String.Concat(AppSettings.GetDataFolder(), "CableGland.csv");
             String line;
             String[] fields;
             String val;
