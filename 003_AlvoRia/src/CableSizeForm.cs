@@ -144,7 +144,7 @@ public partial class CableSizeForm : Form
         EntityDatabase items = m_Draw.hbl;
         // When e().h() is above zero, the rows come from e().c(); otherwise every item in hbl is
         // listed. Cables are still looked up in hbl.
-        EntityDatabase items2 = (m_Draw.e().h() > 0) ? m_Draw.e().c() : items;
+        EntityDatabase items2 = (m_Draw.GetClipboard().GetEntityCount() > 0) ? m_Draw.GetClipboard().GetEntities() : items;
         int num2 = 0;
         int num3 = 0;
         for (; num2 < items2.Count; num2++)
@@ -255,9 +255,9 @@ public partial class CableSizeForm : Form
         }
         if (iInstallationMethod != -1)
         {
-            for (int i = 0; i < AppSettings.a().Count; i++)
+            for (int i = 0; i < AppSettings.GetInstallationMethods().Count; i++)
             {
-                InstallationMethod installationMethod = AppSettings.a()[i];
+                InstallationMethod installationMethod = AppSettings.GetInstallationMethods()[i];
                 // Methods are matched on j(true), not on their list position. If nothing matches,
                 // "-" stays.
                 if (installationMethod.SelectId(true) == iInstallationMethod)
@@ -492,7 +492,7 @@ public partial class CableSizeForm : Form
         {
             return;
         }
-        m_Draw.a(true, true);
+        m_Draw.ApplyModification(true, true);
     }
     private void button_select_all_Click(object sender, EventArgs e)
     {

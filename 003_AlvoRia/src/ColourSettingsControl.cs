@@ -93,7 +93,7 @@ public partial class ColourSettingsControl : System.Windows.Forms.UserControl
         clrRef = new Colours();
 
         this.dwgRef = dwgRef;
-        this.prefRef = this.dwgRef.pref;
+        this.prefRef = this.dwgRef.hbk;
         InitializeComponent();
         PopulateControl();
     }
@@ -102,7 +102,7 @@ public partial class ColourSettingsControl : System.Windows.Forms.UserControl
     public void Bind(Drawing2 dwgRef)
     {
         this.dwgRef = dwgRef;
-        this.prefRef = this.dwgRef.pref;
+        this.prefRef = this.dwgRef.hbk;
         PopulateControl();
     }
 
@@ -127,7 +127,7 @@ public partial class ColourSettingsControl : System.Windows.Forms.UserControl
     {
         lboxName.Items.Clear();
 
-        DirectoryInfo dirInfo = new DirectoryInfo(AppSettings.get_ColourSetting_FullPath());
+        DirectoryInfo dirInfo = new DirectoryInfo(AppSettings.ColourSetting_FullPath);
 
         string filter = clrRef.get_ColourSettingFullPath("*");
         string selectedSetting = clrRef.get_ActiveColourSetting();

@@ -98,7 +98,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
                 !pPicture.LoadImage(openDialog.FileName))
             {
                 // A cancelled file dialog or an image that fails to load drops back to no mode.
-                SetEntityType(DalvolioType.a(eType.Null));
+                SetSelectedItemType(DalvolioType.a(eType.Null));
                 return;
             }
         }
@@ -110,7 +110,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
                 if (pDialogText.ShowDialog() != DialogResult.OK ||
                     ((Text)currentEntity).Value.Length == 0)
                 {
-                    SetEntityType(DalvolioType.a(eType.Null));
+                    SetSelectedItemType(DalvolioType.a(eType.Null));
                     currentEntity = null;
                     return;
                 }
@@ -131,7 +131,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         }
 
         // The mode must be set before the prompt is built, because UpdatePromptText reads it.
-        SetEntityType(ElemType);
+        SetSelectedItemType(ElemType);
         UpdatePromptText();
         OnInstantlyUpdateCursorAppearance();
         SetTemplateSlotForSelection();
@@ -144,7 +144,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
     void UpdatePromptText()
     {
         string sHints = "";
-        switch (GetCurrentMode().m_Type)
+        switch (GetSelectedItemType().m_Type)
         {
             // Supply
             case eType.SupplySRC: sHints = "Source of Supply(Source): Insertion Point"; break;
@@ -181,7 +181,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
             default: sHints = "Location"; break;
         }
 
-        SetHint(sHints);
+        SetStatusMessage(sHints);
     }
 
     private eType ParseToolTag(object sender)
@@ -330,7 +330,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         bool bRet = (currentEntity != null);
         if (currentEntity != null)
         {
-            if (GetCurrentMode().HasFinished && currentEntity.IsAbortable)
+            if (GetSelectedItemType().HasFinished && currentEntity.IsAbortable)
             {
                 int i = database.IndexOf(currentEntity);
                 // A symbol already in the database is removed outright. Other entities lose only
@@ -363,9 +363,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
         if (MdiParent is IconListForm)
         {
             IconListForm pParent = (IconListForm)MdiParent;
-            pParent.mPanelHint.Text = (GetHints().Length) <= 0 ?
+            pParent.mPanelHint.Text = (GetStatusMessage().Length) <= 0 ?
                 (database.Count > 0 ? string.Concat(database.Count.ToString(), " Items") : "Ready...") :
-                GetHints();
+                GetStatusMessage();
         }
     }
 
@@ -431,7 +431,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         {
             if (!bSelect || IsSelectableMode() == false)
             {
-                if (!GetCurrentMode().j(eType.ZoomWindow, eType.BoxSelection))
+                if (!GetSelectedItemType().j(eType.ZoomWindow, eType.BoxSelection))
                 {
                     bRedraw = false;
                 }
@@ -441,9 +441,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
         snapPoints.Clear();
         snapRectangles.Clear();
 
-        SetEntityType(DalvolioType.a(eType.Null));
+        SetSelectedItemType(DalvolioType.a(eType.Null));
         if (bRedraw) Invalidate();
-        SetHint("");
+        SetStatusMessage("");
 
         pointStage = 0;
         SetPointIndex(0);
@@ -470,7 +470,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         // The Graphics object made from the window handle is disposed at the end of the method.
         Graphics pGraphics = Graphics.FromHwnd(Handle);
 
-        ClipBrd pClipboard = GetHitTestModel();
+        ClipBrd pClipboard = GetClipboard();
 
         List<RectangleF> Rects;
         bool bHitResult;
@@ -531,8 +531,8 @@ public partial class Drawing2 : System.Windows.Forms.Form
             {
                 // The same hit is reported as Entity against the main model and as Item against
                 // any other hit-test model.
-                eRet = (ReferenceEquals(pClipboard, GetModel()) ? eType.Entity : eType.Item);
-                SetHint("Drag");
+                eRet = (ReferenceEquals(pClipboard, GetClipboard()) ? eType.Entity : eType.Item);
+                SetStatusMessage("Drag");
                 snapPoint = PointLoc;
                 break;
             }
@@ -560,7 +560,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
 
         // The ignore flag is consumed by the next click in either branch, so it can suppress at
         // most one click.
-        if (GetCurrentMode() == eType.Null && ignoreNextClick)
+        if (GetSelectedItemType() == eType.Null && ignoreNextClick)
         {
             ignoreNextClick = false;
             return;
@@ -568,37 +568,37 @@ public partial class Drawing2 : System.Windows.Forms.Form
 
         ignoreNextClick = false;
 
-        DalvolioType pmode = GetCurrentMode();
+        DalvolioType pmode = GetSelectedItemType();
         // One-shot and compound modes end on mouse-up, except for the switchboard, and the context
         // menu is then suppressed for this click.
-        if (pmode.IsOneShot() || (GetCurrentMode() != eType.SwitchBoard && GetCurrentMode().IsCompound))
+        if (pmode.IsOneShot() || (GetSelectedItemType() != eType.SwitchBoard && GetSelectedItemType().IsCompound))
         {
-            SetEntityType(DalvolioType.a(eType.Null));
-            SetHint("");
+            SetSelectedItemType(DalvolioType.a(eType.Null));
+            SetStatusMessage("");
 
             suppressContextMenu = true;
         }
 
         if (e.Button == MouseButtons.Right && !suppressContextMenu)
         {
-            hot.Show(this, e.Location);
+            contextMenu.Show(this, e.Location);
         }
     }
 
     void OnCanvasMouseDown(object sender, MouseEventArgs e)
     {
         // Editing on click happens only when no tool is active.
-        if (!IsActiveDocument() || GetCurrentMode() != eType.Null) return;
+        if (!IsActiveDocument() || GetSelectedItemType() != eType.Null) return;
 
         bool bRenderingMode = Preferences.RenderingMode;
         // Rendering mode is switched off while the pick is pasted into the model and restored
         // afterwards.
         Preferences.RenderingMode = false;
 
-        if (GetModel().GetEntityCount() > 0) GetModel().ClearEntities();
+        if (GetClipboard().GetEntityCount() > 0) GetClipboard().ClearEntities();
         // Y is flipped because the model uses drawing coordinates rather than screen direction.
         PointF ptCur = FlipToDrawingY(ScreenToDrawing(null, e.Location));
-        GetModel().PasteClipboard(ptCur, false);
+        GetClipboard().PasteClipboard(ptCur, false);
 
         EditSelectedEntity(sender, e);
 
@@ -608,9 +608,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
     void EditSelectedEntity(object sender, EventArgs e)
     {
         // Check and open a modification dialog in response to a primitive selection
-        for (int i = 0; i < GetModel().GetEntityCount(); i++)
+        for (int i = 0; i < GetClipboard().GetEntityCount(); i++)
         {
-            Entity pEntity = GetModel().GetEntities()[i];
+            Entity pEntity = GetClipboard().GetEntities()[i];
 
             // Only conductors, supplies, loads and text kinds stay eligible. Stepping the index
             // back after a removal keeps the next entity from being skipped.
@@ -622,14 +622,14 @@ public partial class Drawing2 : System.Windows.Forms.Form
             {
                 // When only one entity is left, the method stops instead of removing it, so a lone
                 // non-editable pick opens nothing.
-                if (GetModel().GetEntityCount() == 1) return;
-                GetModel().RemoveEntityAt(i);
+                if (GetClipboard().GetEntityCount() == 1) return;
+                GetClipboard().RemoveEntityAt(i);
                 --i;
             }
         }
 
         short n = -1;
-        if (GetModel().GetEntityCount() > 1)
+        if (GetClipboard().GetEntityCount() > 1)
         {
             EntityPickerDialog pDialog = new EntityPickerDialog(this);
             // A cancelled picker gives -1, which the range check below rejects.
@@ -638,12 +638,12 @@ public partial class Drawing2 : System.Windows.Forms.Form
         }
         else n = 0;
 
-        if (n < 0 || n >= GetModel().GetEntities().Count)
+        if (n < 0 || n >= GetClipboard().GetEntities().Count)
         {
             return;
         }
 
-        Entity pPrimitive = GetModel().GetEntities()[n];
+        Entity pPrimitive = GetClipboard().GetEntities()[n];
         DialogResult result = DialogResult.None;
         if (pPrimitive is TextInBox)
         {
@@ -694,7 +694,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
 
                     pTargetBoard.Switch[SW].SetSelStatus(false);
                     database.Select(this);
-                    SetEntityType(DalvolioType.a(eType.Null));
+                    SetSelectedItemType(DalvolioType.a(eType.Null));
 
                     bSkipElseStatment = true;
                 }
@@ -745,7 +745,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         }
 
         // The pick model is emptied so that the next click starts from an empty model.
-        GetModel().ClearEntities();
+        GetClipboard().ClearEntities();
         Invalidate();
     }
 
@@ -816,9 +816,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
         {
             Text = "Untitled";
         }
-        else if (GetFilePath().Length != 0)
+        else if (GetFileName().Length != 0)
         {
-            Text = System.IO.Path.GetFileName(GetFilePath());
+            Text = System.IO.Path.GetFileName(GetFileName());
         }
 
         // The modified mark always comes before the read-only suffix, and the read-only suffix is
@@ -831,16 +831,16 @@ public partial class Drawing2 : System.Windows.Forms.Form
 
         pMainForm.Text = Text;
         // The main window shows the application name followed by this document's title.
-        pMainForm.Text = string.Format("{0} - {1}", global::AppConfig.ApplicationName, Text);
+        pMainForm.Text = string.Format("{0} - {1}", global::AppConfig.eqr, Text);
     }
 
     public string GetDisplayName()
     {
         // The file name wins. Otherwise the title is used, with one trailing '*' and the read-only
         // suffix taken off.
-        if (!string.IsNullOrEmpty(GetFilePath()))
+        if (!string.IsNullOrEmpty(GetFileName()))
         {
-            return System.IO.Path.GetFileName(GetFilePath());
+            return System.IO.Path.GetFileName(GetFileName());
         }
 
         string sName = Text;

@@ -40,7 +40,7 @@ public partial class Drawing2 : Form
 
         // Note and text-entry tools hide the pointer and leave Cursor unchanged. Visibility is
         // restored only by a later call or by a redraw request.
-        if (GetActiveType().j(new eType[] { eType.Note }) || GetActiveType().IsTextEntry())
+        if (GetSelectedItemType().j(new eType[] { eType.Note }) || GetSelectedItemType().IsTextEntry())
         {
             SetCursorVisible(false);
             return;
@@ -49,9 +49,9 @@ public partial class Drawing2 : Form
         // The selection checks come before the tool checks, so with anything selected a move, grip
         // or hit on the selection overrides the tool cursor. These returns leave cursor visibility
         // as it already was.
-        if (GetSelection().GetCount() > 0)
+        if (GetClipboard().GetEntityCount() > 0)
         {
-            if (GetActiveType().IsMoving())
+            if (GetSelectedItemType().IsMoving())
             {
                 this.Cursor = Cursors.SizeAll;
                 return;
@@ -59,46 +59,46 @@ public partial class Drawing2 : Form
 
             // The hit tests use the Y-flipped point, not mousePoint.
             PointF scrPoint = FlipToDrawingY(mousePoint);
-            if (DalvolioType.d(GetActiveType(), eType.GripStretch) || HitTestEntity(scrPoint) == eType.GripStretch)
+            if (DalvolioType.d(GetSelectedItemType(), eType.GripStretch) || HitTestEntity(scrPoint) == eType.GripStretch)
             {
                 // A horizontal grip entity can only stretch sideways, so it gets the west-east
                 // cursor. With no grip entity the all-directions cursor is used.
                 this.Cursor = (gripEntity == null || !gripEntity.EntityType.IsHorizontal()) ? Cursors.SizeAll : Cursors.SizeWE;
                 return;
             }
-            if (GetSelection().Contains(scrPoint))
+            if (GetClipboard().HitTestSwitchBoard(scrPoint))
             {
                 this.Cursor = LoadCursor(eCursorMode.Entity);
                 return;
             }
         }
 
-        if (GetActiveType().IsConductor())
+        if (GetSelectedItemType().IsConductor())
         {
             Cursor = LoadCursor(eCursorMode.Conductor);
         }
-        else if (DalvolioType.d(GetActiveType(), eType.Line))
+        else if (DalvolioType.d(GetSelectedItemType(), eType.Line))
         {
             // Any non-zero line style selects the orthogonal variant of the line and box cursors.
             this.Cursor = LoadCursor((int)lineStyle != 0 ? eCursorMode.OrthoLine : eCursorMode.Line);
         }
-        else if (DalvolioType.d(GetActiveType(), eType.Box))
+        else if (DalvolioType.d(GetSelectedItemType(), eType.Box))
         {
             this.Cursor = LoadCursor((int)lineStyle != 0 ? eCursorMode.OrthoRectangle : eCursorMode.Rectangle);
         }
-        else if (GetActiveType().m_Type == eType.Circle)
+        else if (GetSelectedItemType().m_Type == eType.Circle)
         {
             this.Cursor = LoadCursor(eCursorMode.Circle);
         }
-        else if (GetActiveType().m_Type == eType.Arrow)
+        else if (GetSelectedItemType().m_Type == eType.Arrow)
         {
             this.Cursor = LoadCursor(eCursorMode.Arrow);
         }
-        else if (GetActiveType().m_Type == eType.Text)
+        else if (GetSelectedItemType().m_Type == eType.Text)
         {
             this.Cursor = Cursors.IBeam;
         }
-        else if (GetActiveType().IsPlaceable())
+        else if (GetSelectedItemType().IsPlaceable())
         {
             this.Cursor = LoadCursor(eCursorMode.Entity);
         }
@@ -127,7 +127,7 @@ public partial class Drawing2 : Form
         bool bIsLocked = false;
 
         // An unaltered project closes without a prompt, treated as if the user answered No.
-        if (!this.IsAltered())
+        if (!this.IsModified())
         {
             r = DialogResult.No;
         }
@@ -137,7 +137,7 @@ public partial class Drawing2 : Form
             string sSave = string.Empty;
             // The locked wording is used only when the project has a file name. A Yes answer then
             // forces Save As, so the locked file itself is not overwritten.
-            if (CurrentProject.IsLocked() && !string.IsNullOrEmpty(fileName))
+            if (CurrentProject.IsLocked() && !string.IsNullOrEmpty(currentFileName))
             {
                 sSave = string.Format("'{0}' is a Locked project.\nDo you wish to save the changes ?", sName);
                 bIsLocked = true;
@@ -155,7 +155,7 @@ public partial class Drawing2 : Form
                 mbButton = MessageBoxButtons.YesNo;
             }
 
-            r = MessageBox.Show(sSave, AppConfig.DisplayName, mbButton, MessageBoxIcon.Question);
+            r = MessageBox.Show(sSave, global::AppConfig.eqr, mbButton, MessageBoxIcon.Question);
         }
 
         switch (r)
@@ -167,7 +167,7 @@ public partial class Drawing2 : Form
                 r = DialogResult.No;
                 break;
             case DialogResult.Yes:
-                string backupfile = fileName;
+                string backupfile = currentFileName;
                 // A project with no file name also goes to Save As. Closing goes on whatever
                 // SaveProjectAs returns.
                 if (bIsLocked || string.IsNullOrEmpty(backupfile))
@@ -252,7 +252,7 @@ public partial class Drawing2 : Form
         }
 
         //Now remove duplicates
-        EntityDatabase edb = pC.GetSelection().GetDatabase();
+        EntityDatabase edb = pC.GetClipboard().GetEntities();
         // With no database or an empty one nothing is removed.
         if (edb != null && edb.Count > 0)
         {
@@ -310,6 +310,32 @@ public partial class Drawing2 : Form
     }
 
     /// <summary>
+    /// A new document holds the default domestic network that MainForm shows: the active supply feeding
+    /// Consumer Unit 1 through its supply cable, linked as MainForm links them when the cable is put
+    /// back. A document that already has a supply is left as it is.
+    /// </summary>
+    private void StoreLayout()
+    {
+        if (database.D(false) != null)
+            return;
+        SupplyGeneric supply = new SupplyGeneric();
+        Cable cable = new Cable();
+        ConsumerUnit consumerUnit = new ConsumerUnit();
+        database.Add(supply);
+        database.Add(cable);
+        database.Add(consumerUnit);
+        supply.aQ(this, true);
+        ((Entity)cable).b(true);
+        ((Item)cable).dc(supply);
+        cable.SetDst(consumerUnit);
+        cable.SetPhase(supply.GetPhase());
+        cable.di(supply);
+        supply.SetDst(cable);
+        consumerUnit.dc(cable);
+        consumerUnit.di(supply);
+    }
+
+    /// <summary>
     /// Clears the drawing and restores layers and defaults. The projectReset flag records that this
     /// happened.
     /// </summary>
@@ -357,10 +383,10 @@ public partial class Drawing2 : Form
     /// </summary>
     public bool SaveProjectAs(bool saveAs)
     {
-        this.EnableAutoSave(false);
+        this.SetAutoSave(false);
         exportDialog.FileName = this.GetDisplayName();
-        exportDialog.DefaultExt = AppSettings.GetFileExtension();
-        exportDialog.Filter = string.Format("AlvoRia Domestic Files (*.{0})|*.{0}", AppSettings.GetFileExtension());
+        exportDialog.DefaultExt = AppSettings.j();
+        exportDialog.Filter = string.Format("AlvoRia Domestic Files (*.{0})|*.{0}", AppSettings.j());
 
         // A plain Save reuses the current file name. Without one it turns into Save As.
         if (!isUntitled || !saveAs)
@@ -386,7 +412,7 @@ public partial class Drawing2 : Form
         if ((saveAs && isLockedFile) || (!saveAs && CurrentProject.IsLocked() && isLockedFile))
         {
             string message = Path.GetFileName(exportDialog.FileName) + " is a locked project.\n\nEither unlock and save OR \nsave with a different file name";
-            MessageBox.Show(message, AppConfig.DisplayName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(message, global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             return false;
         }
 
@@ -426,7 +452,7 @@ public partial class Drawing2 : Form
                     // Answering No here returns before anything is written, leaving the original
                     // file untouched.
                     if (MessageBox.Show(Path.GetFullPath(path) + "\n\nProject has been converted from old version.\n\nCouldn't create a back-up at the current project location.\n\nIt is always advisable maintaining a backup of the old version.\n\nDo you still wish to continue overwriting the existing project?",
-                            AppConfig.DisplayName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                            global::AppConfig.eqr, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     {
                         return false;
                     }
@@ -456,7 +482,7 @@ public partial class Drawing2 : Form
 
         // These steps run whether or not the write succeeded. The outcome is reported only through
         // the return value. The stored name comes from exportDialog, not from path.
-        this.EnableAutoSave(true);
+        this.SetAutoSave(true);
         this.SetFileName(exportDialog.FileName);
         isUntitled = false;
         this.MarkModified(false);
@@ -479,7 +505,7 @@ public partial class Drawing2 : Form
         catch (Exception ex)
         {
             // An open failure returns before any state changes, so the previous file name stays.
-            MessageBox.Show("File Opening failed.\n\n" + ex.Message, AppConfig.DisplayName);
+            MessageBox.Show("File Opening failed.\n\n" + ex.Message, global::AppConfig.eqr);
             return false;
         }
 
@@ -560,7 +586,7 @@ public partial class Drawing2 : Form
     {
         if (undoEnabled && changed)
         {
-            undoBuffer.Push();
+            undoManager.SaveState();
             saveRequested = true;
         }
         saveRequested = changed;
@@ -571,7 +597,7 @@ public partial class Drawing2 : Form
 
         // The license server is queried on every call, so a lost license is reported on each
         // modification.
-        if (AppConfig.UseFlexLicense && !AppSettings.CableGenOnly)
+        if (global::AppConfig.era && !AppSettings.CableGenOnly)
         {
             int status = LicenseManager.CheckLicenseServer();
             if (status != 0)
@@ -603,7 +629,7 @@ public partial class Drawing2 : Form
         float zoom = Preferences.GetZoom();
         int paperSize = Preferences.GetPaperSize();
         SizeF pageSize = Preferences.GetPageSize();
-        undoBuffer.Reset();
+        undoManager.TrimUndo(-1);
         this.ResetProject();
         Preferences.SetZoom(zoom);
         return paperSize != Preferences.GetPaperSize()
@@ -616,7 +642,7 @@ public partial class Drawing2 : Form
         float zoom = Preferences.GetZoom();
         int paperSize = Preferences.GetPaperSize();
         SizeF pageSize = Preferences.GetPageSize();
-        this.GetHistory().Clear();
+        undoManager.TrimUndo(-1);
         this.ResetProject();
         Preferences.SetZoom(zoom);
         return paperSize != Preferences.GetPaperSize()
@@ -632,19 +658,19 @@ public partial class Drawing2 : Form
     private bool ExportEntitiesForPrint()
     {
         this.SetPointIndex(0);
-        if (this.GetSelection().GetCount() == 0)
+        if (this.GetClipboard().GetEntityCount() == 0)
             return false;
 
-        AppSettings.Clipboard.Clear();
-        AppSettings.Clipboard.SetOwner(this);
-        foreach (Entity entity in this.GetSelection().GetItems())
+        AppSettings.Clipboard.ClearEntities();
+        AppSettings.Clipboard.SetDrawing(this);
+        foreach (Entity entity in this.GetClipboard().GetEntities())
         {
             if (!entity.EntityType.IsInternal() && !entity.p(new eType[] { eType.Logo }))
             {
-                AppSettings.Clipboard.Add(entity.EntityType, entity);
+                AppSettings.Clipboard.InsertEntity((DalvolioType)entity.EntityType, entity);
             }
         }
-        AppSettings.Clipboard.SetOwner(null);
+        AppSettings.Clipboard.SetDrawing(null);
         return true;
     }
 
@@ -652,8 +678,7 @@ public partial class Drawing2 : Form
     {
         if (!this.ExportEntitiesForPrint())
             return;
-        this.GetSelection().ResetSelection();
-        this.GetSelection().UpdateBounds();
+        this.GetClipboard().ResetSelection();
         this.Invalidate();
     }
 
@@ -664,7 +689,7 @@ public partial class Drawing2 : Form
 
     private void OnStartRun(object sender, EventArgs e)
     {
-        this.RunProject();
+        AppSettings.Clipboard.PasteToDrawing(this);
     }
 
     internal void OnShowCableDialog(object sender, EventArgs e)
@@ -803,7 +828,7 @@ public partial class Drawing2 : Form
         bool wasDiagram = Preferences.IsDiagramView();
         // The sender decides the target view: the diagram menu item or button selects diagram,
         // anything else selects plan. Picking the current view does nothing more.
-        Preferences.SetDiagramView(sender == diagramViewMenuItem || sender == DiagramViewButton);
+        Preferences.SetDiagramView(sender == tsmiSrcAtBottom || sender == DiagramViewButton);
         if (wasDiagram == Preferences.IsDiagramView())
             return;
 
@@ -827,8 +852,8 @@ public partial class Drawing2 : Form
 
     private void OnUpdateLockMenu(object sender, EventArgs e)
     {
-        this.lockProjectMenuItem.Text = CurrentProject.IsLocked() ? "&Unlock Project" : "&Lock Project";
-        printNotesMenuItem.Checked = AppSettings.GetPrintNotes();
+        this.tsmiLockProject.Text = CurrentProject.IsLocked() ? "&Unlock Project" : "&Lock Project";
+        tsmiPrintNoteIcons.Checked = AppSettings.GetPrintNotes();
     }
 
     private void OnExportBitmap(object sender, EventArgs e)
@@ -879,9 +904,9 @@ public partial class Drawing2 : Form
 
     private void OnPrintClick(object sender, EventArgs e)
     {
-        if (this.ShowPrintDialog() != DialogResult.OK)
+        if (printDialog.ShowDialog() != DialogResult.OK)
             return;
-        printDocument.DocumentName = AppConfig.DisplayName + " - " + this.GetDisplayName();
+        printDocument.DocumentName = global::AppConfig.eqr + " - " + this.GetDisplayName();
         // The printer chosen in the dialog must be copied to the document before Print.
         printDocument.PrinterSettings = printDialog.PrinterSettings;
         printDocument.Print();
@@ -968,7 +993,7 @@ public partial class Drawing2 : Form
             logos[0].b(!logos[0].a());
         }
 
-        if (this.GetSelection().GetCount() > 0 && this.GetSelection().GetItems()[0] is Logo)
+        if (this.GetClipboard().GetEntityCount() > 0 && this.GetClipboard().GetEntities()[0] is Logo)
         {
             this.MarkChanged();
             this.ClearCurrentOperation();
@@ -997,16 +1022,16 @@ public partial class Drawing2 : Form
 
     private void OnUpdateViewMenu(object sender, EventArgs e)
     {
-        planViewMenuItem.Checked = !Preferences.IsDiagramView();
-        diagramViewMenuItem.Checked = Preferences.IsDiagramView();
-        notesMenuItem.Checked = Preferences.GetShowNotes();
+        tsmiSrcAtTop.Checked = !Preferences.IsDiagramView();
+        tsmiSrcAtBottom.Checked = Preferences.IsDiagramView();
+        tsmiPersistantConnection.Checked = Preferences.GetShowNotes();
         SnapMenu.Checked = this.CanStartEdit();
     }
 
     private void OnUndoPointClick(object sender, EventArgs e)
     {
         Preferences.SetOrthoMode(!Preferences.GetOrthoMode());
-        if (this.GetActiveType().IsConductor() && currentEntity != null && currentEntity.CanDraw)
+        if (this.GetSelectedItemType().IsConductor() && currentEntity != null && currentEntity.CanDraw)
         {
             // Toggling ortho mode also drops the last point of the conductor being drawn.
             currentEntity.Location.RemoveAt(currentEntity.Location.Count - 1);
@@ -1017,7 +1042,7 @@ public partial class Drawing2 : Form
     private void OnToggleNotesClick(object sender, EventArgs e)
     {
         Preferences.SetShowNotes(!Preferences.GetShowNotes());
-        if (!Preferences.GetShowNotes() && this.GetSelection().GetDatabase().Count > 0)
+        if (!Preferences.GetShowNotes() && this.GetClipboard().GetEntities().Count > 0)
         {
             this.MarkChanged();
             this.ClearCurrentOperation();
@@ -1044,9 +1069,9 @@ public partial class Drawing2 : Form
 
     private void OnUpdateCheckMenu(object sender, EventArgs e)
     {
-        calcNotesMenuItem.Checked = AppSettings.GetShowCalculationNotes();
-        promptCalcMenuItem.Checked = AppSettings.GetPromptToCalculate();
-        netCheckStatsMenuItem.Checked = AppSettings.GetShowNetCheckStatistics();
+        tsmiShowCalculationNotes.Checked = AppSettings.GetShowCalculationNotes();
+        tsmiPromptToCalculate.Checked = AppSettings.GetPromptToCalculate();
+        tsmiShowNetworkStatistics.Checked = AppSettings.GetShowNetCheckStatistics();
     }
 
     private void OnShowHelpDialog(object sender, EventArgs e)
@@ -1073,21 +1098,21 @@ public partial class Drawing2 : Form
         // stored, so renaming one writes to a different entry.
         AppSettings.SetShowCalculationNotes(!AppSettings.GetShowCalculationNotes());
         SettingsStore store = new SettingsStore(0, "General Settings");
-        store.Write("ShowCalculationNotes", AppSettings.GetShowCalculationNotes());
+        store.a("ShowCalculationNotes", AppSettings.GetShowCalculationNotes());
     }
 
     private void OnToggleNetCheckStats(object sender, EventArgs e)
     {
         AppSettings.SetShowNetCheckStatistics(!AppSettings.GetShowNetCheckStatistics());
         SettingsStore store = new SettingsStore(0, "General Settings");
-        store.Write("ShowNetChkStatistics", AppSettings.GetShowNetCheckStatistics());
+        store.a("ShowNetChkStatistics", AppSettings.GetShowNetCheckStatistics());
     }
 
     private void OnTogglePromptCalc(object sender, EventArgs e)
     {
         AppSettings.SetPromptToCalculate(!AppSettings.GetPromptToCalculate());
         SettingsStore store = new SettingsStore(0, "General Settings");
-        store.Write("Prompt2Calculate", AppSettings.GetPromptToCalculate());
+        store.a("Prompt2Calculate", AppSettings.GetPromptToCalculate());
     }
 
     private void OnShowTemplates(object sender, EventArgs e)
@@ -1097,7 +1122,7 @@ public partial class Drawing2 : Form
         {
             zoomComboBox.Items.Clear();
             zoomComboBox.Text = "";
-            this.SetActiveType(DalvolioType.a(eType.Null));
+            this.SetSelectedItemType(DalvolioType.a(eType.Null));
             zoomComboBox.Text = "Templates: ";
             templateFound = false;
         }
@@ -1140,18 +1165,18 @@ public partial class Drawing2 : Form
     {
         // Zero or less shows as unchecked. Example: 1 gives "every minute", 5 gives "every 5
         // minutes".
-        this.autoSaveStatusMenuItem.Checked = AppSettings.AutoSaveMinutes > 0;
+        this.tsmiAutoSave.Checked = AppSettings.fid > 0;
         string text = "Automatic Save";
-        if (AppSettings.AutoSaveMinutes == 1)
+        if (AppSettings.fid == 1)
             text = "Automatic Save every minute";
-        else if (AppSettings.AutoSaveMinutes > 1)
-            text = string.Format("Automatic Save every {0} minutes", AppSettings.AutoSaveMinutes);
-        this.autoSaveStatusMenuItem.Text = text;
+        else if (AppSettings.fid > 1)
+            text = string.Format("Automatic Save every {0} minutes", AppSettings.fid);
+        this.tsmiAutoSave.Text = text;
     }
 
     private void OnUpdateFlagMenu(object sender, EventArgs e)
     {
-        this.generalFlagMenuItem.Checked = !Preferences.GetHideFlag();
+        this.tsmiDisplayGraphicalTooltip.Checked = !Preferences.GetHideFlag();
     }
 
     private void OnToggleFlag(object sender, EventArgs e)
@@ -1199,7 +1224,7 @@ public partial class Drawing2 : Form
                     if (form.ShowDialog() != DialogResult.OK)
                     {
                         ProjectLockButton.Enabled = false;
-                        this.GetOwnerForm().LockProjectMenuItem.Enabled = false;
+                        this.GetMainForm().lockProjectMenuItem.Enabled = false;
                         return;
                     }
                 }
@@ -1219,26 +1244,26 @@ public partial class Drawing2 : Form
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     ProjectLockButton.Enabled = false;
-                    this.GetOwnerForm().LockProjectMenuItem.Enabled = false;
+                    this.GetMainForm().lockProjectMenuItem.Enabled = false;
                     return;
                 }
             }
         }
         ProjectLockButton.Enabled = true;
-        this.GetOwnerForm().LockProjectMenuItem.Enabled = true;
+        this.GetMainForm().lockProjectMenuItem.Enabled = true;
     }
 
     private void OnShowSettingsStore(object sender, EventArgs e)
     {
         SettingsStore store = new SettingsStore(0, "General Settings");
-        store.Write(AppSettings.RunCalcKey, this.RunCalcMenu.Checked);
+        store.a(AppSettings.fiq, this.RunCalcMenu.Checked);
     }
 
     private void OnTogglePrintNotes(object sender, EventArgs e)
     {
         AppSettings.SetPrintNotes(!AppSettings.GetPrintNotes());
         SettingsStore store = new SettingsStore(0, "General Settings");
-        store.Write("Print Notes", AppSettings.GetPrintNotes());
+        store.a("Print Notes", AppSettings.GetPrintNotes());
     }
 
     private void OnShowProfileDialog(object sender, EventArgs e)

@@ -59,7 +59,7 @@ public partial class Drawing2 : Form
         this.EnsureDiscriminationPanel();
         NetworkChecker checker = new NetworkChecker(this);
         checker.CheckNetwork(true);
-        this.SetActiveTool(DalvolioType.a(eType.Null));
+        this.SetSelectedItemType(DalvolioType.a(eType.Null));
         this.Cursor = Cursors.Default;
     }
 
@@ -76,7 +76,7 @@ public partial class Drawing2 : Form
             // A null or empty prompt selects the default question, so ShowAbout passing "" gets
             // the default text.
             string text = !string.IsNullOrEmpty(prompt) ? prompt : "This project has to be calculated\nbefore the results can be displayed.\n\nCalculate the project ?";
-            if (!AppSettings.GetPromptCalculate() || MessageBox.Show(text, global::AppConfig.Title, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (!AppSettings.GetPromptToCalculate() || MessageBox.Show(text, global::AppConfig.eqr, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 return this.CalculateProject(AppSettings.GetAutoSizeOnCalc()) && (!detailed || this.GetDragging());
             }
@@ -186,7 +186,7 @@ public partial class Drawing2 : Form
                 text += ".\n\n\rDo you wish to proceed with the discrimination check\n";
                 text += "without viewing the network errors or warnings?";
                 SystemSounds.Question.Play();
-                flag2 = (MessageBox.Show(text, global::AppConfig.Title, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes);
+                flag2 = (MessageBox.Show(text, global::AppConfig.eqr, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes);
                 if (!flag2)
                 {
                     // Declining marks the run as failed and clears the lock, so TraceRouteToSource
@@ -208,13 +208,13 @@ public partial class Drawing2 : Form
             this.SetColourIndex(1);
         }
         this.database.Y();
-        this.UpdateOpenForms(this.GetOwnerForm(), typeof(ResultsView));
+        this.UpdateOpenForms(this.GetMainForm(), typeof(ResultsView));
         // PrepareDiscrimination and ShowAbout switch the completion message off so it cannot
         // appear on top of their own dialogs.
         if (AppSettings.GetShowCompletionMessage() && this.GetDragging() && this.discriminationPanel.GetIssueCount() == 0)
         {
             SystemSounds.Beep.Play();
-            MessageBox.Show("Calculations Complete.\n\nNo Errors or Warnings.", global::AppConfig.Title, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show("Calculations Complete.\n\nNo Errors or Warnings.", global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
         return flag;
     }
@@ -328,22 +328,22 @@ public partial class Drawing2 : Form
         this.ConsumerUnitButton.Enabled = this.CanAddEntity(DalvolioType.a(eType.ConsumerUnit));
         this.SwitchBoardMenu.Enabled = this.CanAddEntity(DalvolioType.a(eType.SwitchBoard));
         this.SwitchBoardButton.Enabled = this.CanAddEntity(DalvolioType.a(eType.SwitchBoard));
-        this.CableInfoMenu.Enabled = this.GetInfoAvailability().icx();
-        this.CableInfoButton.Enabled = this.GetInfoAvailability().icx();
-        this.BusInfoMenu.Enabled = this.GetInfoAvailability().icy();
-        this.BusInfoButton.Enabled = this.GetInfoAvailability().icy();
-        bool flag = this.GetSelection().h() > 0;
+        this.CableInfoMenu.Enabled = this.GetUndoManager().CanUndo();
+        this.CableInfoButton.Enabled = this.GetUndoManager().CanUndo();
+        this.BusInfoMenu.Enabled = this.GetUndoManager().CanRedo();
+        this.BusInfoButton.Enabled = this.GetUndoManager().CanRedo();
+        bool flag = this.GetClipboard().GetEntityCount() > 0;
         this.SelectionMenu.Enabled = flag;
         this.SelectionButton.Enabled = flag;
         this.SelectionDeleteMenu.Enabled = flag;
         this.SelectionDeleteButton.Enabled = flag;
         this.SelectionCopyMenu.Enabled = flag;
         this.SelectionCopyButton.Enabled = flag;
-        this.ResultsMenu.Enabled = (AppSettings.Results.h() > 0);
-        this.ResultsButton.Enabled = (AppSettings.Results.h() > 0);
+        this.ResultsMenu.Enabled = (AppSettings.Clipboard.GetEntityCount() > 0);
+        this.ResultsButton.Enabled = (AppSettings.Clipboard.GetEntityCount() > 0);
         // Notes can be attached only when exactly one entity is selected and it is an Item, a Text
         // or a Note.
-        this.NoteMenu.Enabled = this.GetSelection().h() == 1 && (this.GetSelection().c()[0] is Item || this.GetSelection().c()[0] is AlvoRia.Text || this.GetSelection().c()[0].p(new eType[]
+        this.NoteMenu.Enabled = this.GetClipboard().GetEntityCount() == 1 && (this.GetClipboard().GetEntities()[0] is Item || this.GetClipboard().GetEntities()[0] is AlvoRia.Text || this.GetClipboard().GetEntities()[0].p(new eType[]
         {
             eType.Note
         }));
@@ -390,7 +390,7 @@ public partial class Drawing2 : Form
             this.ProjectLockButton.Enabled = true;
             this.ProjectLockMenu.Enabled = true;
         }
-        this.DeveloperMenu.Enabled = global::AppConfig.DeveloperMode;
+        this.DeveloperMenu.Enabled = AppSettings.fij;
         this.AutoSaveMenu.Checked = this.Preferences.ak();
     }
 
@@ -414,7 +414,7 @@ public partial class Drawing2 : Form
     internal void FixAutoItems(object sender, EventArgs e)
     {
         string prompt = "This project will be calculated and all 'Auto' items\rfixed at their calculated sizes or ratings.\r\rDo you wish to proceed ?";
-        if (MessageBox.Show(prompt, global::AppConfig.Title, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) != DialogResult.Yes)
+        if (MessageBox.Show(prompt, global::AppConfig.eqr, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) != DialogResult.Yes)
         {
             return;
         }
@@ -427,7 +427,7 @@ public partial class Drawing2 : Form
         // Redraw and the modified mark happen only when at least one item was changed.
         if (this.ApplyAutoSizing(true) > 0)
         {
-            this.RedrawAll();
+            this.Invalidate();
             this.MarkModified(true);
         }
     }
@@ -435,13 +435,13 @@ public partial class Drawing2 : Form
     internal void ReturnAutoItems(object sender, EventArgs e)
     {
         string prompt = "All 'Auto' items previously fixed\rwill be returned to the Auto condition.\r\rDo you wish to proceed ?";
-        if (MessageBox.Show(prompt, global::AppConfig.Title, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) != DialogResult.Yes)
+        if (MessageBox.Show(prompt, global::AppConfig.eqr, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) != DialogResult.Yes)
         {
             return;
         }
         if (this.ApplyAutoSizing(false) > 0)
         {
-            this.RedrawAll();
+            this.Invalidate();
             this.MarkModified(true);
             // The dragging flag and the pending flag are cleared only when something was actually
             // released.
@@ -480,7 +480,7 @@ public partial class Drawing2 : Form
         // and TraceRouteToSource sets it, which gives opposite arguments.
         bool flag = !this.GetIsBusy();
         this.ResetDrawing(flag);
-        this.SetActiveTool(DalvolioType.a(eType.Null));
+        this.SetSelectedItemType(DalvolioType.a(eType.Null));
         // When GetSnapToGrid() is true, only the results dialog is shown and nothing is
         // recalculated.
         if (this.GetSnapToGrid())
@@ -758,14 +758,14 @@ public partial class Drawing2 : Form
 
     private void TraceRouteToSource(object sender, EventArgs e)
     {
-        int num = this.GetSelection().h();
+        int num = this.GetClipboard().GetEntityCount();
         Item item = null;
         // The first selected item of a listed type is used, after being reloaded from the database
         // through its link.
         for (int i = 0; i < num; i++)
         {
-            Entity entity = this.GetSelection().c()[i];
-            if (entity != null && entity is Item && this.GetSelection().c()[i].EntityType.j(new eType[]
+            Entity entity = this.GetClipboard().GetEntities()[i];
+            if (entity != null && entity is Item && this.GetClipboard().GetEntities()[i].EntityType.j(new eType[]
             {
                 eType.Cable,
                 eType.Busbar,
@@ -777,7 +777,7 @@ public partial class Drawing2 : Form
                 eType.ConsumerUnit
             }))
             {
-                item = (this.GetSelection().c()[i] as Item);
+                item = (this.GetClipboard().GetEntities()[i] as Item);
                 if (item == null)
                 {
                     item = null;
@@ -802,14 +802,14 @@ public partial class Drawing2 : Form
         {
             string text = "";
             text = string.Format("Please highlight a single Cable, Busbar, Board, TapOff, Load or Motor\nto define the route back to the source.", new object[0]);
-            MessageBox.Show(text, global::AppConfig.Title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(text, global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return;
         }
         // A locked drawing refuses the trace when GetSnapToGrid() is true, and no state is
         // changed.
         if (this.GetSnapToGrid() && this.GetIsLocked())
         {
-            MessageBox.Show("There are no valid circuits found to perform discrimination check.", global::AppConfig.Title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("There are no valid circuits found to perform discrimination check.", global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return;
         }
         this.SetIsBusy(true);
@@ -840,7 +840,7 @@ public partial class Drawing2 : Form
         }
         // The selection, busy flag and lock are reset only after a full pass; the earlier returns
         // leave them as they are.
-        this.GetSelection().r();
+        this.GetClipboard().ClearEntities();
         this.SetIsBusy(false);
         this.SetIsLocked(false);
     }
@@ -904,7 +904,7 @@ public partial class Drawing2 : Form
         {
             SystemSounds.Exclamation.Play();
         }
-        this.GetToolState().ShowDialog(this.GetOwnerForm());
+        this.GetToolState().ShowDialog(this.GetMainForm());
         return true;
     }
 
@@ -954,7 +954,7 @@ public partial class Drawing2 : Form
     {
         // The filter takes the type of the single selected entity. Zero or several selected
         // entities leave the default type.
-        DalvolioType filter = new DalvolioType((this.GetSelection().h() == 1) ? this.GetSelection().c()[0].EntityType.m_Type : default(eType));
+        DalvolioType filter = new DalvolioType((this.GetClipboard().GetEntityCount() == 1) ? this.GetClipboard().GetEntities()[0].EntityType.m_Type : default(eType));
         // A Logo type, or a type that q counts at most once, falls back to eType.Null.
         if (DalvolioType.d(filter, eType.Logo) || (!filter.i() && this.database.q(false, false, new DalvolioType[]
         {
@@ -963,7 +963,7 @@ public partial class Drawing2 : Form
         {
             filter.m_Type = eType.Null;
         }
-        this.GetSelection().r();
+        this.GetClipboard().ClearEntities();
         foreach (Entity entity in this.database)
         {
             // Logos are never selected. Every other entity for which a() holds is selected if it
@@ -976,7 +976,7 @@ public partial class Drawing2 : Form
                 DalvolioType.b(filter)
             })))
             {
-                this.GetSelection().m(entity.EntityType, entity);
+                this.GetClipboard().InsertEntity(entity.EntityType, entity);
             }
         }
         this.Invalidate();
@@ -989,7 +989,7 @@ public partial class Drawing2 : Form
 
     private void SelectSimilarItems(object sender, EventArgs e)
     {
-        Item item = this.GetSelection().c()[0] as Item;
+        Item item = this.GetClipboard().GetEntities()[0] as Item;
         EntityDatabase similar;
         // The selection is replaced only when ak reports more than 3. With 3 or fewer, the current
         // selection stays.
@@ -997,10 +997,10 @@ public partial class Drawing2 : Form
         {
             return;
         }
-        this.GetSelection().r();
+        this.GetClipboard().ClearEntities();
         foreach (Entity entity in similar)
         {
-            this.GetSelection().m(entity.EntityType, entity);
+            this.GetClipboard().InsertEntity(entity.EntityType, entity);
         }
         this.Invalidate();
     }
@@ -1008,11 +1008,11 @@ public partial class Drawing2 : Form
     private void ApplySupplyFromLink(object sender, EventArgs e)
     {
         // Requires a non-null first selected entity. Its link is resolved in the database.
-        if (this.GetSelection().h() == 0 || this.GetSelection().c()[0] == null)
+        if (this.GetClipboard().GetEntityCount() == 0 || this.GetClipboard().GetEntities()[0] == null)
         {
             return;
         }
-        Link link = new Link(this.GetSelection().c()[0].i());
+        Link link = new Link(this.GetClipboard().GetEntities()[0].i());
         SupplyGeneric supplyGeneric = (SupplyGeneric)this.database.e(link);
         // Proceeds only for a supply whose type satisfies q(). The selection is cleared before aQ
         // runs.
@@ -1020,7 +1020,7 @@ public partial class Drawing2 : Form
         {
             return;
         }
-        this.GetSelection().r();
+        this.GetClipboard().ClearEntities();
         supplyGeneric.aQ(this, true);
         this.Refresh();
     }

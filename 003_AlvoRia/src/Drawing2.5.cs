@@ -19,12 +19,12 @@ public partial class Drawing2 : Form
 	// Handles the context menu's Opening event
 	private void OnContextMenuOpening(object sender, System.ComponentModel.CancelEventArgs e)
 	{
-		bool haveItems = this.e().h() > 0;
+		bool haveItems = this.GetClipboard().GetEntityCount() > 0;
 		CutMenuItem.Enabled = CopyMenuItem.Enabled = DeleteMenuItem.Enabled = haveItems;
-		PasteMenuItem.Enabled = AppSettings.fhz.h() > 0;
+		PasteMenuItem.Enabled = AppSettings.Clipboard.GetEntityCount() > 0;
 
-		AlvoRia.DalvolioType TheType = new DalvolioType(this.e().h() == 1 ? this.e().c()[0].EntityType.m_Type : default(eType));
-		AlvoRia.Entity TheItem = this.e().h() == 1 ? this.e().c()[0] : null;
+		AlvoRia.DalvolioType TheType = new DalvolioType(this.GetClipboard().GetEntityCount() == 1 ? this.GetClipboard().GetEntities()[0].EntityType.m_Type : default(eType));
+		AlvoRia.Entity TheItem = this.GetClipboard().GetEntityCount() == 1 ? this.GetClipboard().GetEntities()[0] : null;
 
 		bool bLogo = DalvolioType.d(TheType, eType.Logo);
 		int NumItems = database.q(false, false, new DalvolioType[] { DalvolioType.a(eType.Null) });
@@ -48,7 +48,7 @@ public partial class Drawing2 : Form
 		SelectAllSupplyMenuItem.Visible = false;
 		ToggleCheckMenuItem.Visible = true;
 
-		if (this.e().h() == 1 || TheType.t())
+		if (this.GetClipboard().GetEntityCount() == 1 || TheType.t())
 		{
 			if (DalvolioType.d(TheType, eType.SwitchBoard))
 			{
@@ -86,9 +86,9 @@ public partial class Drawing2 : Form
 		bool bFoundSwitchUp = false;
 		bool bFoundSwitchTarget = false;
 
-		if (projectOptions.z())
+		if (Preferences.z())
 		{
-			foreach (Entity entity in this.e().c())
+			foreach (Entity entity in this.GetClipboard().GetEntities())
 			{
 				Item i = entity as Item;
 				if (i == null || !i.p(new eType[] { eType.SupplySRC, eType.SupplyTX, eType.SupplyGNR, eType.Cable, eType.Busbar, eType.TapOff }))
@@ -147,7 +147,7 @@ public partial class Drawing2 : Form
 
 		this.ApplyMenuItem.Enabled = isTextItem;
 
-		if (bLogo || NumItems == 0 || (NumItems == 1 && this.e().h() > 0))
+		if (bLogo || NumItems == 0 || (NumItems == 1 && this.GetClipboard().GetEntityCount() > 0))
 		{
 			SelectAllMenuItem.Visible = false;
 		}
@@ -158,7 +158,7 @@ public partial class Drawing2 : Form
 
 			bool bClearTextOrIdentifier = false;
 
-			foreach (Entity entity in this.e().c())
+			foreach (Entity entity in this.GetClipboard().GetEntities())
 			{
 				Item i = entity as Item;
 				if (i != null)
@@ -197,14 +197,14 @@ public partial class Drawing2 : Form
 		bool bFoundCircuitSRC = false;
 		bool bFoundCircuitOP = false;
 
-		AlvoRia.EntityDatabase block = (this.e().h() == 0 ? database : this.e().c());
+		AlvoRia.EntityDatabase block = (this.GetClipboard().GetEntityCount() == 0 ? database : this.GetClipboard().GetEntities());
 
 		foreach (Entity entity in block)
 		{
 			Item i = entity as Item;
 			if (i != null)
 			{
-				if (this.e().h() == 0 && !i.IsInActiveNetwork)
+				if (this.GetClipboard().GetEntityCount() == 0 && !i.IsInActiveNetwork)
 					continue;
 
 				DalvolioType at = new DalvolioType(DalvolioType.b(i.EntityType));
@@ -404,7 +404,7 @@ public partial class Drawing2 : Form
 			return defaultFilePath;
 		}
 
-		string text2 = Path.GetFileName(this.j());
+		string text2 = Path.GetFileName(this.GetFileName());
 
 		if (string.IsNullOrEmpty(text2))
 		{
@@ -419,7 +419,7 @@ public partial class Drawing2 : Form
 
 	private bool AutoSaveIfNeeded()
 	{
-		bool result = this.k();
+		bool result = this.IsModified();
 
 		if (result && saveRequested)
 		{
@@ -435,13 +435,13 @@ public partial class Drawing2 : Form
 
 			if (!string.IsNullOrEmpty(path))
 			{
-				string lastfile = documentStore.N();
+				string lastfile = this.GetFileName();
 
 				FileStream fs = new FileStream(path, FileMode.Create);
 				this.LoadFromStream(fs, true);
 				fs.Close();
 
-				documentStore.O(lastfile);
+				this.SetFileName(lastfile);
 
 				this.MarkModified(true);
 
@@ -600,17 +600,17 @@ public partial class Drawing2 : Form
 
 						if (AlvoRia.Component.u(this.GetPreviewSettings().iap().IdNoComponent, null))
 						{
-							this.GetPreviewSettings().iap().IdNoComponent = new AlvoRia.Component(componentLibrary.x(DalvolioType.a(eType.Cable), AlvoRia.Component.eCableType.SubMain));
+							this.GetPreviewSettings().iap().IdNoComponent = new AlvoRia.Component(componentNumbering.GetComponentFor(DalvolioType.a(eType.Cable), AlvoRia.Component.eCableType.SubMain));
 						}
 
 						idText23 = this.GetPreviewSettings().iap().IdNoComponent.d();
 
 						this.GetPreviewSettings().iap().aA(true);
 
-						if (idText23.CompareTo(componentLibrary.i().d()) == 0 || idText23.CompareTo(componentLibrary.j().d()) == 0)
+						if (idText23.CompareTo(componentNumbering.GetCableSubmain().d()) == 0 || idText23.CompareTo(componentNumbering.GetCableFinalCircuit().d()) == 0)
 						{
-							componentLibrary.i().c("");
-							componentLibrary.j().c("");
+							componentNumbering.GetCableSubmain().c("");
+							componentNumbering.GetCableFinalCircuit().c("");
 						}
 					}
 
@@ -633,7 +633,7 @@ public partial class Drawing2 : Form
 						this.GetPreviewSettings().a(this.GetPreviewSettings().a().Text16, "");
 
 						this.GetPreviewSettings().iax().k(true);
-						LightingFitting iLightType = AppSettings.a();
+						LightingFitting iLightType = AppSettings.GetLightingFitting();
 						if (iLightType != null)
 						{
 							this.GetPreviewSettings().a(iLightType.a());
@@ -978,9 +978,9 @@ public partial class Drawing2 : Form
 	{
 		bool changesMade = false;
 
-		for (int i = 0; i < this.e().h(); i++)
+		for (int i = 0; i < this.GetClipboard().GetEntityCount(); i++)
 		{
-			Item item = this.e().c()[i] as Item;
+			Item item = this.GetClipboard().GetEntities()[i] as Item;
 
 			if (item != null)
 			{
@@ -1011,7 +1011,7 @@ public partial class Drawing2 : Form
 			}
 		}
 
-		this.e().r();        // Clear selection
+		this.GetClipboard().ClearEntities();        // Clear selection
 		this.MarkModified(true);
 		this.RefreshState(false);
 		database.E(this);
@@ -1046,7 +1046,7 @@ public partial class Drawing2 : Form
 
 	private void OnTooltipClick(object sender, System.EventArgs e)
 	{
-		if (!projectOptions.@as() || !this.c().i())
+		if (!Preferences.@as() || !this.GetSelectedItemType().i())
 		{
 			this.ResetMouseEventArgs();
 			return;
@@ -1072,12 +1072,12 @@ public partial class Drawing2 : Form
 
 	private void OnShowEditorDialogClick(object sender, System.EventArgs e)
 	{
-		bool oldValue = AppSettings.g();
-		AppSettings.g(false);
+		bool oldValue = AppSettings.GetShowCompletionMessage();
+		AppSettings.SetShowCompletionMessage(false);
 
 		bool _le2127 = this.EnsureCalculated(false, "");
 
-		AppSettings.g(oldValue);
+		AppSettings.SetShowCompletionMessage(oldValue);
 
 		if (!_le2127)
 		{
@@ -1090,7 +1090,7 @@ public partial class Drawing2 : Form
 
 			if (s.b())
 			{
-				this.e().r();
+				this.GetClipboard().ClearEntities();
 			}
 		}
 	}
@@ -1132,11 +1132,11 @@ public partial class Drawing2 : Form
 	private void OnApplyCheckedClick(object sender, System.EventArgs e)
 	{
 		bool bFoundIdText = false;
-		int nItems = this.e().h();
+		int nItems = this.GetClipboard().GetEntityCount();
 
 		for (int i = 0; i < nItems; i++)
 		{
-			Item item = this.e().c()[i] as Item;
+			Item item = this.GetClipboard().GetEntities()[i] as Item;
 
 			if (item != null)
 			{
@@ -1164,7 +1164,7 @@ public partial class Drawing2 : Form
 		EntityDatabase db = database;
 		for (int i = 0; i < nItems; i++)
 		{
-			Item item = this.e().c()[i] as Item;
+			Item item = this.GetClipboard().GetEntities()[i] as Item;
 
 			if (item != null)
 			{
@@ -1206,7 +1206,7 @@ public partial class Drawing2 : Form
 			}
 		}
 
-		this.e().r();
+		this.GetClipboard().ClearEntities();
 
 		this.MarkModified(true);
 	}

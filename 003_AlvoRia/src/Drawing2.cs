@@ -137,6 +137,78 @@ public partial class Drawing2 : Form
 	[NonSerialized]
 	private bool isRestoringUndo;
 	/// <summary>
+	/// The network and drawing entities of the document (hbl is the same object).
+	/// </summary>
+	private EntityDatabase database;
+	private string currentFileName;
+	private bool isModified;
+	[NonSerialized]
+	private bool undoEnabled = true;
+	private DalvolioType selectedItemType;
+	[NonSerialized]
+	private SizeF dragSize;
+	[NonSerialized]
+	private string pendingText;
+	private DiscriminationSetting discrimination;
+	[NonSerialized]
+	private bool isInitialView;
+	[NonSerialized]
+	private float fitZoom;
+	[NonSerialized]
+	private RectangleF invalidRect;
+	[NonSerialized]
+	private string findText = "";
+	[NonSerialized]
+	private int findIndex = -1;
+	[NonSerialized]
+	private ImageList menuIcons, headerIcons, contextIcons, viewIcons, drawingIcons, annotationIcons, reportIcons;
+	[NonSerialized]
+	private List<Color> flashColours;
+	[NonSerialized]
+	private Entity flashTarget;
+	[NonSerialized]
+	private DiscriminationPanel discriminationPanel;
+	[NonSerialized]
+	private TemplateSet previewSettings;
+	private static List<string> productNames;
+	private ViewSettings viewSettings;
+	[NonSerialized]
+	private bool autoSnap, dragging, drawWholePage, exportingBitmap, fitOnLoad, hasChanges, isBusy, isLocked, isMetric, isPrinting, isSelecting, projectReset, resultsPanelVisible, showGrid, showRuler;
+	[NonSerialized]
+	private PointF mouseLocation;
+	[NonSerialized]
+	private int pointIndex;
+	[NonSerialized]
+	private Point previousScrollPosition;
+	[NonSerialized]
+	private string statusText;
+	[NonSerialized]
+	private long lastChangeTick, dragStartTicks;
+	/// <summary>
+	/// False while MainForm binds its controls to a new document, true again before it applies
+	/// the modification.
+	/// </summary>
+	internal static bool heg = true;
+	[NonSerialized]
+	private SyncToken syncToken = 0;
+	/// <summary>
+	/// Menu items of the icon lists that OnLoaded fills; no menu holds them.
+	/// </summary>
+	private ToolStripMenuItem AnnotationItem0 = new ToolStripMenuItem(), AnnotationItem1 = new ToolStripMenuItem(), AnnotationItem2 = new ToolStripMenuItem(), AnnotationItem3 = new ToolStripMenuItem();
+	private ToolStripMenuItem ComponentItem6 = new ToolStripMenuItem(), ComponentItem7 = new ToolStripMenuItem(), ComponentItem8 = new ToolStripMenuItem(), ComponentItem9 = new ToolStripMenuItem(), ComponentItem10 = new ToolStripMenuItem(), ComponentItem11 = new ToolStripMenuItem(), ComponentItem12 = new ToolStripMenuItem(), ComponentItem13 = new ToolStripMenuItem(), ComponentItem14 = new ToolStripMenuItem(), ComponentItem15 = new ToolStripMenuItem();
+	private ToolStripMenuItem ContextItem3 = new ToolStripMenuItem(), ContextItem4 = new ToolStripMenuItem(), ContextItem5 = new ToolStripMenuItem();
+	private ToolStripMenuItem DrawingItem6 = new ToolStripMenuItem();
+	private ToolStripMenuItem HeaderItem1 = new ToolStripMenuItem();
+	private ToolStripMenuItem MainItem1 = new ToolStripMenuItem(), MainItem8 = new ToolStripMenuItem(), MainItem9 = new ToolStripMenuItem(), MainItem10 = new ToolStripMenuItem(), MainItem12 = new ToolStripMenuItem();
+	private ToolStripMenuItem ReportItem0 = new ToolStripMenuItem(), ReportItem3 = new ToolStripMenuItem(), ReportItem4 = new ToolStripMenuItem(), ReportItem5 = new ToolStripMenuItem();
+	private ToolStripMenuItem SymbolAItem0 = new ToolStripMenuItem(), SymbolAItem1 = new ToolStripMenuItem(), SymbolAItem2 = new ToolStripMenuItem(), SymbolAItem3 = new ToolStripMenuItem(), SymbolAItem4 = new ToolStripMenuItem(), SymbolAItem5 = new ToolStripMenuItem(), SymbolAItem6 = new ToolStripMenuItem(), SymbolAItem7 = new ToolStripMenuItem(), SymbolAItem8 = new ToolStripMenuItem(), SymbolAItem9 = new ToolStripMenuItem(), SymbolAItem10 = new ToolStripMenuItem(), SymbolAItem11 = new ToolStripMenuItem(), SymbolAItem12 = new ToolStripMenuItem(), SymbolAItem13 = new ToolStripMenuItem(), SymbolAItem14 = new ToolStripMenuItem(), SymbolAItem15 = new ToolStripMenuItem();
+	private ToolStripMenuItem SymbolBItem1 = new ToolStripMenuItem(), SymbolBItem2 = new ToolStripMenuItem(), SymbolBItem3 = new ToolStripMenuItem(), SymbolBItem4 = new ToolStripMenuItem(), SymbolBItem5 = new ToolStripMenuItem(), SymbolBItem6 = new ToolStripMenuItem(), SymbolBItem7 = new ToolStripMenuItem();
+	private ToolStripMenuItem SymbolCItem0 = new ToolStripMenuItem(), SymbolCItem1 = new ToolStripMenuItem(), SymbolCItem2 = new ToolStripMenuItem(), SymbolCItem3 = new ToolStripMenuItem(), SymbolCItem4 = new ToolStripMenuItem(), SymbolCItem5 = new ToolStripMenuItem(), SymbolCItem6 = new ToolStripMenuItem(), SymbolCItem7 = new ToolStripMenuItem(), SymbolCItem8 = new ToolStripMenuItem();
+	private ToolStripMenuItem SymbolDItem0 = new ToolStripMenuItem(), SymbolDItem1 = new ToolStripMenuItem(), SymbolDItem2 = new ToolStripMenuItem(), SymbolDItem3 = new ToolStripMenuItem(), SymbolDItem4 = new ToolStripMenuItem(), SymbolDItem5 = new ToolStripMenuItem(), SymbolDItem6 = new ToolStripMenuItem();
+	private ToolStripMenuItem SymbolEItem0 = new ToolStripMenuItem(), SymbolEItem1 = new ToolStripMenuItem(), SymbolEItem2 = new ToolStripMenuItem(), SymbolEItem3 = new ToolStripMenuItem(), SymbolEItem4 = new ToolStripMenuItem(), SymbolEItem5 = new ToolStripMenuItem(), SymbolEItem6 = new ToolStripMenuItem(), SymbolEItem7 = new ToolStripMenuItem(), SymbolEItem8 = new ToolStripMenuItem();
+	private ToolStripMenuItem ViewItem0 = new ToolStripMenuItem(), ViewItem1 = new ToolStripMenuItem(), ViewItem2 = new ToolStripMenuItem(), ViewItem3 = new ToolStripMenuItem(), ViewItem4 = new ToolStripMenuItem(), ViewItem5 = new ToolStripMenuItem(), ViewItem6 = new ToolStripMenuItem(), ViewItem7 = new ToolStripMenuItem(), ViewItem9 = new ToolStripMenuItem(), ViewItem10 = new ToolStripMenuItem();
+	private ToolStripMenuItem HiddenMenuItem = new ToolStripMenuItem();
+	/// <summary>
 	/// templateSet, templateSlot, templatesLoaded, templateFound and templateNames are all
 	/// runtime-only and are excluded from serialization together.
 	/// </summary>
@@ -641,9 +713,210 @@ public partial class Drawing2 : Form
 	private ToolStripMenuItem toolStripMenuItem192;
 
 	#region Methods
+	internal EntityDatabase hbl
+	{
+		get { return database; }
+	}
+
+	internal Preference hbk
+	{
+		get { return Preferences; }
+	}
+
+	internal Project hbm
+	{
+		get { return CurrentProject; }
+	}
+
+	public string GetFileName()
+	{
+		return currentFileName;
+	}
+
+	public void SetFileName(string ea)
+	{
+		currentFileName = ea;
+	}
+
+	public bool IsModified()
+	{
+		return isModified;
+	}
+
+	/// <summary>
+	/// Edit > Undo: goes back to the state before the last change.
+	/// </summary>
+	private void Undo(object sender, EventArgs e)
+	{
+		undoManager.UndoOne();
+		isModified = true;
+		UpdateTitle();
+		Invalidate();
+	}
+
+	/// <summary>
+	/// Edit > Redo: goes forward again to the state that the last undo left.
+	/// </summary>
+	private void Redo(object sender, EventArgs e)
+	{
+		undoManager.Redo();
+		isModified = true;
+		UpdateTitle();
+		Invalidate();
+	}
+
 	internal MainForm GetMainForm()
 	{
 		return mainForm;
+	}
+
+	/// <summary>
+	/// Edit > Delete: the selected entities leave the document.
+	/// </summary>
+	private void tsbtnDelete_Click(object sender, EventArgs e)
+	{
+		if (GetClipboard().GetEntityCount() == 0)
+			return;
+		GetClipboard().ResetSelection();
+		MarkChanged();
+		Invalidate();
+	}
+
+	/// <summary>
+	/// Edit > Find...: asks for a reference and selects the first item whose reference contains
+	/// it; F3 (OnFindNext) goes on to the next one.
+	/// </summary>
+	private void ShowFind(object sender, EventArgs e)
+	{
+		string text = Microsoft.VisualBasic.Interaction.InputBox("Find item reference:", "Find", findText);
+		if (text.Length == 0)
+			return;
+		findText = text;
+		findIndex = -1;
+		OnFindNext(sender, e);
+	}
+
+	private void OnFindNext(object sender, EventArgs e)
+	{
+		if (findText.Length == 0)
+			return;
+		for (int i = findIndex + 1; i < database.Count; i++)
+		{
+			Item item = database[i] as Item;
+			if (item != null && item.IdNoText != null && item.IdNoText.IndexOf(findText, StringComparison.OrdinalIgnoreCase) >= 0)
+			{
+				findIndex = i;
+				GetClipboard().ClearEntities();
+				GetClipboard().InsertEntity((DalvolioType)item.EntityType, item);
+				GetClipboard().ScrollIntoView(this);
+				Invalidate();
+				return;
+			}
+		}
+		findIndex = -1;
+		MessageBox.Show("\"" + findText + "\" not found.", global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Information);
+	}
+
+	/// <summary>
+	/// Preferences > Drawing > Font...: the font that the entities draw their text with.
+	/// </summary>
+	private void tsmiFont_Click(object sender, EventArgs e)
+	{
+		using (FontDialog dialog = new FontDialog())
+		{
+			dialog.Font = Font;
+			if (dialog.ShowDialog() != DialogResult.OK)
+				return;
+			Font = dialog.Font;
+		}
+		MarkChanged();
+		Invalidate();
+	}
+
+	/// <summary>
+	/// Reports > Custom Reports...: writes the calculated components to "Project Components.xml",
+	/// which the custom report designer reads.
+	/// </summary>
+	private void tsmiReportsCustomReports_Click(object sender, EventArgs e)
+	{
+		if (!EnsureCalculated(false, ""))
+			return;
+		new ComponentExporter(this).Export();
+	}
+
+	/// <summary>
+	/// File > Save All: every open document is saved as File > Save saves one.
+	/// </summary>
+	private void tsmiSaveAll_Click(object sender, EventArgs e)
+	{
+		Form[] documents = (MdiParent != null) ? MdiParent.MdiChildren : new Form[] { this };
+		foreach (Form form in documents)
+		{
+			if (form is Drawing2)
+				((Drawing2)form).SaveProjectAs(false);
+		}
+	}
+
+	/// <summary>
+	/// Preferences > Calculations > Voltage Drop...: the voltage drop limits belong to the active
+	/// supply (the calculation reads them from it), so its editor is opened.
+	/// </summary>
+	private void tsmiVoltageDrop_Click(object sender, EventArgs e)
+	{
+		SupplyGeneric supply = database.D(true) as SupplyGeneric;
+		if (supply == null)
+			return;
+		GetClipboard().ClearEntities();
+		GetClipboard().InsertEntity((DalvolioType)supply.EntityType, supply);
+		EditSelectedEntity(sender, e);
+	}
+
+	/// <summary>
+	/// With a tool active, each left click fixes a point of the entity being placed (the first puts
+	/// it into the document; a multi-point entity gets a further point that follows the pointer).
+	/// Without a tool, a left click selects what lies under the pointer.
+	/// </summary>
+	private void Drawing_MouseDown(object sender, MouseEventArgs e)
+	{
+		if (e.Button != MouseButtons.Left || !IsActiveDocument())
+			return;
+		PointF ptCur = FlipToDrawingY(ScreenToDrawing(null, e.Location));
+		if (currentEntity == null)
+		{
+			GetClipboard().ClearEntities();
+			GetClipboard().PasteClipboard(ptCur, false);
+			Invalidate();
+			return;
+		}
+		if (pointStage == 0)
+		{
+			currentEntity.Location.Add(ptCur);
+			database.Add(currentEntity);
+		}
+		else
+		{
+			currentEntity.Location[pointStage] = ptCur;
+		}
+		pointStage++;
+		if (!GetSelectedItemType().IsOneShot())
+			currentEntity.Location.Add(ptCur);
+		UpdatePromptText();
+		MarkChanged();
+		Invalidate();
+	}
+
+	/// <summary>
+	/// The cursor follows the pointer, and so does the free point of the entity being placed.
+	/// </summary>
+	private void Drawing_MouseMove(object sender, MouseEventArgs e)
+	{
+		mouseLocation = ScreenToDrawing(null, e.Location);
+		UpdateCursor(e.Location);
+		if (currentEntity != null && pointStage > 0 && currentEntity.Location.Count > pointStage)
+		{
+			currentEntity.Location[currentEntity.Location.Count - 1] = FlipToDrawingY(mouseLocation);
+			Invalidate();
+		}
 	}
 
 	/// <summary>
@@ -677,6 +950,111 @@ public partial class Drawing2 : Form
 	public void SetSelectedItemType(DalvolioType ea)
 	{
 		selectedItemType = ea;
+	}
+
+	internal void SetLastChangeTick(long ea)
+	{
+		lastChangeTick = ea;
+	}
+
+	internal void SetDragStartTicks(long ea)
+	{
+		dragStartTicks = ea;
+	}
+
+	/// <summary>
+	/// Pan mode on or off, starting from the given client point.
+	/// </summary>
+	private void SetPanMode(bool ea, Point id)
+	{
+		isPanning = ea;
+		dragStart = id;
+	}
+
+	/// <summary>
+	/// Something selected stays on screen until it is redrawn.
+	/// </summary>
+	private bool IsSelectableMode()
+	{
+		return GetClipboard().GetEntityCount() > 0;
+	}
+
+	/// <summary>
+	/// The pick distance: three device pixels at the current zoom, in drawing millimetres.
+	/// </summary>
+	internal float GetHitTolerance()
+	{
+		using (Graphics graphics = Graphics.FromHwnd(Handle))
+		{
+			return (float)(3.0 / ((double)graphics.DpiX / 25.4) / (double)GetZoom());
+		}
+	}
+
+	/// <summary>
+	/// The cursor is brought up to date at once for where the pointer now is.
+	/// </summary>
+	private void OnInstantlyUpdateCursorAppearance()
+	{
+		UpdateCursor(PointToClient(Cursor.Position));
+	}
+
+	/// <summary>
+	/// The object that NextSyncToken locks on, made from its number.
+	/// </summary>
+	public class SyncToken
+	{
+		private int value;
+
+		public static implicit operator SyncToken(int ea)
+		{
+			SyncToken token = new SyncToken();
+			token.value = ea;
+			return token;
+		}
+	}
+
+	/// <summary>
+	/// Automatic saving on (the timer is armed afresh) or off (the timer is stopped).
+	/// </summary>
+	public void SetAutoSave(bool ea)
+	{
+		if (ea)
+		{
+			ArmAutoSaveTimer(true);
+			return;
+		}
+		autoSaveTimer.Stop();
+		autoSaveSuspended = false;
+	}
+
+	/// <summary>
+	/// The open windows of the given kind that the owner holds are redrawn with the new results.
+	/// </summary>
+	internal void UpdateOpenForms(Form owner, Type formType)
+	{
+		if (owner == null)
+			return;
+		foreach (Form form in owner.OwnedForms)
+		{
+			if (formType.IsInstanceOfType(form))
+				form.Refresh();
+		}
+	}
+
+	/// <summary>
+	/// Flashes the entity through the flash colours, count times over Timeout seconds.
+	/// </summary>
+	internal void a(Entity TheItem, float Timeout, int count)
+	{
+		StopFlash();
+		if (TheItem == null)
+			return;
+		flashTarget = TheItem;
+		flashTarget.n(true);
+		flashLimit = count;
+		flashTimer.Interval = Math.Max(1, (int)(Timeout * 1000f / count));
+		flashDirtyRect = DrawingRectToScreen(null, FlipRectToDrawingY(TheItem.BoundingRect(this, false)));
+		flashTimer.Start();
 	}
 
 	public UndoManager GetUndoManager()

@@ -556,7 +556,7 @@ internal partial class DxfWriter
         FileStream stream = null;
         StreamReader reader = null;
         string path = "";
-        path = AppSettings.a();
+        path = AppSettings.GetDataFolder();
         path = path.Replace("Data", "Dxf");
         path = path + blockName + ".dxf";
         try
@@ -1305,11 +1305,11 @@ internal partial class DxfWriter
     public void ExportDxf()
     {
         SaveFileDialog dialog;
-        string fileName = Path.ChangeExtension(this.drawing.ag(), ".dxf");
+        string fileName = Path.ChangeExtension(this.drawing.GetFileName(), ".dxf");
         using (dialog = new SaveFileDialog())
         {
             SettingsStore settings = new SettingsStore(0, "General Settings");
-            string folder = (string) settings.a(AppSettings.fip, "", null);
+            string folder = (string) settings.idb(AppSettings.fip, "");
             dialog.InitialDirectory = folder;
             dialog.FileName = fileName;
             dialog.Filter = "AutoCAD Files(*.DXF)|*.DXF|All Files(*.*)|*.*||";

@@ -491,7 +491,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 	}
 	private int GetWirings(AlvoRia.Cable m__Cable) {
 		System.Collections.Generic.List<AlvoRia.eConfig> wiringsList=new System.Collections.Generic.List<AlvoRia.eConfig>();
-		InstallationMethodList cifTmp=AppSettings.a();
+		InstallationMethodList cifTmp=AppSettings.GetInstallationMethods();
 		AlvoRia.CableType ctTemp=m__Cable.aQ();
 		var retInstMthd=new IntList();
 		int currIdx=m__Cable.h();
@@ -572,12 +572,12 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 		TAG_ALL_ENTITIES_NOT_BELONGING_TO_ME(ci);//tag all items
 		if(this.TraceFromTo(ci)==false) return false;//fills in emu with all relevant items
 		{
-			if(drawing.e().GetEntityCount()>0) {
-			drawing.e().ClearEntities();
+			if(drawing.GetClipboard().GetEntityCount()>0) {
+			drawing.GetClipboard().ClearEntities();
 			drawing.hbl.E(this.drawing);
 			}
 			// selectToClipboard picks the shared design clipboard instead of the drawing's own.
-			AlvoRia.ClipBrd cb=(selectToClipboard==true)?AppSettings.fhz:drawing.e();
+			AlvoRia.ClipBrd cb=(selectToClipboard==true)?AppSettings.Clipboard:drawing.GetClipboard();
 			cb.ClearEntities();
 			cb.ScrollIntoView(drawing);
 			int indx=emu.v(ci.i());

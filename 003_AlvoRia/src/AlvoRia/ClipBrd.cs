@@ -17,6 +17,8 @@ namespace AlvoRia
         public Dictionary<Item, LightingCircuit> LC_Circuits;
         private List<Int32> _RubberBandEnds;
         private bool _bImportElcoCAD;
+        private EntityDatabase _Entities;
+        private EntityDatabase _ItemsRubberBand;
 
         public Drawing2 GetDrawing()
         { // get
@@ -404,7 +406,7 @@ namespace AlvoRia
                         Int32 section = board.i();
 
                         if (section != -1)
-                            return board.d()[section].IsAtPoint(this.GetDrawing(), null, point, this.GetDrawing().i());
+                            return board.d()[section].IsAtPoint(this.GetDrawing(), null, point, this.GetDrawing().GetHitTolerance());
                     }
                 }
 
@@ -516,6 +518,20 @@ namespace AlvoRia
 
             this.ClearCircuits();
             this.SetImportElcoCad(false);
+        }
+
+        /// <summary>
+        /// The selected entities leave their drawing's database, and the selection is emptied.
+        /// </summary>
+        public void ResetSelection()
+        {
+            foreach (Entity entity in this.GetEntities())
+            {
+                Int32 index = this.GetDrawing().hbl.IndexOf(entity);
+                if (index != -1)
+                    this.GetDrawing().hbl.RemoveAt(index);
+            }
+            this.ClearEntities();
         }
 
         public System.Int32 PasteClipboard(object data, bool option)
@@ -726,7 +742,7 @@ namespace AlvoRia
                                         {
                                             if (destination.EntityType.u())
                                             {
-                                                relatedItem.IdNoComponent.a(this.GetDrawing().hes.x(relatedItem.EntityType, Component.eCableType.SubCircuit));
+                                                relatedItem.IdNoComponent.a(this.GetDrawing().componentNumbering.GetComponentFor(relatedItem.EntityType, Component.eCableType.SubCircuit));
                                             }
                                         }
 
@@ -738,7 +754,7 @@ namespace AlvoRia
                                                 Boolean previousState = relatedItem.IdNoComponent.p();
                                                 String standard = relatedItem.IdNoComponent.G(relatedItem);
                                                 Boolean wasLightSupply = (relatedItem.IdNoComponent.t() == Component.eCableType.LightSupply);
-                                                relatedItem.IdNoComponent.a(this.GetDrawing().hes.x(relatedItem.EntityType, Component.eCableType.SubMain));
+                                                relatedItem.IdNoComponent.a(this.GetDrawing().componentNumbering.GetComponentFor(relatedItem.EntityType, Component.eCableType.SubMain));
                                                 if (previousState && !relatedItem.IdNoComponent.p() && standard != "None-Standard")
                                                 {
                                                     relatedItem.IdNoText = String.Concat(relatedItem.IdNoComponent.d(), relatedItem.IdNoComponent.b(), relatedItem.IdNoComponent.f());
@@ -753,7 +769,7 @@ namespace AlvoRia
 
                                         if (origin != null && DalvolioType.d(origin.EntityType, eType.LightingColumn))
                                         {
-                                            relatedItem.IdNoComponent.a(this.GetDrawing().hes.x(relatedItem.EntityType, Component.eCableType.LightSupply));
+                                            relatedItem.IdNoComponent.a(this.GetDrawing().componentNumbering.GetComponentFor(relatedItem.EntityType, Component.eCableType.LightSupply));
                                         }
 
                                         if (origin == null && destination == null
@@ -762,7 +778,7 @@ namespace AlvoRia
                                             String currentStandard = relatedItem.IdNoComponent.G(relatedItem);
                                             if (currentStandard != "None-Standard")
                                             {
-                                                relatedItem.IdNoComponent.a(this.GetDrawing().hes.x(relatedItem.EntityType, Component.eCableType.SubMain));
+                                                relatedItem.IdNoComponent.a(this.GetDrawing().componentNumbering.GetComponentFor(relatedItem.EntityType, Component.eCableType.SubMain));
                                                 relatedItem.IdNoText = String.Concat(relatedItem.IdNoComponent.d(), relatedItem.IdNoComponent.b(), relatedItem.IdNoComponent.f());
                                             }
                                         }
@@ -817,7 +833,7 @@ namespace AlvoRia
         /// Pastes the clipboard into the drawing. It works in two passes: first every
         /// non-conductor, then the conductors, which need their end items in place to validate
         /// their first and last points. The first validation failure stops the rest of the paste.
-        /// Outside clipboard mode, the undo step is cancelled through drawing.d().a(false).
+        /// Outside clipboard mode, the undo step is cancelled through the drawing's UndoManager.Undo(false).
         /// </summary>
         public bool PasteToDrawing(Drawing2 drawing)
         {
@@ -889,7 +905,7 @@ namespace AlvoRia
 
                             if (m_bClip)
                             {
-                                if (!drawing.d(entityType))
+                                if (!drawing.CanAddEntity(entityType))
                                     continue;
 
                                 DalvolioType itemType = (DalvolioType)entity.EntityType;
@@ -927,7 +943,7 @@ namespace AlvoRia
                                         if (m_bClip)
                                             break;
 
-                                        drawing.d().a(false);
+                                        drawing.GetUndoManager().Undo(false);
 
                                         break;
                                     }
@@ -965,7 +981,7 @@ namespace AlvoRia
                         {
                             if (!m_bClip)
                             {
-                                drawing.d().a(false);
+                                drawing.GetUndoManager().Undo(false);
                             }
 
                             pasted = false;
@@ -991,7 +1007,7 @@ namespace AlvoRia
                             {
                                 if (!m_bClip)
                                 {
-                                    drawing.d().a(false);
+                                    drawing.GetUndoManager().Undo(false);
                                 }
 
                                 pasted = false;
@@ -1016,7 +1032,7 @@ namespace AlvoRia
 
             if (pasted)
             {
-                drawing.d().ida();
+                drawing.GetUndoManager().SaveState();
                 drawing.p(true);
 
                 // Pasting nothing but text does not call drawing.r(false).
@@ -1034,7 +1050,7 @@ namespace AlvoRia
             foreach (Entity entity in this.GetEntities())
             {
                 RectangleF bounds = entity.BoundingRect(drawing, true);
-                if (drawing.b(bounds))
+                if (drawing.IsRectangleVisible(bounds))
                 {
                     return true;
                 }
@@ -1103,7 +1119,7 @@ namespace AlvoRia
         private bool StretchRubberBand(Drawing2 drawing, SizeF offset)
         {
 
-            DalvolioType mode = drawing.c();
+            DalvolioType mode = drawing.GetSelectedItemType();
             if (mode.A())
             {
                 return true;

@@ -3,10 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using AlvoRia;
 using AlvoRia.Properties;
 
-namespace AlvoRia
-{
 	public partial class Drawing2 : Form
 	{
 		public int GetPointIndex()
@@ -219,18 +218,18 @@ namespace AlvoRia
 		/// </summary>
 		internal bool CanStartEdit()
 		{
-			if (GetCurrentTool().i())
+			if (GetSelectedItemType().i())
 			{
 				return false;
 			}
-			if (Preferences.aw() && GetCurrentTool().k())
+			if (Preferences.aw() && GetSelectedItemType().k())
 			{
 				return true;
 			}
-			DalvolioType amtechType = GetCurrentTool();
+			DalvolioType amtechType = GetSelectedItemType();
 			if (!amtechType.l())
 			{
-				if (!GetCurrentTool().A() && !GetCurrentTool().j(new eType[] { eType.GripStretch }))
+				if (!GetSelectedItemType().A() && !GetSelectedItemType().j(new eType[] { eType.GripStretch }))
 				{
 					return false;
 				}
@@ -306,14 +305,14 @@ namespace AlvoRia
 			// It needs Preferences from above.
 			UpdateScrollSize(null);
 			InitializeComponent();
-			DeveloperMenuItem.Visible = AppSettings.fij;
-			DeveloperToolItem.Visible = AppSettings.fij;
+			debugTestToolStripMenuItem.Visible = AppSettings.fij;
+			DeveloperMenu.Visible = AppSettings.fij;
 			// With Opaque and AllPaintingInWmPaint the background is never erased separately, so
 			// painting must fill the whole client area.
 			SetStyle(ControlStyles.Opaque | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, value: true);
 			printDocument.PrinterSettings.DefaultPageSettings.Landscape = Preferences.e() > Preferences.g();
 			Icon = Resources.q();
-			isRestoring = false;
+			isRestoringUndo = false;
 			undoManager = new UndoManager(this);
 		}
 
@@ -322,7 +321,7 @@ namespace AlvoRia
 			UpdateGridMenuChecks();
 			InitGeneralSettings();
 			UpdateTitle();
-			SetPrompt("Ready");
+			SetStatusMessage("Ready");
 			SetColourIndex(1);
 			HiddenMenuItem.Visible = false;
 			// Must run before the Assign methods, which read the lists it fills. Every index used
@@ -937,7 +936,7 @@ namespace AlvoRia
 		{
 			// Saved first so zoom-previous can return to the view before the reset.
 			SaveViewState();
-			SetCurrentTool(DalvolioType.a(eType.Null));
+			SetSelectedItemType(DalvolioType.a(eType.Null));
 			SetZoom(0.75f);
 			AutoScrollPosition = new Point(0, 0);
 			UpdateScrollSize(null);
@@ -946,8 +945,8 @@ namespace AlvoRia
 
 		private void OnZoomWindowStart(object ea, EventArgs id)
 		{
-			SetCurrentTool(DalvolioType.a(eType.ZoomWindow));
-			SetPrompt("Zoom: Select 1st corner");
+			SetSelectedItemType(DalvolioType.a(eType.ZoomWindow));
+			SetStatusMessage("Zoom: Select 1st corner");
 		}
 
 		private void OnZoomPrevious(object ea, EventArgs id)
@@ -957,7 +956,7 @@ namespace AlvoRia
 			float num = previousZoom;
 			Point point = previousScrollPosition;
 			SaveViewState();
-			SetCurrentTool(DalvolioType.a(eType.Null));
+			SetSelectedItemType(DalvolioType.a(eType.Null));
 			// Scroll is zeroed before the zoom change so the old scroll range cannot clamp the
 			// restore. AutoScrollPosition reads negative but must be set with positive values,
 			// hence Math.Abs.
@@ -1000,4 +999,3 @@ namespace AlvoRia
 			Refresh();
 		}
 	}
-}
