@@ -2,21 +2,12 @@
 // Each owner replaces its shells by the real classes (one file per class or group) and deletes them here.
 namespace AlvoRia
 {
-	public class Board : Item
-	{
-	}
 
 	public class SwitchBoard : Board
 	{
 	}
 
-	public class DistributionBoard : Board
-	{
-	}
 
-	public class ConsumerUnit : DistributionBoard
-	{
-	}
 
 	public class Load : Item
 	{
@@ -62,9 +53,6 @@ namespace AlvoRia
 	{
 	}
 
-	public class BoardDiversity
-	{
-	}
 
 	public class OverCurrentDevice
 	{

@@ -1,0 +1,245 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace AlvoRia
+{
+	/// <summary>
+	/// The main device of a distribution board or consumer unit (breaker, fuse, isolator, terminals
+	/// or RCD).
+	/// </summary>
+	public class BoardMainDevice : IMfcReader, IMfcSerializable
+	{
+		public eBoardMainDeviceType MainDevice = eBoardMainDeviceType.IsolatingSwitch;
+
+		public BoardMainDevice()
+		{
+		}
+
+		public static BoardMainDevice a(eBoardMainDeviceType type)
+		{
+			BoardMainDevice device = new BoardMainDevice();
+			device.MainDevice = type;
+			return device;
+		}
+
+		public static bool c(BoardMainDevice device, eBoardMainDeviceType type)
+		{
+			return device != null && device.MainDevice == type;
+		}
+
+		public static bool d(BoardMainDevice device, eBoardMainDeviceType type)
+		{
+			return !c(device, type);
+		}
+
+		// The incomer gives RCD protection to the ways
+		public bool o()
+		{
+			return MainDevice == eBoardMainDeviceType.RCD;
+		}
+
+		public void ReadMFC(MfcArchive archive)
+		{
+			throw new NotSupportedException("Project files are read in a later issue.");
+		}
+
+		public ClassDescriptor GetRuntimeClass()
+		{
+			throw new NotSupportedException("Project files are written in a later issue.");
+		}
+
+		public void WriteMFC(MfcArchive archive)
+		{
+			throw new NotSupportedException("Project files are written in a later issue.");
+		}
+	}
+
+	/// <summary>
+	/// The protective device of each way of a board, by way number and phase.
+	/// </summary>
+	public class MapWayPDC : Dictionary<int, PDCombination>, IMfcReader, IMfcSerializable
+	{
+		public MapWayPDC()
+		{
+		}
+
+		public MapWayPDC(MapWayPDC copyFrom)
+		{
+			foreach (KeyValuePair<int, PDCombination> entry in copyFrom)
+				this[entry.Key] = new PDCombination(entry.Value);
+		}
+
+		/// <summary>
+		/// The device of a way on a phase; a way gets its device the first time it is asked for.
+		/// </summary>
+		public PDCombination s(short way, Phase phase)
+		{
+			int key = way * 100 + (int)phase.D();
+			PDCombination device;
+			if (!TryGetValue(key, out device))
+			{
+				device = new PDCombination();
+				this[key] = device;
+			}
+			return device;
+		}
+
+		public void ReadMFC(MfcArchive archive)
+		{
+			throw new NotSupportedException("Project files are read in a later issue.");
+		}
+
+		public ClassDescriptor GetRuntimeClass()
+		{
+			throw new NotSupportedException("Project files are written in a later issue.");
+		}
+
+		public void WriteMFC(MfcArchive archive)
+		{
+			throw new NotSupportedException("Project files are written in a later issue.");
+		}
+	}
+
+	/// <summary>
+	/// The protective device of each outgoing link of a switchboard, by the id of the linked item.
+	/// </summary>
+	public class MapLinkPDC : Dictionary<int, PDCombination>, IMfcReader, IMfcSerializable
+	{
+		public MapLinkPDC()
+		{
+		}
+
+		public PDCombination c(Link link)
+		{
+			PDCombination device;
+			if (!TryGetValue(link.a(), out device))
+			{
+				device = new PDCombination();
+				this[link.a()] = device;
+			}
+			return device;
+		}
+
+		public void ReadMFC(MfcArchive archive)
+		{
+			throw new NotSupportedException("Project files are read in a later issue.");
+		}
+
+		public ClassDescriptor GetRuntimeClass()
+		{
+			throw new NotSupportedException("Project files are written in a later issue.");
+		}
+
+		public void WriteMFC(MfcArchive archive)
+		{
+			throw new NotSupportedException("Project files are written in a later issue.");
+		}
+	}
+
+	public class DistributionBoard : Board
+	{
+		protected const float WayWidth = 5.0f;
+
+		private BoardMainDevice m_MainDevice = BoardMainDevice.a(eBoardMainDeviceType.IsolatingSwitch);
+		private short m_IncomerRating;
+		private MapWayPDC m_WayDevices = new MapWayPDC();
+		private bool m_ShowWays = true;
+		private string m_TemplateFile = "";
+		private string m_TemplateName = "";
+		private object m_Template;
+		protected float m_Height = 10.0f;
+
+		public DistributionBoard()
+		{
+		}
+
+		public new BoardMainDevice a()
+		{
+			return m_MainDevice;
+		}
+
+		public void a(object template)
+		{
+			m_Template = template;
+		}
+
+		public void b(BoardMainDevice device)
+		{
+			m_MainDevice = device;
+		}
+
+		// Index of the incomer rating in the list offered for the main device
+		public new short c()
+		{
+			return m_IncomerRating;
+		}
+
+		public new void d(short index)
+		{
+			m_IncomerRating = index;
+		}
+
+		public new MapWayPDC i()
+		{
+			return m_WayDevices;
+		}
+
+		/// <summary>
+		/// Sets the rating of the device of every used way from the design current of its circuit.
+		/// </summary>
+		public void C(Drawing2 drawing)
+		{
+			for (short way = 0; way < bT(); way++)
+			{
+				Item dst = GetDstItem(drawing.hbl, way);
+				if (dst == null || !dst.IsInActiveNetwork)
+					continue;
+				Load load = dst.GetDstItem(drawing.hbl) as Load;
+				PDCombination device = m_WayDevices.s(way, dst.GetPhase());
+				if (load != null && device.F())
+					device.w(load.O(), true, false, false, true, "");
+			}
+		}
+
+		// Width and height of the board on the drawing
+		public new float I()
+		{
+			return bT() * WayWidth;
+		}
+
+		public new float K()
+		{
+			return m_Height;
+		}
+
+		public new void o(bool showWays)
+		{
+			m_ShowWays = showWays;
+		}
+
+		/// <summary>
+		/// The way of the board that feeds the item, -1 when none does.
+		/// </summary>
+		public new short p(Item item)
+		{
+			for (short way = 0; way < bT(); way++)
+			{
+				Link link = cJ(way);
+				if (link != null && link.a() == item.e())
+					return way;
+			}
+			return -1;
+		}
+
+		public void y(string templateFile)
+		{
+			m_TemplateFile = templateFile;
+		}
+
+		public new void z(string templateName)
+		{
+			m_TemplateName = templateName;
+		}
+	}
+}
