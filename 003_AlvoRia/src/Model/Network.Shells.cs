@@ -9,13 +9,7 @@ namespace AlvoRia
 
 
 
-	public class Load : Item
-	{
-	}
 
-	public class LightingLoad : Load
-	{
-	}
 
 	public class LightingColumn : Item
 	{
@@ -54,11 +48,5 @@ namespace AlvoRia
 	}
 
 
-	public class OverCurrentDevice
-	{
-	}
 
-	public class PDCombination
-	{
-	}
 }
