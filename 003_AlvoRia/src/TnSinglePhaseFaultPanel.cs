@@ -41,7 +41,7 @@ public partial class TnSinglePhaseFaultPanel : UserControl
 
     private void InitSvcCblCbx()
     {
-        NamedTable CondTable = SupplyGeneric.TN_REC_Data.g_CondTable;
+        NamedTable CondTable = SupplyGeneric.TN_REC_Data.NameIndexedData;
 
         List<string> StrList = new List<string>();
 

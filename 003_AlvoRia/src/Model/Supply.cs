@@ -1,3 +1,6 @@
+using System;
+using System.Windows.Forms;
+
 namespace AlvoRia
 {
 	/// <summary>
@@ -10,15 +13,22 @@ namespace AlvoRia
 		public static double ail = 0.5;
 		public static double aim = 2.0;
 
+		// Nominal voltage between lines (V), HV side voltage (kV)
 		private int m_Voltage = 400;
-		private int m_SecondVoltage = 11000;
+		private double m_HvVoltage = 11.0;
 		private int m_Capacity = 100;
+		// Prospective fault current (A) and external earth loop impedance Ze (ohm) of a public supply
+		// (BS 7671 / ENA figures for a TN-C-S supply)
+		private double m_FaultCurrent = 16000.0;
+		private double m_Ze = 0.35;
 		private bool m_TT;
 		private bool m_Applied;
 		private bool m_Bonding;
 		private eSupplyFaultCalculatorType m_CalculatorType;
-		private int m_Kva = 250;
-		private int m_Length = 1000;
+		// Fault-level calculator: HV source fault level (MVA), rating of the transformer or
+		// generator (kVA), its impedance (%)
+		private int m_SourceMva = 250;
+		protected int m_Kva = 1000;
 		private double m_Impedance = 5.0;
 		private double m_NeutralFactor = 1.0;
 		private double m_ElectrodeResistance = 200.0;
@@ -45,15 +55,16 @@ namespace AlvoRia
 			return tt ? 100.0 : 1600.0;
 		}
 
-		// Nominal voltage (line to line), and the HV side voltage
-		public int aJ(bool hvSide)
+		// Nominal voltage: between lines (true) or line to neutral (false)
+		public int aJ(bool lineToLine)
 		{
-			return hvSide ? m_SecondVoltage : m_Voltage;
+			return lineToLine ? m_Voltage : (int)Math.Round(m_Voltage / Math.Sqrt(3.0));
 		}
 
-		public int aH(bool hvSide)
+		// Voltage of the HV side (kV)
+		public double aH(bool lineToLine)
 		{
-			return hvSide ? m_Voltage : m_SecondVoltage;
+			return lineToLine ? m_HvVoltage : m_HvVoltage / Math.Sqrt(3.0);
 		}
 
 		// Capacity of the supply (A)
@@ -122,15 +133,15 @@ namespace AlvoRia
 			m_Applied = false;
 		}
 
-		// Calculator inputs: transformer kVA, length of the HV line, impedance %
-		public new void g(int kva)
+		// Calculator inputs: HV source fault level (MVA), rating (kVA), impedance (%)
+		public new void g(int mva)
 		{
-			m_Kva = kva;
+			m_SourceMva = mva;
 		}
 
-		public new void i(int length)
+		public new void i(int kva)
 		{
-			m_Length = length;
+			m_Kva = kva;
 		}
 
 		public new void k(double impedance)
@@ -180,6 +191,241 @@ namespace AlvoRia
 			m_Template = template;
 		}
 
+		// Phases a supply can be offered on: three-phase or one of the single phases
+		private static readonly ePhase[] s_SupplyPhases = { ePhase.ABC, ePhase.A, ePhase.B, ePhase.C };
+		private static SupplyData s_TN_REC_Data;
+		// The cable fed by the supply, found by the fault calculations
+		private Cable m_SupplyCable;
+
+		/// <summary>
+		/// The TN supply calculator's tables (TN_REC_SupplyCalculator_*.csv), read on first use.
+		/// </summary>
+		public static SupplyData TN_REC_Data
+		{
+			get
+			{
+				if (s_TN_REC_Data == null)
+				{
+					s_TN_REC_Data = new SupplyData();
+					s_TN_REC_Data.Load();
+				}
+				return s_TN_REC_Data;
+			}
+		}
+
+		/// <summary>
+		/// Fills the phase list of the supply page and selects the supply's phase.
+		/// </summary>
+		public static void bE(Drawing2 drawing, SupplyGeneric supply, ComboBox comboBox)
+		{
+			comboBox.Items.Clear();
+			foreach (ePhase phase in s_SupplyPhases)
+			{
+				int index = comboBox.Items.Add(new DALVOLIOLibrary.ListItem(Phase.m(drawing, phase), phase));
+				if (phase == Phase.d(supply.GetPhase()))
+					comboBox.SelectedIndex = index;
+			}
+		}
+
+		// The supply is the active one of the drawing
+		public void aP(bool active)
+		{
+			b(active);
+		}
+
+		/// <summary>
+		/// Makes this supply the active one: every other supply of the drawing is set inactive.
+		/// </summary>
+		public void aQ(Drawing2 drawing, bool active)
+		{
+			foreach (Entity entity in drawing.hbl)
+			{
+				SupplyGeneric other = entity as SupplyGeneric;
+				if (other != null && other != this)
+					other.aP(false);
+			}
+			aP(active);
+		}
+
+		/// <summary>
+		/// Sets the rating of the supply's device for the current.
+		/// </summary>
+		public void dV(Drawing2 drawing, double current)
+		{
+			dP(drawing, current, false);
+		}
+
+		/// <summary>
+		/// Chooses the supply's device rating for the current; a current of 0 puts back an
+		/// automatically chosen rating to none, ready to be chosen again.
+		/// </summary>
+		public void dP(Drawing2 drawing, double current, bool force)
+		{
+			PDCombination device = GetPDCombination(drawing);
+			if (PDCombination.c(device, null) || !device.F())
+				return;
+			if (current <= 0)
+				device.H().aJ();
+			else
+				device.w(current, true, false, force, true, "");
+		}
+
+		/// <summary>
+		/// Reports a device of the supply whose rating is below the supply's design current.
+		/// </summary>
+		public void ProcessPDErrors(Drawing2 drawing)
+		{
+			PDCombination device = GetPDCombination(drawing);
+			if (PDCombination.c(device, null) || !device.F() || !device.H().t())
+				return;
+			double rating = device.H().bt();
+			if (rating < j())
+				drawing.a(26, 0, this, new DalvolioValue(2, rating), new DalvolioValue(2, j()));
+		}
+
+		// Cable type and rating of the supply cable, which is the earthing conductor checked
+		// for the fault it must carry
+		public CableType bn()
+		{
+			return (m_SupplyCable != null) ? m_SupplyCable.aQ() : null;
+		}
+
+		public bool bp(out Rating rating)
+		{
+			rating = null;
+			if (m_SupplyCable == null)
+				return false;
+			m_SupplyCable.aS(((Conductor)m_SupplyCable).@as(), out rating);
+			return rating != null;
+		}
+
+		/// <summary>
+		/// Impedance of the source per phase (ohm): the HV network and the transformer, or the
+		/// generator, from the calculator's values; else the impedance that gives the public
+		/// supply's prospective fault current.
+		/// </summary>
+		private ComplexDbl SourceImpedance()
+		{
+			double u = aJ(true);
+			ComplexDbl z = new ComplexDbl();
+			switch (m_CalculatorType)
+			{
+				case eSupplyFaultCalculatorType.Tx:
+					z.imag = u * u / (m_SourceMva * 1.0e6) + m_Impedance / 100.0 * u * u / (m_Kva * 1000.0);
+					break;
+				case eSupplyFaultCalculatorType.Gnr:
+					z.imag = m_Impedance / 100.0 * u * u / (m_Kva * 1000.0);
+					break;
+				default:
+					z.real = aJ(false) / m_FaultCurrent;
+					break;
+			}
+			return z;
+		}
+
+		/// <summary>
+		/// External earth fault loop impedance Ze (ohm): the electrodes on TT, the source on a
+		/// transformer or generator, else the public supply's figure.
+		/// </summary>
+		private double EarthLoopImpedance()
+		{
+			if (m_TT)
+				return z() + D();
+			if (m_CalculatorType == eSupplyFaultCalculatorType.Tx || m_CalculatorType == eSupplyFaultCalculatorType.Gnr)
+				return Magnitude(SourceImpedance());
+			return m_Ze;
+		}
+
+		private static double Magnitude(ComplexDbl z)
+		{
+			return Math.Sqrt(z.real * z.real + z.imag * z.imag);
+		}
+
+		/// <summary>
+		/// Impedance (ohm) of one phase conductor of a cable or busbar run.
+		/// </summary>
+		private static ComplexDbl ConductorImpedance(Conductor conductor)
+		{
+			Cable cable = conductor as Cable;
+			if (cable != null)
+				return cable.aa().o();
+			Busbar busbar = (Busbar)conductor;
+			BusbarDataValue value;
+			ComplexDbl z = new ComplexDbl();
+			if (busbar.v().TryGetValue(busbar.m(), out value) && busbar.@as() >= 0 && busbar.@as() < value.s().Count)
+			{
+				// mOhm/m of the catalogue, shared by the runs in parallel
+				double scale = conductor.e() / 1000.0 / Math.Max(1.0, busbar.k());
+				z.real = value.s()[busbar.@as()].Impedance.real * scale;
+				z.imag = value.s()[busbar.@as()].Impedance.imag * scale;
+			}
+			return z;
+		}
+
+		/// <summary>
+		/// Sum of the impedances of the conductors from the conductor back to the supply.
+		/// </summary>
+		private static ComplexDbl PathImpedance(Conductor conductor, EntityDatabase db)
+		{
+			ComplexDbl z = new ComplexDbl();
+			for (Item next = conductor; next != null && !next.EntityType.q(); next = next.dy(db))
+			{
+				Conductor upstream = next as Conductor;
+				if (upstream == null)
+					continue;
+				ComplexDbl part = ConductorImpedance(upstream);
+				z.real += part.real;
+				z.imag += part.imag;
+			}
+			return z;
+		}
+
+		/// <summary>
+		/// Prospective fault current at the far end of every cable and busbar of the network:
+		/// three-phase I = U0 / |Zsource + Zpath|; on a single-phase supply the fault current
+		/// flows out and back, I = U0 / |Zsource + 2 Zpath|. Busbars keep the impedance too.
+		/// </summary>
+		public void bv(Drawing2 drawing, ProgressForm progress)
+		{
+			EntityDatabase db = drawing.hbl;
+			m_SupplyCable = GetDstItem(db) as Cable;
+			ComplexDbl source = SourceImpedance();
+			double factor = GetPhase().y() ? 1.0 : 2.0;
+			foreach (Entity entity in db)
+			{
+				Conductor conductor = entity as Conductor;
+				if (conductor == null || !conductor.IsInActiveNetwork)
+					continue;
+				ComplexDbl path = PathImpedance(conductor, db);
+				ComplexDbl z = new ComplexDbl();
+				z.real = source.real + factor * path.real;
+				z.imag = source.imag + factor * path.imag;
+				double magnitude = Magnitude(z);
+				conductor.aR(magnitude > 0 ? aJ(false) / magnitude : 0.0);
+				Busbar busbar = conductor as Busbar;
+				if (busbar != null)
+					busbar.avh = z;
+			}
+		}
+
+		/// <summary>
+		/// Earth fault loop impedance Zs = Ze + R1 + R2 at the far end of every cable, the
+		/// protective conductor taken as the same size as the line conductor (R2 = R1).
+		/// </summary>
+		public void bw(Drawing2 drawing, ProgressForm progress)
+		{
+			EntityDatabase db = drawing.hbl;
+			m_SupplyCable = GetDstItem(db) as Cable;
+			double ze = EarthLoopImpedance();
+			foreach (Entity entity in db)
+			{
+				Cable cable = entity as Cable;
+				if (cable == null || !cable.IsInActiveNetwork)
+					continue;
+				cable.cN(ze + 2.0 * PathImpedance(cable, db).real);
+			}
+		}
+
 		public void bx(string templateFile)
 		{
 			m_TemplateFile = templateFile;
@@ -193,18 +439,26 @@ namespace AlvoRia
 
 	public class SupplyTransformer : SupplyGeneric
 	{
-		private int m_Kva = 500;
 		private string m_TemplateFile = "";
 		private string m_TemplateName = "";
 
 		public SupplyTransformer()
 		{
+			e(eSupplyFaultCalculatorType.Tx);
 		}
 
-		// Capacity in amps from the rating in kVA: I = S / (sqrt(3) U)
+		// Capacity in amps from the rating in kVA: I = S / (sqrt(3) U), on the LV or the HV side
 		public double bs(bool hvSide)
 		{
-			return m_Kva * 1000.0 / (System.Math.Sqrt(3.0) * aJ(hvSide));
+			return m_Kva * 1000.0 / (Math.Sqrt(3.0) * (hvSide ? aH(true) * 1000 : aJ(true)));
+		}
+
+		/// <summary>
+		/// Sets the rating of the transformer's LV device from its full-load current.
+		/// </summary>
+		public void h(Drawing2 drawing)
+		{
+			dV(drawing, bs(false));
 		}
 
 		public new void i(string templateFile)
@@ -220,18 +474,19 @@ namespace AlvoRia
 
 	public class SupplyGenerator : SupplyGeneric
 	{
-		private int m_Kva = 100;
-		private int m_Type;
 		private string m_TemplateFile = "";
 		private string m_TemplateName = "";
 
 		public SupplyGenerator()
 		{
+			e(eSupplyFaultCalculatorType.Gnr);
+			i(500);
+			k(15.0);
 		}
 
 		public double bs(bool hvSide)
 		{
-			return m_Kva * 1000.0 / (System.Math.Sqrt(3.0) * aJ(false));
+			return m_Kva * 1000.0 / (Math.Sqrt(3.0) * aJ(true));
 		}
 
 		public new void c(string templateFile)
@@ -244,9 +499,5 @@ namespace AlvoRia
 			m_TemplateName = templateName;
 		}
 
-		public new void f(int type)
-		{
-			m_Type = type;
-		}
 	}
 }
