@@ -8,7 +8,7 @@ namespace AlvoRia
 	/// The main device of a distribution board or consumer unit (breaker, fuse, isolator, terminals
 	/// or RCD).
 	/// </summary>
-	public class BoardMainDevice : IMfcReader, IMfcSerializable
+	public class BoardMainDevice
 	{
 		public eBoardMainDeviceType MainDevice = eBoardMainDeviceType.IsolatingSwitch;
 
@@ -38,27 +38,12 @@ namespace AlvoRia
 		{
 			return MainDevice == eBoardMainDeviceType.RCD;
 		}
-
-		public void ReadMFC(MfcArchive archive)
-		{
-			throw new NotSupportedException("Project files are read in a later issue.");
-		}
-
-		public ClassDescriptor GetRuntimeClass()
-		{
-			throw new NotSupportedException("Project files are written in a later issue.");
-		}
-
-		public void WriteMFC(MfcArchive archive)
-		{
-			throw new NotSupportedException("Project files are written in a later issue.");
-		}
 	}
 
 	/// <summary>
 	/// The protective device of each way of a board, by way number and phase.
 	/// </summary>
-	public class MapWayPDC : Dictionary<int, PDCombination>, IMfcReader, IMfcSerializable
+	public class MapWayPDC : Dictionary<int, PDCombination>
 	{
 		public MapWayPDC()
 		{
@@ -84,27 +69,12 @@ namespace AlvoRia
 			}
 			return device;
 		}
-
-		public void ReadMFC(MfcArchive archive)
-		{
-			throw new NotSupportedException("Project files are read in a later issue.");
-		}
-
-		public ClassDescriptor GetRuntimeClass()
-		{
-			throw new NotSupportedException("Project files are written in a later issue.");
-		}
-
-		public void WriteMFC(MfcArchive archive)
-		{
-			throw new NotSupportedException("Project files are written in a later issue.");
-		}
 	}
 
 	/// <summary>
 	/// The protective device of each outgoing link of a switchboard, by the id of the linked item.
 	/// </summary>
-	public class MapLinkPDC : Dictionary<int, PDCombination>, IMfcReader, IMfcSerializable
+	public class MapLinkPDC : Dictionary<int, PDCombination>
 	{
 		public MapLinkPDC()
 		{
@@ -119,21 +89,6 @@ namespace AlvoRia
 				this[link.a()] = device;
 			}
 			return device;
-		}
-
-		public void ReadMFC(MfcArchive archive)
-		{
-			throw new NotSupportedException("Project files are read in a later issue.");
-		}
-
-		public ClassDescriptor GetRuntimeClass()
-		{
-			throw new NotSupportedException("Project files are written in a later issue.");
-		}
-
-		public void WriteMFC(MfcArchive archive)
-		{
-			throw new NotSupportedException("Project files are written in a later issue.");
 		}
 	}
 

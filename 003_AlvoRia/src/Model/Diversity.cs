@@ -9,7 +9,7 @@ namespace AlvoRia
 	/// The diversity setting of one phase of a board: a diversity factor, or a load defined for the
 	/// board in place of the loads below it, or neither.
 	/// </summary>
-	public class BoardDiversity : IMfcReader, IMfcSerializable
+	public class BoardDiversity
 	{
 		public enum eDiversityType
 		{
@@ -115,27 +115,12 @@ namespace AlvoRia
 		{
 			m_CosAngle = value;
 		}
-
-		public void ReadMFC(MfcArchive archive)
-		{
-			throw new NotSupportedException("Project files are read in a later issue.");
-		}
-
-		public ClassDescriptor GetRuntimeClass()
-		{
-			throw new NotSupportedException("Project files are written in a later issue.");
-		}
-
-		public void WriteMFC(MfcArchive archive)
-		{
-			throw new NotSupportedException("Project files are written in a later issue.");
-		}
 	}
 
 	/// <summary>
 	/// The diversity of a board, one BoardDiversity per single phase.
 	/// </summary>
-	public class PhaseDiversity : Dictionary<ePhase, BoardDiversity>, IMfcReader, IMfcSerializable
+	public class PhaseDiversity : Dictionary<ePhase, BoardDiversity>
 	{
 		internal Board m_Board;
 
@@ -209,21 +194,6 @@ namespace AlvoRia
 					demand += table.Demand(group.Key, premises, group.Value);
 				entry.Value.d(Math.Min(1.0, demand / connected));
 			}
-		}
-
-		public void ReadMFC(MfcArchive archive)
-		{
-			throw new NotSupportedException("Project files are read in a later issue.");
-		}
-
-		public ClassDescriptor GetRuntimeClass()
-		{
-			throw new NotSupportedException("Project files are written in a later issue.");
-		}
-
-		public void WriteMFC(MfcArchive archive)
-		{
-			throw new NotSupportedException("Project files are written in a later issue.");
 		}
 	}
 

@@ -113,15 +113,6 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// Makes the incomer the only one switched on.
-		/// </summary>
-		public new void f(int incomer)
-		{
-			for (int i = 0; i < MaxSections; i++)
-				Switch[i].SwitchState(null, i == incomer);
-		}
-
-		/// <summary>
 		/// The picked bus section, -1 when none is.
 		/// </summary>
 		public new short i()
