@@ -122,6 +122,53 @@ namespace AlvoRia
 			m_AutoRating = auto;
 		}
 
+		// Key of the library device
+		public PDKey ai()
+		{
+			return PDKey;
+		}
+
+		// The library device, looked up for the item of the reference; false when none is chosen
+		public bool av(out ProtectiveDevice device, string reference)
+		{
+			return au(out device);
+		}
+
+		// Rating of the device (A): of its own item (bI) and as the upstream device (bv)
+		public double h()
+		{
+			return m_Rating;
+		}
+
+		public double bI()
+		{
+			return m_Rating;
+		}
+
+		public double bv()
+		{
+			return m_Rating;
+		}
+
+		// The library device is an HV device (on the HV side of a transformer)
+		public bool j()
+		{
+			return m_Device != null && m_Device.HVDevice() > 0;
+		}
+
+		// The device has a description, and the description: maker, type and rating
+		public bool d()
+		{
+			return m_Device != null;
+		}
+
+		public string bf()
+		{
+			if (m_Device == null)
+				return "";
+			return m_Device.DisplayManufacturer() + " " + m_Device.DisplayType() + " " + m_Rating + "A";
+		}
+
 		// An RCD
 		public bool l()
 		{
