@@ -3,7 +3,7 @@ using System.Diagnostics;
 /// <summary>
 /// The product's fixed configuration.
 /// </summary>
-public static class AppConfig
+public static partial class AppConfig
 {
 	/// <summary>
 	/// The product title, used as the caption of message boxes and windows.

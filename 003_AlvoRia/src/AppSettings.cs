@@ -7,7 +7,7 @@ using AlvoRia;
 /// The program's settings for this session. Values that the settings dialogs change are read once from the
 /// "General Settings" store; the dialogs write them back there themselves.
 /// </summary>
-public static class AppSettings
+public static partial class AppSettings
 {
 	private static SettingsStore general = new SettingsStore(0, "General Settings");
 	private static int autoSaveMinutes = general.idd("AutoSaveInterval", 10);

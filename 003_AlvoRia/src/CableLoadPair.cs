@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 using AlvoRia;
 
-public sealed partial class CableLoadPair : AmtechObject
+public sealed partial class CableLoadPair : DalvolioObject
 {
 #region Local Variable
 

@@ -47,7 +47,7 @@ using System.Windows.Forms;
 			ComboBox_item.Items.Clear();
 			// Entry 0 is always "No limit" with item data -1, so fuse entries start at index 1 and
 			// index 0 is the fallback selection.
-			ComboBox_item.Items.Add(new AMTECHLibrary.ListItem("No limit",-1));
+			ComboBox_item.Items.Add(new DALVOLIOLibrary.ListItem("No limit",-1));
 			
 			// With no cable the rating controls are hidden and a centred message replaces them,
 			// then the method returns before any rating lookup.
@@ -107,7 +107,7 @@ using System.Windows.Forms;
 						double tempAmps = Rating.GetAmps();
 						// The "g" format gives the shortest general form, so 32.0 shows as "32".
 						s = string.Format("{0:g}",tempAmps);
-						ComboBox_item.Items.Add(new AMTECHLibrary.ListItem(s,FuneSizeNum));
+						ComboBox_item.Items.Add(new DALVOLIOLibrary.ListItem(s,FuneSizeNum));
 					}
 				}
 				// Selects the entry whose item data equals myLocationX, or falls back to "No
@@ -166,14 +166,14 @@ using System.Windows.Forms;
 			// selectedFiledSize stays 0, so "No limit" is selected.
 			for ( I=1;I<ComboBox_item.Items.Count;I++ )
 			{
-				AMTECHLibrary.ListItem item = ComboBox_item.Items[I] as AMTECHLibrary.ListItem;
+				DALVOLIOLibrary.ListItem item = ComboBox_item.Items[I] as DALVOLIOLibrary.ListItem;
 				if (FildID == System.Convert.ToInt16 (item.ItemData))
 				{
 					selectedFiledSize = (short)I;
 					break;
 				}
 			}
-			AMTECHLibrary.ListItem temp = (AMTECHLibrary.ListItem)ComboBox_item.Items[selectedFiledSize];
+			DALVOLIOLibrary.ListItem temp = (DALVOLIOLibrary.ListItem)ComboBox_item.Items[selectedFiledSize];
 			ComboBox_item.SelectedIndex = selectedFiledSize;
 		}
 
@@ -236,7 +236,7 @@ using System.Windows.Forms;
 		{
 			// The cast assumes a selected ListItem; a null selection throws here. Item data -1
 			// passes the "No limit" choice to the load.
-			AMTECHLibrary.ListItem item = (AMTECHLibrary.ListItem)ComboBox_item.SelectedItem;
+			DALVOLIOLibrary.ListItem item = (DALVOLIOLibrary.ListItem)ComboBox_item.SelectedItem;
 	
 			_Load.SetFuse(Convert.ToInt16(item.ItemData));
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 using AlvoRia;
 
 using System.Linq;

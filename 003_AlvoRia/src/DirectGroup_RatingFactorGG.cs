@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 using AlvoRia;
 
 /// <summary>
 /// One row of group rating factors: the factor for each column heading value.
 /// </summary>
-internal class RatingFactorSeries : AmtechObject
+internal class RatingFactorSeries : DalvolioObject
 {
     Dictionary<double, double> rffdt = new Dictionary<double, double>();
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 using AlvoRia;
 
 #region CgTableEntry Class
@@ -9,7 +9,7 @@ using AlvoRia;
 /// One grouping-factor cell from the CSV: method ID, arrangement, the two counts that index the
 /// cell, and the factor.
 /// </summary>
-internal class CgTableEntry : AmtechObject
+internal class CgTableEntry : DalvolioObject
 {
     int trayID;
     InstallationMethod.eGrouping mTrayArrangment;

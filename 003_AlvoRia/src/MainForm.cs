@@ -957,7 +957,7 @@ public partial class MainForm : Form, IRecentFileOpener
         {
             return;
         }
-        ePhase phase = (ePhase)((AMTECHLibrary.ListItem)phaseComboBox.SelectedItem).ItemData;
+        ePhase phase = (ePhase)((DALVOLIOLibrary.ListItem)phaseComboBox.SelectedItem).ItemData;
         supply.SetPhase(Phase.c(phase));
         supply.GetDstItem(drawing.hbl).dg(drawing, supply.GetPhase());
         drawing.a((Control)this);

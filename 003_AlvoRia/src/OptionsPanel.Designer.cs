@@ -1,4 +1,4 @@
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 using System;
 using System.Windows.Forms;

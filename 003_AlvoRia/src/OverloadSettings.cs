@@ -1,11 +1,11 @@
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 using AlvoRia;
 using ProtectiveDeviceLibrary;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-public partial class OverloadSettings : AmtechObject
+public partial class OverloadSettings : DalvolioObject
 {
     /// <summary>
     /// Backs MaxOff. SetXYDWithAValues sets it to the largest off value.

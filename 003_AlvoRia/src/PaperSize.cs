@@ -1,9 +1,9 @@
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 /// <summary>
 /// A printable paper size entry; the list text is the reference string.
 /// </summary>
-internal class PaperSize : AmtechObject
+internal class PaperSize : DalvolioObject
 {
 	public int PprSzId;
 	public bool IsInInch;

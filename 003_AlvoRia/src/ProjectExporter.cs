@@ -5,7 +5,7 @@ using System.Xml;
 using System.Windows;
 using System.IO;
 using System.Drawing.Drawing2D;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 using AlvoRia;
 
 internal partial class ProjectExporter

@@ -363,14 +363,14 @@
 				//  Get the embedded rating data from the PD record we are working with.
 				ProtectiveDeviceLibrary.PDRatingsData PDRatings = pd.PDRatings;
 				//	
-				RatingsList.Items.Add(new AMTECHLibrary.ListItem("Auto", 0));
+				RatingsList.Items.Add(new DALVOLIOLibrary.ListItem("Auto", 0));
 				// Loop through each entry in the ratings
 				for (int i = 0; i < (PDRatings).Count; i++)
 				{
 					ProtectiveDeviceLibrary.PDRatingData rating = (PDRatings)[i];
 					if(myPD.PDCurrentRating == rating.PDCurrentRating())
 						iSelectedIndex = i + 1;  //  +1 to account for Auto.
-					RatingsList.Items.Add(new AMTECHLibrary.ListItem(rating.PDCurrentRating().ToString("G"), rating.PDCurrentRating()));
+					RatingsList.Items.Add(new DALVOLIOLibrary.ListItem(rating.PDCurrentRating().ToString("G"), rating.PDCurrentRating()));
 				}
 				// A current rating that is not in the library falls back to automatic selection.
 				if(iSelectedIndex == 0)  //  The current rating was not found in the list.
@@ -581,7 +581,7 @@
 			private void RatingsListSelectedActionPerfomed(System.Object eventSender, System.EventArgs eventArgs)
 			{
 				//  Get new selected PD current rating
-				AMTECHLibrary.ListItem item = (AMTECHLibrary.ListItem) RatingsList.SelectedItem;
+				DALVOLIOLibrary.ListItem item = (DALVOLIOLibrary.ListItem) RatingsList.SelectedItem;
 				//  Tell the main pD determine what PD current rating to use.
 				myPD.setAutoPDCurrentRatingFlag(RatingsList.SelectedIndex == 0);
 				if(myPD.AutoPDCurrentRatingFlag() == false)

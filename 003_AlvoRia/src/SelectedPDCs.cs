@@ -1,13 +1,13 @@
 using System.Collections.Generic;
 
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 using AlvoRia;
 
 /// <summary>
 /// A protective device combination shown for a circuit. It holds its own copy of the combination;
 /// edits to that copy are written back to the source only through ApplyToCombination.
 /// </summary>
-public class ProtectionCombinationItem : AmtechObject
+public class ProtectionCombinationItem : DalvolioObject
 {
     /// <summary>
     /// The source combination that the copy is written back to. It can be null.

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 using AlvoRia;
 
 public partial class TnSinglePhaseFaultPanel : UserControl

@@ -1,13 +1,13 @@
 using System;
 using System.Windows.Forms;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 using AlvoRia;
 using System.Collections.Generic;
 using System.IO;
 
 // This class stores Trays and Cables along with the Cg value.
 // For Single Core All arrangements.
-class CableGroupEntry : AmtechObject
+class CableGroupEntry : DalvolioObject
 {
 	int iMethod;
 	InstallationMethod.eGrouping eArrangement;

@@ -1,4 +1,4 @@
-public class AmtechValue : AMTECHLibrary.AmtechObject {
+public class AmtechValue : DALVOLIOLibrary.DalvolioObject {
     private DataType typeTag;
     private int intValue;
     private float floatValue;

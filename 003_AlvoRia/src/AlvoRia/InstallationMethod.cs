@@ -1,12 +1,12 @@
 using System;
 using System.Diagnostics;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 namespace AlvoRia
 {
 	[Serializable]
 	[DebuggerDisplay("{_iId}/{_Description}/{_RefMethod}/IMid={_iIMId}/RMid={_iRMId}")]
-	public partial class InstallationMethod : AmtechObject
+	public partial class InstallationMethod : DalvolioObject
 	{
 		/// <summary>
 		/// Stored by numeric value when serialized, so reordering members changes the meaning of

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using AMTECHLibrary;
+using DALVOLIOLibrary;
 
 namespace AlvoRia
 {

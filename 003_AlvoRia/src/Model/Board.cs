@@ -6,7 +6,7 @@ namespace AlvoRia
 	/// A board of the network: it carries the diversity settings per phase and, after a calculation,
 	/// the load of its final circuits per phase.
 	/// </summary>
-	public class Board : Item
+	public partial class Board : Item
 	{
 		protected PhaseDiversity m_Diversity = new PhaseDiversity();
 

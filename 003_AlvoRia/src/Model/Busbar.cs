@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace AlvoRia
 {
 	/// <summary>Name of a busbar system in the busbar catalogue.</summary>
-	public class BusbarDataKey
+	public partial class BusbarDataKey
 	{
 		private string m_strSystem = "";
 
@@ -35,9 +35,9 @@ namespace AlvoRia
 	}
 
 	/// <summary>The sizes of one busbar system, smallest first.</summary>
-	public class BusbarDataValue
+	public partial class BusbarDataValue
 	{
-		public class Size
+		public partial class Size
 		{
 			public double Amps;
 			public eMaterial Material;
@@ -152,7 +152,7 @@ namespace AlvoRia
 	/// A busbar trunking run: a system of the busbar catalogue, its size, runs in parallel and the
 	/// fault results the calculator stores on it.
 	/// </summary>
-	public class Busbar : Conductor
+	public partial class Busbar : Conductor
 	{
 		private BusbarDataKey m_Key;
 		private short m_iRuns = 1;

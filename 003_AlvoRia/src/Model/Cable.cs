@@ -7,10 +7,10 @@ namespace AlvoRia
 	/// A cable: its type and installation method in the rating data, wiring, phase and neutral
 	/// sizes, and the results the calculator stores on it.
 	/// </summary>
-	public class Cable : Conductor
+	public partial class Cable : Conductor
 	{
 		/// <summary>Impedance of the whole cable run (ohm).</summary>
-		public class RunImpedance
+		public partial class RunImpedance
 		{
 			private ComplexDbl m_Phase;
 

@@ -9,7 +9,7 @@ namespace AlvoRia
 	/// voltage drop per ampere per metre (mV/A/m, resistive and reactive parts) for single-phase and
 	/// three-phase circuits.
 	/// </summary>
-	public class Rating
+	public partial class Rating
 	{
 		private short m_iIndex;
 		private double m_dSize;
@@ -70,7 +70,7 @@ namespace AlvoRia
 	/// <summary>
 	/// Ratings of a cable type keyed by size index.
 	/// </summary>
-	public class Ratings : Dictionary<int, Rating>
+	public partial class Ratings : Dictionary<int, Rating>
 	{
 	}
 
@@ -78,12 +78,12 @@ namespace AlvoRia
 	/// One cable type of the rating data: name, construction, k factors and, per size and number of
 	/// phases, the tabulated ratings by reference method.
 	/// </summary>
-	public class CableType
+	public partial class CableType
 	{
 		/// <summary>Number of reference-method columns of the rating table: A to G.</summary>
 		internal const int RefColumns = 7;
 
-		internal class SizeRow
+		internal partial class SizeRow
 		{
 			public short Index;
 			public double Size;
@@ -257,7 +257,7 @@ namespace AlvoRia
 	/// (Busbars.csv). All are plain comma-separated files in the data folder, with /* ... */ comment
 	/// blocks.
 	/// </summary>
-	public class RatingsData
+	public partial class RatingsData
 	{
 		private static InstallationMethodList g_Methods;
 

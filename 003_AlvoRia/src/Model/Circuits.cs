@@ -7,7 +7,7 @@ namespace AlvoRia
 	/// A way of a board: its number and the phase it is on. Two ways are the same when both agree.
 	/// </summary>
 	[Serializable]
-	public class Way
+	public partial class Way
 	{
 		private short m_Number;
 		private Phase m_Phase = new Phase();
@@ -48,7 +48,7 @@ namespace AlvoRia
 	/// The circuits of a consumer unit, each a cable with its load, by way.
 	/// </summary>
 	[Serializable]
-	public class CircuitList : Dictionary<Way, CableLoadPair>
+	public partial class CircuitList : Dictionary<Way, CableLoadPair>
 	{
 		public CircuitList(int capacity)
 			: base(capacity)
@@ -60,7 +60,7 @@ namespace AlvoRia
 	/// A copied circuit of a board: its cable, the device protecting it and the load it feeds.
 	/// </summary>
 	[Serializable]
-	public class CircuitComponents
+	public partial class CircuitComponents
 	{
 		private Cable m_Cable;
 		private PDCombination m_Device;
@@ -86,7 +86,7 @@ namespace AlvoRia
 	/// The copied circuits of a distribution board, one per protected way.
 	/// </summary>
 	[Serializable]
-	public class DistributionCircuit : List<CircuitComponents>
+	public partial class DistributionCircuit : List<CircuitComponents>
 	{
 		public DistributionCircuit(short ways)
 			: base(ways)
@@ -116,7 +116,7 @@ namespace AlvoRia
 	/// (btq).
 	/// </summary>
 	[Serializable]
-	public class LightingCircuit
+	public partial class LightingCircuit
 	{
 		public Cable a;
 		public LightingLoad btq;

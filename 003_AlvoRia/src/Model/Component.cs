@@ -6,7 +6,7 @@ namespace AlvoRia
 	/// The numbering of one kind of item: name, IdNo prefix, next number and suffix (e.g. "CU" 1 "").
 	/// </summary>
 	[Serializable]
-	public class Component
+	public partial class Component
 	{
 		public enum eCableType
 		{

@@ -8,7 +8,7 @@ namespace AlvoRia
 	/// A sized branch of the network (cable or busbar): its size, length, phase currents and the
 	/// voltage-drop bookkeeping that the calculator shares out along a path.
 	/// </summary>
-	public abstract class Conductor : Item
+	public abstract partial class Conductor : Item
 	{
 		protected bool m_bAutoSize = true;
 		protected short m_iSize;

@@ -6,7 +6,7 @@ namespace AlvoRia
 	/// A domestic consumer unit: a row of standard (not RCD protected) ways and, on a split-load
 	/// unit, a second row of RCD protected ways that starts at the split way.
 	/// </summary>
-	public class ConsumerUnit : DistributionBoard
+	public partial class ConsumerUnit : DistributionBoard
 	{
 		private bool m_SplitLoad;
 		private short m_UnProtWays = 6;

@@ -7,7 +7,7 @@ namespace AlvoRia
 	/// (boards, conductors, loads, supplies, texts). Stored in project files under the old name CType.
 	/// </summary>
 	[Serializable]
-	public class DalvolioType
+	public partial class DalvolioType
 	{
 		public eType m_Type;
 		public bool m_bConductor;

@@ -8,7 +8,7 @@ namespace AlvoRia
 	/// The main device of a distribution board or consumer unit (breaker, fuse, isolator, terminals
 	/// or RCD).
 	/// </summary>
-	public class BoardMainDevice
+	public partial class BoardMainDevice
 	{
 		public eBoardMainDeviceType MainDevice = eBoardMainDeviceType.IsolatingSwitch;
 
@@ -43,7 +43,7 @@ namespace AlvoRia
 	/// <summary>
 	/// The protective device of each way of a board, by way number and phase.
 	/// </summary>
-	public class MapWayPDC : Dictionary<int, PDCombination>
+	public partial class MapWayPDC : Dictionary<int, PDCombination>
 	{
 		public MapWayPDC()
 		{
@@ -74,7 +74,7 @@ namespace AlvoRia
 	/// <summary>
 	/// The protective device of each outgoing link of a switchboard, by the id of the linked item.
 	/// </summary>
-	public class MapLinkPDC : Dictionary<int, PDCombination>
+	public partial class MapLinkPDC : Dictionary<int, PDCombination>
 	{
 		public MapLinkPDC()
 		{
@@ -92,7 +92,7 @@ namespace AlvoRia
 		}
 	}
 
-	public class DistributionBoard : Board
+	public partial class DistributionBoard : Board
 	{
 		protected const float WayWidth = 5.0f;
 

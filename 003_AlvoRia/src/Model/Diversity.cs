@@ -9,7 +9,7 @@ namespace AlvoRia
 	/// The diversity setting of one phase of a board: a diversity factor, or a load defined for the
 	/// board in place of the loads below it, or neither.
 	/// </summary>
-	public class BoardDiversity
+	public partial class BoardDiversity
 	{
 		public enum eDiversityType
 		{
@@ -120,7 +120,7 @@ namespace AlvoRia
 	/// <summary>
 	/// The diversity of a board, one BoardDiversity per single phase.
 	/// </summary>
-	public class PhaseDiversity : Dictionary<ePhase, BoardDiversity>
+	public partial class PhaseDiversity : Dictionary<ePhase, BoardDiversity>
 	{
 		internal Board m_Board;
 
@@ -201,7 +201,7 @@ namespace AlvoRia
 	/// The allowances for diversity (Table H2), per purpose of final circuit and premises, read from
 	/// Data/DiversityH2.csv.
 	/// </summary>
-	public class TableH2
+	public partial class TableH2
 	{
 		private class Allowance
 		{
@@ -296,7 +296,7 @@ namespace AlvoRia
 	/// <summary>
 	/// The diversity preferences of a project: the kind of premises whose allowances apply.
 	/// </summary>
-	public class DiversitySettings
+	public partial class DiversitySettings
 	{
 		private ePremises m_Premises = ePremises.Household;
 

@@ -9,7 +9,7 @@ namespace AlvoRia
 	/// A text on the drawing: free text, or the IdNo, name or result label of an item.
 	/// </summary>
 	[Serializable]
-	public class Text : Entity
+	public partial class Text : Entity
 	{
 		private string m_Value = "";
 		private string m_Style = "Standard";
@@ -160,7 +160,7 @@ namespace AlvoRia
 	/// A text in a frame, edited in place in a rich text box.
 	/// </summary>
 	[Serializable]
-	public class TextInBox : Text
+	public partial class TextInBox : Text
 	{
 		[NonSerialized]
 		private TBRichTextBox m_Editor;
@@ -223,7 +223,7 @@ namespace AlvoRia
 	}
 
 	[Serializable]
-	public class Note : Text
+	public partial class Note : Text
 	{
 		public Note()
 			: base(eType.Note)
@@ -235,7 +235,7 @@ namespace AlvoRia
 	/// A construction entity (line, box, circle, arrow) drawn in a line style.
 	/// </summary>
 	[Serializable]
-	public class Construct : Entity
+	public partial class Construct : Entity
 	{
 		private DashStyle m_LineStyle = DashStyle.Solid;
 
@@ -251,7 +251,7 @@ namespace AlvoRia
 	}
 
 	[Serializable]
-	public class Line : Construct
+	public partial class Line : Construct
 	{
 		public Line()
 		{
@@ -260,7 +260,7 @@ namespace AlvoRia
 	}
 
 	[Serializable]
-	public class Box : Construct
+	public partial class Box : Construct
 	{
 		public Box()
 		{
@@ -269,7 +269,7 @@ namespace AlvoRia
 	}
 
 	[Serializable]
-	public class Circle : Construct
+	public partial class Circle : Construct
 	{
 		public Circle()
 		{
@@ -278,7 +278,7 @@ namespace AlvoRia
 	}
 
 	[Serializable]
-	public class Arrow : Construct
+	public partial class Arrow : Construct
 	{
 		public Arrow()
 		{
@@ -290,7 +290,7 @@ namespace AlvoRia
 	/// An image placed on the drawing from a file.
 	/// </summary>
 	[Serializable]
-	public class Picture : Entity
+	public partial class Picture : Entity
 	{
 		private Image m_Image;
 
@@ -321,7 +321,7 @@ namespace AlvoRia
 	/// The company logo of the drawing (one at most).
 	/// </summary>
 	[Serializable]
-	public class Logo : Entity
+	public partial class Logo : Entity
 	{
 		public Logo()
 		{
@@ -338,7 +338,7 @@ namespace AlvoRia
 	/// A drawing symbol; its type is one of the Symbol_ kinds.
 	/// </summary>
 	[Serializable]
-	public class Symbol : Entity
+	public partial class Symbol : Entity
 	{
 		public Symbol()
 		{
@@ -357,7 +357,7 @@ namespace AlvoRia
 	/// A section of a switchboard's busbar, with its bus-section switch.
 	/// </summary>
 	[Serializable]
-	public class SwitchBoardSection : Entity
+	public partial class SwitchBoardSection : Entity
 	{
 		private bool m_bClosed = true;
 		private bool m_bMarked;

@@ -9,7 +9,7 @@ namespace AlvoRia
 	/// Anything placed on the drawing: its type, id, points, colour and visibility.
 	/// </summary>
 	[Serializable]
-	public class Entity
+	public partial class Entity
 	{
 		private DalvolioType m_EntityType = DalvolioType.a(eType.Null);
 		private int m_ID;

@@ -8,7 +8,7 @@ namespace AlvoRia
 	/// The entities of a drawing in drawing order, found by id, link or type.
 	/// </summary>
 	[Serializable]
-	public class EntityDatabase : List<Entity>
+	public partial class EntityDatabase : List<Entity>
 	{
 		[NonSerialized]
 		private Drawing2 m_Drawing;

@@ -6,7 +6,7 @@ namespace AlvoRia
 	/// One gland of Gland.csv: code, type, name, thread sizes, dimensions A-H and options. The
 	/// dimension pairs (F,E) and (D,C) are the inner- and outer-sheath diameter ranges it takes.
 	/// </summary>
-	public class GlandRecord
+	public partial class GlandRecord
 	{
 		private string m_strCode = "";
 		private string m_strGlandType = "";
@@ -86,7 +86,7 @@ namespace AlvoRia
 	/// cores and size, with its CE and Mod1 marks and setting (0 selectable, 1 not).
 	/// </summary>
 	[Serializable]
-	public class CableGland
+	public partial class CableGland
 	{
 		private bool m_bCe;
 		private bool m_bMod1;

@@ -10,7 +10,7 @@ namespace AlvoRia
 	/// phase, labels, protective device copies and the load-flow results the calculator adds to it.
 	/// </summary>
 	[Serializable]
-	public class Item : Entity
+	public partial class Item : Entity
 	{
 		private Links m_Sources = new Links();
 		private Links m_Destinations = new Links();
@@ -760,7 +760,7 @@ namespace AlvoRia
 	/// The entities attached to an item.
 	/// </summary>
 	[Serializable]
-	public class Attachments : List<Entity>
+	public partial class Attachments : List<Entity>
 	{
 	}
 }

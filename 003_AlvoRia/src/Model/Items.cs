@@ -1,6 +1,6 @@
 namespace AlvoRia
 {
-	public class PFCorrection : Item
+	public partial class PFCorrection : Item
 	{
 		private double m_Correction;
 		private short m_Way = -1;
@@ -30,7 +30,7 @@ namespace AlvoRia
 		}
 	}
 
-	public class LightingColumn : Item
+	public partial class LightingColumn : Item
 	{
 		private double m_Current;
 		private string m_TemplateFile = "";
@@ -77,7 +77,7 @@ namespace AlvoRia
 		}
 	}
 
-	public class BusbarTapOff : Item
+	public partial class BusbarTapOff : Item
 	{
 		private double m_Current;
 		private string m_TemplateFile = "";
@@ -117,21 +117,21 @@ namespace AlvoRia
 		}
 	}
 
-	public class BusbarEndFeed : Item
+	public partial class BusbarEndFeed : Item
 	{
 		public BusbarEndFeed()
 		{
 		}
 	}
 
-	public class BusbarCentreFeed : Item
+	public partial class BusbarCentreFeed : Item
 	{
 		public BusbarCentreFeed()
 		{
 		}
 	}
 
-	public class JunctionBox : Item
+	public partial class JunctionBox : Item
 	{
 		public JunctionBox()
 		{

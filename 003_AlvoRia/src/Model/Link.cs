@@ -8,7 +8,7 @@ namespace AlvoRia
 	/// itself once it is known.
 	/// </summary>
 	[Serializable]
-	public class Link
+	public partial class Link
 	{
 		private int m_ID;
 		private DalvolioType m_Type;
@@ -109,7 +109,7 @@ namespace AlvoRia
 	/// The ordered links of an item to its sources or destinations.
 	/// </summary>
 	[Serializable]
-	public class Links : List<Link>
+	public partial class Links : List<Link>
 	{
 		public Links()
 		{

@@ -5,7 +5,7 @@ namespace AlvoRia
 	/// <summary>
 	/// A load or a motor at the end of a final circuit.
 	/// </summary>
-	public class Load : Item
+	public partial class Load : Item
 	{
 		private static LoadMotorTypeList s_Types;
 
@@ -240,7 +240,7 @@ namespace AlvoRia
 	/// <summary>
 	/// A lighting load: its current follows from the lamps and the supply voltage.
 	/// </summary>
-	public class LightingLoad : Load
+	public partial class LightingLoad : Load
 	{
 		private double m_Watts = 100.0;
 		private double m_Percentage = 100.0;

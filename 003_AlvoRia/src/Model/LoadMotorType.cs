@@ -4,7 +4,7 @@ namespace AlvoRia
 	/// A standard type of load or motor circuit: its row of the diversity table, premises, minimum
 	/// Kib, type codes and the checks the calculation makes for it.
 	/// </summary>
-	public class LoadMotorType
+	public partial class LoadMotorType
 	{
 		private int m_Id;
 		private eH2Ref m_H2Ref;

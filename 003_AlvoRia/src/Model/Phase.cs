@@ -7,7 +7,7 @@ namespace AlvoRia
 	/// The phase or phases an item is connected to (A, B, C, a pair of them or all three).
 	/// </summary>
 	[Serializable]
-	public class Phase
+	public partial class Phase
 	{
 		public static readonly ePhase[] g_SglPhases = new ePhase[] { ePhase.A, ePhase.B, ePhase.C };
 

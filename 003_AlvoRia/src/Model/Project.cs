@@ -8,13 +8,13 @@ namespace AlvoRia
 	/// diversity table.
 	/// </summary>
 	[Serializable]
-	public class Project
+	public partial class Project
 	{
 		/// <summary>
 		/// The password that unlocks a locked project.
 		/// </summary>
 		[Serializable]
-		public class Password
+		public partial class Password
 		{
 			private string m_Text = "";
 

@@ -7,7 +7,7 @@ namespace AlvoRia
 	/// The setting of a protective device on an item: the library device it refers to, its rating
 	/// and whether the rating is chosen by the calculation.
 	/// </summary>
-	public class OverCurrentDevice
+	public partial class OverCurrentDevice
 	{
 		public enum ePDType
 		{
@@ -207,7 +207,7 @@ namespace AlvoRia
 	/// The protective devices of an item: the overcurrent device and a second, earth-fault (RCD)
 	/// device.
 	/// </summary>
-	public class PDCombination
+	public partial class PDCombination
 	{
 		private OverCurrentDevice m_Main;
 		private OverCurrentDevice m_Earth;

@@ -7,7 +7,7 @@ namespace AlvoRia
 	/// The source of supply of the network: its voltage and capacity, the earthing system and the
 	/// settings of its fault-level calculator.
 	/// </summary>
-	public class SupplyGeneric : Item
+	public partial class SupplyGeneric : Item
 	{
 		// Limits of the neutral factor of the REC calculator
 		public static double ail = 0.5;
@@ -437,7 +437,7 @@ namespace AlvoRia
 		}
 	}
 
-	public class SupplyTransformer : SupplyGeneric
+	public partial class SupplyTransformer : SupplyGeneric
 	{
 		private string m_TemplateFile = "";
 		private string m_TemplateName = "";
@@ -472,7 +472,7 @@ namespace AlvoRia
 		}
 	}
 
-	public class SupplyGenerator : SupplyGeneric
+	public partial class SupplyGenerator : SupplyGeneric
 	{
 		private string m_TemplateFile = "";
 		private string m_TemplateName = "";

@@ -7,7 +7,7 @@ namespace AlvoRia
 	/// <summary>
 	/// The switch of one incomer of a switchboard: on or off, and picked on the drawing.
 	/// </summary>
-	public class SwitchBoardSwitch
+	public partial class SwitchBoardSwitch
 	{
 		private bool m_On;
 		private bool m_Selected;
@@ -42,7 +42,7 @@ namespace AlvoRia
 	/// bus-section switches (interconnectors). Only the section group of the active incomer is fed.
 	/// The device of each incoming and outgoing link is kept by the id of the linked item.
 	/// </summary>
-	public class SwitchBoard : Board
+	public partial class SwitchBoard : Board
 	{
 		public const int MaxSections = 4;
 		// Width of one section of the bar and size of an incomer switch on the drawing

@@ -23,7 +23,7 @@ namespace AlvoRia
 	/// How an item is wired (single phase and neutral, three phase and neutral, three phase).
 	/// </summary>
 	[Serializable]
-	public class Wired
+	public partial class Wired
 	{
 		private eWired m_Wired = eWired.TPN;
 
@@ -44,7 +44,7 @@ namespace AlvoRia
 	/// A lighting fitting: the lighting load it puts on a lighting column.
 	/// </summary>
 	[Serializable]
-	public class LightingFitting
+	public partial class LightingFitting
 	{
 		private LightingLoad m_Load;
 
@@ -63,7 +63,7 @@ namespace AlvoRia
 	/// The key of an entry of a StringLookupTable.
 	/// </summary>
 	[Serializable]
-	public class ItemKey
+	public partial class ItemKey
 	{
 	}
 
@@ -71,7 +71,7 @@ namespace AlvoRia
 	/// A row set of four columns (a protective device's setting curve rows, a search condition).
 	/// </summary>
 	[Serializable]
-	public class Condition
+	public partial class Condition
 	{
 		private List<string> m_Column1 = new List<string>();
 		private List<string> m_Column2 = new List<string>();
