@@ -2412,7 +2412,7 @@ public partial class NetworkCalculator
 					else
 					{
 						double phaseBreakMaximumCurrent = 0;
-						onItemPD.bN(ProtectiveDeviceLibrary.eActiveAnalysis.Phase, 5, out phaseBreakMaximumCurrent, tempSource.aJ(true));
+						onItemPD.bN(ProtectiveDeviceLibrary.eActiveAnalysis.OverCurrent, 5, out phaseBreakMaximumCurrent, tempSource.aJ(true));
 						tempCableItem.cP(phaseBreakMaximumCurrent);
 						if ((phaseResistance * phaseBreakMaximumCurrent) > 50)
 						{
@@ -2567,7 +2567,7 @@ public partial class NetworkCalculator
 
 			OverCurrentDevice sourcePD = tempSource.GetPDCombination(drawing).H();
 			double faultCurrent = tempSource.r() * 1000;
-			double disconnectTime = sourcePD.aK(ProtectiveDeviceLibrary.eActiveAnalysis.Earth, tempSource.aJ(true), faultCurrent, false);
+			double disconnectTime = sourcePD.aK(ProtectiveDeviceLibrary.eActiveAnalysis.EarthFault, tempSource.aJ(true), faultCurrent, false);
 			double letThroughEnergy = 0;
 			double kFactor = 0;
 			Rating rating;
@@ -2720,7 +2720,7 @@ public partial class NetworkCalculator
 				}
 				if (itemPD.ac() != null)
 				{
-					if (!itemPD.aI(ProtectiveDeviceLibrary.eActiveAnalysis.Phase, cSupply.aJ(true), faultCurrent, out tripCurrent, out disconnectTime))
+					if (!itemPD.aI(ProtectiveDeviceLibrary.eActiveAnalysis.OverCurrent, cSupply.aJ(true), faultCurrent, out tripCurrent, out disconnectTime))
 					{
 						itemPD.bJ(pdRating, faultCurrent, out disconnectTime, true);
 					}
@@ -2821,7 +2821,7 @@ public partial class NetworkCalculator
 
 				if (itemPD.ac() != null)
 				{
-					if (!itemPD.aI(ProtectiveDeviceLibrary.eActiveAnalysis.Phase, cSupply.aJ(true), cBusbar.aQ(), out tripCurrent, out disconnectTime))
+					if (!itemPD.aI(ProtectiveDeviceLibrary.eActiveAnalysis.OverCurrent, cSupply.aJ(true), cBusbar.aQ(), out tripCurrent, out disconnectTime))
 					{
 						itemPD.bJ(pdRating, cBusbar.aQ(), out disconnectTime, true);
 					}

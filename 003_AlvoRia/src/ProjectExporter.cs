@@ -297,8 +297,6 @@ internal partial class ProjectExporter
         //Curves are not written to the file. Instead all the data required to generate it is
         //supposed to be written as its elements.
         int nCurves;
-        // The outer loop yields Condition objects from Z().a(), yet the error loop below reads the
-        // same collection as strings. Both depend on what Z().a() actually holds.
         foreach (Condition oCurve in oPD.Z().a())
         {
             // Row n takes element n of a() through d(), so b(), c() and d() must be at least as
@@ -332,12 +330,12 @@ internal partial class ProjectExporter
         }
 
         // The count is written even when it is zero, so a reader can always find it.
-        writer.WriteElementString("PDSettingsErrorMsgCount", oPD.Z().a().Count.ToString());
+        writer.WriteElementString("PDSettingsErrorMsgCount", oPD.Z().b().Count.ToString());
 
-        if (oPD.Z().a().Count > 0)
+        if (oPD.Z().b().Count > 0)
         {
             //Now write all elements which stores value for errors
-            foreach (string strErrorMsg in oPD.Z().a())
+            foreach (string strErrorMsg in oPD.Z().b())
             {
                 writer.WriteStartElement("PDSettingsErrorMsg");
 

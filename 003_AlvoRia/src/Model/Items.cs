@@ -106,6 +106,12 @@ namespace AlvoRia
 				device.w(current, true, false, false, true, "");
 		}
 
+		// The link to the tap-off's outgoing cable
+		public Link g()
+		{
+			return bS()[0];
+		}
+
 		public new void m(string templateFile)
 		{
 			m_TemplateFile = templateFile;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using ProtectiveDeviceLibrary;
 
 namespace AlvoRia
@@ -16,7 +17,21 @@ namespace AlvoRia
 			RCD = 2
 		}
 
+		// How the overload setting of the device is chosen: set on the device, or by the calculation
+		public enum eOverloadSettingMode
+		{
+			SetMode = 0,
+			CalcMode = 1
+		}
+
+		// IEE disconnection times (s) whose disconnecting currents a rating gives (PDRatingData.Disconnect)
+		private static readonly double[] s_DisconnectTimes = { 0.1, 0.2, 0.4, 0.8, 5 };
+
 		private ProtectiveDevice m_Device;
+		private DeviceInstance m_Curve;
+		private PDFilterInfo m_FilterInfo = new PDFilterInfo();
+		private PDSettings m_Settings = new PDSettings();
+		private eOverloadSettingMode m_OverloadMode = eOverloadSettingMode.SetMode;
 		private ePDType m_Type = ePDType.Breaker;
 		private double m_Rating;
 		private bool m_AutoRating = true;
@@ -33,6 +48,10 @@ namespace AlvoRia
 			m_Rating = copyFrom.m_Rating;
 			m_AutoRating = copyFrom.m_AutoRating;
 			m_AutoBackUp = copyFrom.m_AutoBackUp;
+			m_Curve = (copyFrom.m_Curve != null) ? new DeviceInstance(copyFrom.m_Curve) : null;
+			m_FilterInfo = new PDFilterInfo(copyFrom.m_FilterInfo);
+			m_Settings = new PDSettings(copyFrom.m_Settings);
+			m_OverloadMode = copyFrom.m_OverloadMode;
 		}
 
 		public static bool ap(OverCurrentDevice a, OverCurrentDevice b)
@@ -58,6 +77,12 @@ namespace AlvoRia
 		public PDKey PDKey
 		{
 			get { return (m_Device != null) ? m_Device.PDKey() : null; }
+		}
+
+		// The filter of the device selection, kept with the device
+		public PDFilterInfo PDFilterInfo
+		{
+			get { return m_FilterInfo; }
 		}
 
 		public void setPDCurrentRating(double rating)
@@ -181,6 +206,187 @@ namespace AlvoRia
 			return m_Device != null && m_Rating > 0;
 		}
 
+		// The device is motor rated
+		public bool v()
+		{
+			return m_Device != null && m_Device.Motor() != 0;
+		}
+
+		// Correction factor of the library device (1 when none is chosen)
+		public double x()
+		{
+			return (m_Device != null) ? m_Device.CorrectionFactor() : 1;
+		}
+
+		// Overload setting current (A): the rating times the device's largest overload setting (Ir/In, 1 when the library gives none)
+		public double bx()
+		{
+			return m_Rating * ((m_Device != null && m_Device.MaxOverload() > 0) ? m_Device.MaxOverload() : 1);
+		}
+
+		public eOverloadSettingMode M()
+		{
+			return m_OverloadMode;
+		}
+
+		// The library device of the setting
+		public ProtectiveDevice X()
+		{
+			return m_Device;
+		}
+
+		// The curve setting rows and the setting error messages
+		public PDSettings Z()
+		{
+			return m_Settings;
+		}
+
+		// The rating data of the chosen rating, or null
+		private PDRatingData Rating()
+		{
+			return (m_Device != null && m_Device.PDRatingsData() != null) ? m_Device.PDRatingsData().a(m_Rating) : null;
+		}
+
+		/// <summary>
+		/// Cascade rating (kA) of the device under the upstream one: the upstream device's breaking
+		/// capacity Icu when the device's rating is cascade rated, else 0.
+		/// </summary>
+		public double aR(OverCurrentDevice device, OverCurrentDevice upstream)
+		{
+			PDRatingData rating = (device != null) ? device.Rating() : null;
+			PDRatingData upstreamRating = (upstream != null) ? upstream.Rating() : null;
+			if (rating == null || upstreamRating == null || !rating.IsCascaded())
+				return 0;
+			return upstreamRating.Icu();
+		}
+
+		/// <summary>
+		/// Disconnection time (s) at the current from the rating data: the shortest IEE time whose
+		/// disconnecting current the current reaches, PDConstants.NOT_SET when it reaches none. From the
+		/// 0.1 s current on (or with no disconnecting currents), letThrough gives the time in which the
+		/// operating energy passes: GetOperate(I) / I².
+		/// </summary>
+		public void bJ(PDRatingData rating, double current, out double time, bool letThrough)
+		{
+			time = PDConstants.NOT_SET;
+			int[] disconnect = rating.Disconnect();
+			bool given = false;
+			for (int i = s_DisconnectTimes.Length - 1; i >= 0; i--)
+			{
+				given |= disconnect[i] > 0;
+				if (disconnect[i] > 0 && current >= disconnect[i])
+					time = s_DisconnectTimes[i];
+			}
+			if (letThrough && current > 0 && (time <= s_DisconnectTimes[0] || !given))
+				time = rating.GetOperate(current) / (current * current);
+		}
+
+		/// <summary>
+		/// Disconnection time (s) at the current: from the time-current model when it trips on it,
+		/// else from the rating data (bJ); PDConstants.NOT_SET with neither.
+		/// </summary>
+		public double aK(eActiveAnalysis analysis, double voltage, double current, bool letThrough)
+		{
+			double tripCurrent;
+			double time = PDConstants.NOT_SET;
+			if (m_Curve != null && aI(analysis, voltage, current, out tripCurrent, out time))
+				return time;
+			PDRatingData rating = Rating();
+			if (rating != null)
+				bJ(rating, current, out time, letThrough);
+			return time;
+		}
+
+		// Current (A) that disconnects the device in the IEE time (s) from the rating data; 0 when not given
+		public void bN(eActiveAnalysis analysis, int seconds, out double current, double voltage)
+		{
+			current = 0;
+			PDRatingData rating = Rating();
+			int index = Array.IndexOf(s_DisconnectTimes, (double)seconds);
+			if (rating != null && index >= 0)
+				current = rating.Disconnect()[index];
+		}
+
+		// The time-current model of the device (a library device instance with its settings), or null
+		public DeviceInstance ac()
+		{
+			return m_Curve;
+		}
+
+		// Builds the variable list of the time-current model, once
+		public void aB()
+		{
+			if (m_Curve.ArrayVariables().Count == 0)
+				m_Curve.ModifyVarArray();
+		}
+
+		/// <summary>
+		/// Trip time (s) of the time-current model at the current: false when the model has no time
+		/// curve for the analysis or the current is below the curve's start (IMIN). Above its end (IMAX)
+		/// the time at the end is taken; tripCurrent is the current the time is read at.
+		/// </summary>
+		public bool aI(eActiveAnalysis analysis, double voltage, double current, out double tripCurrent, out double time)
+		{
+			tripCurrent = current;
+			bool earth;
+			if (!CurveTime(analysis, voltage, current, out earth, out time))
+				return false;
+			if (current < Value(earth ? "IMINE" : "IMIN", 0))
+				return false;
+			double end = Math.Min(Value(earth ? "IMAXE" : "IMAX", current), m_Curve.GetICU());
+			if (current > end)
+			{
+				tripCurrent = end;
+				if (!CurveTime(analysis, voltage, end, out earth, out time))
+					return false;
+			}
+			return time < PDConstants.NOT_SET;
+		}
+
+		// Evaluates the formulas of the model in order with I and V set, and reads the time T (TE for an
+		// earth fault, when the model has it and earth faults are not disabled)
+		private bool CurveTime(eActiveAnalysis analysis, double voltage, double current, out bool earth, out double time)
+		{
+			time = 0;
+			aB();
+			List<object> variables = m_Curve.ArrayVariables();
+			int timeIndex = (analysis == eActiveAnalysis.EarthFault && !m_Curve.IsEFDisable()) ? m_Curve.FindVariableIndex("TE") : -1;
+			earth = timeIndex != -1;
+			if (!earth && !m_Curve.IsOCDisable())
+				timeIndex = m_Curve.FindVariableIndex("T");
+			if (timeIndex == -1)
+				return false;
+			m_Curve.SetVoltage(voltage);
+			((Variable)variables[0]).SetValue(current);
+			((Variable)variables[m_Curve.FindVariableIndex("V")]).SetValue(voltage);
+			int index = 1;
+			foreach (Device device in m_Curve.DeviceArray())
+			{
+				foreach (object data in device.GetDeviceData())
+				{
+					if (!(data is FormulaList))
+						continue;
+					foreach (Formula formula in ((FormulaList)data).GetFormulaArray())
+					{
+						FormulaEvaluator evaluator = new FormulaEvaluator();
+						double value;
+						if (!evaluator.id(formula.Expression(), variables) || !evaluator.a(out value))
+							return false;
+						((Variable)variables[index++]).SetValue(value);
+					}
+				}
+			}
+			time = ((Variable)variables[timeIndex]).Value();
+			return true;
+		}
+
+		// Value of a variable of the model, or the fallback when the model has none of the name
+		private double Value(string name, double fallback)
+		{
+			int index = m_Curve.FindVariableIndex(name);
+			return (index != -1) ? ((Variable)m_Curve.ArrayVariables()[index]).Value() : fallback;
+		}
+
 		/// <summary>
 		/// Picks the smallest standard rating not below the current (the preferred ratings of
 		/// BS EN 60898 / BS 88) when the rating is chosen by the calculation.
@@ -201,6 +407,37 @@ namespace AlvoRia
 		}
 
 		private static readonly double[] s_Ratings = { 6, 10, 16, 20, 25, 32, 40, 50, 63, 80, 100, 125, 160, 200, 250, 315, 400, 500, 630, 800, 1000, 1250, 1600, 2000, 2500, 3200, 4000 };
+	}
+
+	/// <summary>
+	/// The settings of a device's time-current curve as a project export writes them: the setting
+	/// rows (a) and the messages of the settings that could not be applied (b).
+	/// </summary>
+	public class PDSettings
+	{
+		private List<Condition> m_Curves = new List<Condition>();
+		private List<string> m_Errors = new List<string>();
+
+		public PDSettings()
+		{
+		}
+
+		public PDSettings(PDSettings copyFrom)
+		{
+			foreach (Condition curve in copyFrom.m_Curves)
+				m_Curves.Add(new Condition(curve));
+			m_Errors.AddRange(copyFrom.m_Errors);
+		}
+
+		public List<Condition> a()
+		{
+			return m_Curves;
+		}
+
+		public List<string> b()
+		{
+			return m_Errors;
+		}
 	}
 
 	/// <summary>

@@ -280,7 +280,7 @@ namespace AlvoRia
 				return;
 			double rating = device.H().bt();
 			if (rating < j())
-				drawing.a(26, 0, this, new DalvolioValue(2, rating), new DalvolioValue(2, j()));
+				drawing.a(26, 0, this, new AmtechValue((DataType)2, rating), new AmtechValue((DataType)2, j()));
 		}
 
 		// Cable type and rating of the supply cable, which is the earthing conductor checked
