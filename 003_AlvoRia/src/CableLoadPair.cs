@@ -284,7 +284,7 @@ public sealed partial class CableLoadPair : DalvolioObject
 
     public string GetDescription(bool includeName)
     {
-        string description = c(includeName);
+        string description = BuildLabel(includeName);
         OverCurrentDevice device = PdCombination.H();
 
         if (PdCombination.F() && device.d())

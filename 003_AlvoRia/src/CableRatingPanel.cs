@@ -197,7 +197,7 @@ using System.Windows.Forms;
 		{
 			// Exactly one group box is enabled at a time: GroupBoxRadio_grxp when the indicator is
 			// true, Breaktiemc_grxp when it is false.
-			bool Indicator_bool = _LoadIndicator.GetValue();
+			bool Indicator_bool = _LoadIndicator.a();
 	
 			foreach ( Control ctrlObj in GroupBoxRadio_grxp.Controls)
 			{

@@ -9,26 +9,26 @@ class CircuitDiagramSettings
     /// Setting names are looked up by the attribute key; the field value here is replaced by
     /// ResetDefaults and the stored value in the constructor.
     /// </summary>
-    [D("CuCctDgmUseClr", true)]
+    [RegistryEntry("CuCctDgmUseClr", true)]
     private bool xUseColors = true;
 
-    [D("CuCctDgmBtnBdr", true)]
+    [RegistryEntry("CuCctDgmBtnBdr", true)]
     private bool xShowButtonBorder = true;
 
-    [D("CuCctDgmLodImg", true)]
+    [RegistryEntry("CuCctDgmLodImg", true)]
     private bool xLoadImage = true;
 
-    [D("CuCctDgmLoadIb", true)]
+    [RegistryEntry("CuCctDgmLoadIb", true)]
     private bool xLoadIbFile = true;
 
     /// <summary>
     /// This field's initializer is false, but the constructor always sets it to true before loading
     /// the stored value.
     /// </summary>
-    [D("CuCctDgmPdevIn", true)]
+    [RegistryEntry("CuCctDgmPdevIn", true)]
     private bool xPdevIn;
 
-    [D("CuCctDgmPdAuto", true)]
+    [RegistryEntry("CuCctDgmPdAuto", true)]
     private bool xPdevInAuto = true;
 
     // Indicates something has changed and the settings should be saved

@@ -619,22 +619,22 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 						AlvoRia.DistributionCircuit arrCircuit=null;
 						if(cb.Db_Circuits.TryGetValue(dst,out arrCircuit)) {
 							var circuitItem=new CableLoadPair();
-							circuitItem.a((AlvoRia.Cable)cb.CloneEntity(itmIndex.EntityType,itmIndex));
-							circuitItem.a().di(null);
-							circuitItem.a().bW(false);
+							circuitItem.Cable=(AlvoRia.Cable)cb.CloneEntity(itmIndex.EntityType,itmIndex);
+							circuitItem.Cable.di(null);
+							circuitItem.Cable.bW(false);
 							itmIndex.di(null);
 							itmIndex.bW(false);
 							int loadIndx=emu.v(itmIndex.cK());
 							var treeLoad=(AlvoRia.Item)this.emu[loadIndx];
 
-							circuitItem.a((AlvoRia.Load)cb.CloneEntity(treeLoad.EntityType,treeLoad));
-							circuitItem.a().di(null);
-							circuitItem.a().bW(false);
+							circuitItem.Load=(AlvoRia.Load)cb.CloneEntity(treeLoad.EntityType,treeLoad);
+							circuitItem.Load.di(null);
+							circuitItem.Load.bW(false);
 							treeLoad.di(null);
 							treeLoad.bW(false);
 
-							circuitItem.a(itmIndex.GetPhase());
-							circuitItem.a(new AlvoRia.PDCombination());
+							circuitItem.SetPhase2(itmIndex.GetPhase());
+							circuitItem.PdCombination=new AlvoRia.PDCombination();
 							arrCircuit.a(circuitItem);
 						}
 					}

@@ -239,6 +239,61 @@ public partial class FaultLevelCalculatorPanel : UserControl
 
 	private ValueHolder<eSupplyFaultCalculatorType> faultTypeHolder;
 
+	public FaultLevelCalculatorPanel()
+	{
+		InitializeComponent();
+		faultTypeHolder = new ValueHolder<eSupplyFaultCalculatorType>(
+			new RadioButton[] { rdoNone, rdoTN, rdoTT, rdoFC_TX, rdoFC_GNR },
+			new eSupplyFaultCalculatorType[] { eSupplyFaultCalculatorType.None, eSupplyFaultCalculatorType.TN, eSupplyFaultCalculatorType.TT, eSupplyFaultCalculatorType.Tx, eSupplyFaultCalculatorType.Gnr });
+	}
+
+	/// <summary>
+	/// Shows the supply: its calculator type on the radios, the TT bonding choice, the panel of the
+	/// type and whether its values are applied.
+	/// </summary>
+	private void b()
+	{
+		ucSupply_Fault_TT.Initialize(mainForm, this, supply);
+		ucSupply_Fault_TN_3Ph.Initialize(mainForm, this, supply);
+		ucSupply_Fault_TxGnr.Initialize(mainForm, this, supply);
+		faultTypeHolder.a(supply.d());
+		chkTTProtectiveEquPotBond.Checked = supply.GetBonding();
+		chkTTProtectiveEquPotBond.Enabled = supply.v();
+		gbxCalculator.Text = supply.v() ? "TT Supply Fault Level Calculator": "REC Supply Fault Level Calculator";
+		c();
+		UpdateStatus(supply.l(), false);
+	}
+
+	/// <summary>
+	/// Only the panel of the supply's calculator type is shown (all four sit in one place): TN on
+	/// a single or three-phase supply, TT, or transformer and generator; None shows no calculator.
+	/// A shown TN single-phase panel is bound to the supply, which fills its lists.
+	/// </summary>
+	private void c()
+	{
+		eSupplyFaultCalculatorType type = supply.d();
+		bool tn = type == eSupplyFaultCalculatorType.TN;
+		gbxCalculator.Visible = type != eSupplyFaultCalculatorType.None;
+		ucSupply_Fault_TN_1Ph.Visible = tn && !supply.be();
+		ucSupply_Fault_TN_3Ph.Visible = tn && supply.be();
+		ucSupply_Fault_TT.Visible = type == eSupplyFaultCalculatorType.TT;
+		ucSupply_Fault_TxGnr.Visible = type == eSupplyFaultCalculatorType.Tx || type == eSupplyFaultCalculatorType.Gnr;
+		if (ucSupply_Fault_TN_1Ph.Visible)
+		{
+			ucSupply_Fault_TN_1Ph.Initialize(mainForm, this, supply);
+		}
+	}
+
+	/// <summary>
+	/// A new service cable or length of the TN calculator: the values are shown again and are no
+	/// longer applied until Apply is pressed.
+	/// </summary>
+	internal void Update_TN_REC(bool applied, bool updateSupply)
+	{
+		UpdateStatus(applied, updateSupply);
+		display.b();
+	}
+
 	internal void AttachParent(Drawing2 parent, AlvoRia.SupplyGeneric supplyItem, Control wait, ISupplyResultsView Disp, ConnectionInfo PD_P)
 	{
 		{
@@ -371,7 +426,7 @@ public partial class FaultLevelCalculatorPanel : UserControl
 				}
 				else
 				{
-					mainForm.a().c();
+					mainForm.GetMainForm().UpdateSupplyCapacity();
 				}
 			}
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
+using AlvoRia;
 /// <summary>
 /// A list of gland records read from Gland.csv in the data folder; every Load method appends to the
 /// list and never clears it, so calling two of them in turn leaves both result sets together.

@@ -226,32 +226,32 @@ public partial class HelpDialog : Form
         //UpT1/DwnT1
         if (upCharacteristic == AlvoRia.eUpCPDChar.UpT1 && downCharacteristic == eDwnCPDChar.DwnT1)
         {
-            discrimination.n(ProtectiveDeviceLibrary.eCharacteristics.TripUpT1DwnT1);
+            discrimination.n(ProtectiveDeviceLibrary.eCharacteristics.UpStreamT1DownstreamT1);
         }
             //UpT1/DwnNom
         else if (upCharacteristic == AlvoRia.eUpCPDChar.UpT1 && downCharacteristic == eDwnCPDChar.DwnNom)
         {
-            discrimination.n(ProtectiveDeviceLibrary.eCharacteristics.TripUpT1DwnNom);
+            discrimination.n(ProtectiveDeviceLibrary.eCharacteristics.UpStreamT1DownstreamT);
         }
             //UpT1/DwnT2
         else if (upCharacteristic == AlvoRia.eUpCPDChar.UpT1 && downCharacteristic == eDwnCPDChar.DwnT2)
         {
-            discrimination.n(ProtectiveDeviceLibrary.eCharacteristics.TripUpT1DwnT2);
+            discrimination.n(ProtectiveDeviceLibrary.eCharacteristics.UpStreamT1DownstreamT2);
         }
             //UpNom/DwnNom
         else if (upCharacteristic == AlvoRia.eUpCPDChar.UpNom && downCharacteristic == eDwnCPDChar.DwnNom)
         {
-            discrimination.n(ProtectiveDeviceLibrary.eCharacteristics.TripUpNomDwnNom);
+            discrimination.n(ProtectiveDeviceLibrary.eCharacteristics.UpStreamTDownstreamT);
         }
             //UpNom/DwnT2
         else if (upCharacteristic == AlvoRia.eUpCPDChar.UpNom && downCharacteristic == eDwnCPDChar.DwnT2)
         {
-            discrimination.n(ProtectiveDeviceLibrary.eCharacteristics.TripUpNomDwnT2);
+            discrimination.n(ProtectiveDeviceLibrary.eCharacteristics.UpStreamTDownstreamT2);
         }
             // UpT2/DwnT2
         else if (upCharacteristic == AlvoRia.eUpCPDChar.UpT2 && downCharacteristic == eDwnCPDChar.DwnT2)
         {
-            discrimination.n(ProtectiveDeviceLibrary.eCharacteristics.TripUpT2DwnT2);
+            discrimination.n(ProtectiveDeviceLibrary.eCharacteristics.UpStreamT2DownstreamT2);
         }
     }
     private void LoadCharacteristics()
@@ -262,27 +262,27 @@ public partial class HelpDialog : Form
         // from whatever those fields hold.
         switch (_with1.m())
         {
-            case ProtectiveDeviceLibrary.eCharacteristics.TripUpT1DwnT1:
+            case ProtectiveDeviceLibrary.eCharacteristics.UpStreamT1DownstreamT1:
                 upCharacteristic = eUpCPDChar.UpT1;
                 downCharacteristic = eDwnCPDChar.DwnT1;
                 break;
-            case ProtectiveDeviceLibrary.eCharacteristics.TripUpT1DwnNom:
+            case ProtectiveDeviceLibrary.eCharacteristics.UpStreamT1DownstreamT:
                 upCharacteristic = eUpCPDChar.UpT1;
                 downCharacteristic = eDwnCPDChar.DwnNom;
                 break;
-            case ProtectiveDeviceLibrary.eCharacteristics.TripUpT1DwnT2:
+            case ProtectiveDeviceLibrary.eCharacteristics.UpStreamT1DownstreamT2:
                 upCharacteristic = eUpCPDChar.UpT1;
                 downCharacteristic = eDwnCPDChar.DwnT2;
                 break;
-            case ProtectiveDeviceLibrary.eCharacteristics.TripUpNomDwnNom:
+            case ProtectiveDeviceLibrary.eCharacteristics.UpStreamTDownstreamT:
                 upCharacteristic = eUpCPDChar.UpNom;
                 downCharacteristic = eDwnCPDChar.DwnNom;
                 break;
-            case ProtectiveDeviceLibrary.eCharacteristics.TripUpNomDwnT2:
+            case ProtectiveDeviceLibrary.eCharacteristics.UpStreamTDownstreamT2:
                 upCharacteristic = eUpCPDChar.UpNom;
                 downCharacteristic = eDwnCPDChar.DwnT2;
                 break;
-            case ProtectiveDeviceLibrary.eCharacteristics.TripUpT2DwnT2:
+            case ProtectiveDeviceLibrary.eCharacteristics.UpStreamT2DownstreamT2:
                 upCharacteristic = eUpCPDChar.UpT2;
                 downCharacteristic = eDwnCPDChar.DwnT2;
                 break;

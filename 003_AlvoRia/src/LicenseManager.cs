@@ -774,6 +774,51 @@ public partial class LicenseManager
         etc = networklocation;
     }
     /// <summary>
+    /// Hours a licence can be borrowed from the server for ("FlexBorrowHours" in the licensing
+    /// settings); 0 when borrowing is not offered.
+    /// </summary>
+    public static int a()
+    {
+        uint hours;
+        AppConfig.a("FlexBorrowHours", out hours, 0U);
+        return (int)hours;
+    }
+    /// <summary>
+    /// True when a licence of the server is checked out (borrowed) to this computer.
+    /// </summary>
+    public static bool IsBorrowed()
+    {
+        return LoadBorrowedFeatures() == 0 && esz.Count > 0;
+    }
+    /// <summary>
+    /// Sends the request in esp through the native call and reads the answer into esq. Returns the
+    /// call's own result: 0 when it ran, non-zero when it failed; a missing library counts as a
+    /// failed call (1).
+    /// </summary>
+    private static int i()
+    {
+        byte[] request = esp.c();
+        byte[] response = new byte[LicenseResponse.Size];
+        int result;
+        try
+        {
+            result = NativeMethods.CommandDespatch(request, response);
+        }
+        catch (DllNotFoundException)
+        {
+            return 1;
+        }
+        catch (EntryPointNotFoundException)
+        {
+            return 1;
+        }
+        if (result == 0)
+        {
+            esq.a(response);
+        }
+        return result;
+    }
+    /// <summary>
     /// Requests and responses cross into the native library as two byte buffers through this single
     /// entry point.
     /// </summary>

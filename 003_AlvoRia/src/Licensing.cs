@@ -999,9 +999,51 @@ public partial class LicenseManager2
 		value -= 32;
 		return (uint)value;
 	}
+
+	//
+	//	Binary to Key Text (the form DecodeLicenseKey reads: five bits a symbol, a dash after
+	//	every five symbols)
+	//
+	public static string FormatKey(byte[] data, int length)
+	{
+		string alphabet = "ABCDEFGHIJKLMNOPQRSTUVWXYZ346789";
+		int bitCount = length * 8;
+		int symbolCount = (bitCount + 4) / 5;
+		StringBuilder key = new StringBuilder();
+		for (int symbol = 0; symbol < symbolCount; symbol++)
+		{
+			int value = 0;
+			for (int bit = 0; bit < 5; bit++)
+			{
+				int index = symbol * 5 + bit;
+				value <<= 1;
+				if (index < bitCount && (data[index / 8] & (0x80 >> (index % 8))) != 0)
+				{
+					value |= 1;
+				}
+			}
+			if (symbol > 0 && symbol % 5 == 0)
+			{
+				key.Append('-');
+			}
+			key.Append(alphabet[value]);
+		}
+		return key.ToString();
+	}
+
+	//
+	//	The current licence is registered (its code matches this computer)
+	//
+	public bool k()
+	{
+		LicenseEntry entry = this.CurrentEntry();
+		return entry != null && this.IsEntryValid(entry);
+	}
 }
 public partial class BlockCipher
 {
+	public CipherDirection Direction;
+
 	public enum CipherDirection
 	{
 		Encrypt,
@@ -1120,6 +1162,17 @@ public partial class BlockCipher
 				this.feedback[i] = this.keystream[i];
 			}
 			this.XorSegment(output, this.feedback, input, length, offset);
+		}
+	}
+
+	//
+	//	Output = input XOR key stream, for count bytes from offset
+	//
+	public void XorSegment(byte[] output, byte[] stream, byte[] input, uint count, uint offset)
+	{
+		for (uint i = 0u; i < count; i++)
+		{
+			output[offset + i] = (byte)(input[offset + i] ^ stream[i]);
 		}
 	}
 }

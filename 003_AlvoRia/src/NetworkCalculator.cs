@@ -34,7 +34,7 @@ public partial class NetworkCalculator
 	public NetworkCalculator(Drawing2 dwgRef)
 	{
 		this.drawing = dwgRef;
-		this.preferences = AppSettings.a().a();
+		this.preferences = AppSettings.GetRatingsDataApplicationObject().GetLFAmpsCapability();
 	}
 
 	#endregion
@@ -134,7 +134,7 @@ public partial class NetworkCalculator
 				{
 					if (cmRef != null && !cmRef.Visible)
 					{
-						cmRef.Show(this.drawing.b());
+						cmRef.Show(this.drawing.GetMainForm());
 					}
 					// The 36 is the maximum of the overall progress bar, so it should stay in step
 					// with the number of steps run below.
@@ -195,11 +195,11 @@ public partial class NetworkCalculator
 					this.UpdateProgress(cmRef, true, -1);
 				}
 
-				// If the object returned by drawing.A() holds a count above zero, the flag passed
-				// to drawing.b is set to false.
-				if (this.drawing.A() != null)
+				// If the drawing's issue list holds a count above zero, the results are marked as
+				// not free of errors.
+				if (this.drawing.GetToolState() != null)
 				{
-					this.drawing.b(!(this.drawing.A().d() > 0));
+					this.drawing.SetDragging(!(this.drawing.GetToolState().GetIssueCount() > 0));
 				}
 
 				this.RunFinalStep(CalcStep.RefreshCharts);
@@ -220,7 +220,7 @@ public partial class NetworkCalculator
 		finally
 		{
 			// Runs on success and on failure alike.
-			this.drawing.b(0);
+			this.drawing.SetPointIndex(0);
 		}
 		return returnValue;
 	}
@@ -568,8 +568,8 @@ public partial class NetworkCalculator
 					// Diversity factors multiply along the path. Two boards with factors of 0.8
 					// and 0.5 leave the load at 0.4 of its value further upstream.
 					phaseFactor *= boardDiversity.c();
-					primaryLoad *= phaseFactor;
-					secondaryLoad *= phaseFactor;
+					primaryLoad *= boardDiversity.c();
+					secondaryLoad *= boardDiversity.c();
 					item.aU(phase, load, kibMinimum, phaseFactor, cosAngle, primaryLoad, secondaryLoad, nextEarthFaultProcFlow, true);
 				}
 				else if (boardDiversity.a() == BoardDiversity.eDiversityType.DefineLoad)
@@ -892,7 +892,7 @@ public partial class NetworkCalculator
 				}
 				else
 				{
-					if (!DalvolioType.e(tempCableItem.EntityType, eType.Cable))
+					if (!DalvolioType.d(tempCableItem.EntityType, eType.Cable))
 						continue;
 
 					PDCombination tempPDCombination = null;
@@ -955,14 +955,14 @@ public partial class NetworkCalculator
 		{
 			ProtectiveDevice tempProtectionDevice;
 			pdControlling_this_cable.au(out tempProtectionDevice);
-			neutralRatingFactor = tempProtectionDevice.i();
+			neutralRatingFactor = tempProtectionDevice.CorrectionFactor();
 
 			// The factor follows from the device and the cable. 0.9 applies when bg() holds and
 			// bS() does not, and 0.725 when the device's i() is below 1. When both conditions
 			// hold, 0.653 applies, which is about 0.9 times 0.725.
 			if (cableItem.bg() && !cableItem.bS()) neutralRatingFactor = 0.9;
-			if (tempProtectionDevice.i() < 1) neutralRatingFactor = 0.725;
-			if ((tempProtectionDevice.i() < 1) && cableItem.bg() && !cableItem.bS()) neutralRatingFactor = 0.653;
+			if (tempProtectionDevice.CorrectionFactor() < 1) neutralRatingFactor = 0.725;
+			if ((tempProtectionDevice.CorrectionFactor() < 1) && cableItem.bg() && !cableItem.bS()) neutralRatingFactor = 0.653;
 
 			// When s() is true for the cable the divisor is fixed at 20.
 			if (cableItem.s(network))
@@ -1063,7 +1063,7 @@ public partial class NetworkCalculator
 		{
 			ProtectiveDevice tempProtectionDevice;
 			pdControlling_this_cable.au(out tempProtectionDevice);
-			neutralProvFactor = tempProtectionDevice.i();
+			neutralProvFactor = tempProtectionDevice.CorrectionFactor();
 		}
 		else
 		{
@@ -1577,7 +1577,7 @@ public partial class NetworkCalculator
 				double autoCableSize = tempConductor.ay();
 				if (manCableSize > autoCableSize)
 				{
-					drawing.a(38, 0, tempConductor, new AmtechValue((DataType)2, manCableSize), new AmtechValue((DataType)2, autoCableSize));
+					drawing.DispatchToPanel((CircuitRoute)38, (CircuitRouteTarget)0, tempConductor, new AmtechValue((DataType)2, manCableSize), new AmtechValue((DataType)2, autoCableSize));
 				}
 			}
 
@@ -1602,8 +1602,8 @@ public partial class NetworkCalculator
 			DalvolioType itemType = tempBusbarItem.EntityType;
 			if (itemType.j(eType.Cable))
 			{
-				((Cable)tempBusbarItem).ProcessPDError(drawing);
-				break;
+				((Cable)tempBusbarItem).ProcessPDErrors(drawing);
+				continue;
 			}
 
 			if (tempBusbarItem.p(eType.SwitchBoard, eType.DistBoard, eType.ConsumerUnit, eType.LightingColumn, eType.TapOff))
@@ -1677,16 +1677,16 @@ public partial class NetworkCalculator
 			OverCurrentDevice tempProtectionDevice = pduPd.H();
 			ProtectiveDevice tempPD;
 			tempProtectionDevice.av(out tempPD, cableItem.GetRefText());
-			PDRatingsData cAmendMCBsPDRatings = tempPD.m();
+			PDRatingsData cAmendMCBsPDRatings = tempPD.PDRatingsData();
 			PDRatingData cAmendMCBPRating = cAmendMCBsPDRatings.b(tempProtectionDevice.h(), false, false);
 			if (cAmendMCBPRating != null)
 			{
 				double motorStartingCurrent = essLoad.O();
 				double cAmendAmountTripCurrCapacity = tempProtectionDevice.bx() * tempProtectionDevice.x();
-				double cAmendAmountSCCapacity = cAmendMCBPRating.k() * tempProtectionDevice.x();
+				double cAmendAmountSCCapacity = cAmendMCBPRating.MotorDOLRating() * tempProtectionDevice.x();
 				if (motorStartingCurrent > cAmendAmountSCCapacity)
 				{
-					drawing.a(17, 0, cableItem, new AmtechValue((DataType)3, "DOL"), new AmtechValue((DataType)1, tempProtectionDevice.v() ? 1 : 0), new AmtechValue((DataType)2, cAmendAmountTripCurrCapacity), new AmtechValue((DataType)2, cAmendAmountSCCapacity), new AmtechValue((DataType)2, motorStartingCurrent), new AmtechValue((DataType)5, essLoad));
+					drawing.DispatchToPanel((CircuitRoute)17, (CircuitRouteTarget)0, cableItem, new AmtechValue((DataType)3, "DOL"), new AmtechValue((DataType)1, tempProtectionDevice.v() ? 1 : 0), new AmtechValue((DataType)2, cAmendAmountTripCurrCapacity), new AmtechValue((DataType)2, cAmendAmountSCCapacity), new AmtechValue((DataType)2, motorStartingCurrent), new AmtechValue((DataType)5, essLoad));
 				}
 			}
 		}
@@ -1991,7 +1991,7 @@ public partial class NetworkCalculator
 						}
 						if (cableGlandFound == false)
 						{
-							drawing.a(37, it == 0 ? 39 : 40, cableItem, new AmtechValue((DataType)3, cableItemPhaseRefText), new AmtechValue((DataType)2, compRefStart), new AmtechValue((DataType)2, compRefEnd));
+							drawing.DispatchToPanel((CircuitRoute)37, (CircuitRouteTarget)(it == 0 ? 39 : 40), cableItem, new AmtechValue((DataType)3, cableItemPhaseRefText), new AmtechValue((DataType)2, compRefStart), new AmtechValue((DataType)2, compRefEnd));
 						}
 					}
 				} // For loop for the start and end reference texts
@@ -2350,7 +2350,7 @@ public partial class NetworkCalculator
 
 							if (RCDNotSet)
 							{
-								drawing.a(31, 0, cCable);
+								drawing.DispatchToPanel((CircuitRoute)31, (CircuitRouteTarget)0, cCable);
 							}
 						}
 					}
@@ -2398,7 +2398,7 @@ public partial class NetworkCalculator
 					OverCurrentDevice onItemPD = oItemPDCombination.l();
 					ProtectiveDevice touchVoltageProtectionDevice;
 					onItemPD.au(out touchVoltageProtectionDevice);
-					if (touchVoltageProtectionDevice.aC() || touchVoltageProtectionDevice.aD())
+					if (touchVoltageProtectionDevice.IsRCCB() || touchVoltageProtectionDevice.IsRCD())
 					{
 						// For the device types in this branch, the current comes from the
 						// combination's y(); for other devices it comes from the curve at 5.
@@ -2406,7 +2406,7 @@ public partial class NetworkCalculator
 						tempCableItem.cP(phaseBreakResistance);
 						if ((phaseResistance * phaseBreakResistance) > 50)
 						{
-							drawing.a(10, 17, tempCableItem, new AmtechValue((DataType)2, phaseResistance), new AmtechValue((DataType)2, phaseBreakResistance), new AmtechValue((DataType)2, 50.0));
+							drawing.DispatchToPanel((CircuitRoute)10, (CircuitRouteTarget)17, tempCableItem, new AmtechValue((DataType)2, phaseResistance), new AmtechValue((DataType)2, phaseBreakResistance), new AmtechValue((DataType)2, 50.0));
 						}
 					}
 					else
@@ -2416,7 +2416,7 @@ public partial class NetworkCalculator
 						tempCableItem.cP(phaseBreakMaximumCurrent);
 						if ((phaseResistance * phaseBreakMaximumCurrent) > 50)
 						{
-							drawing.a(10, 16, tempCableItem, new AmtechValue((DataType)2, phaseResistance), new AmtechValue((DataType)2, phaseBreakMaximumCurrent), new AmtechValue((DataType)2, 50.0));
+							drawing.DispatchToPanel((CircuitRoute)10, (CircuitRouteTarget)16, tempCableItem, new AmtechValue((DataType)2, phaseResistance), new AmtechValue((DataType)2, phaseBreakMaximumCurrent), new AmtechValue((DataType)2, 50.0));
 						}
 					}
 				}
@@ -2449,7 +2449,7 @@ public partial class NetworkCalculator
 
 					if ((maxTermWidth > 0) && ((busTermWidth / cBusbar.k()) > maxTermWidth))
 					{
-						drawing.a(4, 1, cBusbar, new AmtechValue((DataType)2, busTermWidth), new AmtechValue((DataType)2, maxTermWidth));
+						drawing.DispatchToPanel((CircuitRoute)4, (CircuitRouteTarget)1, cBusbar, new AmtechValue((DataType)2, busTermWidth), new AmtechValue((DataType)2, maxTermWidth));
 					}
 				}
 			}
@@ -2494,7 +2494,7 @@ public partial class NetworkCalculator
 					}
 					if (itemPD.t() && cSupply.aJ(true) > 415)
 					{
-						drawing.a(40, 0, busItem, new AmtechValue((DataType)3, busItem.GetRefText()));
+						drawing.DispatchToPanel((CircuitRoute)40, (CircuitRouteTarget)0, busItem, new AmtechValue((DataType)3, busItem.GetRefText()));
 					}
 					break;
 
@@ -2523,7 +2523,7 @@ public partial class NetworkCalculator
 					}
 					if (itemPD.t() && cascadeRating > 0 && cSupply.aJ(true) > 415)
 					{
-						drawing.a(40, 0, busItem, new AmtechValue((DataType)3, busItem.GetRefText()));
+						drawing.DispatchToPanel((CircuitRoute)40, (CircuitRouteTarget)0, busItem, new AmtechValue((DataType)3, busItem.GetRefText()));
 					}
 					break;
 			}
@@ -2552,7 +2552,7 @@ public partial class NetworkCalculator
 				Item sourceItem = tempSource;
 				if (sourceItem.j() > 100)
 				{
-					drawing.a(32, 0, tempSource, new AmtechValue((DataType)2, sourceItem.j()));
+					drawing.DispatchToPanel((CircuitRoute)32, (CircuitRouteTarget)0, tempSource, new AmtechValue((DataType)2, sourceItem.j()));
 				}
 			}
 			return true;
@@ -2562,7 +2562,7 @@ public partial class NetworkCalculator
 		{
 			if (tempSource.z() > TtSupplyFaultPanel.gag)
 			{
-				drawing.a(44, 0, tempSource, new AmtechValue((DataType)2, tempSource.D()));
+				drawing.DispatchToPanel((CircuitRoute)44, (CircuitRouteTarget)0, tempSource, new AmtechValue((DataType)2, tempSource.D()));
 			}
 
 			OverCurrentDevice sourcePD = tempSource.GetPDCombination(drawing).H();
@@ -2583,13 +2583,13 @@ public partial class NetworkCalculator
 				ProtectiveDevice protectiveDevice;
 				if (sourcePD.au(out protectiveDevice))
 				{
-					PDRatingsData pdRatings = protectiveDevice.m();
+					PDRatingsData pdRatings = protectiveDevice.PDRatingsData();
 					if (pdRatings != null)
 					{
 						PDRatingData pdRating = pdRatings.a(sourcePD.bI());
 						if (pdRating != null)
 						{
-							letThroughEnergy = pdRating.C(faultCurrent);
+							letThroughEnergy = pdRating.Energy(faultCurrent);
 						}
 					}
 				}
@@ -2604,7 +2604,7 @@ public partial class NetworkCalculator
 			double actualSize = rating.a();
 			if (requiredSize > actualSize)
 			{
-				drawing.a(9, 13, tempSource, new AmtechValue((DataType)2, actualSize), new AmtechValue((DataType)2, disconnectTime), new AmtechValue((DataType)2, disconnectTime > 0.1 ? faultCurrent : letThroughEnergy), new AmtechValue((DataType)2, kFactor), new AmtechValue((DataType)2, requiredSize));
+				drawing.DispatchToPanel((CircuitRoute)9, (CircuitRouteTarget)13, tempSource, new AmtechValue((DataType)2, actualSize), new AmtechValue((DataType)2, disconnectTime), new AmtechValue((DataType)2, disconnectTime > 0.1 ? faultCurrent : letThroughEnergy), new AmtechValue((DataType)2, kFactor), new AmtechValue((DataType)2, requiredSize));
 				tempSource.aQ(2);
 			}
 		}
@@ -2626,7 +2626,7 @@ public partial class NetworkCalculator
 				ConsumerUnit consumerUnit = (ConsumerUnit)tempItem;
 				if (consumerUnit.a() && !BoardMainDevice.d(((DistributionBoard)consumerUnit).a(), eBoardMainDeviceType.RCD) && consumerUnit.IsInActiveNetwork && consumerUnit.q() > consumerUnit.e())
 				{
-					drawing.a(39, 0, consumerUnit);
+					drawing.DispatchToPanel((CircuitRoute)39, (CircuitRouteTarget)0, consumerUnit);
 				}
 			}
 		}
@@ -2689,7 +2689,7 @@ public partial class NetworkCalculator
 				bool ratingFlagA, ratingFlagB, ratingFlagC, ratingFlagD;
 				cCable.r(drawing, out ratingFlagA, out ratingFlagB, out ratingFlagC, out ratingFlagD);
 				double deviceRating = !upstreamDevice ? itemPD.bI() : itemPD.bv();
-				PDRatingData pdRating = protectiveDevice.m().b(deviceRating, ratingFlagA, ratingFlagB);
+				PDRatingData pdRating = protectiveDevice.PDRatingsData().b(deviceRating, ratingFlagA, ratingFlagB);
 				if (pdRating == null)
 				{
 					Console.Beep();
@@ -2745,21 +2745,21 @@ public partial class NetworkCalculator
 					}
 					if (letThroughEnergy > allowedEnergy)
 					{
-						drawing.a(6, 4, cCable, new AmtechValue((DataType)2, disconnectTime), new AmtechValue((DataType)1, kFactor), new AmtechValue((DataType)2, conductorSize), new AmtechValue((DataType)2, ((Conductor)cCable).aQ()), new AmtechValue((DataType)2, allowedEnergy));
+						drawing.DispatchToPanel((CircuitRoute)6, (CircuitRouteTarget)4, cCable, new AmtechValue((DataType)2, disconnectTime), new AmtechValue((DataType)1, kFactor), new AmtechValue((DataType)2, conductorSize), new AmtechValue((DataType)2, ((Conductor)cCable).aQ()), new AmtechValue((DataType)2, allowedEnergy));
 					}
 				}
 				else
 				{
 					if (itemPD.j())
 					{
-						if (pdRating.q() <= 0)
+						if (pdRating.Operate() <= 0)
 						{
-							double ratedEnergy = pdRating.C(((Conductor)cCable).aQ());
+							double ratedEnergy = pdRating.Energy(((Conductor)cCable).aQ());
 							cCable.I(ratedEnergy);
 						}
 						else
 						{
-							double ratedEnergy = pdRating.q();
+							double ratedEnergy = pdRating.Operate();
 							double supplyKiloVolts = cSupply.aJ(true) / 1000;
 							double voltageRatio = cSupply.aH(true) / supplyKiloVolts;
 							// The rated energy is scaled by the square of aH(true) divided by
@@ -2768,19 +2768,19 @@ public partial class NetworkCalculator
 							cCable.I(deviceEnergy);
 						}
 					}
-					else if (pdRating.q() <= 0)
+					else if (pdRating.Operate() <= 0)
 					{
-						deviceEnergy = pdRating.C(((Conductor)cCable).aQ());
+						deviceEnergy = pdRating.Energy(((Conductor)cCable).aQ());
 						cCable.I(deviceEnergy);
 					}
 					else
 					{
-						deviceEnergy = pdRating.q();
+						deviceEnergy = pdRating.Operate();
 						cCable.I(deviceEnergy);
 					}
 					if (deviceEnergy > allowedEnergy)
 					{
-						drawing.a(6, 2, cCable, new AmtechValue((DataType)2, deviceEnergy), new AmtechValue((DataType)1, kFactor), new AmtechValue((DataType)2, conductorSize), new AmtechValue((DataType)2, allowedEnergy));
+						drawing.DispatchToPanel((CircuitRoute)6, (CircuitRouteTarget)2, cCable, new AmtechValue((DataType)2, deviceEnergy), new AmtechValue((DataType)1, kFactor), new AmtechValue((DataType)2, conductorSize), new AmtechValue((DataType)2, allowedEnergy));
 					}
 				}
 			}
@@ -2795,7 +2795,7 @@ public partial class NetworkCalculator
 
 				itemPD = pdCombination.H();
 				itemPD.au(out protectiveDevice);
-				pdRating = protectiveDevice.m().a(itemPD.bI());
+				pdRating = protectiveDevice.PDRatingsData().a(itemPD.bI());
 				cBusbar.v().TryGetValue(cBusbar.m(), out busRow);
 
 				double currentPerBar;
@@ -2848,20 +2848,20 @@ public partial class NetworkCalculator
 					cBusbar.S(secondRating);
 				}
 
-				if (pdRating.q() <= 0)
+				if (pdRating.Operate() <= 0)
 				{
-					deviceEnergy = pdRating.C(cBusbar.aQ());
+					deviceEnergy = pdRating.Energy(cBusbar.aQ());
 					cBusbar.I(deviceEnergy);
 				}
 				else
 				{
-					deviceEnergy = pdRating.q();
+					deviceEnergy = pdRating.Operate();
 					cBusbar.I(deviceEnergy);
 				}
 
 				if (deviceEnergy > allowedEnergy)
 				{
-					drawing.a(6, 2, cBusbar, new AmtechValue((DataType)2, deviceEnergy), new AmtechValue((DataType)2, cBusbar.R()), new AmtechValue((DataType)2, usedFactor), new AmtechValue((DataType)2, allowedEnergy));
+					drawing.DispatchToPanel((CircuitRoute)6, (CircuitRouteTarget)2, cBusbar, new AmtechValue((DataType)2, deviceEnergy), new AmtechValue((DataType)2, cBusbar.R()), new AmtechValue((DataType)2, usedFactor), new AmtechValue((DataType)2, allowedEnergy));
 				}
 
 				// The withstand is the rated kA converted to amps, squared, and multiplied by the
@@ -2869,8 +2869,8 @@ public partial class NetworkCalculator
 				double withstandEnergy = Math.Pow(busRow.F(sizeIndex) * 1000, 2) * busRow.G(sizeIndex);
 				if (deviceEnergy > withstandEnergy)
 				{
-					drawing.a(22, 27, cBusbar, new AmtechValue((DataType)2, busRow.F(sizeIndex)), new AmtechValue((DataType)2, busRow.G(sizeIndex)), new AmtechValue((DataType)2, withstandEnergy), new AmtechValue((DataType)2, deviceEnergy));
-					drawing.a(22, 28, cBusbar, new AmtechValue((DataType)2, busRow.F(sizeIndex)), new AmtechValue((DataType)2, busRow.G(sizeIndex)), new AmtechValue((DataType)2, withstandEnergy), new AmtechValue((DataType)2, cBusbar.aQ() / 1000), new AmtechValue((DataType)2, cBusbar.H()));
+					drawing.DispatchToPanel((CircuitRoute)22, (CircuitRouteTarget)27, cBusbar, new AmtechValue((DataType)2, busRow.F(sizeIndex)), new AmtechValue((DataType)2, busRow.G(sizeIndex)), new AmtechValue((DataType)2, withstandEnergy), new AmtechValue((DataType)2, deviceEnergy));
+					drawing.DispatchToPanel((CircuitRoute)22, (CircuitRouteTarget)28, cBusbar, new AmtechValue((DataType)2, busRow.F(sizeIndex)), new AmtechValue((DataType)2, busRow.G(sizeIndex)), new AmtechValue((DataType)2, withstandEnergy), new AmtechValue((DataType)2, cBusbar.aQ() / 1000), new AmtechValue((DataType)2, cBusbar.H()));
 				}
 
 				Busbar faultBusbar = cBusbar.E(drawing);
@@ -2885,7 +2885,7 @@ public partial class NetworkCalculator
 				cBusbar.ae(peakCurrent);
 				if (peakCurrent > busRow.E(sizeIndex))
 				{
-					drawing.a(23, 0, cBusbar, new AmtechValue((DataType)2, busRow.E(sizeIndex)), new AmtechValue((DataType)2, peakCurrent), new AmtechValue((DataType)2, busRow.F(sizeIndex)), new AmtechValue((DataType)2, impedanceRatio));
+					drawing.DispatchToPanel((CircuitRoute)23, (CircuitRouteTarget)0, cBusbar, new AmtechValue((DataType)2, busRow.E(sizeIndex)), new AmtechValue((DataType)2, peakCurrent), new AmtechValue((DataType)2, busRow.F(sizeIndex)), new AmtechValue((DataType)2, impedanceRatio));
 				}
 			}
 		}
@@ -2912,7 +2912,7 @@ public partial class NetworkCalculator
 		double itemLoad = firstItem.j();
 		if (supplyCapacity <= itemLoad)
 		{
-			drawing.a(DalvolioType.d(sourceType, eType.SupplyTX) ? 25 : 26, 0, tempSource, new AmtechValue((DataType)2, itemLoad), new AmtechValue((DataType)2, supplyCapacity));
+			drawing.DispatchToPanel((CircuitRoute)(DalvolioType.d(sourceType, eType.SupplyTX) ? 25 : 26), (CircuitRouteTarget)0, tempSource, new AmtechValue((DataType)2, itemLoad), new AmtechValue((DataType)2, supplyCapacity));
 		}
 		return true;
 	}
@@ -2926,7 +2926,7 @@ public partial class NetworkCalculator
 	{
 		DialogResult bcDlgRslt = DialogResult.Cancel;
 
-		drawing.c(false);
+		drawing.SetHasChanges(false);
 
 		using (CalculationDialog savedCalc = new CalculationDialog(drawing))
 		{
@@ -2934,11 +2934,11 @@ public partial class NetworkCalculator
 		}
 		if (bcDlgRslt == DialogResult.OK)
 		{
-			if (!drawing.b(2) && AppSettings.GetShowCompletionMessage() && DiscriminationSetting.CloseDlgOnCompletion)
+			if (!drawing.SetPointIndex(2) && AppSettings.GetShowCompletionMessage() && DiscriminationSetting.CloseDlgOnCompletion)
 			{
 				MessageBox.Show("Calculations complete." + "\n" + "Discrimination check complete.", AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
-			drawing.c(true);
+			drawing.SetHasChanges(true);
 		}
 		else
 		{

@@ -28,6 +28,11 @@ internal partial class NetworkChecker
 	private ushort consumerUnitCount;
 
 	/// <summary>
+	/// The boards registered by the check, in order.
+	/// </summary>
+	private AlvoRia.EntityDatabase hqv;
+
+	/// <summary>
 	/// Parallel to hqv: entry i belongs to the board at hqv index i, and RegisterBoard adds to all
 	/// three together.
 	/// </summary>
@@ -143,7 +148,7 @@ internal partial class NetworkChecker
 			return true;
 		}
 		VisitItem(conductor);
-		destination = conductor.GetDstItem(drawing.database);
+		destination = conductor.GetDstItem(drawing.hbl);
 		if (destination == null)
 		{
 			ReportError(conductor);
@@ -158,7 +163,7 @@ internal partial class NetworkChecker
 	private void AssignSwitchSections()
 	{
 		List<AlvoRia.SwitchBoard> list = new List<AlvoRia.SwitchBoard>();
-		foreach (AlvoRia.Entity entity in drawing.database)
+		foreach (AlvoRia.Entity entity in drawing.hbl)
 		{
 			if (entity is AlvoRia.Item item)
 			{
@@ -192,7 +197,7 @@ internal partial class NetworkChecker
 			}
 			for (short num5 = 0; num5 < switchBoard.bT(); num5++)
 			{
-				AlvoRia.Item dstItem = switchBoard.GetDstItem(drawing.database, num5);
+				AlvoRia.Item dstItem = switchBoard.GetDstItem(drawing.hbl, num5);
 				dstItem.tf = switchBoard.o(drawing, dstItem);
 				if (dstItem.tf == switchBoard.f())
 				{
@@ -218,7 +223,7 @@ internal partial class NetworkChecker
 			}
 			for (int j = 0; j < 4; j++)
 			{
-				switchBoard.d()[j].j().b();
+				switchBoard.d()[j].j().Reset();
 			}
 		}
 	}
@@ -256,14 +261,14 @@ internal partial class NetworkChecker
 			BoardDiversity boardDiversity = board.U()[board.GetPhase().D()];
 			if (BoardDiversity.l(boardDiversity, null) || boardDiversity.a() != BoardDiversity.eDiversityType.DefineLoad)
 			{
-				drawing.DispatchToPanel(bz.UnusedPhase, bA.None, board);
+				drawing.DispatchToPanel(CircuitRoute.UnusedPhase, CircuitRouteTarget.None, board);
 				return true;
 			}
 		}
 		RegisterBoard(board);
 		for (short num = 0; num < board.bT(); num++)
 		{
-			AlvoRia.Item dstItem = board.GetDstItem(drawing.database, num);
+			AlvoRia.Item dstItem = board.GetDstItem(drawing.hbl, num);
 			// On a switchboard, only ways whose tg equals f() are followed.
 			if (dstItem == null || !dstItem.IsInActiveNetwork || dstItem.p(eType.PFC) || (board.p(eType.SwitchBoard) && ((AlvoRia.SwitchBoard)board).f() != dstItem.tg))
 			{
@@ -325,14 +330,14 @@ internal partial class NetworkChecker
 				AlvoRia.Cable cable = null;
 				for (short num = 0; num < item.bT(); num++)
 				{
-					AlvoRia.Cable cable2 = (AlvoRia.Cable)item.GetDstItem(drawing.database, num);
+					AlvoRia.Cable cable2 = (AlvoRia.Cable)item.GetDstItem(drawing.hbl, num);
 					if (cable2 == null || ((AlvoRia.Entity)cable2).c())
 					{
 						continue;
 					}
-					if (cable2.aN(drawing.database, false))
+					if (cable2.aN(drawing.hbl, false))
 					{
-						AlvoRia.Item dstItem = cable2.GetDstItem(drawing.database);
+						AlvoRia.Item dstItem = cable2.GetDstItem(drawing.hbl);
 						if (dstItem == null)
 						{
 							ReportError(cable2);
@@ -358,7 +363,7 @@ internal partial class NetworkChecker
 					ReportError(item);
 					return false;
 				}
-				item = item.GetDstItem(drawing.database);
+				item = item.GetDstItem(drawing.hbl);
 				break;
 			default:
 				item = null;
@@ -377,7 +382,7 @@ internal partial class NetworkChecker
 		}
 		for (short num = 0; num < feed.bT(); num++)
 		{
-			AlvoRia.Item dstItem = feed.GetDstItem(drawing.database, num);
+			AlvoRia.Item dstItem = feed.GetDstItem(drawing.hbl, num);
 			AlvoRia.Item next = null;
 			if (dstItem.p(eType.DistBoard, eType.ConsumerUnit))
 			{
@@ -442,7 +447,7 @@ internal partial class NetworkChecker
 
 	private bool CheckJunctionBox(AlvoRia.Item box, AlvoRia.Item source)
 	{
-		AlvoRia.Item dstItem = box.GetDstItem(drawing.database);
+		AlvoRia.Item dstItem = box.GetDstItem(drawing.hbl);
 		if (dstItem == null)
 		{
 			ReportError(box, "");
@@ -497,7 +502,7 @@ internal partial class NetworkChecker
 	/// </summary>
 	private void PropagatePhaseLoads(AlvoRia.Item item)
 	{
-		AlvoRia.Board board = (AlvoRia.Board)item.dz(drawing.database, true);
+		AlvoRia.Board board = (AlvoRia.Board)item.dz(drawing.hbl, true);
 		if (board == null)
 		{
 			return;
@@ -576,7 +581,7 @@ internal partial class NetworkChecker
 			}
 			if (flag)
 			{
-				drawing.DispatchToPanel(bz.UnusedPhase, bA.None, board);
+				drawing.DispatchToPanel(CircuitRoute.UnusedPhase, CircuitRouteTarget.None, board);
 			}
 			else
 			{
@@ -594,7 +599,7 @@ internal partial class NetworkChecker
 					}
 					text += AlvoRia.Phase.m(drawing, unusedPhases[num3]);
 				}
-				drawing.DispatchToPanel(bz.UnusedPhase, bA.None, board, new AmtechValue((DataType)3, text));
+				drawing.DispatchToPanel(CircuitRoute.UnusedPhase, CircuitRouteTarget.None, board, new AmtechValue((DataType)3, text));
 			}
 		}
 		PropagatePhaseLoads(board);
@@ -640,15 +645,15 @@ internal partial class NetworkChecker
 
 	internal bool CheckNetwork(bool reportAll)
 	{
-		AlvoRia.Item supply = drawing.database.D(true);
+		AlvoRia.Item supply = drawing.hbl.D(true);
 		if (supply == null)
 		{
 			ReportError(null, "Error : There is no source of supply.");
 			return false;
 		}
-		drawing?.database.F();
+		drawing?.hbl.F();
 		VisitItem(supply);
-		AlvoRia.Item item = supply.GetDstItem(drawing.database);
+		AlvoRia.Item item = supply.GetDstItem(drawing.hbl);
 		if (item == null)
 		{
 			ReportError(supply, "Error : Active Supply is not connected to a valid network.");
@@ -671,7 +676,7 @@ internal partial class NetworkChecker
 				break;
 			}
 			source = item;
-			item = conductor.GetDstItem(drawing.database);
+			item = conductor.GetDstItem(drawing.hbl);
 			if (item == null)
 			{
 				ReportError(conductor);

@@ -254,20 +254,21 @@ public partial class OverloadSettings : DalvolioObject
     }
 
     /// <summary>
-    /// The result is 0 when the f() branch is taken and m_pRef.n() is false.
+    /// The result is 0 when the f() branch is taken and the project is not calculated
+    /// (m_pRef.GetSnapToGrid()).
     /// </summary>
     public double CalculateOverloadValue()
     {
         double DoParams = 0.0;
-        // In calc mode or when X().c() holds, the value comes from bx(); otherwise it comes from
-        // h() unless f() holds.
-        if (this.m_pPD.M() == OverCurrentDevice.eOverloadSettingMode.CalcMode || this.m_pPD.M() == OverCurrentDevice.eOverloadSettingMode.CalcMode || this.m_pPD.X().c())
+        // In calc mode or when the library device is marked Changed, the value comes from bx();
+        // otherwise it comes from h() unless f() holds.
+        if (this.m_pPD.M() == OverCurrentDevice.eOverloadSettingMode.CalcMode || this.m_pPD.M() == OverCurrentDevice.eOverloadSettingMode.CalcMode || this.m_pPD.X().Changed())
         {
             DoParams = this.m_pPD.bx();
         }
         else if (this.m_pPD.f())
         {
-            if (this.m_pRef.n())
+            if (this.m_pRef.GetSnapToGrid())
             {
                 DoParams = this.m_pPD.bx();
             }
@@ -287,7 +288,7 @@ public partial class OverloadSettings : DalvolioObject
     {
         ProtectiveDevice protectiveDevice;
         AppSettings.ProtectiveDevices.TryGetValue(this.m_pPD.ai(), out protectiveDevice);
-        if (!protectiveDevice.O() || !protectiveDevice.Y() || protectiveDevice.au() == 2 || protectiveDevice.ai() || protectiveDevice.ax())
+        if (!protectiveDevice.UseProtectTC() || !protectiveDevice.Adjustable() || protectiveDevice.OverloadAdjust() == 2 || protectiveDevice.InstantaneousOnly() || protectiveDevice.LVOnly())
         {
             return false;
         }
@@ -350,13 +351,13 @@ public partial class OverloadSettings : DalvolioObject
         }
         if (count == 0 && count2 == 0)
         {
-            string text2 = string.Format("Overload Settings Error\nCan not find any valid values.The following selected device can not be modelled.\nManufacturer : {0}\nProtection : {1}\nType : {2}", this.m_pPD.ai().a(), this.m_pPD.ai().g(), this.m_pPD.ai().e());
+            string text2 = string.Format("Overload Settings Error\nCan not find any valid values.The following selected device can not be modelled.\nManufacturer : {0}\nProtection : {1}\nType : {2}", this.m_pPD.ai().PDManufacturer(), this.m_pPD.ai().PDProtection(), this.m_pPD.ai().PDType());
             MessageBox.Show(text2);
             return false;
         }
         if (string.IsNullOrEmpty(this.m_sExpr))
         {
-            string text3 = string.Format("Overload Settings Error\nCan not find a valid expression for the selected device:\nManufacturer : {0}\nProtection : {1}\nType : {2}", this.m_pPD.ai().a(), this.m_pPD.ai().g(), this.m_pPD.ai().e());
+            string text3 = string.Format("Overload Settings Error\nCan not find a valid expression for the selected device:\nManufacturer : {0}\nProtection : {1}\nType : {2}", this.m_pPD.ai().PDManufacturer(), this.m_pPD.ai().PDProtection(), this.m_pPD.ai().PDType());
             MessageBox.Show(text3);
             return false;
         }
@@ -365,7 +366,7 @@ public partial class OverloadSettings : DalvolioObject
     }
 
     /// <summary>
-    /// Searches only the first sublist of p(). break leaves only the inner loop, so a later match
+    /// Searches only the first sublist of GetList(). break leaves only the inner loop, so a later match
     /// overwrites an earlier one. For ValueList and ValueRange the index is the position within
     /// that entry, while for Variable it is the position in the sublist. Values are compared with
     /// exact float equality. The result is -1 when nothing matches or varStr names neither
@@ -378,7 +379,7 @@ public partial class OverloadSettings : DalvolioObject
         {
             return result;
         }
-        List<object> list = keypad.p();
+        List<object> list = keypad.GetList();
         List<object> list2 = (List<object>)list[0];
         for (int i = 0; i < list2.Count; i++)
         {
@@ -386,9 +387,9 @@ public partial class OverloadSettings : DalvolioObject
             if (obj != null && obj is ValueList)
             {
                 ValueList valueList = (ValueList)obj;
-                for (int j = 0; j < valueList.d().Count; j++)
+                for (int j = 0; j < valueList.GetList().Count; j++)
                 {
-                    float num = Convert.ToSingle(valueList.d()[j]);
+                    float num = Convert.ToSingle(valueList.GetList()[j]);
                     if (string.Compare(varStr, this.m_sMinVar, true) == 0)
                     {
                         if (var == num)
@@ -409,7 +410,7 @@ public partial class OverloadSettings : DalvolioObject
                 if (obj is Variable)
                 {
                     Variable variable = (Variable)obj;
-                    float num2 = Convert.ToSingle(variable.c());
+                    float num2 = Convert.ToSingle(variable.Value());
                     if (string.Compare(varStr, this.m_sMinVar, true) == 0)
                     {
                         if (var == num2)
@@ -427,18 +428,18 @@ public partial class OverloadSettings : DalvolioObject
                 else if (obj is ValueRange)
                 {
                     ValueRange valueRange = (ValueRange)obj;
-                    // The step count is (c() - b()) / d(). If that is within 1e-6 of the next
+                    // The step count is (max - min) / increment. If that is within 1e-6 of the next
                     // whole number, it is rounded up; otherwise it is truncated. For example,
-                    // c()=1.0, b()=0.4 and d()=0.25 give 2.4, which truncates to 2, so there are 3
+                    // max 1.0, min 0.4 and increment 0.25 give 2.4, which truncates to 2, so there are 3
                     // values: 0.4, 0.65, 0.9.
-                    double value = (valueRange.c() - valueRange.b()) / valueRange.d();
+                    double value = (valueRange.GetRangeMax() - valueRange.GetRangeMin()) / valueRange.GetRangeIncr();
                     double num3 = Math.Ceiling(value);
                     double value2 = num3 - value;
                     int num4 = (Math.Abs(value2) > 1E-06) ? ((int)value) : ((int)num3);
                     int num5 = 1 + num4;
                     for (int j = 0; j < num5; j++)
                     {
-                        float num6 = Convert.ToSingle(valueRange.b() + valueRange.d() * (double)j);
+                        float num6 = Convert.ToSingle(valueRange.GetRangeMin() + valueRange.GetRangeIncr() * (double)j);
                         if (string.Compare(varStr, this.m_sMinVar, true) == 0)
                         {
                             if (var == num6)
@@ -495,14 +496,14 @@ public partial class OverloadSettings : DalvolioObject
     }
 
     /// <summary>
-    /// index picks the sublist of p(). A value list is added in reverse order. It goes to the on
+    /// index picks the sublist of GetList(). A value list is added in reverse order. It goes to the on
     /// values only when bMin is set and no minimum variable has been named yet; otherwise it goes
     /// to the off values and names the maximum variable. Variables and ranges always go to the on
     /// values. Always returns true.
     /// </summary>
     private bool GetOverloadSetting(KeypadEntry keypad, bool bMin, int index)
     {
-        List<object> list = keypad.p();
+        List<object> list = keypad.GetList();
         List<object> list2 = (List<object>)list[index];
         for (int i = 0; i < list2.Count; i++)
         {
@@ -510,40 +511,40 @@ public partial class OverloadSettings : DalvolioObject
             if (obj != null && obj is ValueList)
             {
                 ValueList valueList = (ValueList)obj;
-                int j = valueList.d().Count;
+                int j = valueList.GetList().Count;
                 j--;
                 if (string.IsNullOrEmpty(this.m_sMinVar) && bMin)
                 {
                     for (; j >= 0; j--)
                     {
-                        this.m_olv.Add(Convert.ToSingle(valueList.d()[j]));
+                        this.m_olv.Add(Convert.ToSingle(valueList.GetList()[j]));
                     }
-                    this.m_sMinVar = this.FormatText(keypad.a());
+                    this.m_sMinVar = this.FormatText(keypad.GetName());
                 }
                 else
                 {
                     for (; j >= 0; j--)
                     {
-                        this.m_olrv.Add(Convert.ToSingle(valueList.d()[j]));
+                        this.m_olrv.Add(Convert.ToSingle(valueList.GetList()[j]));
                     }
-                    this.m_sMaxVar = this.FormatText(keypad.a());
+                    this.m_sMaxVar = this.FormatText(keypad.GetName());
                 }
             }
             else if (obj is Variable)
             {
                 Variable variable = (Variable)obj;
                 List<string> olvar = this.m_olvar;
-                olvar.Add(variable.a());
-                this.m_olv.Add(Convert.ToSingle(variable.c()));
+                olvar.Add(variable.Name());
+                this.m_olv.Add(Convert.ToSingle(variable.Value()));
                 if (string.IsNullOrEmpty(this.m_sMinVar))
                 {
-                    this.m_sMinVar = this.FormatText(keypad.a());
+                    this.m_sMinVar = this.FormatText(keypad.GetName());
                 }
             }
             else if (obj is ValueRange)
             {
                 ValueRange valueRange = (ValueRange)obj;
-                double value = (valueRange.c() - valueRange.b()) / valueRange.d();
+                double value = (valueRange.GetRangeMax() - valueRange.GetRangeMin()) / valueRange.GetRangeIncr();
                 double num = Math.Ceiling(value);
                 double value2 = num - value;
                 // Same step count as in GetVarIndex, so the indexes found there line up with the
@@ -552,9 +553,9 @@ public partial class OverloadSettings : DalvolioObject
                 int num3 = 1 + num2;
                 for (int j = 0; j < num3; j++)
                 {
-                    this.m_olv.Add(Convert.ToSingle(valueRange.b() + valueRange.d() * (double)j));
+                    this.m_olv.Add(Convert.ToSingle(valueRange.GetRangeMin() + valueRange.GetRangeIncr() * (double)j));
                 }
-                this.m_sMinVar = this.FormatText(keypad.a());
+                this.m_sMinVar = this.FormatText(keypad.GetName());
             }
         }
         return true;

@@ -98,25 +98,25 @@
 				//	Require UDT capable devices when an automatic breaker selection was requested
 				if ((myOKRequested	 == true)	&&
 				    (myPD.PDType == AlvoRia.OverCurrentDevice.ePDType.Breaker))
-					myPDFilterInfo.RequireUDTForAll(true);
+					myPDFilterInfo.SetShowWithGraphicalDataOnly(true);
 				if (myPD.PDType == AlvoRia.OverCurrentDevice.ePDType.RCD)
 					TripUnitsList.Sorted = false;  // RCD would prefer not to sort this list.
 				lblMessage.Visible = false;
 				// Position and size the form.
 				SetBounds();
 					//  Update smaller variables.
-				cbxLSIEquip.Checked = !myPDFilterInfo.LSIMicroDeviceFilter();
-				cbxThreePhaseTripUnits.Checked = myPDFilterInfo.ThreePhaseElementsFilter();
-				cbxPDSWCap.Checked = myPDFilterInfo.UDTForAllFilter();
-				cbxPDSCCap.Checked = myPDFilterInfo.RatedSymFilter();
+				cbxLSIEquip.Checked = !myPDFilterInfo.GetShowMotorProt();
+				cbxThreePhaseTripUnits.Checked = myPD.ThreePhaseElementsFilter();
+				cbxPDSWCap.Checked = myPDFilterInfo.GetShowWithGraphicalDataOnly();
+				cbxPDSCCap.Checked = myPDFilterInfo.GetShowForBreakCap();
 
 				// One decimal place, so a duty of 25 shows as "25.0".
-				string str = string.Format("{0:f1}", myPDFilterInfo.SpecNumber());
+				string str = string.Format("{0:f1}", myPDFilterInfo.GetMinBreakCap());
 				txtSCDuty.Text = str;
 
-				cbxSortBrandList.Checked = (myPDFilterInfo.ManufacturingFilter() ? true : false);
-				cbxSPlType.Checked = (myPDFilterInfo.SPLTypeFlag() ? true : false);
-				cbxArcRedEq.Checked = (myPDFilterInfo.ArcReductionProtCheck() ? true : false);
+				cbxSortBrandList.Checked = (myPDFilterInfo.GetShowUserSelected() ? true : false);
+				cbxSPlType.Checked = (myPDFilterInfo.GetOC_Used() ? true : false);
+				cbxArcRedEq.Checked = (myPD.ArcReductionProtCheck() ? true : false);
 				
 				UpdateFilterDisplay();
 				ReloadDevices();
@@ -126,13 +126,13 @@
 			
 			private void UpdateFilterDisplay()
 			{
-				ShowFiltersBtn.Visible = myPDFilterInfo.ShowFiltersAllowed();
-				if (myPDFilterInfo.ShowFilters())
+				ShowFiltersBtn.Visible = myPDFilterInfo.GetEnableAdvancedFilters();
+				if (myPDFilterInfo.GetShowFilters())
 					ShowFiltersBtn.Text = "Hide Filters <<";
 				else
 					ShowFiltersBtn.Text = "Show Filters >>";
-				GroupBox1.Visible = myPDFilterInfo.ShowFilters();
-				cbxLSIEquip.Visible = myPDFilterInfo.ShowFilters();
+				GroupBox1.Visible = myPDFilterInfo.GetShowFilters();
+				cbxLSIEquip.Visible = myPDFilterInfo.GetShowFilters();
 
 				//	Check to see if anything is in the preferred manufacturer list
 				//	and if not, don't let the user see the option to prefer manufacturers
@@ -149,21 +149,21 @@
 					//	Check the PDFilterInfo flag for whether or not we
 					//	need n-to-g fault scaling to see if we need to
 					//	display the rcd or rccb SPL specific check box.
-					if(myPDFilterInfo.RCDCurrentNToGFlag())
-						cbxSPlType.Visible = myPDFilterInfo.ShowFilters();
+					if(myPDFilterInfo.GetShowPrefRCD())
+						cbxSPlType.Visible = myPDFilterInfo.GetShowFilters();
 					else
 						cbxSPlType.Visible = false;
 				}
 				else
 				{
-					cbxThreePhaseTripUnits.Visible = myPDFilterInfo.ShowFilters();
+					cbxThreePhaseTripUnits.Visible = myPDFilterInfo.GetShowFilters();
 					cbxSPlType.Visible = false;
 				}
 				
-				cbxPDSCCap.Visible = myPDFilterInfo.ShowFilters();
+				cbxPDSCCap.Visible = myPDFilterInfo.GetShowFilters();
 				
 				//	SCDuty Filter
-				txtSCDuty.Visible = myPDFilterInfo.ShowFilters(); 
+				txtSCDuty.Visible = myPDFilterInfo.GetShowFilters(); 
 				
 				// During an automatic selection, the UDT box stays visible but locked and the
 				// three-phase box is hidden, so the user cannot change those filters.
@@ -183,47 +183,47 @@
 			/// </summary>
 			private bool ExcludeFromList(ProtectiveDeviceLibrary.ProtectiveDevice pd)
 			{
-				if(pd.IsObsolete() == true)  // Don't bother with the obsolete pd library record.
+				if(pd.Obsolete() == true)  // Don't bother with the obsolete pd library record.
 					return false;
-				// Together with the next check, the element-capability flag picks one kind of
-				// record: when on, only approximate-time records pass; when off, those records are
-				// rejected.
-				if((pd.IsApproxTime() == true) && (myPDFilterInfo.PDElementCheck() == false))  // Element Capability must be on to use this record.
+				// Together with the next check, the show-LV flag picks one kind of record: when on,
+				// only LV devices pass; when off, only HV devices (HVDevice above 0) pass.
+				if(((pd.HVDevice() <= 0) == true) && (myPDFilterInfo.GetShowLV() == false))  // The LV flag must be on to use this record.
 					return false;
-				if((pd.IsNotApproxTime() == true) && (myPDFilterInfo.PDElementCheck() == true)) // Element Capability must be off so this record may not be possible
+				if(((pd.HVDevice() > 0) == true) && (myPDFilterInfo.GetShowLV() == true)) // The LV flag must be off to use this HV record.
 					return false;
 				if((myPD.PDType == AlvoRia.OverCurrentDevice.ePDType.Breaker) && (pd.IsRCD() == true)) //  Exclude RCD PD if we are doing breaker selection.
 					return false;
 				if((myPD.PDType == AlvoRia.OverCurrentDevice.ePDType.RCD) && (pd.IsRCD() == false)) //  Exclude all devices that aren't RCDs.
 					return false;
-				if((pd.IsMicroLSI() == true) && (myPDFilterInfo.LSIMicroDeviceFilter() == false))
+				if(((pd.Motor() != 0) == true) && (myPDFilterInfo.GetShowMotorProt() == false))
 					return false;
-				// With the UDT filter on, a device passes if it is UDT capable, optional or
-				// programmable; it is rejected only when it is none of the three.
-				if((myPDFilterInfo.UDTForAllFilter() == true) && (pd.IsUDTCapable() == false) &&
-				   (pd.IsUDTOptional() == false) && (pd.IsUDTProgrammable() == false))
+				// With the graphical-data filter on, a device passes if it has a time-current curve,
+				// an I2t curve or an image; it is rejected only when it has none of the three.
+				if((myPDFilterInfo.GetShowWithGraphicalDataOnly() == true) && (pd.UseProtectTC() == false) &&
+				   (pd.UseProtectI2t() == false) && (pd.ImageAvailable() == false))
 					return false;
-				if((pd.IsThreePhase() == false) && (myPDFilterInfo.ThreePhaseElementsFilter() == true))
+				if(((pd.MaxNoPoles() >= 3) == false) && (myPD.ThreePhaseElementsFilter() == true))
 					return false;
-				if((pd.IsSCDutyCapable(myPDFilterInfo.SpecNumber()) == false) && (myPDFilterInfo.RatedSymFilter() == true))
+				if((pd.CanInterrupt(myPDFilterInfo.GetMinBreakCap()) == false) && (myPDFilterInfo.GetShowForBreakCap() == true))
 					return false;
-				// A device with an arc delay capability of zero is dropped whenever arc-reduction
-				// filtering is on.
-				if((myPDFilterInfo.ArcReductionProtCheck()==true) && (pd.PDArcDelayCapable()==0)) // zero arc devices don't go in the list if flag is on
+				// A device with no short-time withstand time (no delay to reduce) is dropped whenever
+				// arc-reduction filtering is on.
+				if((myPD.ArcReductionProtCheck()==true) && (pd.IcwTimeA_s()==0)) // zero delay devices don't go in the list if flag is on
 					return false;
-				// The SPL match applies only to RCD selection with both n-to-g scaling and the SPL
-				// flag on. If either class is other than "N/A", the device is rejected only when
-				// both its type and its class differ from the filter's.
-				if(myPDFilterInfo.RCDCurrentNToGFlag() && myPDFilterInfo.SPLTypeFlag() &&
+				// The match to the overcurrent device applies only to RCD selection with both the
+				// preferred-RCD and the OC flag on. If either RCD interface is other than "N/A", the
+				// device is rejected only when both its manufacturer and its interface differ from
+				// the filter's.
+				if(myPDFilterInfo.GetShowPrefRCD() && myPDFilterInfo.GetOC_Used() &&
 				   (myPD.PDType == AlvoRia.OverCurrentDevice.ePDType.RCD))
 				{
-					if((myPDFilterInfo.RCDSPLClass() != "N/A") || (pd.RCDClass() != "N/A"))
+					if((myPDFilterInfo.GetOC_RCDInterface() != "N/A") || (pd.RCDInterface() != "N/A"))
 					{
-						if((myPDFilterInfo.RCDSPLType() != pd.RCDType()) && (myPDFilterInfo.RCDSPLClass() != pd.RCDClass()))
+						if((myPDFilterInfo.GetOC_Manuf() != pd.PDKey().PDManufacturer()) && (myPDFilterInfo.GetOC_RCDInterface() != pd.RCDInterface()))
 							return false;
 					}
 				}
-				if((pd.IsFOAF() == false) && (myPDFilterInfo.FamiliarOACheck() == true)) // If it isn't a FOAF and the check box is true then exclude it.
+				if((pd.IsRCBO() == false) && (myPDFilterInfo.GetShowWithEarthFault() == true)) // If it has no earth-fault protection and the check box is true then exclude it.
 					return false;
 				return true;
 			}
@@ -262,7 +262,7 @@
 				rect.Width = mySize.Width;
 				System.Drawing.Rectangle groupRect = GroupBox1.Bounds;
 				// Make the form smaller when the filters are hidden.
-				if (myPDFilterInfo.ShowFilters())
+				if (myPDFilterInfo.GetShowFilters())
 					rect.Height = mySize.Height;
 				else
 					rect.Height = mySize.Height - groupRect.Height;
@@ -283,7 +283,7 @@
 					if (offsetApplied)
 					{
 						rect = this.Bounds;
-						if (myPDFilterInfo.ShowFilters())
+						if (myPDFilterInfo.GetShowFilters())
 							rect.Height = groupRect.Height + mySize.Height;
 						else
 							rect.Height = mySize.Height - groupRect.Height;
@@ -303,7 +303,7 @@
 
 			private bool IsInPreferredManufacturerList(string trialStr)
 			{
-				if(!myPDFilterInfo.ManufacturingFilter())
+				if(!myPDFilterInfo.GetShowUserSelected())
 					return true;  //  Then the preferred manufacturer filter is off.
 				if(myManufacturingClassPreferences.Count == 0)
 					return true;  //  Then there is nothing selected in the preferred manufacturer list.
@@ -332,7 +332,7 @@
 				// Selection marks are cleared first so that only devices passing the current
 				// filters are marked. Any exception while reading is reported, and the
 				// manufacturer list is rebuilt either way.
-				myProtectiveDevices.ClearOutSelected();  // First make sure the state of all PDs in here are cleared out.
+				myProtectiveDevices.ClearAll();  // First make sure the state of all PDs in here are cleared out.
 				try
 				{
 					foreach(System.Collections.Generic.KeyValuePair<ProtectiveDeviceLibrary.PDKey,
@@ -340,7 +340,7 @@
 					{
 						if(ExcludeFromList(kvp.Value))
 							//  Mark the device as matching the filter.
-							myProtectiveDevices.AddIfNoExist(kvp.Value);
+							myProtectiveDevices.IndexDevice(kvp.Value);
 					}
 				}  //  Try ends here
     			catch (System.Exception e)
@@ -361,16 +361,16 @@
 				//	Get the specific PD Library record to work off of
 				ProtectiveDeviceLibrary.ProtectiveDevice pd = myProtectiveDevices[myPDKey];
 				//  Get the embedded rating data from the PD record we are working with.
-				ProtectiveDeviceLibrary.PDRatingsData PDRatings = pd.PDRatings;
+				ProtectiveDeviceLibrary.PDRatingsData PDRatings = pd.PDRatingsData();
 				//	
 				RatingsList.Items.Add(new DALVOLIOLibrary.ListItem("Auto", 0));
 				// Loop through each entry in the ratings
 				for (int i = 0; i < (PDRatings).Count; i++)
 				{
 					ProtectiveDeviceLibrary.PDRatingData rating = (PDRatings)[i];
-					if(myPD.PDCurrentRating == rating.PDCurrentRating())
+					if(myPD.PDCurrentRating == rating.NominalRating())
 						iSelectedIndex = i + 1;  //  +1 to account for Auto.
-					RatingsList.Items.Add(new DALVOLIOLibrary.ListItem(rating.PDCurrentRating().ToString("G"), rating.PDCurrentRating()));
+					RatingsList.Items.Add(new DALVOLIOLibrary.ListItem(rating.NominalRating().ToString("G"), rating.NominalRating()));
 				}
 				// A current rating that is not in the library falls back to automatic selection.
 				if(iSelectedIndex == 0)  //  The current rating was not found in the list.
@@ -389,7 +389,7 @@
 				//  Check to make sure something is selected and compare the old and new indicies.
 				if((newSelIdx != -1) &&  (oldSelIdx != newSelIdx))
 				{
-					myProtectiveDevices.ResetSelected();
+					ResetSelected();
 					ManufList.SelectedIndex =  newSelIdx;  // Then change the selection.
 					ManufClassSelActionPerformed();
 				}
@@ -402,7 +402,7 @@
 			
 			private void ShowFiltersActionPerformed(System.Object eventSender, System.EventArgs eventArgs)
 			{
-				myPDFilterInfo.SetShowFilter(!myPDFilterInfo.ShowFilters());
+				myPDFilterInfo.SetShowFilters(!myPDFilterInfo.GetShowFilters());
 				
 				// The display is updated first so that SetBounds sizes the form for the new filter
 				// state.
@@ -414,9 +414,9 @@
       private void RatedSymmetricalCurrentChanged(System.Object eventSender, System.Windows.Forms.MouseEventArgs eventArgs)
 			{
 				if(cbxPDSCCap.CheckState == System.Windows.Forms.CheckState.Checked)
-					myPDFilterInfo.SetRatedSymFilter(true); 
+					myPDFilterInfo.SetShowForBreakCap(true); 
 				else
-					myPDFilterInfo.SetRatedSymFilter(false); 
+					myPDFilterInfo.SetShowForBreakCap(false); 
 				
 				ReloadDevices();
 			}
@@ -427,7 +427,7 @@
 				// Text that does not parse leaves the previous duty and the list unchanged.
 				if (double.TryParse(txtSCDuty.Text, out scDuty))
 				{
-					myPDFilterInfo.SetSpecNumber(scDuty);
+					myPDFilterInfo.SetMinBreakCap(scDuty);
 					
 					ReloadDevices();
 				}
@@ -436,9 +436,9 @@
 			private void cbxArcRedEq_CheckedChanged(object sender, System.EventArgs e)
 			{
 				if(cbxArcRedEq.CheckState == System.Windows.Forms.CheckState.Checked)
-					myPDFilterInfo.SetArcReductionProtFilter(true); 
+					myPD.SetArcReductionProtFilter(true); 
 				else
-					myPDFilterInfo.SetArcReductionProtFilter(false); 
+					myPD.SetArcReductionProtFilter(false); 
 				ReloadDevices();
 			}
 			
@@ -490,27 +490,27 @@
 			private void SortManufacturingListChanged(System.Object eventSender, System.EventArgs eventArgs)
 			{
 				if(cbxSortBrandList.Checked)
-					myPDFilterInfo.SetManufacturingFilter(true); 
+					myPDFilterInfo.SetShowUserSelected(true); 
 				else
-					myPDFilterInfo.SetManufacturingFilter(false); 
+					myPDFilterInfo.SetShowUserSelected(false); 
 				ReloadDevices();
 			}
 
 			private void SPLTypeActionPerfomed(System.Object eventSender, System.EventArgs eventArgs)
 			{
 				if(cbxSPlType.CheckState == System.Windows.Forms.CheckState.Checked)
-					myPDFilterInfo.SetSPLTypeFlag(true); 
+					myPDFilterInfo.SetOC_Used(true); 
 				else
-					myPDFilterInfo.SetSPLTypeFlag(false); 
+					myPDFilterInfo.SetOC_Used(false); 
 				ReloadDevices();
 			}
 			
 			private void familiarOAFActionPerformed(System.Object eventSender, System.EventArgs eventArgs)
 			{
 				if(cbxFamOAF.CheckState == System.Windows.Forms.CheckState.Checked)
-					myPDFilterInfo.SetFamiliarOACheckFlag(true); 
+					myPDFilterInfo.SetShowWithEarthFault(true); 
 				else
-					myPDFilterInfo.SetFamiliarOACheckFlag(false); 
+					myPDFilterInfo.SetShowWithEarthFault(false); 
 				ReloadDevices();
 			}
 			
@@ -518,63 +518,63 @@
 			{
 				// Inverted mapping: checking the box turns the LSI micro-device filter off.
 				if(cbxLSIEquip.CheckState == System.Windows.Forms.CheckState.Checked)
-					myPDFilterInfo.SetLSIMicroDeviceFilter(false); 
+					myPDFilterInfo.SetShowMotorProt(false); 
 				else
-					myPDFilterInfo.SetLSIMicroDeviceFilter(true); 
+					myPDFilterInfo.SetShowMotorProt(true); 
 				ReloadDevices();
 			}
 			
 			private void FamOAFCheckedChanged(System.Object eventSender, System.EventArgs eventArgs)
 			{
 				if(cbxFamOAF.CheckState == System.Windows.Forms.CheckState.Checked)
-					myPDFilterInfo.SetFamiliarOACheckFlag(true); 
+					myPDFilterInfo.SetShowWithEarthFault(true); 
 				else
-					myPDFilterInfo.SetFamiliarOACheckFlag(false); 
+					myPDFilterInfo.SetShowWithEarthFault(false); 
 				ReloadDevices();
 			}
 			
 			private void SortBrandListCheckedChanged(System.Object eventSender, System.EventArgs eventArgs)
 			{
 				if(cbxSortBrandList.CheckState == System.Windows.Forms.CheckState.Checked)
-					myPDFilterInfo.SetManufacturingFilter(true); 
+					myPDFilterInfo.SetShowUserSelected(true); 
 				else
-					myPDFilterInfo.SetManufacturingFilter(false); 
+					myPDFilterInfo.SetShowUserSelected(false); 
 				ReloadDevices();
 			}
 
 			private void ThreePhaseTripUnitsActionPerfomed(System.Object eventSender, System.EventArgs eventArgs)
 			{
 				if(cbxThreePhaseTripUnits.CheckState == System.Windows.Forms.CheckState.Checked)
-					myPDFilterInfo.SetThreePhaseFilter(true); 
+					myPD.SetThreePhaseFilter(true); 
 				else
-					myPDFilterInfo.SetThreePhaseFilter(false); 
+					myPD.SetThreePhaseFilter(false); 
 				ReloadDevices();
 			}
 
 			private void RequireUDTChanged(System.Object eventSender, System.EventArgs eventArgs)
 			{
 				if(cbxPDSWCap.CheckState == System.Windows.Forms.CheckState.Checked)
-					myPDFilterInfo.RequireUDTForAll(true); 
+					myPDFilterInfo.SetShowWithGraphicalDataOnly(true); 
 				else
-					myPDFilterInfo.RequireUDTForAll(false); 
+					myPDFilterInfo.SetShowWithGraphicalDataOnly(false); 
 				ReloadDevices();
 			}
 
 			private void RatedSymmetricalCurrentCheckedChanged(System.Object eventSender, System.EventArgs eventArgs)
 			{
 				if(cbxPDSCCap.CheckState == System.Windows.Forms.CheckState.Checked)
-					myPDFilterInfo.SetRatedSymFilter(true); 
+					myPDFilterInfo.SetShowForBreakCap(true); 
 				else
-					myPDFilterInfo.SetRatedSymFilter(false); 
+					myPDFilterInfo.SetShowForBreakCap(false); 
 				ReloadDevices();
 			}
 
 			private void SPLTypeCheckedChanged(System.Object eventSender, System.EventArgs eventArgs)
 			{
 				if(cbxSPlType.CheckState == System.Windows.Forms.CheckState.Checked)
-					myPDFilterInfo.SetSPLTypeFlag(true); 
+					myPDFilterInfo.SetOC_Used(true); 
 				else
-					myPDFilterInfo.SetSPLTypeFlag(false); 
+					myPDFilterInfo.SetOC_Used(false); 
 				ReloadDevices();
 			}
 			

@@ -40,6 +40,7 @@ public partial class TemplateEditor : Form
 	private bool m_bSubCct;
 
 	private Drawing2 m_Dwg;
+	private DalvolioType m_EntityType;
 
 	private Load m_Load, m_Motor, m_SubCctLoad;
 	SupplyGeneric m_SupplySourceFixed;
@@ -211,9 +212,10 @@ public partial class TemplateEditor : Form
 			c.Enabled = false;
 		}
 
-		// In one drawing mode templates can only be managed, not loaded or saved. Otherwise only
+		// Opened from the Component Template menu (which sets the drawing's show-grid flag while
+		// its dialog is open) templates can only be managed, not loaded or saved. Otherwise only
 		// loading and saving are offered and Add/Edit is hidden.
-		if (m_Dwg.s())
+		if (!m_Dwg.GetShowGrid())
 		{
 			btAdd.Visible = false;
 		}
@@ -256,62 +258,62 @@ public partial class TemplateEditor : Form
 		switch (m_EntityType.m_Type)
 		{
 			case eType.Load:
-				m_strKeyName = refTemplateSet.b().i;
-				m_strGlobalTypeName = refTemplateSet.a().i;
+				m_strKeyName = refTemplateSet.b().Text09;
+				m_strGlobalTypeName = refTemplateSet.a().Text09;
 				break;
 			case eType.Motor:
-				m_strKeyName = refTemplateSet.b().j;
-				m_strGlobalTypeName = refTemplateSet.a().j;
+				m_strKeyName = refTemplateSet.b().Text10;
+				m_strGlobalTypeName = refTemplateSet.a().Text10;
 				break;
 			case eType.SupplySRC:
-				m_strKeyName = refTemplateSet.b().a;
-				m_strGlobalTypeName = refTemplateSet.a().a;
+				m_strKeyName = refTemplateSet.b().Text01;
+				m_strGlobalTypeName = refTemplateSet.a().Text01;
 				break;
 			case eType.SupplyTX:
-				m_strKeyName = refTemplateSet.b().c;
-				m_strGlobalTypeName = refTemplateSet.a().c;
+				m_strKeyName = refTemplateSet.b().Text03;
+				m_strGlobalTypeName = refTemplateSet.a().Text03;
 				break;
 			case eType.SupplyGNR:
-				m_strKeyName = refTemplateSet.b().b;
-				m_strGlobalTypeName = refTemplateSet.a().b;
+				m_strKeyName = refTemplateSet.b().Text02;
+				m_strGlobalTypeName = refTemplateSet.a().Text02;
 				break;
 			case eType.Cable:
 				if (!m_bSubCct)
 				{
-					m_strKeyName = refTemplateSet.b().g;
-					m_strGlobalTypeName = refTemplateSet.a().g;
+					m_strKeyName = refTemplateSet.b().Text07;
+					m_strGlobalTypeName = refTemplateSet.a().Text07;
 				}
 				else
 				{
 					// Special case for DB SubCircuits..
 					strType = "Distribution Board SubCircuit";
-					m_strKeyName = refTemplateSet.b().f;
-					m_strGlobalTypeName = refTemplateSet.a().f;
+					m_strKeyName = refTemplateSet.b().Text06;
+					m_strGlobalTypeName = refTemplateSet.a().Text06;
 				}
 				break;
 			case eType.Busbar:
-				m_strKeyName = refTemplateSet.b().h;
-				m_strGlobalTypeName = refTemplateSet.a().h;
+				m_strKeyName = refTemplateSet.b().Text08;
+				m_strGlobalTypeName = refTemplateSet.a().Text08;
 				break;
 			case eType.DistBoard:
-				m_strKeyName = refTemplateSet.b().d;
-				m_strGlobalTypeName = refTemplateSet.a().d;
+				m_strKeyName = refTemplateSet.b().Text04;
+				m_strGlobalTypeName = refTemplateSet.a().Text04;
 				break;
 			case eType.ConsumerUnit:
-				m_strKeyName = refTemplateSet.b().q;
-				m_strGlobalTypeName = refTemplateSet.a().q;
+				m_strKeyName = refTemplateSet.b().Text17;
+				m_strGlobalTypeName = refTemplateSet.a().Text17;
 				break;
 			case eType.SwitchBoard:
-				m_strKeyName = refTemplateSet.b().k;
-				m_strGlobalTypeName = refTemplateSet.a().k;
+				m_strKeyName = refTemplateSet.b().Text11;
+				m_strGlobalTypeName = refTemplateSet.a().Text11;
 				break;
 			case eType.TapOff:
-				m_strKeyName = refTemplateSet.b().l;
-				m_strGlobalTypeName = refTemplateSet.a().l;
+				m_strKeyName = refTemplateSet.b().Text12;
+				m_strGlobalTypeName = refTemplateSet.a().Text12;
 				break;
 			case eType.LightingColumn:
-				m_strKeyName = refTemplateSet.b().e;
-				m_strGlobalTypeName = refTemplateSet.a().e;
+				m_strKeyName = refTemplateSet.b().Text05;
+				m_strGlobalTypeName = refTemplateSet.a().Text05;
 				break;
 
 			default:
@@ -387,9 +389,9 @@ public partial class TemplateEditor : Form
 					// A sub-circuit template is three files sharing one base name, each with its
 					// own extension: the cable, the load and the protective device combination.
 					// All three are loaded together from the base name.
-					m_SubCctLoad.ac(strGlobalTypeName + m_Dwg.GetPreviewSettings().b().n);
+					m_SubCctLoad.ac(strGlobalTypeName + m_Dwg.GetPreviewSettings().b().Text14);
 					m_SubCctLoad.IdNoComponent = new Component(oOldPointer);
-					m_PD.i(strGlobalTypeName + m_Dwg.GetPreviewSettings().b().m);
+					m_PD.i(strGlobalTypeName + m_Dwg.GetPreviewSettings().b().Text13);
 				}
 				break;
 			case eType.Busbar:
@@ -435,9 +437,9 @@ public partial class TemplateEditor : Form
 					// A lighting column template also spans three files: column, lighting load and
 					// feed cable. The load and cable are read from the same base name with their
 					// own extensions.
-					m_LightingLoad.p(strGlobalTypeName + m_Dwg.GetPreviewSettings().b().p);
+					m_LightingLoad.p(strGlobalTypeName + m_Dwg.GetPreviewSettings().b().Text16);
 					oOldPointer14 = m_cblLightingFeed.IdNoComponent;
-					m_cblLightingFeed.bN(strGlobalTypeName + m_Dwg.GetPreviewSettings().b().o);
+					m_cblLightingFeed.bN(strGlobalTypeName + m_Dwg.GetPreviewSettings().b().Text15);
 					m_cblLightingFeed.IdNoComponent = new Component(oOldPointer14);
 					break;
 				}
@@ -529,8 +531,8 @@ public partial class TemplateEditor : Form
 					oTemplates.iar().o(false);
 					oTemplates.iar().IdNoComponent = new Component(m_Dwg.componentNumbering.GetDB());
 
-					// Board types 0, 1 and 2 map to three-phase, single-phase and balanced
-					// three-phase diversity. Each one that exists is reset by k().
+					// Passes 0, 1 and 2 take the diversity of phase A, B and C (the board keeps one per
+					// phase). Each one that exists is reset by k().
 					for (int nBoardType = 0; nBoardType < 3; nBoardType++)
 					{
 						PhaseDiversity oPhaseDiversity = oTemplates.iar().U();
@@ -538,13 +540,13 @@ public partial class TemplateEditor : Form
 						switch (nBoardType)
 						{
 							case 1:
-								phase = ePhase.SinglePhaseAN;
+								phase = ePhase.B;
 								break;
 							case 0:
-								phase = ePhase.ThreePhase;
+								phase = ePhase.A;
 								break;
 							default:
-								phase = ePhase.BalancedThreePhase;
+								phase = ePhase.C;
 								break;
 						}
 
@@ -566,13 +568,13 @@ public partial class TemplateEditor : Form
 						switch (nBoardType)
 						{
 							case 1:
-								phase = ePhase.SinglePhaseAN;
+								phase = ePhase.B;
 								break;
 							case 0:
-								phase = ePhase.ThreePhase;
+								phase = ePhase.A;
 								break;
 							default:
-								phase = ePhase.BalancedThreePhase;
+								phase = ePhase.C;
 								break;
 						}
 
@@ -645,8 +647,8 @@ public partial class TemplateEditor : Form
 					else
 					{
 						m_SubCctCable.bN(strFileName);
-						m_PD.i(string.Concat(m_strDefaultFileName, oTemplates.b().m));
-						m_SubCctLoad.ac(string.Concat(m_strDefaultFileName, oTemplates.b().n));
+						m_PD.i(string.Concat(m_strDefaultFileName, oTemplates.b().Text13));
+						m_SubCctLoad.ac(string.Concat(m_strDefaultFileName, oTemplates.b().Text14));
 					}
 					break;
 				case eType.Busbar:
@@ -666,8 +668,8 @@ public partial class TemplateEditor : Form
 					break;
 				case eType.LightingColumn:
 					m_LightingColumn.j(strFileName);
-					m_LightingLoad.p(m_strDefaultFileName + oTemplates.b().p);
-					m_cblLightingFeed.bN(m_strDefaultFileName + oTemplates.b().o);
+					m_LightingLoad.p(m_strDefaultFileName + oTemplates.b().Text16);
+					m_cblLightingFeed.bN(m_strDefaultFileName + oTemplates.b().Text15);
 					break;
 			}
 		}
@@ -743,11 +745,11 @@ public partial class TemplateEditor : Form
 							// The linked device and load files of a sub-circuit default are
 							// deleted, and their stored default names are cleared with the main
 							// one.
-							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().m);
-							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().m, "");
+							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().Text13);
+							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().Text13, "");
 							m_Dwg.GetPreviewSettings().iav().a(true);
-							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().n);
-							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().n, "");
+							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().Text14);
+							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().Text14, "");
 							m_Dwg.GetPreviewSettings().iba().K(true);
 						}
 						break;
@@ -772,13 +774,13 @@ public partial class TemplateEditor : Form
 								switch (nBoardType)
 								{
 									case 1:
-										phase = ePhase.SinglePhaseAN;
+										phase = ePhase.B;
 										break;
 									case 0:
-										phase = ePhase.ThreePhase;
+										phase = ePhase.A;
 										break;
 									default:
-										phase = ePhase.BalancedThreePhase;
+										phase = ePhase.C;
 										break;
 								}
 
@@ -801,13 +803,13 @@ public partial class TemplateEditor : Form
 								switch (nBoardType)
 								{
 									case 1:
-										phase = ePhase.SinglePhaseAN;
+										phase = ePhase.B;
 										break;
 									case 0:
-										phase = ePhase.ThreePhase;
+										phase = ePhase.A;
 										break;
 									default:
-										phase = ePhase.BalancedThreePhase;
+										phase = ePhase.C;
 										break;
 								}
 
@@ -839,14 +841,14 @@ public partial class TemplateEditor : Form
 							m_Dwg.GetPreviewSettings().iaw().c(true);
 							Component oIDno11 = m_Dwg.componentNumbering.GetLightCol();
 							oIDno11.c(m_Dwg.GetPreviewSettings().iaw().IdNoText);
-							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().p);
-							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().p, "");
+							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().Text16);
+							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().Text16, "");
 							m_Dwg.GetPreviewSettings().iax().k(true);
 							LightingFitting oFitting = AppSettings.GetLightingFitting();
 							if (oFitting != null)
 								m_Dwg.GetPreviewSettings().a(oFitting.a());
-							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().o);
-							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().o, "");
+							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().Text15);
+							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().Text15, "");
 							m_Dwg.GetPreviewSettings().ibd().aA(true);
 							break;
 						}
@@ -860,13 +862,13 @@ public partial class TemplateEditor : Form
 				// check for connected files...
 				if (DalvolioType.d(m_EntityType, eType.Cable) && m_bSubCct)
 				{
-					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.GetPreviewSettings().b().m);
-					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.GetPreviewSettings().b().n);
+					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.GetPreviewSettings().b().Text13);
+					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.GetPreviewSettings().b().Text14);
 				}
 				if (DalvolioType.d(m_EntityType, eType.LightingColumn))
 				{
-					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.GetPreviewSettings().b().p);
-					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.GetPreviewSettings().b().o);
+					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.GetPreviewSettings().b().Text16);
+					System.IO.File.Delete(AppSettings.f() + str + m_Dwg.GetPreviewSettings().b().Text15);
 				}
 			}
 
@@ -880,7 +882,7 @@ public partial class TemplateEditor : Form
 
 		// In this drawing mode the dialog closes after the action rather than staying open for
 		// further edits.
-		if (m_Dwg.s())
+		if (!m_Dwg.GetShowGrid())
 			this.Close();
 	}
 	
@@ -907,20 +909,20 @@ public partial class TemplateEditor : Form
 			str3 = string.Format("{0}, has already been set as the default file.\nDo you wish to change the default file to:  {1}", m_strDefaultFileName, str);
 			
 			// a default exists...do you wish to change it..
-			if (System.Windows.Forms.MessageBox.Show(str3, "Prodesugn", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+			if (System.Windows.Forms.MessageBox.Show(str3, AppConfig.eqr, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
 				// set the new name...
 				oTemplates.a(m_strGlobalTypeName, str);
 
 				if (DalvolioType.d(m_EntityType, eType.Cable) && m_bSubCct)
 				{
-					oTemplates.a(oTemplates.a().m, str);
-					oTemplates.a(oTemplates.a().n, str);
+					oTemplates.a(oTemplates.a().Text13, str);
+					oTemplates.a(oTemplates.a().Text14, str);
 				}
 				if (DalvolioType.d(m_EntityType, eType.LightingColumn))
 				{
-					oTemplates.a(oTemplates.a().p, str);
-					oTemplates.a(oTemplates.a().o, str);
+					oTemplates.a(oTemplates.a().Text16, str);
+					oTemplates.a(oTemplates.a().Text15, str);
 				}
 				m_strDefaultFileName = str;
 				tbDefault.Text = "Default File is: " + str;
@@ -951,13 +953,13 @@ public partial class TemplateEditor : Form
 
 				if (DalvolioType.d(m_EntityType, eType.Cable) && m_bSubCct)
 				{
-					oTemplates.a(oTemplates.a().m, str);
-					oTemplates.a(oTemplates.a().n, str);
+					oTemplates.a(oTemplates.a().Text13, str);
+					oTemplates.a(oTemplates.a().Text14, str);
 				}
 				if (DalvolioType.d(m_EntityType, eType.LightingColumn))
 				{
-					oTemplates.a(oTemplates.a().p, str);
-					oTemplates.a(oTemplates.a().o, str);
+					oTemplates.a(oTemplates.a().Text16, str);
+					oTemplates.a(oTemplates.a().Text15, str);
 				}
 			}
 
@@ -1001,8 +1003,8 @@ public partial class TemplateEditor : Form
 					oTemplates.ibb().bN(str4);
 
 					// for sub circuits we need to set the load and pd with their default global type...
-					oTemplates.iav().i(str + oTemplates.b().m);
-					oTemplates.iba().ac(str + oTemplates.b().n);
+					oTemplates.iav().i(str + oTemplates.b().Text13);
+					oTemplates.iba().ac(str + oTemplates.b().Text14);
 				}
 				break;
 
@@ -1028,12 +1030,12 @@ public partial class TemplateEditor : Form
 
 			case eType.LightingColumn:
 				oTemplates.iaw().j(str4);
-				oTemplates.iax().p(str + oTemplates.b().p);
-				oTemplates.ibd().bN(str + oTemplates.b().o);
+				oTemplates.iax().p(str + oTemplates.b().Text16);
+				oTemplates.ibd().bN(str + oTemplates.b().Text15);
 				break;
 		}
 
-		if (m_Dwg.s())
+		if (!m_Dwg.GetShowGrid())
 			this.Close();
 	}
 	
@@ -1095,8 +1097,8 @@ public partial class TemplateEditor : Form
 					m_SubCctCable.IdNoText = "";
 					m_SubCctCable.bO(str);
 					// set the sub global types..
-					m_PD.j(tbName.Text + m_Dwg.GetPreviewSettings().b().m);
-					m_SubCctLoad.ad(tbName.Text + m_Dwg.GetPreviewSettings().b().n);
+					m_PD.j(tbName.Text + m_Dwg.GetPreviewSettings().b().Text13);
+					m_SubCctLoad.ad(tbName.Text + m_Dwg.GetPreviewSettings().b().Text14);
 				}
 				break;
 
@@ -1135,8 +1137,8 @@ public partial class TemplateEditor : Form
 				m_LightingColumn.IdNoText = "";
 				m_cblLightingFeed.IdNoText = "";
 				m_LightingColumn.k(str);
-				m_LightingLoad.q(tbName.Text + m_Dwg.GetPreviewSettings().b().p);
-				m_cblLightingFeed.bO(tbName.Text + m_Dwg.GetPreviewSettings().b().o);
+				m_LightingLoad.q(tbName.Text + m_Dwg.GetPreviewSettings().b().Text16);
+				m_cblLightingFeed.bO(tbName.Text + m_Dwg.GetPreviewSettings().b().Text15);
 				break;
 		}
 
@@ -1154,8 +1156,9 @@ public partial class TemplateEditor : Form
 		if (tbName.Text.Length == 0)
 			return;
 
-		// set up type for edit dialog's...
-		m_Dwg.f(true);
+		// set up type for edit dialog's (the drawing's show-ruler flag, which the Component
+		// Template menu clears)...
+		m_Dwg.SetShowRuler(true);
 
 		// build the file name for this item
 		string str2 = tbName.Text + m_strKeyName;
@@ -1260,8 +1263,8 @@ public partial class TemplateEditor : Form
 						if ((result = dlgSubCct.ShowDialog()) == DialogResult.OK)
 						{
 							oTemplates.ibb().bO(str2);
-							oTemplates.iba().ad(tbName.Text + oTemplates.b().n);
-							oTemplates.iav().j(tbName.Text + oTemplates.b().m);
+							oTemplates.iba().ad(tbName.Text + oTemplates.b().Text14);
+							oTemplates.iav().j(tbName.Text + oTemplates.b().Text13);
 						}
 					}
 					break;
@@ -1327,10 +1330,8 @@ public partial class TemplateEditor : Form
 				
 				case eType.LightingColumn:
 					oTemplates.iaw().c(true);
-					// The fresh ID for a lighting column is given to the lighting load, not the
-					// column.
-					oTemplates.iax().IdNoComponent = new Component(m_Dwg.componentNumbering.GetLightCol());
-					oTemplates.iax().IdNoText = oTemplates.iax().IdNoComponent.d();
+					oTemplates.iaw().IdNoComponent = new Component(m_Dwg.componentNumbering.GetLightCol());
+					oTemplates.iaw().IdNoText = oTemplates.iaw().IdNoComponent.d();
 					LightingFitting oFitting = AppSettings.GetLightingFitting();
 					if(oFitting != null)
 						oTemplates.a(oFitting.a());
@@ -1342,8 +1343,8 @@ public partial class TemplateEditor : Form
 					if ((result = dlgLighting.ShowDialog()) == DialogResult.OK)
 					{
 						oTemplates.iaw().k(str2);
-						oTemplates.iax().q(tbName.Text + oTemplates.b().p);
-						oTemplates.ibd().bO(tbName.Text + oTemplates.b().o);
+						oTemplates.iax().q(tbName.Text + oTemplates.b().Text16);
+						oTemplates.ibd().bO(tbName.Text + oTemplates.b().Text15);
 					}
 					break;
 			}
@@ -1451,16 +1452,16 @@ public partial class TemplateEditor : Form
 					else
 					{
 						oTemplates.ibb().bN(str2);
-						oTemplates.iba().ac(tbName.Text + oTemplates.b().n);
-						oTemplates.iav().i(tbName.Text + oTemplates.b().m);
+						oTemplates.iba().ac(tbName.Text + oTemplates.b().Text14);
+						oTemplates.iav().i(tbName.Text + oTemplates.b().Text13);
 						DistributionBoard oDB = new DistributionBoard();
 						oDB.o(false);
 						CableEditorForm dlgSubCct = new CableEditorForm(m_Dwg, oTemplates.ibb(), oTemplates.iba(), oDB, oTemplates.iav());
 						if ((result = dlgSubCct.ShowDialog()) == DialogResult.OK)
 						{
 							oTemplates.ibb().bO(str2);
-							oTemplates.iba().ad(tbName.Text + oTemplates.b().n);
-							oTemplates.iav().j(tbName.Text + oTemplates.b().m);
+							oTemplates.iba().ad(tbName.Text + oTemplates.b().Text14);
+							oTemplates.iav().j(tbName.Text + oTemplates.b().Text13);
 						}
 					}
 					break;
@@ -1516,15 +1517,15 @@ public partial class TemplateEditor : Form
 
 				case eType.LightingColumn:
 					oTemplates.iaw().j(str2);
-					oTemplates.iax().p(tbName.Text + oTemplates.b().p);
-					oTemplates.ibd().bN(tbName.Text + oTemplates.b().o);
+					oTemplates.iax().p(tbName.Text + oTemplates.b().Text16);
+					oTemplates.ibd().bN(tbName.Text + oTemplates.b().Text15);
 					CableEditorForm dlgLighting = new CableEditorForm(m_Dwg, (Item)oTemplates.iaw(), oTemplates.iax(), oTemplates.ibd());
 					
 					if ((result = dlgLighting.ShowDialog()) == DialogResult.OK)
 					{
 						oTemplates.iaw().k(str2);
-						oTemplates.iax().q(tbName.Text + oTemplates.b().p);
-						oTemplates.ibd().bO(tbName.Text + oTemplates.b().o);
+						oTemplates.iax().q(tbName.Text + oTemplates.b().Text16);
+						oTemplates.ibd().bO(tbName.Text + oTemplates.b().Text15);
 					}
 					break;
 			}
@@ -1541,7 +1542,7 @@ public partial class TemplateEditor : Form
 		}
 
 		// set our edit type to false...
-		m_Dwg.f(false);
+		m_Dwg.SetShowRuler(false);
 
 		// set our controls accordingly
 		ReselectFiles(tbName.Text.Length == 0 ? false : true);
@@ -1613,8 +1614,8 @@ public partial class TemplateEditor : Form
 					if(m_bDefaultFileSet)
 					{
 						oTemplates.ibb().bN(strLine);
-						oTemplates.iav().i(m_strDefaultFileName + oTemplates.b().m);
-						oTemplates.iba().ac(m_strDefaultFileName + oTemplates.b().n);
+						oTemplates.iav().i(m_strDefaultFileName + oTemplates.b().Text13);
+						oTemplates.iba().ac(m_strDefaultFileName + oTemplates.b().Text14);
 					}
 				}
 				break;
@@ -1636,13 +1637,13 @@ public partial class TemplateEditor : Form
 					switch (nBoardType)
 					{
 						case 1:
-							phase = ePhase.SinglePhaseAN;
+							phase = ePhase.B;
 							break;
 						case 0:
-							phase = ePhase.ThreePhase;
+							phase = ePhase.A;
 							break;
 						default:
-							phase = ePhase.BalancedThreePhase;
+							phase = ePhase.C;
 							break;
 					}
 
@@ -1665,13 +1666,13 @@ public partial class TemplateEditor : Form
 					switch (nBoardType)
 					{
 						case 1:
-							phase = ePhase.SinglePhaseAN;
+							phase = ePhase.B;
 							break;
 						case 0:
-							phase = ePhase.ThreePhase;
+							phase = ePhase.A;
 							break;
 						default:
-							phase = ePhase.BalancedThreePhase;
+							phase = ePhase.C;
 							break;
 					}
 
@@ -1703,8 +1704,8 @@ public partial class TemplateEditor : Form
 				if(m_bDefaultFileSet)
 				{
 					oTemplates.iaw().j(strLine);
-					oTemplates.iax().p(m_strDefaultFileName + oTemplates.b().p);
-					oTemplates.ibd().bN(m_strDefaultFileName + oTemplates.b().o);
+					oTemplates.iax().p(m_strDefaultFileName + oTemplates.b().Text16);
+					oTemplates.ibd().bN(m_strDefaultFileName + oTemplates.b().Text15);
 				}
 				break;
 		}
@@ -2144,6 +2145,16 @@ public partial class TemplateEditor : Form
 
 	[NonSerialized]
 	private int m_ID;
+	[NonSerialized]
+	private DalvolioType m_ItemEntityType;
+	[NonSerialized]
+	private Links m_ohmLinkedLoads;
+	[NonSerialized]
+	private Links m_ohmLinkedPds;
+	[NonSerialized]
+	private int m_ItemSetting;
+	[NonSerialized]
+	private Attachments m_Attachments;
 	[NonSerialized]
 	private bool m_AmtechVersion7;
 	[NonSerialized]

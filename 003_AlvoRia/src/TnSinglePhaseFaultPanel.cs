@@ -73,6 +73,55 @@ public partial class TnSinglePhaseFaultPanel : UserControl
     }	// InitSvcCblCbx
 
     /// <summary>
+    /// Offers the lengths of the chosen cable type's table, smallest first, and selects the
+    /// supply's length; a length the table lacks falls back to the first, written back to the supply.
+    /// </summary>
+    private void InitLengthCbx()
+    {
+        cbxTN1PhLength.Items.Clear();
+        SampleSet Samples;
+        if (!SupplyGeneric.TN_REC_Data.NameIndexedData.TryGetValue(cbxTN1PhType.Text, out Samples))
+        {
+            return;
+        }	// if
+
+        List<double> Lengths = new List<double>(Samples.Keys);
+        Lengths.Sort();
+
+        int Index = 0;
+        foreach (double Length in Lengths)
+        {
+            if (Length == m_SupplyGeneric.GetSvcCblLength())
+            {
+                Index = cbxTN1PhLength.Items.Count;
+            }	// if
+            cbxTN1PhLength.Items.Add(new ListItem(Length.ToString(), Length));
+        }	// foreach (double Length in Lengths)
+
+        if (cbxTN1PhLength.Items.Count == 0)
+        {
+            return;
+        }	// if
+
+        cbxTN1PhLength.SelectedIndex = Index;
+        m_SupplyGeneric.SetSvcCblLength(false, false, Lengths[Index]);
+    }	// InitLengthCbx
+
+    /// <summary>
+    /// Gives the supply the calculator's values for its service cable type and length.
+    /// </summary>
+    private void UpdateFaultValues()
+    {
+        SampleSet Samples;
+        Sample Value;
+        if (SupplyGeneric.TN_REC_Data.NameIndexedData.TryGetValue(m_SupplyGeneric.GetCondName(), out Samples)
+            && Samples.TryGetValue(m_SupplyGeneric.GetSvcCblLength(), out Value))
+        {
+            m_SupplyGeneric.SetRecValues(Value.Magnitude, Value.Drop);
+        }	// if
+    }	// UpdateFaultValues
+
+    /// <summary>
     /// A new cable type changes which lengths are offered, so the length list is rebuilt before the
     /// board recalculates.
     /// </summary>

@@ -154,6 +154,12 @@ namespace AlvoRia
 			get { return m_bEHV; }
 		}
 
+		/// <summary>A load distribution cable (IsLDC): not sized on its load, and no route back to the source starts at it.</summary>
+		public bool aI()
+		{
+			return m_bLDC;
+		}
+
 		public double AmbientTemperature()
 		{
 			return m_dAmbient;
@@ -513,6 +519,18 @@ namespace AlvoRia
 		public void cN(double dResistance)
 		{
 			m_dEarthResistance = dResistance;
+		}
+
+		/// <summary>The cable leads to a lighting column: a branch of a street-lighting circuit.</summary>
+		public bool aN(EntityDatabase db, bool unused)
+		{
+			return Link.l(((Item)this).cK(), eType.LightingColumn);
+		}
+
+		/// <summary>Earth fault loop impedance Zs at the far end (ohm), set by cN.</summary>
+		public double EarthLoopImpedance()
+		{
+			return m_dEarthResistance;
 		}
 
 		public void cP(double dResistance)

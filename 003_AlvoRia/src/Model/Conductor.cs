@@ -31,6 +31,9 @@ namespace AlvoRia
 		protected PhaseComplexDbl m_StartDrop = new PhaseComplexDbl();
 		protected Dictionary<Item, PhaseDouble> m_PathAllowance = new Dictionary<Item, PhaseDouble>();
 
+		/// <summary>The note the last calculation left on the conductor ("" when none).</summary>
+		public string ResultText = "";
+
 		/// <summary>Sized automatically.</summary>
 		public new bool c()
 		{

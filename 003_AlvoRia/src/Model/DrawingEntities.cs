@@ -362,6 +362,7 @@ namespace AlvoRia
 		private bool m_bClosed = true;
 		private bool m_bMarked;
 		private Text m_IdNo = new Text(eType.IdNoSB_Sec1);
+		private PhaseBoolean m_LoadedPhases = new PhaseBoolean(false);
 
 		public SwitchBoardSection()
 		{
@@ -381,6 +382,14 @@ namespace AlvoRia
 		public void i(bool marked)
 		{
 			m_bMarked = marked;
+		}
+
+		/// <summary>
+		/// The phases loaded on the section; the network check resets them.
+		/// </summary>
+		public new PhaseBoolean j()
+		{
+			return m_LoadedPhases;
 		}
 
 		public override Text[] Texts()

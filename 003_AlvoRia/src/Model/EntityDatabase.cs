@@ -432,7 +432,7 @@ namespace AlvoRia
 			Links links = new Links();
 			foreach (Entity entity in this)
 			{
-				if (entity.IsAtPoint(drawing, null, point, drawing.i()))
+				if (entity.IsAtPoint(drawing, null, point, drawing.GetHitTolerance()))
 					links.Add(entity.i());
 			}
 			return links;

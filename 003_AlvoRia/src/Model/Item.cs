@@ -595,7 +595,7 @@ namespace AlvoRia
 				return;
 			double rating = device.H().bt();
 			if (rating < j())
-				drawing.a(26, 0, this, new AmtechValue((DataType)2, rating), new AmtechValue((DataType)2, j()));
+				drawing.DispatchToPanel((CircuitRoute)26, (CircuitRouteTarget)0, this, new AmtechValue((DataType)2, rating), new AmtechValue((DataType)2, j()));
 		}
 
 		/// <summary>

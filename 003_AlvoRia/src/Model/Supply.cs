@@ -280,7 +280,7 @@ namespace AlvoRia
 				return;
 			double rating = device.H().bt();
 			if (rating < j())
-				drawing.a(26, 0, this, new AmtechValue((DataType)2, rating), new AmtechValue((DataType)2, j()));
+				drawing.DispatchToPanel((CircuitRoute)26, (CircuitRouteTarget)0, this, new AmtechValue((DataType)2, rating), new AmtechValue((DataType)2, j()));
 		}
 
 		// Cable type and rating of the supply cable, which is the earthing conductor checked
@@ -334,6 +334,13 @@ namespace AlvoRia
 			if (m_CalculatorType == eSupplyFaultCalculatorType.Tx || m_CalculatorType == eSupplyFaultCalculatorType.Gnr)
 				return Magnitude(SourceImpedance());
 			return m_Ze;
+		}
+
+		/// <summary>Prospective fault current at the supply (A): U0 / |Zsource|.</summary>
+		public double FaultCurrent()
+		{
+			double z = Magnitude(SourceImpedance());
+			return z > 0 ? aJ(false) / z : 0;
 		}
 
 		private static double Magnitude(ComplexDbl z)

@@ -1,0 +1,6 @@
+namespace AlvoRia
+{
+	public class DiscriminationSetting
+	{
+	}
+}

@@ -1,0 +1,7 @@
+using System;
+using System.Windows.Forms;
+using AlvoRia;
+
+public class TemplateSet
+{
+}
