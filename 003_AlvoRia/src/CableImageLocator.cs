@@ -110,6 +110,19 @@ partial class CableImageLocator
                 return "";
         }
     }
+
+    // Drawing of one cable: its type and configuration, e.g. "S-FT"
+    private string SingleCableCode()
+    {
+        return BuildConfigCode(new string[] { CableTypeCode(), ConfigCode() });
+    }
+
+    // Drawing of the group: type, configuration, grouping and the number of cables the
+    // installation method groups, e.g. "S-FT-T-3"
+    private string CableGroupCode()
+    {
+        return BuildConfigCode(new string[] { CableTypeCode(), ConfigCode(), GroupingCode(), m_NoOfCables.ToString() });
+    }
     #endregion Private method to build file name
 
     internal static Uri BuildHelpUri(string HtCode)

@@ -10,6 +10,38 @@ using System.Windows.Forms;
 		#region Class Methods
 
 		//-----------------------------------------------------------------------
+		public CableRatingPanel()
+		//-----------------------------------------------------------------------
+		{
+			InitializeComponent();
+			_LoadIndicator = new ValueHolder<bool>(new RadioButton[] { LoadIndicator_rbtn, CableIndicator_rbtn }, new bool[] { true, false });
+		}
+
+		//-----------------------------------------------------------------------
+		private void RefreshProperties()
+		//-----------------------------------------------------------------------
+		{
+			// While the boxes take the load's values, lotsOfHorizSpace is zero, so the max amps
+			// handler does not take them for an edit.
+			lotsOfHorizSpace = 0;
+			load_value.Text = _Load.GetText().a();
+			loadphase_value.Text = _Load.GetPhase().n(eDesign);
+			myLocationX = _Load.GetFuse();
+			MaxAmps_degree.SetValue(_Load.GetMaxAmps());
+			SetMaxAmps(_Load.GetMaxAmps());
+			_LoadIndicator.a(_Load.GetUseMaxOrMin());
+			showLoadAmpsGrid();
+			lotsOfHorizSpace = 1;
+		}
+
+		//-----------------------------------------------------------------------
+		private void SetMaxAmps(double amps)
+		//-----------------------------------------------------------------------
+		{
+			max_amps_value.Text = string.Format("{0:g}", amps);
+		}
+
+		//-----------------------------------------------------------------------
 		public void SetContext(Drawing2 design, AlvoRia.Load tccload,  AlvoRia.LightingColumn light, AlvoRia.DistributionBoard breaker, AlvoRia.Cable cable, bool Indicator_bool)
 		//-----------------------------------------------------------------------
 		{
@@ -98,9 +130,9 @@ using System.Windows.Forms;
 		
 			if (c.canBeFused ())
 			{	
-				// Fuse sizes are tried from 0 up to AppLimits.AvailableFuseCount - 1; sizes with
+				// Fuse sizes are tried from 0 up to AppLimits.ar - 1; sizes with
 				// no rating are skipped, so combo indices need not match fuse numbers.
-				for(FuneSizeNum=0; FuneSizeNum < AppLimits.AvailableFuseCount; FuneSizeNum++)
+				for(FuneSizeNum=0; FuneSizeNum < AppLimits.ar; FuneSizeNum++)
 				{
 					if (_Ratings.TryGetValue(FuneSizeNum, out Rating))
 					{

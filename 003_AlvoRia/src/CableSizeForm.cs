@@ -183,7 +183,7 @@ public partial class CableSizeForm : Form
                     row.a(cable.GetPhase());
                     row.a(cable.c(), (int)cable.a());
                     row.ifk((int)((Conductor)cable).@as());
-                    ListViewItem listViewItem = new ListViewItem(row.a());
+                    ListViewItem listViewItem = new ListViewItem(row.Reference());
                     listViewItem.SubItems.Add(row.ifl().ToString());
                     listViewItem.SubItems.Add(row.ifn().ToString());
                     listViewItem.SubItems.Add(row.ifm().ToString());
@@ -196,8 +196,8 @@ public partial class CableSizeForm : Form
                     {
                         m_iSize = row.a();
                         m_iInstallationMethod = row.b();
-                        m_Config = row.a();
-                        m_phases = new Phase(row.a());
+                        m_Config = row.Config();
+                        m_phases = new Phase(row.Phases());
                     }
                     else
                     {
@@ -209,11 +209,11 @@ public partial class CableSizeForm : Form
                         {
                             m_iInstallationMethod = -1;
                         }
-                        if (Phase.N(m_phases, row.a()))
+                        if (Phase.N(m_phases, row.Phases()))
                         {
                             m_phases = null;
                         }
-                        if (m_Config != row.a())
+                        if (m_Config != row.Config())
                         {
                             m_Config = eConfig.Not_Allocated;
                         }
@@ -250,7 +250,7 @@ public partial class CableSizeForm : Form
         {
             // iSize is passed straight to the lookup, so it must be a valid key whenever it is not
             // -1.
-            CableType cableType = AppSettings.a().d(iSize);
+            CableType cableType = AppSettings.GetRatingsDataApplicationObject().d(iSize);
             m_sCableType = cableType.f();
         }
         if (iInstallationMethod != -1)
@@ -304,6 +304,36 @@ public partial class CableSizeForm : Form
         checkbox_size.Checked = m_bApplyToMultiple;
     }
     /// <summary>
+    /// As above, and fills listbox_multiple with the sizes that the cable type has for the
+    /// installation method and phases (a size index in each entry's ItemData); the list stays
+    /// empty while any of the values is mixed.
+    /// </summary>
+    private void UpdateGui(int iSize, int iInstallationMethod, eConfig config, Phase phases)
+    {
+        UpdateGui(iSize, iInstallationMethod, config);
+        listbox_multiple.Items.Clear();
+        if (iSize == -1 || iInstallationMethod == -1 || config == eConfig.Not_Allocated || Phase.M(phases, null))
+        {
+            return;
+        }
+        foreach (ListViewItem listViewItem in listview_cables.Items)
+        {
+            CableSizeRow row = (CableSizeRow)listViewItem.Tag;
+            if (row.a() == iSize && row.b() == iInstallationMethod && row.Config() == config && Phase.M(row.Phases(), phases))
+            {
+                Cable cable = (Cable)(object)row.GetCable();
+                Ratings ratings = new Ratings();
+                RatingsData data = AppSettings.GetRatingsDataApplicationObject();
+                cable.aQ().GetLoadAmpCapability(m_Draw, cable, ref ratings, ref data, false, null);
+                foreach (Rating rating in ratings.Values)
+                {
+                    listbox_multiple.Items.Add(new DALVOLIOLibrary.ListItem(rating.a().ToString(), (int)rating.Index()));
+                }
+                return;
+            }
+        }
+    }
+    /// <summary>
     /// Works like the list loader but over the selected rows only. It returns true only when at
     /// least one row is selected and all of them agree on size, method, config and phases.
     /// </summary>
@@ -322,8 +352,8 @@ public partial class CableSizeForm : Form
             {
                 iSize = row.a();
                 iInstallationMethod = row.b();
-                config = row.a();
-                phases = new Phase(row.a());
+                config = row.Config();
+                phases = new Phase(row.Phases());
             }
             else
             {
@@ -335,11 +365,11 @@ public partial class CableSizeForm : Form
                 {
                     iInstallationMethod = -1;
                 }
-                if (config != row.a())
+                if (config != row.Config())
                 {
                     config = eConfig.Not_Allocated;
                 }
-                if (Phase.N(phases, row.a()))
+                if (Phase.N(phases, row.Phases()))
                 {
                     phases = null;
                 }
@@ -441,7 +471,7 @@ public partial class CableSizeForm : Form
                 {
                     // The mark is dropped again when the chosen value would leave the cable as it
                     // is, so OK does not count it.
-                    if ((row.a() && row.c()) || ((!row.a() == !row.c()) && (row.c() == row.e())))
+                    if ((row.IsAuto() && row.c()) || ((!row.IsAuto() == !row.c()) && (row.SizeIndex() == row.e())))
                     {
                         row.b(false);
                     }
@@ -462,9 +492,9 @@ public partial class CableSizeForm : Form
         for (int i = 0; i < listview_cables.Items.Count; i++)
         {
             CableSizeRow row = (CableSizeRow)listview_cables.Items[i].Tag;
-            if (row.b())
+            if (row.IsChanged())
             {
-                Cable cable = (Cable)(object)row.a();
+                Cable cable = (Cable)(object)row.GetCable();
                 if ((object)cable != null)
                 {
                     // A cable is skipped when both its c() and the row's c() are set, since
@@ -476,7 +506,7 @@ public partial class CableSizeForm : Form
                         {
                             // An explicit size equal to the current one is not written and not
                             // counted.
-                            if (!row.a() && row.c() == row.e())
+                            if (!row.IsAuto() && row.SizeIndex() == row.e())
                             {
                                 continue;
                             }
@@ -518,7 +548,7 @@ public partial class CableSizeForm : Form
         foreach (ListViewItem listViewItem in listview_cables.Items)
         {
             CableSizeRow row = (CableSizeRow)listViewItem.Tag;
-            if (row.a() == selectedRow.a() && row.b() == selectedRow.b() && row.a() == selectedRow.a() && Phase.M(row.a(), selectedRow.a()))
+            if (row.a() == selectedRow.a() && row.b() == selectedRow.b() && row.Config() == selectedRow.Config() && Phase.M(row.Phases(), selectedRow.Phases()))
             {
                 SelectListItem(index);
             }
@@ -583,7 +613,7 @@ public partial class CableSizeForm : Form
                 row.b(false, row.d());
                 if (!m_bApplyToMultiple)
                 {
-                    if ((row.a() == row.c()) || ((!row.a() == !row.c()) && (row.c() == row.e())))
+                    if ((row.IsAuto() == row.c()) || ((!row.IsAuto() == !row.c()) && (row.SizeIndex() == row.e())))
                     {
                         row.b(false);
                     }

@@ -34,6 +34,7 @@ public partial class ColourSettingsControl : System.Windows.Forms.UserControl
 
     Drawing2 dwgRef;
     Preference prefRef;
+    Colours clrRef;
     int lastSelectedIndex;
     string lastSelectedFileName;
     bool dirtyFlag;
@@ -106,6 +107,23 @@ public partial class ColourSettingsControl : System.Windows.Forms.UserControl
         PopulateControl();
     }
 
+    /// <summary>
+    /// Shows the drawing's colours (as copies, so that nothing reaches the drawing before OK), the
+    /// saved colour settings and the phase marking choice.
+    /// </summary>
+    private void PopulateControl()
+    {
+        foreach (KeyValuePair<CLR_MODE, Colour> clrKvp in prefRef.SymbologyColours)
+        {
+            Colour clr = clrKvp.Value;
+            clrRef[clrKvp.Key] = new Colour(clrKvp.Key, clr.ColourName, clr.Colour_Group, clr.ColourValue);
+        }
+        ckShowPhase.Checked = prefRef.usePhaseColourMarking;
+        ckUsePhaseMarking.Visible = ckShowPhase.Checked;
+        PopulateListView();
+        PopulateSettingNames();
+    }
+
     private void PopulateListView()
     {
         listView1.Items.Clear();
@@ -133,7 +151,7 @@ public partial class ColourSettingsControl : System.Windows.Forms.UserControl
         string selectedSetting = clrRef.get_ActiveColourSetting();
         bool isFileExist = false;
 
-        int indexOfLast = filter.LastIndexOf('\\');
+        int indexOfLast = filter.LastIndexOf(Path.DirectorySeparatorChar);
         if (indexOfLast != -1)
         {
             string onlyFileName = filter.Substring(indexOfLast + 1);

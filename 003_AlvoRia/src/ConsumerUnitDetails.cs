@@ -447,6 +447,136 @@ public partial class ConsumerUnitDetails : UserControl
 
 		//This call is required by the Windows Form Designer.
 		this.InitializeComponent();
+		splitLoadChoice = new ValueHolder<bool>(new RadioButton[] { rdoSplitYes, rdoSplitNo }, new bool[] { true, false });
+	}
+
+	/// <summary>
+	/// Fills every list from the unit and shows its settings.
+	/// </summary>
+	private void LoadControls()
+	{
+		List<ListItem> types = new List<ListItem>();
+		types.Add(new ListItem("Isolating Switch", AlvoRia.eBoardMainDeviceType.IsolatingSwitch));
+		types.Add(new ListItem("RCD", AlvoRia.eBoardMainDeviceType.RCD));
+		types.Add(new ListItem("Terminals", AlvoRia.eBoardMainDeviceType.Terminals));
+		BindCombo(cbxType, types);
+		cbxType.SelectedValue = ((AlvoRia.DistributionBoard)consumerUnit).a().MainDevice;
+
+		this.SetIncomerOptions(false);
+		this.SetIncomerRcdOptions(false);
+		this.SetTouchVOptions(false);
+		this.SetSplitRcdOptions(false);
+		chkTimeDelayed.Checked = consumerUnit.GetTimeDelayed();
+
+		List<ListItem> phases = new List<ListItem>();
+		phaseList.Clear();
+		phaseList.AddRange(new AlvoRia.ePhase[] { AlvoRia.ePhase.ABC, AlvoRia.ePhase.A, AlvoRia.ePhase.B, AlvoRia.ePhase.C });
+		foreach (AlvoRia.ePhase phase in phaseList) {
+			phases.Add(new ListItem(AlvoRia.Phase.m(drawing, phase), phase));
+		}
+		BindCombo(cbxPhase, phases);
+		cbxPhase.SelectedValue = AlvoRia.Phase.d(consumerUnit.GetPhase());
+
+		this.UpdateIncomerControls();
+		this.UpdateSplitControls();
+	}
+
+	private static void BindCombo(ComboBox combo, List<ListItem> items)
+	{
+		combo.DataSource = null;
+		combo.DisplayMember = "Text";
+		combo.ValueMember = "ItemData";
+		combo.DataSource = items;
+	}
+
+	/// <summary>
+	/// Offers the values of the array up to its 0 terminator, each standing for its index; the
+	/// entry after the terminator is the default index. The index passed in is kept when the list
+	/// has it (unless ignoreSldSize asks for the default, as after a change of device type) and is
+	/// given back as chosen. A null array empties and disables the list.
+	/// </summary>
+	private void FillCombo(ComboBox combo, short[] values, bool ignoreSldSize, ref short index)
+	{
+		List<ListItem> items = new List<ListItem>();
+		short defaultIndex = 0;
+		if (values != null) {
+			int i = 0;
+			for (; i < values.Length && values[i] != 0; i++) {
+				items.Add(new ListItem(values[i].ToString(), (short)i));
+			}
+			if (i + 1 < values.Length) {
+				defaultIndex = values[i + 1];
+			}
+		}
+		BindCombo(combo, items);
+		combo.Enabled = items.Count > 0;
+		if (items.Count == 0) {
+			return;
+		}
+		if (ignoreSldSize || index < 0 || index >= items.Count) {
+			index = defaultIndex;
+		}
+		combo.SelectedValue = index;
+	}
+
+	/// <summary>
+	/// The RCD trip, touch voltage and time delay of the incomer apply only to an RCD incomer.
+	/// </summary>
+	private void UpdateIncomerControls()
+	{
+		bool rcd = ((AlvoRia.DistributionBoard)consumerUnit).a().o();
+		cbxIncomerRCDTrip.Enabled = rcd;
+		lblTripRating.Enabled = rcd;
+		cbxTouchV.Enabled = rcd;
+		lblTouchV.Enabled = rcd;
+		chkTimeDelayed.Enabled = rcd;
+	}
+
+	/// <summary>
+	/// Shows the unit's way counts and the split way numbering.
+	/// </summary>
+	private void UpdateWayControls()
+	{
+		SetUpDown(updnWaysStandard, consumerUnit.t(true));
+		SetUpDown(updnWaysAfterSplit, consumerUnit.t(false));
+		SetUpDown(updnSplitWayNoStart, consumerUnit.o());
+	}
+
+	private static void SetUpDown(NumericUpDown control, short value)
+	{
+		control.Value = Math.Max(control.Minimum, Math.Min(control.Maximum, value));
+	}
+
+	/// <summary>
+	/// The split-load choice, and the protected ways, their trip rating and numbering only on a
+	/// split-load unit.
+	/// </summary>
+	private void UpdateSplitControls()
+	{
+		bool split = consumerUnit.a();
+		splitLoadChoice.a(split);
+		cbxSplitRCDTrip.Enabled = split;
+		lblSplitRCDTrip.Enabled = split;
+		updnWaysAfterSplit.Enabled = split;
+		lblWaysAfterSplit.Enabled = split;
+		updnSplitWayNoStart.Enabled = split;
+		lblSplitWayNoStart.Enabled = split;
+		this.UpdateWayControls();
+		this.UpdateWayLabels();
+	}
+
+	private void cbxIncomerRCDTrip_SelectionChangeCommitted(object sender, EventArgs e)
+	{
+		//cbxIncomerRCDTrip
+
+		short newIndex = (short)cbxIncomerRCDTrip.SelectedValue;
+		if (newIndex == consumerUnit.e()) {
+			return;
+		}
+
+		consumerUnit.f(newIndex);
+		this.UpdateWayLabels();
+		drawing.ApplyModification(true, true);
 	}
 
 	/// <summary>
@@ -653,7 +783,7 @@ public partial class ConsumerUnitDetails : UserControl
 		// context, revalidate connections unless r() is true, then f() and g().
 		boardContext.j();
 
-		if (!drawing.r()) {
+		if (!drawing.GetIsLoading()) {
 			((AlvoRia.ConsumerUnit)boardContext.jg).ValidateForConnection(drawing, null, true);
 		}
 
@@ -704,14 +834,14 @@ public partial class ConsumerUnitDetails : UserControl
 
 		short protectedWays = consumerUnit.a() ? consumerUnit.q() : (short)0;
 		foreach (CableLoadPair item in boardContext.jm.Values) {
-			if (!AlvoRia.PDCombination.c(item.a(), null)) {
+			if (!AlvoRia.PDCombination.c(item.PdCombination, null)) {
 				if (consumerUnit.a()) {
-					if (item.a() >= consumerUnit.o()) {
-						item.a().B(protectedWays, false);
+					if (item.Number >= consumerUnit.o()) {
+						item.PdCombination.B(protectedWays, false);
 					}
 				}
-				else if (item.a() >= unprotectedWays) {
-					item.a().J().c(false);
+				else if (item.Number >= unprotectedWays) {
+					item.PdCombination.J().c(false);
 				}
 			}
 		}
@@ -744,7 +874,7 @@ public partial class ConsumerUnitDetails : UserControl
 				KeyValuePair<AlvoRia.Way, CableLoadPair> item = enumerator.Current;
 				CableLoadPair value = item.Value;
 				boardWay.b((short)(boardWay.a() + offset));
-				value.a(boardWay.a());
+				value.Number = boardWay.a();
 				newCircuits[boardWay] = value;
 			} else {
 				newCircuits[boardWay] = enumerator.Current.Value;
@@ -853,14 +983,14 @@ public partial class ConsumerUnitDetails : UserControl
 		short currentSplitWay = consumerUnit.o();
 		consumerUnit.p((short)(newSplitLoadPosition + 1));
 
-		if (!drawing.r()) {
+		if (!drawing.GetIsLoading()) {
 			consumerUnit.x(drawing);
 		}
 
 		if ((newIsSplitLoadBoard)) {
 			boardContext.j();
 
-			if (!drawing.r()) {
+			if (!drawing.GetIsLoading()) {
 				((AlvoRia.ConsumerUnit)boardContext.jg).ValidateForConnection(drawing, null, true);
 			}
 
@@ -962,7 +1092,7 @@ public partial class ConsumerUnitDetails : UserControl
 
 		foreach (Entity drawingEntity in drawLst) {
 			AlvoRia.Cable modifiedCable = drawingEntity as AlvoRia.Cable;
-			foreach (CircuitRecord drawingItem in drawing.a().diu) {
+			foreach (CircuitRecord drawingItem in drawing.GetMainForm().subMainTabs) {
 				if (((Entity)drawingItem.pl).e() == ((Entity)modifiedCable).e()) {
 					AlvoRia.Cable cable = drawingItem.pl as AlvoRia.Cable;
 					drawingItem.oe.m();
@@ -971,7 +1101,7 @@ public partial class ConsumerUnitDetails : UserControl
 					// Skips a circuit when no combination matches its way and phase or when it has
 					// no connection tip.
 					if (PDCombination.d(newCombination, null) && tip != null) {
-						tip.d().a((object)newCombination);
+						tip.d().CopyFrom(newCombination);
 						tip.e();
 					}
 				}

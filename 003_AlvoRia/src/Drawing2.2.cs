@@ -314,7 +314,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
         }
     }
 
-    void OnToolClicked(object sender, EventArgs e)
+    internal void OnToolClicked(object sender, EventArgs e)
     {
         ResetDrawing(true);
         // The style goes back to solid before the tag is parsed, so a tag without a style suffix

@@ -211,7 +211,7 @@ public partial class Drawing2 : Form
 
         this.MarkChanged();
         // Landscape only when the page is strictly wider than tall; a square page prints portrait.
-        printDocument.PrinterSettings.DefaultPageSettings.Landscape = Preferences.GetPageWidth() > Preferences.GetPageHeight();
+        printDocument.PrinterSettings.DefaultPageSettings.Landscape = Preferences.e() > Preferences.g();
         UpdateScrollSize(null);
         this.Invalidate();
     }
@@ -626,28 +626,28 @@ public partial class Drawing2 : Form
     /// </summary>
     private bool RefreshScaleState()
     {
-        float zoom = Preferences.GetZoom();
+        float zoom = Preferences.CurrentZoom;
         int paperSize = Preferences.GetPaperSize();
         SizeF pageSize = Preferences.GetPageSize();
         undoManager.TrimUndo(-1);
         this.ResetProject();
-        Preferences.SetZoom(zoom);
+        Preferences.CurrentZoom = zoom;
         return paperSize != Preferences.GetPaperSize()
-            || pageSize.Width != Preferences.GetPageWidth()
-            || pageSize.Height != Preferences.GetPageHeight();
+            || pageSize.Width != Preferences.e()
+            || pageSize.Height != Preferences.g();
     }
 
     private bool ApplyScaleChange()
     {
-        float zoom = Preferences.GetZoom();
+        float zoom = Preferences.CurrentZoom;
         int paperSize = Preferences.GetPaperSize();
         SizeF pageSize = Preferences.GetPageSize();
         undoManager.TrimUndo(-1);
         this.ResetProject();
-        Preferences.SetZoom(zoom);
+        Preferences.CurrentZoom = zoom;
         return paperSize != Preferences.GetPaperSize()
-            || pageSize.Width != Preferences.GetPageWidth()
-            || pageSize.Height != Preferences.GetPageHeight();
+            || pageSize.Width != Preferences.e()
+            || pageSize.Height != Preferences.g();
     }
 
     /// <summary>
@@ -720,7 +720,7 @@ public partial class Drawing2 : Form
             return false;
         // Touching an edge counts as outside. Example: a rectangle whose Right is exactly 0 is not
         // visible.
-        if (rect.Bottom <= 0f || rect.Top >= Preferences.GetPageHeight() || rect.Right <= 0f || rect.Left >= Preferences.GetPageWidth())
+        if (rect.Bottom <= 0f || rect.Top >= Preferences.g() || rect.Right <= 0f || rect.Left >= Preferences.e())
             return false;
         return true;
     }
@@ -728,14 +728,14 @@ public partial class Drawing2 : Form
     public bool IsPointVisible(PointF point)
     {
         // Unlike IsRectangleVisible, points on the page edge count as visible.
-        return point.X >= 0f && point.X <= Preferences.GetPageWidth() && point.Y >= 0f && point.Y <= Preferences.GetPageHeight();
+        return point.X >= 0f && point.X <= Preferences.e() && point.Y >= 0f && point.Y <= Preferences.g();
     }
 
     private void OnSetUnitsClick(object sender, EventArgs e)
     {
         using (UnitsDialog dialog = new UnitsDialog(this))
         {
-            if (dialog.ShowDialog() == DialogResult.OK && Preferences.GetUnits() != dialog.GetSelectedUnits())
+            if (dialog.ShowDialog() == DialogResult.OK && Preferences.i() != dialog.GetSelectedUnits())
             {
                 Preferences.SetUnits((short)dialog.GetSelectedUnits());
                 this.MarkChanged();
@@ -825,11 +825,11 @@ public partial class Drawing2 : Form
     private void OnToggleView(object sender, EventArgs e)
     {
         this.ClearCurrentOperation();
-        bool wasDiagram = Preferences.IsDiagramView();
+        bool wasDiagram = Preferences.x();
         // The sender decides the target view: the diagram menu item or button selects diagram,
         // anything else selects plan. Picking the current view does nothing more.
         Preferences.SetDiagramView(sender == tsmiSrcAtBottom || sender == DiagramViewButton);
-        if (wasDiagram == Preferences.IsDiagramView())
+        if (wasDiagram == Preferences.x())
             return;
 
         this.MarkChanged();
@@ -846,8 +846,8 @@ public partial class Drawing2 : Form
             }
         }
         this.Invalidate();
-        PlanViewButton.Checked = !Preferences.IsDiagramView();
-        DiagramViewButton.Checked = Preferences.IsDiagramView();
+        PlanViewButton.Checked = !Preferences.x();
+        DiagramViewButton.Checked = Preferences.x();
     }
 
     private void OnUpdateLockMenu(object sender, EventArgs e)
@@ -1022,8 +1022,8 @@ public partial class Drawing2 : Form
 
     private void OnUpdateViewMenu(object sender, EventArgs e)
     {
-        tsmiSrcAtTop.Checked = !Preferences.IsDiagramView();
-        tsmiSrcAtBottom.Checked = Preferences.IsDiagramView();
+        tsmiSrcAtTop.Checked = !Preferences.x();
+        tsmiSrcAtBottom.Checked = Preferences.x();
         tsmiPersistantConnection.Checked = Preferences.GetShowNotes();
         SnapMenu.Checked = this.CanStartEdit();
     }

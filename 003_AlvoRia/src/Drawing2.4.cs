@@ -47,9 +47,9 @@ public partial class Drawing2 : Form
     private void UpdateViewMenuChecks(object sender, EventArgs e)
     {
         this.ToolbarMenu.Checked = this.Preferences.k();
-        this.StatusBarMenu.Checked = this.Preferences.s();
-        this.ShowGridMenu.Checked = this.Preferences.ao();
-        this.SnapToGridMenu.Checked = this.Preferences.aq();
+        this.StatusBarMenu.Checked = this.Preferences.GetSnap();
+        this.ShowGridMenu.Checked = this.Preferences.ShowGrid;
+        this.SnapToGridMenu.Checked = this.Preferences.SnapToObjects;
     }
 
     private void OpenStartupWizard(object sender, EventArgs e)
@@ -857,7 +857,8 @@ public partial class Drawing2 : Form
     }
 
     /// <summary>
-    /// The point index is reset on every call. The panel is created once and reused afterwards.
+    /// The point index is reset on every call. The panel is created once and reused afterwards;
+    /// each run that calls this starts it without the messages of the run before.
     /// </summary>
     internal bool EnsureDiscriminationPanel()
     {
@@ -866,6 +867,7 @@ public partial class Drawing2 : Form
         {
             this.discriminationPanel = new DiscriminationPanel(this);
         }
+        this.discriminationPanel.Reset();
         return this.discriminationPanel != null;
     }
 

@@ -1046,7 +1046,7 @@ public partial class Drawing2 : Form
 
 	private void OnTooltipClick(object sender, System.EventArgs e)
 	{
-		if (!Preferences.@as() || !this.GetSelectedItemType().i())
+		if (Preferences.GetHideFlag() || !this.GetSelectedItemType().i())
 		{
 			this.ResetMouseEventArgs();
 			return;

@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-public partial class ListViewForm : Form, ListViewForm.IIconHost
+public partial class ListViewForm : Form, IIconHost
 {
 	/// <summary>
 	/// A value type, so assigning or passing it copies the four references; the collections and

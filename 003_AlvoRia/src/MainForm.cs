@@ -349,6 +349,11 @@ public partial class MainForm : Form, IRecentFileOpener
 
     private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
     {
+        // A start refused by the licence check closes before any project is made.
+        if (drawing == null)
+        {
+            return;
+        }
         if (!ConfirmSaveChanges(true))
         {
             e.Cancel = true;
@@ -425,7 +430,7 @@ public partial class MainForm : Form, IRecentFileOpener
         }
         drawing.GetDiscrimination().c(energyBasedDiscrimination);
         drawing.GetDiscrimination().d(false);
-        drawing.GetDiscrimination().l(energyBasedDiscrimination ? eStartupChk.Yes : eStartupChk.No);
+        drawing.GetDiscrimination().l(energyBasedDiscrimination ? eStartupChk.FromAuto : eStartupChk.FromMenu);
         drawing.ResetAndRecalculate(sender, e);
     }
 
@@ -793,6 +798,7 @@ public partial class MainForm : Form, IRecentFileOpener
             drawing = new Drawing2();
             createNew = true;
         }
+        drawing.SetMainForm(this);
         // A blank drawing that PrepareSave rejects ends the application instead of running with a
         // half-made document.
         if (createNew && !drawing.PrepareSave())
@@ -825,13 +831,13 @@ public partial class MainForm : Form, IRecentFileOpener
         supplyCable = drawing.hbl.at(supply, drawing, true);
         protectionCombinations = new ProtectionCombinationList();
         protectionCombinations.ReplaceEntries(drawing, (Item)supply, supply.GetPDCombination(drawing), supply.GetRefText(), false, false, (CableLoadPair)null, (ItemSelector)null, false, (Item)null);
-        faultLevelPanel.a(drawing, supply, (Control)capacityInput, supplyResults, connectionInfo);
+        faultLevelPanel.AttachParent(drawing, supply, (Control)capacityInput, supplyResults, connectionInfo);
         supplyResults.a(drawing, supply, faultLevelPanel);
         connectionInfo.a(drawing, protectionCombinations, false, (AlvoRia.Load)null, (Item)supply, (Item)null, supply.GetRefText(), (CableLoadPair)null, (ItemSelector)null, false, true, false, (PDCombination)null);
         itemTree.a(drawing);
-        loadGrid.a(drawing, supplyCable, (AlvoRia.Load)null, (LightingColumn)null, (Cable)null, cableGrid, protectionPanel, (ItemReference)null, (BoardInfo)null, (ItemSource)null, (CableRatingPanel)null, (PhaseList)null, AppSettings.a(), (Control)this);
-        cableGrid.a(drawing, supplyCable, (AlvoRia.Load)null, (LightingColumn)null, (Cable)null, loadGrid, protectionPanel, (ItemReference)null, (BoardInfo)null, AppSettings.a(), (Control)this);
-        protectionPanel.a(drawing, supplyCable, (AlvoRia.Load)null, (LightingColumn)null, (Cable)null, loadGrid, cableGrid, (ItemReference)null, (BoardInfo)null, AppSettings.a(), (Control)this);
+        loadGrid.a(drawing, supplyCable, (AlvoRia.Load)null, (LightingColumn)null, (Cable)null, cableGrid, protectionPanel, (ItemReference)null, (BoardInfo)null, (ItemSource)null, (CableRatingPanel)null, (PhaseList)null, AppSettings.GetRatingsDataApplicationObject(), (Control)this);
+        cableGrid.a(drawing, supplyCable, (AlvoRia.Load)null, (LightingColumn)null, (Cable)null, loadGrid, protectionPanel, (ItemReference)null, (BoardInfo)null, AppSettings.GetRatingsDataApplicationObject(), (Control)this);
+        protectionPanel.a(drawing, supplyCable, (AlvoRia.Load)null, (LightingColumn)null, (Cable)null, loadGrid, cableGrid, (ItemReference)null, (BoardInfo)null, AppSettings.GetRatingsDataApplicationObject(), (Control)this);
         summaryPanel.a(true);
         summaryPanel.a(drawing, supply, (Item)supply);
 
@@ -874,7 +880,7 @@ public partial class MainForm : Form, IRecentFileOpener
         // A stored capacity above the maximum for the current supply is clamped and written back.
         // For example, a stored 120 with a maximum of 100 becomes 100 in both the supply and the
         // input.
-        int capacity = supply.aJ(false);
+        int capacity = (int)supply.aB();
         int maximum = (int)MathHelper.a((double)SupplyGeneric.b(supply.v()), (short)0);
         if (capacity > maximum)
         {
@@ -939,7 +945,7 @@ public partial class MainForm : Form, IRecentFileOpener
         }
         supply.aK(capacityInput.t(), false);
         supplyResults.b();
-        faultLevelPanel.a(false, true);
+        faultLevelPanel.UpdateStatus(false, true);
         drawing.ApplyModification(true, true);
         // connectionInfo.q() runs only when the supply isn't of type SupplySRC.
         if (!supply.p(new eType[] { eType.SupplySRC }))
@@ -1170,7 +1176,7 @@ public partial class MainForm : Form, IRecentFileOpener
             {
                 if (((Entity)other.a()).e() == ((Entity)feedItem).e())
                 {
-                    context.f();
+                    other.f();
                     break;
                 }
             }
@@ -1191,7 +1197,7 @@ public partial class MainForm : Form, IRecentFileOpener
         }
         supply.aK(capacityInput.t(), false);
         supplyResults.b();
-        faultLevelPanel.a(false, true);
+        faultLevelPanel.UpdateStatus(false, true);
         drawing.ApplyModification(true, true);
         SupplyGeneric source = supply;
         if (!source.p(new eType[] { eType.SupplySRC }))

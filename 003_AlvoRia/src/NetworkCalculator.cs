@@ -2492,7 +2492,7 @@ public partial class NetworkCalculator
 					{
 						itemPD = itemPDCombination.H();
 					}
-					if (itemPD.t() && cSupply.aJ(true) > 415)
+					if (OverCurrentDevice.aq(itemPD, null) && itemPD.t() && cSupply.aJ(true) > 415)
 					{
 						drawing.DispatchToPanel((CircuitRoute)40, (CircuitRouteTarget)0, busItem, new AmtechValue((DataType)3, busItem.GetRefText()));
 					}
@@ -2514,7 +2514,7 @@ public partial class NetworkCalculator
 					else
 						upstreamItem = busItem.cW(network);
 					if (upstreamItem == null) break;
-					if (busItem.EntityType.m_Type == eType.Cable && OverCurrentDevice.ap(itemPD, null)) break;
+					if (OverCurrentDevice.ap(itemPD, null)) break;
 
 					if (upstreamItem.dL(drawing, upstreamItem, out upstreamPDCombination))
 					{

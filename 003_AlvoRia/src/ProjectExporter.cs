@@ -297,7 +297,7 @@ internal partial class ProjectExporter
         //Curves are not written to the file. Instead all the data required to generate it is
         //supposed to be written as its elements.
         int nCurves;
-        foreach (Condition oCurve in oPD.Z().a())
+        foreach (AlvoRia.Condition oCurve in oPD.Z().a())
         {
             // Row n takes element n of a() through d(), so b(), c() and d() must be at least as
             // long as a().

@@ -98,6 +98,32 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 
 	}
 
+	/// <summary>
+	/// One row per motor, tagged with it: reference, phase, running current, power factor, type
+	/// code, its cable and the item that feeds the cable, the tick box of the starting assessment, the full-load and
+	/// starting currents (editable while ticked), their ratio and the motor's name.
+	/// </summary>
+	private void Populate_MSVD_FPtableValues()
+	{
+		string[] captions = { "Ref", "Phase", "Amps", "PF", "Type", "Cable", "Fed From", "Assess", "FLC (A)", "Start (A)", "Ist/FLC", "Name" };
+		for (int c = 0; c < captions.Length && c < fpSprdMSVD.Columns.Count; c++)
+			fpSprdMSVD.Columns[c].HeaderText = captions[c];
+		fpSprdMSVD.ActiveSheet.RowCount = tenticMotorLoads.Count;
+		for (int i = 0; i < tenticMotorLoads.Count; i++)
+		{
+			Load load = (Load)tenticMotorLoads[i];
+			Item cable = load.cW(ddAccord.hbl);
+			Item source = (cable == null) ? null : cable.cW(ddAccord.hbl);
+			fpSprdMSVD.ActiveSheet.Rows[i].Tag = load;
+			object[] values = { load.IdNoText, Phase.m(ddAccord, load.GetPhase().D()), load.O(), load.e(), load.N() == null ? 0 : load.N().GetTypeNum(), cable == null ? "" : cable.GetRefText(), source == null ? "" : source.GetRefText(), load.R(true), load.V(), load.W(), load.V() > 0 ? load.W() / load.V() : 0.0, load.ItemNameText };
+			for (int c = 0; c < values.Length; c++)
+			{
+				fpSprdMSVD.ActiveSheet.Cells[i, c].Value = values[c];
+				fpSprdMSVD.ActiveSheet.Cells[i, c].Locked = (c != columnIndexCheck) && (!load.R(true) || (c != columnIndexFLC && c != columnIndexStartingCurrent));
+			}
+		}
+	}
+
 	private string GetColumnValueIndex(int index)
 	{
 		// For example, index 3 gives the key "MSVD_CLM_WID_3".
@@ -212,8 +238,8 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 		// held.
 		if (bChanged == true)
 		{
-			ddAccord.p(true);
-			ddAccord.b(false);
+			ddAccord.MarkModified(true);
+			ddAccord.SetDragging(false);
 		}
 	}
 
@@ -271,7 +297,7 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 
 		if (itemSymbol == null)
 			return;
-		ddAccord.b((Entity)itemSymbol, 0f);
+		ddAccord.FlashEntity((Entity)itemSymbol, 0f);
 
 	}
 	

@@ -699,7 +699,7 @@ using AlvoRia.Properties;
 			// Pen width of one device pixel in millimetres at the current zoom, so the grid stays
 			// one pixel thick at every zoom.
 			float num = (float)(1.0 / ((double)ea.DpiY / 25.4) / (double)GetZoom());
-			Pen pen = new Pen(Preferences.s() ? Preferences.w().h(CLR_MODE.CLR_GRID) : Color.FromArgb(206, 255, 255), num);
+			Pen pen = new Pen(Preferences.GetSnap() ? Preferences.SymbologyColours.get_ColorValue(CLR_MODE.CLR_GRID) : Color.FromArgb(206, 255, 255), num);
 			Pen obj = pen;
 			float[] dashPattern = new float[2]
 			{
@@ -742,7 +742,7 @@ using AlvoRia.Properties;
 			}
 			PointF pointF = ScreenToDrawing(ea, new Point(ClientRectangle.Right, ClientRectangle.Bottom));
 			float num = (float)(1.0 / ((double)ea.DpiY / 25.4) / (double)GetZoom());
-			Pen pen = new Pen(Preferences.s() ? Preferences.w().h(CLR_MODE.CLR_GRID) : Color.FromArgb(206, 255, 255), num);
+			Pen pen = new Pen(Preferences.GetSnap() ? Preferences.SymbologyColours.get_ColorValue(CLR_MODE.CLR_GRID) : Color.FromArgb(206, 255, 255), num);
 			int num5 = Preferences.i();
 			while (num5 < Preferences.e() && (drawWholePage || !((float)num5 > pointF.X)))
 			{
@@ -818,7 +818,7 @@ using AlvoRia.Properties;
 		{
 			if (canvasBrush == null)
 			{
-				canvasBrush = new SolidBrush((!Preferences.s()) ? Color.White : Preferences.w().h(CLR_MODE.CLR_BACKGROUND));
+				canvasBrush = new SolidBrush((!Preferences.GetSnap()) ? Color.White : Preferences.SymbologyColours.get_ColorValue(CLR_MODE.CLR_BACKGROUND));
 			}
 			return canvasBrush;
 		}
@@ -904,7 +904,7 @@ using AlvoRia.Properties;
 			graphics.PageScale = GetZoom();
 			Point[] points = new Point[1]
 			{
-				new Point(Preferences.c().ToSize())
+				new Point(Preferences.GetPageSize().ToSize())
 			};
 			graphics.TransformPoints(CoordinateSpace.Device, CoordinateSpace.Page, points);
 			AutoScrollMinSize = new Size(points[0].X, points[0].Y);

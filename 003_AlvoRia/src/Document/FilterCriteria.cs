@@ -1,7 +1,6 @@
-using System;
-using System.Windows.Forms;
-using AlvoRia;
-
+/// <summary>
+/// The criteria of an element filter (FilterForm.FilterItem); no caller reads anything from them.
+/// </summary>
 public class FilterCriteria
 {
 }

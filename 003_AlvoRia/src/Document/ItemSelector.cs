@@ -1,7 +1,6 @@
-using System;
-using System.Windows.Forms;
-using AlvoRia;
-
+/// <summary>
+/// Picks the item whose protective devices are listed (SelectedPDCs, ConnectionInfo); callers pass none.
+/// </summary>
 public class ItemSelector
 {
 }

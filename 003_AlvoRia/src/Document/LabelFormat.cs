@@ -1,7 +1,6 @@
-using System;
-using System.Windows.Forms;
-using AlvoRia;
-
+/// <summary>
+/// The format of a DrawingReferenceLabel's text; no caller reads anything from it.
+/// </summary>
 public class LabelFormat
 {
 }

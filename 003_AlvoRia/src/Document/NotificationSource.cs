@@ -1,7 +1,11 @@
 using System;
-using System.Windows.Forms;
-using AlvoRia;
 
-public class NotificationSource
+/// <summary>
+/// The source of the notifications the drawing handles (Drawing2.HandleNotification).
+/// </summary>
+public static class NotificationSource
 {
+	public class NotificationArgs : EventArgs
+	{
+	}
 }

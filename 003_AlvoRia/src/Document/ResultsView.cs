@@ -1,7 +1,9 @@
-using System;
 using System.Windows.Forms;
-using AlvoRia;
 
-public class ResultsView
+/// <summary>
+/// A window that shows calculation results; the drawing refreshes the open ones after each
+/// calculation (Drawing2.UpdateOpenForms).
+/// </summary>
+public class ResultsView : Form
 {
 }

@@ -1,7 +1,6 @@
-using System;
-using System.Windows.Forms;
-using AlvoRia;
-
+/// <summary>
+/// The state of a drawing's selection that the drawing keeps for its callers (Drawing2.GetSelectionState); no caller reads anything from it.
+/// </summary>
 public class SelectionState
 {
 }

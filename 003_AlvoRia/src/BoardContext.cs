@@ -1,0 +1,246 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+using AlvoRia;
+
+/// <summary>
+/// The page of a consumer unit: its settings (ConsumerUnitDetails), its diversity per phase
+/// (BoardPhaseDiversityPanel) and its circuits (loads, cables and protection grids); the unit's
+/// caption (kr) and the buttons that add a consumer unit fed from this one (ko) and remove this
+/// one (kp).
+/// </summary>
+public partial class BoardContext : UserControl
+{
+	private Drawing2 drawing;
+	/// <summary>
+	/// The consumer unit, and its circuits by way.
+	/// </summary>
+	internal Item jg;
+	internal CircuitList jm = new CircuitList(0);
+	/// <summary>
+	/// The circuits' loads, where circuits are added and removed.
+	/// </summary>
+	internal LoadGridControl ju;
+	internal Button ko;
+	internal Button kp;
+	internal Label kr;
+	private ConsumerUnitDetails details;
+	private BoardPhaseDiversityPanel diversity;
+	private TabControl circuitTabs;
+	private TabPage loadsPage;
+	private TabPage cablesPage;
+	private TabPage protectionPage;
+	private CableGridControl cableGrid;
+	private ProtectionPanelControl protectionPanel;
+
+	public BoardContext()
+	{
+		InitializeComponent();
+	}
+
+	public void a(Drawing2 drawing, DistributionBoard board)
+	{
+		this.drawing = drawing;
+		jg = board;
+		j();
+		kr.Text = a().dv(drawing);
+		details.Bind(drawing, a(), this);
+		diversity.Initialize(drawing, a(), null, this);
+		BoardInfo info = new BoardInfo(a(), this);
+		RatingsData ratings = AppSettings.GetRatingsDataApplicationObject();
+		ju.a(drawing, (Cable)null, (Load)null, (LightingColumn)null, (Cable)null, cableGrid, protectionPanel, (ItemReference)null, info, (ItemSource)null, (CableRatingPanel)null, (PhaseList)null, ratings, this);
+		cableGrid.a(drawing, (Cable)null, (Load)null, (LightingColumn)null, (Cable)null, ju, protectionPanel, (ItemReference)null, info, ratings, this);
+		protectionPanel.a(drawing, (Cable)null, (Load)null, (LightingColumn)null, (Cable)null, ju, cableGrid, (ItemReference)null, info, ratings, this);
+	}
+
+	/// <summary>
+	/// The consumer unit of the page.
+	/// </summary>
+	public ConsumerUnit a()
+	{
+		return (ConsumerUnit)jg;
+	}
+
+	/// <summary>
+	/// The circuits are read again from the unit's ways: each cable with its load, keyed by its way
+	/// number and phase.
+	/// </summary>
+	public void j()
+	{
+		CircuitList circuits = new CircuitList(a().bT());
+		for (short way = 0; way < a().bT(); way++)
+		{
+			Cable cable = a().GetDstItem(drawing.hbl, way) as Cable;
+			if (cable == null)
+			{
+				continue;
+			}
+			Way key = new Way(cable.d());
+			key.c().Set(cable.GetPhase());
+			circuits[key] = new CableLoadPair(drawing, ((Entity)cable).e());
+		}
+		jm = circuits;
+	}
+
+	/// <summary>
+	/// The page shows the unit's circuits again.
+	/// </summary>
+	public void f()
+	{
+		kr.Text = a().dv(drawing);
+		ju.b();
+		cableGrid.m();
+		protectionPanel.b();
+	}
+
+	/// <summary>
+	/// The diversity of the unit is shown again.
+	/// </summary>
+	public void g()
+	{
+		diversity.RefreshView();
+	}
+
+	/// <summary>
+	/// A new consumer unit, fed by a sub-main cable from the first free way of this one, gets its
+	/// pages after the last unit.
+	/// </summary>
+	private void ko_Click(object sender, EventArgs e)
+	{
+		ConsumerUnit unit = a();
+		int total = unit.a() ? unit.A(1) : unit.A(0);
+		while (unit.bS().Count < total)
+		{
+			unit.bS().Add(new Link());
+		}
+		short way = unit.FindWay(drawing, unit.GetPhase(), 0, 0, 1);
+		if (way < 0 && unit.a())
+		{
+			way = unit.FindWay(drawing, unit.GetPhase(), 1, 0, 1);
+		}
+		if (way < 0)
+		{
+			MessageBox.Show("Every way of " + unit.GetRefText() + " is in use, so no sub-main can feed a new consumer unit.", AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			return;
+		}
+		ConsumerUnit newUnit = new ConsumerUnit();
+		newUnit.EntityType = DalvolioType.a(eType.ConsumerUnit);
+		Cable subMain = new Cable();
+		subMain.EntityType = DalvolioType.a(eType.Cable);
+		drawing.hbl.Add(subMain);
+		drawing.hbl.Add(newUnit);
+		unit.bS()[way] = subMain.i();
+		subMain.dc(unit);
+		subMain.SetDst(newUnit);
+		newUnit.dc(subMain);
+		subMain.SetWay((short)(way + 1));
+		subMain.SetPhase(new Phase(unit.GetPhase()));
+		newUnit.SetPhase(new Phase(unit.GetPhase()));
+		subMain.di(unit.dh());
+		newUnit.di(unit.dh());
+		newUnit.IdNoText = "CU" + drawing.hbl.p(DalvolioType.a(eType.ConsumerUnit));
+		j();
+		f();
+		MainForm form = drawing.GetMainForm();
+		form.AddConsumerUnitTab(newUnit, subMain);
+		form.UpdateConsumerUnitControls();
+		drawing.ApplyModification(true, true);
+	}
+
+	/// <summary>
+	/// This consumer unit, its sub-main and its circuits leave the project after confirmation; the
+	/// way that fed it is free again and its pages go.
+	/// </summary>
+	private void kp_Click(object sender, EventArgs e)
+	{
+		ConsumerUnit unit = a();
+		if (MessageBox.Show("Remove " + kr.Text + " with its sub-main cable and circuits?", AppConfig.eqr, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+		{
+			return;
+		}
+		Item feed = unit.cW(drawing.hbl);
+		Item feedBoard = (feed == null) ? null : feed.cW(drawing.hbl);
+		DistributionBoard upstream = feedBoard as DistributionBoard;
+		if (upstream != null)
+		{
+			short way = upstream.p(feed);
+			if (way >= 0)
+			{
+				upstream.bS()[way] = new Link();
+			}
+		}
+		List<Item> removed = ItemTreeControl.CollectDownstream(drawing.hbl, unit);
+		removed.Add(unit);
+		if (feed != null)
+		{
+			removed.Add(feed);
+		}
+		foreach (Item item in removed)
+		{
+			drawing.hbl.A(((Entity)item).e());
+		}
+		Drawing2 document = drawing;
+		document.GetMainForm().RemoveConsumerUnitTab(this, feedBoard);
+		document.ApplyModification(true, true);
+	}
+
+	private void InitializeComponent()
+	{
+		kr = new Label();
+		ko = new Button();
+		kp = new Button();
+		details = new ConsumerUnitDetails();
+		diversity = new BoardPhaseDiversityPanel();
+		circuitTabs = new TabControl();
+		loadsPage = new TabPage();
+		cablesPage = new TabPage();
+		protectionPage = new TabPage();
+		ju = new LoadGridControl();
+		cableGrid = new CableGridControl();
+		protectionPanel = new ProtectionPanelControl();
+		circuitTabs.SuspendLayout();
+		SuspendLayout();
+		kr.AutoSize = true;
+		kr.Font = new Font(Font, FontStyle.Bold);
+		kr.Location = new Point(6, 8);
+		ko.Text = "Add Consumer Unit";
+		ko.Location = new Point(660, 3);
+		ko.Size = new Size(130, 23);
+		ko.Click += new EventHandler(ko_Click);
+		kp.Text = "Remove Consumer Unit";
+		kp.Location = new Point(796, 3);
+		kp.Size = new Size(140, 23);
+		kp.Click += new EventHandler(kp_Click);
+		details.Location = new Point(3, 30);
+		diversity.Location = new Point(650, 30);
+		circuitTabs.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+		circuitTabs.Location = new Point(3, 212);
+		circuitTabs.Size = new Size(934, 230);
+		loadsPage.Text = "Loads";
+		cablesPage.Text = "Cables";
+		protectionPage.Text = "Protection";
+		ju.Dock = DockStyle.Fill;
+		cableGrid.Dock = DockStyle.Fill;
+		protectionPanel.Dock = DockStyle.Fill;
+		loadsPage.Controls.Add(ju);
+		cablesPage.Controls.Add(cableGrid);
+		protectionPage.Controls.Add(protectionPanel);
+		circuitTabs.TabPages.Add(loadsPage);
+		circuitTabs.TabPages.Add(cablesPage);
+		circuitTabs.TabPages.Add(protectionPage);
+		Controls.Add(kr);
+		Controls.Add(ko);
+		Controls.Add(kp);
+		Controls.Add(details);
+		Controls.Add(diversity);
+		Controls.Add(circuitTabs);
+		Dock = DockStyle.Fill;
+		Name = "BoardContext";
+		Size = new Size(940, 445);
+		circuitTabs.ResumeLayout(false);
+		ResumeLayout(false);
+		PerformLayout();
+	}
+}

@@ -1,7 +1,0 @@
-using System;
-using System.Windows.Forms;
-using AlvoRia;
-
-public class CircuitRouteTarget
-{
-}
