@@ -31,6 +31,14 @@ public static partial class AppSettings
 	public static bool LockFlag;
 
 	/// <summary>
+	/// The most sources and boards a drawing may hold (-1: no limit), and the most boards the
+	/// calculation takes.
+	/// </summary>
+	public static int SupplyNumberLimit = 1;
+	public static int BoardNumberLimit = 10;
+	public static int BoardLimit = 10;
+
+	/// <summary>
 	/// Cable generation only: the save prompts offer no Cancel.
 	/// </summary>
 	public static bool CableGenOnly;

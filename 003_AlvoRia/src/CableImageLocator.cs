@@ -20,7 +20,7 @@ partial class CableImageLocator
         this.m_Ent2Edit = Ent2Edit;
         this.m_CableType = this.m_Ent2Edit.CableType;
         this.m_Installation = this.m_Ent2Edit.Installation;
-        this.m_NoOfCables = this.m_Installation.NoOfCables;
+        this.m_NoOfCables = this.m_Ent2Edit.GroupedCircuits();
     }
 
     public string ImageKey
@@ -117,8 +117,8 @@ partial class CableImageLocator
         return BuildConfigCode(new string[] { CableTypeCode(), ConfigCode() });
     }
 
-    // Drawing of the group: type, configuration, grouping and the number of cables the
-    // installation method groups, e.g. "S-FT-T-3"
+    // Drawing of the group: type, configuration, grouping and the number of circuits grouped
+    // with the cable, e.g. "S-FT-T-3"
     private string CableGroupCode()
     {
         return BuildConfigCode(new string[] { CableTypeCode(), ConfigCode(), GroupingCode(), m_NoOfCables.ToString() });

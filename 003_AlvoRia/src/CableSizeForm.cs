@@ -83,7 +83,7 @@ public partial class CableSizeForm : Form
     private void Initialise()
     {
         m_bInitialised = false;
-        m_bChanged = m_Draw.o();
+        m_bChanged = m_Draw.GetHasChanges();
         InitializeCablesListView();
         m_bInitialised = true;
         UpdateGui(m_iSize, m_iInstallationMethod, m_Config, m_phases);

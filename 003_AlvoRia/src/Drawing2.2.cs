@@ -529,9 +529,9 @@ public partial class Drawing2 : System.Windows.Forms.Form
 
             if (pEntity.IsAtPoint(this, pGraphics, PointLoc, GetHitTolerance()))
             {
-                // The same hit is reported as Entity against the main model and as Item against
-                // any other hit-test model.
-                eRet = (ReferenceEquals(pClipboard, GetClipboard()) ? eType.Entity : eType.Item);
+                // The same hit is reported as DragSelected against the main model and as
+                // DragClipped against any other hit-test model.
+                eRet = (ReferenceEquals(pClipboard, GetClipboard()) ? eType.DragSelected : eType.DragClipped);
                 SetStatusMessage("Drag");
                 snapPoint = PointLoc;
                 break;

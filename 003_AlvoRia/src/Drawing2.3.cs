@@ -79,12 +79,12 @@ public partial class Drawing2 : Form
         }
         else if (DalvolioType.d(GetSelectedItemType(), eType.Line))
         {
-            // Any non-zero line style selects the orthogonal variant of the line and box cursors.
-            this.Cursor = LoadCursor((int)lineStyle != 0 ? eCursorMode.OrthoLine : eCursorMode.Line);
+            // Any non-zero line style selects the dashed variant of the line and box cursors.
+            this.Cursor = LoadCursor((int)lineStyle != 0 ? eCursorMode.DashedLine : eCursorMode.SolidLine);
         }
         else if (DalvolioType.d(GetSelectedItemType(), eType.Box))
         {
-            this.Cursor = LoadCursor((int)lineStyle != 0 ? eCursorMode.OrthoRectangle : eCursorMode.Rectangle);
+            this.Cursor = LoadCursor((int)lineStyle != 0 ? eCursorMode.DashedBox : eCursorMode.SolidBox);
         }
         else if (GetSelectedItemType().m_Type == eType.Circle)
         {
@@ -282,8 +282,7 @@ public partial class Drawing2 : Form
 
     private void UpdateCableConnections()
     {
-        // Every cable is re-routed for its own installation method before the cables-changed flag
-        // is cleared.
+        // The route of every cable is drawn afresh before the cables-changed flag is cleared.
         foreach (Entity entity in database)
         {
             if (entity.p(new eType[] { eType.Cable }))
@@ -291,7 +290,7 @@ public partial class Drawing2 : Form
                 Cable cable = entity as Cable;
                 if (cable != null)
                 {
-                    cable.SetRoute(CableRouter.Route(cable, AppSettings.GetInstance().GetInstallation(cable.GetInstallMethod())));
+                    cable.InvalidateGraphicsPath();
                 }
             }
         }
@@ -333,6 +332,8 @@ public partial class Drawing2 : Form
         supply.SetDst(cable);
         consumerUnit.dc(cable);
         consumerUnit.di(supply);
+        // The new document is the state the first change can be undone to.
+        undoManager.SaveState();
     }
 
     /// <summary>
@@ -489,7 +490,7 @@ public partial class Drawing2 : Form
         this.UpdateTitle();
         if (MdiParent != null)
         {
-            ((IconListForm)MdiParent).GetRecentFiles().Add(path);
+            ((IconListForm)MdiParent).GetRecentFiles().b(path);
         }
         return saved;
     }

@@ -376,9 +376,9 @@ public partial class Drawing2 : Form
             this.LogoMenu.Checked = false;
             this.LogoButton.Checked = false;
         }
-        this.GridLinesMenu.Checked = this.Preferences.am();
-        this.GridLinesButton.Checked = this.Preferences.am();
-        this.SnapMenu.Checked = this.Preferences.aw();
+        this.GridLinesMenu.Checked = this.Preferences.SnapToObjects;
+        this.GridLinesButton.Checked = this.Preferences.SnapToObjects;
+        this.SnapMenu.Checked = this.Preferences.SnapToObjects;
         this.ToolbarButton.Checked = this.Preferences.k();
         if (this.CurrentProject.IsLocked())
         {

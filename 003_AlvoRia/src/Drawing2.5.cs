@@ -308,7 +308,7 @@ public partial class Drawing2 : Form
 
 	private int GetColourIndex()
 	{
-		if (colourIndex >= flashColours.Count)
+		if (colourIndex >= colors.Count)
 		{
 			colourIndex = 0;
 		}
@@ -318,7 +318,7 @@ public partial class Drawing2 : Form
 
 	private void SetColourIndex(int value)
 	{
-		if (colourIndex >= flashColours.Count)
+		if (colourIndex >= colors.Count)
 		{
 			colourIndex = 0;
 			return;
@@ -367,22 +367,21 @@ public partial class Drawing2 : Form
 		}
 
 		// Otherwise, change the Alternate Colour of the Item
-		if (flashColours == null)
+		if (colors.Count == 0)
 		{
-			flashColours = new List<Color>(10);
-			flashColours.Add(Color.Red);
-			flashColours.Add(Color.Green);
-			flashColours.Add(Color.Blue);
-			flashColours.Add(Color.GreenYellow);
-			flashColours.Add(Color.BlueViolet);
-			flashColours.Add(Color.LawnGreen);
-			flashColours.Add(Color.DeepPink);
-			flashColours.Add(Color.Black);
-			flashColours.Add(Color.Aqua);
+			colors.Add(Color.Red);
+			colors.Add(Color.Green);
+			colors.Add(Color.Blue);
+			colors.Add(Color.GreenYellow);
+			colors.Add(Color.BlueViolet);
+			colors.Add(Color.LawnGreen);
+			colors.Add(Color.DeepPink);
+			colors.Add(Color.Black);
+			colors.Add(Color.Aqua);
 		}
 
 		Entity target = flashTarget;
-		List<Color> colours = flashColours;
+		List<Color> colours = colors;
 		int index = this.GetColourIndex();
 		this.SetColourIndex(index + 1);
 		target.t(colours[index]);
@@ -557,9 +556,9 @@ public partial class Drawing2 : Form
 							ePhase phase;
 							switch (i)
 							{
-								case 1: phase = ePhase.L2; break;
-								case 0: phase = ePhase.L1; break;
-								default: phase = ePhase.L3; break;
+								case 1: phase = ePhase.B; break;
+								case 0: phase = ePhase.A; break;
+								default: phase = ePhase.C; break;
 							}
 
 							BoardDiversity iDiv = boardPDs.a(phase);
@@ -582,9 +581,9 @@ public partial class Drawing2 : Form
 							ePhase phase;
 							switch (i)
 							{
-								case 1: phase = ePhase.L2; break;
-								case 0: phase = ePhase.L1; break;
-								default: phase = ePhase.L3; break;
+								case 1: phase = ePhase.B; break;
+								case 0: phase = ePhase.A; break;
+								default: phase = ePhase.C; break;
 							}
 
 							BoardDiversity iDiv = boardPDs.a(phase);

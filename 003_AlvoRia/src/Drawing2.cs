@@ -163,9 +163,7 @@ public partial class Drawing2 : Form
 	[NonSerialized]
 	private ImageList menuIcons, headerIcons, contextIcons, viewIcons, drawingIcons, annotationIcons, reportIcons;
 	[NonSerialized]
-	private List<Color> flashColours;
-	[NonSerialized]
-	private Entity flashTarget;
+	private Item flashTarget;
 	[NonSerialized]
 	private DiscriminationPanel discriminationPanel;
 	[NonSerialized]
@@ -808,7 +806,6 @@ public partial class Drawing2 : Form
 				findIndex = i;
 				GetClipboard().ClearEntities();
 				GetClipboard().InsertEntity((DalvolioType)item.EntityType, item);
-				GetClipboard().ScrollIntoView(this);
 				Invalidate();
 				return;
 			}
@@ -1042,14 +1039,15 @@ public partial class Drawing2 : Form
 	}
 
 	/// <summary>
-	/// Flashes the entity through the flash colours, count times over Timeout seconds.
+	/// Flashes the item through the flash colours, count times over Timeout seconds; an entity
+	/// that is not an item does not flash.
 	/// </summary>
 	internal void a(Entity TheItem, float Timeout, int count)
 	{
 		StopFlash();
-		if (TheItem == null)
+		flashTarget = TheItem as Item;
+		if (flashTarget == null)
 			return;
-		flashTarget = TheItem;
 		flashTarget.n(true);
 		flashLimit = count;
 		flashTimer.Interval = Math.Max(1, (int)(Timeout * 1000f / count));

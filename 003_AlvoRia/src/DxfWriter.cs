@@ -1783,12 +1783,12 @@ internal partial class DxfWriter
             this.WriteSolid(writer, (double) origin.X, origin.X + width, this.FlipY(origin.Y - (height/2.0)), this.FlipY(origin.Y + (height/2.0)), "8\r1\r");
             if (board.c())
             {
-                this.WriteSymbol(writer, board.z(0), entity);
-                this.WriteSymbol(writer, board.z(1), entity);
+                this.WriteItemText(writer, board.z(0), entity);
+                this.WriteItemText(writer, board.z(1), entity);
             }
             else
             {
-                this.WriteSymbol(writer, board.v(eType.SwitchBoard), entity);
+                this.WriteItemText(writer, board.v(eType.SwitchBoard), entity);
             }
             this.WriteItemText(writer, entity.ItemName, entity);
         }

@@ -149,7 +149,8 @@ public partial class NetworkCalculator
 	/// <summary>
 	/// Compares the breaking capacity Icu (kA) of each cable's own device with the prospective
 	/// fault current where the device sits: at the end of the conductor that feeds the cable's
-	/// source board, or at the supply. A device that cannot break it is noted on the cable.
+	/// source board, or at the supply. A device that cannot break it is reported (its Icu against
+	/// the fault current, in kA).
 	/// </summary>
 	private bool AnalyzeFaultErrors(ProgressForm cmRef)
 	{
@@ -174,7 +175,7 @@ public partial class NetworkCalculator
 			double faultCurrent = (feed != null) ? feed.aQ() : (cCable.dh() != null ? cCable.dh().FaultCurrent() : 0);
 			if (faultCurrent / 1000 > pdRating.Icu())
 			{
-				((Conductor)cCable).ResultText = "Prospective fault current exceeds the breaking capacity of the device";
+				drawing.DispatchToPanel(CircuitRoute.RatingExceeded, CircuitRouteTarget.None, cCable, new AmtechValue((DataType)2, pdRating.Icu()), new AmtechValue((DataType)2, faultCurrent / 1000));
 			}
 		}
 		return true;
@@ -183,7 +184,8 @@ public partial class NetworkCalculator
 	/// <summary>
 	/// Adiabatic check of the protective conductor (taken as the line conductor's size, as the
 	/// earth loop impedances are): the earth fault current U0 / Zs for the device's disconnection
-	/// time must not pass more energy I²t than k²S².
+	/// time must not pass more energy I²t than k²S², reported as the earthing conductor check of
+	/// the supply is (size, time, current, k, required size).
 	/// </summary>
 	private bool CheckEarthAdiabatic(ProgressForm cmRef)
 	{
@@ -215,9 +217,10 @@ public partial class NetworkCalculator
 
 			double conductorSize = rating.a();
 			int kFactor = conductorSize > 300 ? infoCable.s() : infoCable.q();
-			if (earthFaultCurrent * earthFaultCurrent * disconnectTime > MathHelper.a(kFactor, conductorSize))
+			double requiredSize = (kFactor == 0) ? 0 : Math.Sqrt(earthFaultCurrent * earthFaultCurrent * disconnectTime) / kFactor;
+			if (requiredSize > conductorSize)
 			{
-				((Conductor)cCable).ResultText = "The protective conductor cannot carry the earth fault energy";
+				drawing.DispatchToPanel(CircuitRoute.ProtectiveConductorSize, CircuitRouteTarget.EarthFaultEnergy, cCable, new AmtechValue((DataType)2, conductorSize), new AmtechValue((DataType)2, disconnectTime), new AmtechValue((DataType)2, earthFaultCurrent), new AmtechValue((DataType)2, kFactor), new AmtechValue((DataType)2, requiredSize));
 			}
 		}
 		return true;

@@ -19,7 +19,7 @@ internal class PathDrawer
 
         for (int nPointCount = 0; nPointCount < gPath.PathPoints.Length; nPointCount++)
         {
-            oPointList[nPointCount] = plan.WorldToScreen(gPath.PathPoints[nPointCount]);
+            oPointList[nPointCount] = plan.DrawingToScreen(g, plan.FlipToDrawingY(gPath.PathPoints[nPointCount]));
         }
 
         // The point types and fill mode are kept, so curves and subpaths survive the coordinate

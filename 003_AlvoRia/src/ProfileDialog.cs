@@ -113,7 +113,7 @@ public partial class ProfileDialog : System.Windows.Forms.Form
 
         //show-item highlighting enabled/disabled
         SettingsStore statemanager = new SettingsStore(0, "General Settings");
-        highlightCheckBox.Checked = statemanager.idc("", true);
+        highlightCheckBox.Checked = statemanager.idc("CblLenDlgHL", true);
         SelectAllRadioButtons(highlightCheckBox.Checked);
 
         spread.ActiveSheet.SelectionPolicy = SelectionPolicy.MultiRange;
@@ -313,7 +313,7 @@ public partial class ProfileDialog : System.Windows.Forms.Form
 
         //deal with selecting the right row
         if (rowIndex < 0) {
-            long boardIDInCombBox = (long) ((DALVOLIOLibrary.ListItem) itemsComboBox.SelectedItem).ItemData;
+            long boardIDInCombBox = (int) ((DALVOLIOLibrary.ListItem) itemsComboBox.SelectedItem).ItemData;
 
             AlvoRia.Board board = drawing.hbl.d((int) boardIDInCombBox, AlvoRia.eType.Null) as AlvoRia.Board;
 
@@ -598,6 +598,71 @@ public partial class ProfileDialog : System.Windows.Forms.Form
                     }
                 }
             }
+        }
+        ButtonsDisable();
+    }
+
+    /// <summary>
+    /// One row per cable: its reference, name, the item it feeds and its length, the one cell
+    /// that can be edited (a length changed here but not yet applied is shown instead). The row's
+    /// Tag holds the cable id.
+    /// </summary>
+    private void CreateRowForCable(int rowIndex, AlvoRia.Cable cable)
+    {
+        SheetView sheet = spread.ActiveSheet;
+        if (rowIndex >= sheet.RowCount) {
+            sheet.RowCount = rowIndex + 1;
+        }
+        int cableID = ((AlvoRia.Entity) cable).e();
+        AlvoRia.Item load = cable.GetDstItem(drawing.hbl);
+        double length;
+        if (!changedLengths.TryGetValue(cableID, out length)) {
+            length = ((AlvoRia.Conductor) cable).e();
+        }
+        sheet.Rows[rowIndex].Tag = cableID;
+        sheet.Cells[rowIndex, 0].Text = cable.IdNoText;
+        sheet.Cells[rowIndex, 1].Text = cable.ItemNameText;
+        sheet.Cells[rowIndex, 2].Text = (load != null) ? load.IdNoText : "";
+        sheet.Cells[rowIndex, 3].Text = length.ToString();
+        sheet.Cells[rowIndex, 0].Locked = true;
+        sheet.Cells[rowIndex, 3].Locked = false;
+    }
+
+    /// <summary>
+    /// Leaving a length cell whose text is neither empty nor a valid length is cancelled.
+    /// </summary>
+    private void OnCellLeaving(int column, int row, int newColumn, int newRow, ref bool cancel)
+    {
+        cancel = false;
+        if (column != 3 || row < 0 || spread.ActiveSheet.Rows[row].Tag == null) {
+            return;
+        }
+        string text = spread.ActiveSheet.Cells[row, column].Text.Trim();
+        double length;
+        if (text.Length == 0 || (double.TryParse(text, out length) && IsValid(length))) {
+            return;
+        }
+        MessageBox.Show("The cable length must be a number greater than 0 and not above 10000.", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        cancel = true;
+    }
+
+    /// <summary>
+    /// A valid length typed for a cable is kept by cable id until it is applied; an emptied cell
+    /// drops it.
+    /// </summary>
+    private void OnCellValueChanged(int column, int row)
+    {
+        if (column != 3 || spread.ActiveSheet.Rows[row].Tag == null) {
+            return;
+        }
+        activeColumn = column;
+        int cableID = (int) spread.ActiveSheet.Rows[row].Tag;
+        string text = spread.ActiveSheet.Cells[row, column].Text.Trim();
+        double length;
+        if (text.Length == 0) {
+            changedLengths.Remove(cableID);
+        } else if (double.TryParse(text, out length) && IsValid(length)) {
+            changedLengths[cableID] = length;
         }
         ButtonsDisable();
     }

@@ -2,11 +2,12 @@ using System;
 using System.Globalization;
 using System.Windows.Forms;
 
-// Numeric edit box of the screens: a TextBox that shows a number and reads it back, kept
-// within a range when one is given. Text, Modified, ReadOnly... are the TextBox's own.
+// Edit box of the screens: a TextBox (Text, Modified, ReadOnly... are its own) that can also show a
+// number and read it back, kept within a range when one is given.
 public class TextInput : TextBox
 {
 	private double m_Value;
+	private bool m_bNumber;
 	private double m_Min = double.MinValue;
 	private double m_Max = double.MaxValue;
 
@@ -21,6 +22,7 @@ public class TextInput : TextBox
 	public void SetValue(double value)
 	{
 		m_Value = value;
+		m_bNumber = true;
 		Text = value.ToString("g", CultureInfo.CurrentCulture);
 		Modified = false;
 	}
@@ -45,11 +47,11 @@ public class TextInput : TextBox
 		return (int)Math.Round(GetValue());
 	}
 
-	// Once the owner has taken the edit, the box shows the value that was accepted
+	// Once the owner has taken the edit, a box that shows a number shows the value accepted
 	protected override void OnValidated(EventArgs e)
 	{
 		base.OnValidated(e);
-		if (Modified)
+		if (m_bNumber && Modified)
 			SetValue(GetValue());
 	}
 }

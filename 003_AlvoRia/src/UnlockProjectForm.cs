@@ -129,17 +129,17 @@ public partial class UnlockProjectForm : System.Windows.Forms.Form
 			project.SetLocked(true);
 			project.w().b(strPasswordRef);
 
-			if (string.IsNullOrEmpty(projectRef.j()))
+			if (string.IsNullOrEmpty(projectRef.GetFileName()))
 			{
-				projectRef.o(true);
+				projectRef.SaveProjectAs(true);
 			}
 			else
 			{
-				projectRef.o(false);
+				projectRef.SaveProjectAs(false);
 			}
-			// If the drawing reports the lock did not take, the flag and password are reset to
-			// unlocked and the dialog still closes with OK.
-			if (!projectRef.g())
+			// If the drawing is still modified (the save did not take place), the flag and password
+			// are reset to unlocked and the dialog still closes with OK.
+			if (projectRef.IsModified())
 			{
 				MessageBox.Show("The project has not been locked and free to modify.","",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 				project.SetLocked(false);

@@ -23,13 +23,10 @@ public class ValueHolder<T>
 		return default(T);
 	}
 
-	// Checks the button of the value
+	// Checks the button of the value, and only that one
 	public void a(T value)
 	{
 		for (int i = 0; i < m_Buttons.Length; i++)
-		{
-			if (Equals(m_Values[i], value))
-				m_Buttons[i].Checked = true;
-		}
+			m_Buttons[i].Checked = Equals(m_Values[i], value);
 	}
 }

@@ -521,15 +521,14 @@ namespace AlvoRia
         }
 
         /// <summary>
-        /// The selected entities leave their drawing's database, and the selection is emptied.
+        /// The entities whose copies are selected leave their drawing's database with their links,
+        /// and the selection is emptied.
         /// </summary>
         public void ResetSelection()
         {
             foreach (Entity entity in this.GetEntities())
             {
-                Int32 index = this.GetDrawing().hbl.IndexOf(entity);
-                if (index != -1)
-                    this.GetDrawing().hbl.RemoveAt(index);
+                this.GetDrawing().hbl.A(entity.e());
             }
             this.ClearEntities();
         }
@@ -537,6 +536,42 @@ namespace AlvoRia
         public System.Int32 PasteClipboard(object data, bool option)
         {
             return this.s(data, option, null);
+        }
+
+        /// <summary>
+        /// Picks what lies at a point of the drawing (data is the point): the topmost entity there,
+        /// or with all set every one, of the type given (any type when null), is added to the
+        /// selection. Returns the number of entities selected.
+        /// </summary>
+        private Int32 s(object data, bool all, DalvolioType type)
+        {
+            if (!(data is PointF))
+                return this.GetEntityCount();
+            Links links = this.GetDrawing().hbl.k(this.GetDrawing(), (PointF)data);
+            for (Int32 i = links.Count - 1; i >= 0; i--)
+            {
+                Entity entity = this.GetDrawing().hbl.e(links[i]);
+                if (entity == null || (type != null && !DalvolioType.f(entity.EntityType, type)))
+                    continue;
+                this.InsertEntity(entity.EntityType, entity);
+                if (!all)
+                    break;
+            }
+            return this.GetEntityCount();
+        }
+
+        /// <summary>
+        /// The rectangle that holds the selected entities, with their texts when withText is set.
+        /// </summary>
+        private RectangleF x(Drawing2 drawing, bool withText)
+        {
+            RectangleF bounds = RectangleF.Empty;
+            foreach (Entity entity in this.GetEntities())
+            {
+                RectangleF rect = entity.BoundingRect(drawing, withText);
+                bounds = bounds.IsEmpty ? rect : RectangleF.Union(bounds, rect);
+            }
+            return bounds;
         }
 
         /// <summary>
@@ -784,7 +819,7 @@ namespace AlvoRia
                                         }
                                     }
 
-                                    ((Cable)relatedItem).P(this.GetDrawing());
+                                    relatedItem.ShiftText(this.GetDrawing());
 
                                     if (DalvolioType.d(relatedItem.cU().c(), eType.JunctionBox))
                                     {
@@ -808,7 +843,7 @@ namespace AlvoRia
                 }
             }
 
-            this.GetDrawing().an();
+            this.GetDrawing().Invalidate();
             return true;
         }
 
@@ -1035,10 +1070,10 @@ namespace AlvoRia
                 drawing.GetUndoManager().SaveState();
                 drawing.p(true);
 
-                // Pasting nothing but text does not call drawing.r(false).
+                // Pasting nothing but text does not call drawing.RefreshState(false).
                 if (!onlyText)
                 {
-                    drawing.r(false);
+                    drawing.RefreshState(false);
                 }
             }
             drawing.hbl.E(drawing);
@@ -1170,7 +1205,7 @@ namespace AlvoRia
 
                     saved.Add(points);
 
-                    bool snap = drawing.hbk.am();
+                    bool snap = drawing.hbk.SnapToObjects;
 
                     Int32 ends = _RubberBandEnds[i];
                     // The value 3 means both ends are attached, so the whole item is translated

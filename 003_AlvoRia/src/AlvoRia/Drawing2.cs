@@ -13,9 +13,14 @@ using AlvoRia.Properties;
 			return pointIndex;
 		}
 
-		public void SetPointIndex(int ea)
+		/// <summary>
+		/// True when the index changes.
+		/// </summary>
+		public bool SetPointIndex(int ea)
 		{
+			bool changed = pointIndex != ea;
 			pointIndex = ea;
+			return changed;
 		}
 
 		public bool GetSnapToGrid()
@@ -213,7 +218,7 @@ using AlvoRia.Properties;
 		}
 
 		/// <summary>
-		/// Checks run in order: i() vetoes first; Preferences.aw() with k() allows. Otherwise,
+		/// Checks run in order: i() vetoes first; Preferences.SnapToObjects with k() allows. Otherwise,
 		/// unless l() holds, the tool must be A() or GripStretch, and gripEntity must be an Item.
 		/// </summary>
 		internal bool CanStartEdit()
@@ -222,7 +227,7 @@ using AlvoRia.Properties;
 			{
 				return false;
 			}
-			if (Preferences.aw() && GetSelectedItemType().k())
+			if (Preferences.SnapToObjects && GetSelectedItemType().k())
 			{
 				return true;
 			}
@@ -287,6 +292,7 @@ using AlvoRia.Properties;
 			previousZoom = 1f;
 			snapPoints = new List<PointF>();
 			snapRectangles = new List<RectangleF>();
+			colors = new List<Color>(10);
 			pendingText = "";
 			isUntitled = true;
 			switchScenarios = new SwitchScenarios();

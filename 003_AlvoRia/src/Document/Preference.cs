@@ -46,8 +46,6 @@ namespace AlvoRia
 		private bool m_bSwitching;
 		private bool m_bPrintFullPath;
 		private bool m_bCablesChanged;
-		private bool m_bStretchSnap = true;
-		private bool m_bEditOnDraw;
 		private bool m_bToolbar = true;
 		private bool m_bAutoSave;
 		private bool m_bCalculated;
@@ -218,18 +216,6 @@ namespace AlvoRia
 		public void SetCablesChanged(bool ea)
 		{
 			m_bCablesChanged = ea;
-		}
-
-		/// <summary>A stretched item's free end snaps to the grid.</summary>
-		public bool am()
-		{
-			return m_bStretchSnap;
-		}
-
-		/// <summary>An item being drawn may be edited at once.</summary>
-		public bool aw()
-		{
-			return m_bEditOnDraw;
 		}
 
 		/// <summary>The toolbar is shown.</summary>
