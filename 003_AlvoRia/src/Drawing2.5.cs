@@ -530,7 +530,7 @@ public partial class Drawing2 : Form
 				case eType.SupplyGNR:
 					{
 						string idText45 = this.GetPreviewSettings().iao().IdNoText;
-						this.GetPreviewSettings().iao().a(true);
+						this.GetPreviewSettings().iao().aF(true);
 						this.GetPreviewSettings().iao().IdNoText = idText45;
 					}
 					break;
@@ -546,7 +546,7 @@ public partial class Drawing2 : Form
 				case eType.DistBoard:
 					{
 						string idText45 = this.GetPreviewSettings().iar().IdNoText;
-						this.GetPreviewSettings().iar().o(true);
+						this.GetPreviewSettings().iar().s(true);
 						this.GetPreviewSettings().iar().IdNoText = idText45;
 
 						for (short i = 0; i < 3; i++)

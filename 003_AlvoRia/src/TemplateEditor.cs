@@ -487,7 +487,7 @@ public partial class TemplateEditor : Form
 					break;
 
 				case eType.SupplyGNR:
-					oTemplates.iao().a(false);
+					oTemplates.iao().aF(false);
 					oTemplates.iao().IdNoComponent = new Component(m_Dwg.componentNumbering.GetGenerator());
 					m_Generator.a((object)oTemplates.iao());
 					m_Generator.IdNoText = "";
@@ -507,7 +507,7 @@ public partial class TemplateEditor : Form
 						oTemplates.ibb().IdNoComponent = new Component(m_Dwg.componentNumbering.GetCableFinalCircuit());
 						m_SubCctCable.a((object)oTemplates.ibb());
 
-						oTemplates.iav().a(false);
+						oTemplates.iav().Reset();
 						m_PD.a((object)oTemplates.iav());
 
 						oTemplates.iba().K(false);
@@ -528,7 +528,7 @@ public partial class TemplateEditor : Form
 					break;
 
 				case eType.DistBoard:
-					oTemplates.iar().o(false);
+					oTemplates.iar().s(false);
 					oTemplates.iar().IdNoComponent = new Component(m_Dwg.componentNumbering.GetDB());
 
 					// Passes 0, 1 and 2 take the diversity of phase A, B and C (the board keeps one per
@@ -729,7 +729,7 @@ public partial class TemplateEditor : Form
 						oIDno4.c(m_Dwg.GetPreviewSettings().ian().IdNoText);
 						break;
 					case eType.SupplyGNR:
-						m_Dwg.GetPreviewSettings().iao().a(true);
+						m_Dwg.GetPreviewSettings().iao().aF(true);
 						Component oIDno5 = m_Dwg.componentNumbering.GetGenerator();
 						oIDno5.c(m_Dwg.GetPreviewSettings().iao().IdNoText);
 						break;
@@ -747,7 +747,7 @@ public partial class TemplateEditor : Form
 							// one.
 							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().Text13);
 							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().Text13, "");
-							m_Dwg.GetPreviewSettings().iav().a(true);
+							m_Dwg.GetPreviewSettings().iav().Reset();
 							System.IO.File.Delete(AppSettings.f() + m_strDefaultFileName + m_Dwg.GetPreviewSettings().b().Text14);
 							m_Dwg.GetPreviewSettings().a(m_Dwg.GetPreviewSettings().a().Text14, "");
 							m_Dwg.GetPreviewSettings().iba().K(true);
@@ -764,7 +764,7 @@ public partial class TemplateEditor : Form
 					
 					case eType.DistBoard:
 						{
-							m_Dwg.GetPreviewSettings().iar().o(true);
+							m_Dwg.GetPreviewSettings().iar().s(true);
 							Component oIDno7 = m_Dwg.componentNumbering.GetDB();
 							oIDno7.c(m_Dwg.GetPreviewSettings().iar().IdNoText);
 							for (int nBoardType = 0; nBoardType < 3; nBoardType++)
@@ -1225,7 +1225,7 @@ public partial class TemplateEditor : Form
 					break;
 
 				case eType.SupplyGNR:
-					oTemplates.iao().a(true);
+					oTemplates.iao().aF(true);
 					oTemplates.iao().IdNoComponent = new Component(m_Dwg.componentNumbering.GetGenerator());
 					oTemplates.iao().IdNoText = oTemplates.iao().IdNoComponent.d();
 					SupplyEditorForm dlgGenerator = new SupplyEditorForm(m_Dwg, oTemplates.iao());
@@ -1256,7 +1256,7 @@ public partial class TemplateEditor : Form
 						oTemplates.iba().L();
 						oTemplates.iba().IdNoComponent = new Component(m_Dwg.componentNumbering.GetLoad());
 						oTemplates.iba().IdNoText = oTemplates.iba().IdNoComponent.d();
-						oTemplates.iav().a(true);
+						oTemplates.iav().Reset();
 						DistributionBoard oDB = new DistributionBoard();
 						oDB.o(false);
 						CableEditorForm dlgSubCct = new CableEditorForm(m_Dwg, oTemplates.ibb(), oTemplates.iba(), oDB, oTemplates.iav());
@@ -1281,7 +1281,7 @@ public partial class TemplateEditor : Form
 					break;
 				
 				case eType.DistBoard:
-					oTemplates.iar().o(true);
+					oTemplates.iar().s(true);
 					oTemplates.iar().IdNoComponent = new Component(m_Dwg.componentNumbering.GetDB());
 					oTemplates.iar().IdNoText = oTemplates.iar().IdNoComponent.d();
 					BoardEditorForm dlgBoard = new BoardEditorForm(m_Dwg, oTemplates.iar());
@@ -1593,7 +1593,7 @@ public partial class TemplateEditor : Form
 					oTemplates.ian().i(strLine);
 				break;
 			case eType.SupplyGNR:
-				oTemplates.iao().a(true);
+				oTemplates.iao().aF(true);
 				oTemplates.iao().IdNoText = m_Dwg.componentNumbering.GetGenerator().d();
 				if(m_bDefaultFileSet)
 					oTemplates.iao().c(strLine);
@@ -1609,7 +1609,7 @@ public partial class TemplateEditor : Form
 				else
 				{
 					oTemplates.ibb().aA(true);
-					oTemplates.iav().a(true);
+					oTemplates.iav().Reset();
 					oTemplates.iba().K(true);
 					if(m_bDefaultFileSet)
 					{
@@ -1626,7 +1626,7 @@ public partial class TemplateEditor : Form
 					oTemplates.iaq().J(strLine);
 				break;
 			case eType.DistBoard:
-				oTemplates.iar().o(true);
+				oTemplates.iar().s(true);
 				oTemplates.iar().IdNoText = m_Dwg.componentNumbering.GetDB().d();
 				BoardDiversity oBoardDiversity;
 
