@@ -44,7 +44,7 @@ public partial class AutoSaveSettingsForm
 		// 
 		// Interval_num
 		// 
-		this.Interval_num.Location = new Point(200, 22);
+		this.Interval_num.Location = new Point(222, 22);
 		this.Interval_num.Maximum = new decimal(100);
 		this.Interval_num.Minimum = new decimal(0);
 		this.Interval_num.Name = "Interval_num";

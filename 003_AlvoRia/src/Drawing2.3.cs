@@ -736,9 +736,9 @@ public partial class Drawing2 : Form
     {
         using (UnitsDialog dialog = new UnitsDialog(this))
         {
-            if (dialog.ShowDialog() == DialogResult.OK && Preferences.i() != dialog.GetSelectedUnits())
+            if (dialog.ShowDialog() == DialogResult.OK && Preferences.i() != dialog.GetSpacing())
             {
-                Preferences.SetUnits((short)dialog.GetSelectedUnits());
+                Preferences.SetUnits((short)dialog.GetSpacing());
                 this.MarkChanged();
                 this.Invalidate();
             }

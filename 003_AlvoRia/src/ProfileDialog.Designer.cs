@@ -85,36 +85,36 @@ public partial class ProfileDialog
 		// 
 		// feetRadioButton
 		// 
-		this.feetRadioButton.AutoSize = true;
 		this.feetRadioButton.Location = new Point(10, 18);
 		this.feetRadioButton.Name = "feetRadioButton";
+		this.feetRadioButton.Size = new Size(50, 20);
 		this.feetRadioButton.TabIndex = 0;
 		this.feetRadioButton.Text = "ft";
 		this.feetRadioButton.CheckedChanged += new System.EventHandler(this.ActivateFWTRadioButton);
 		// 
 		// inchRadioButton
 		// 
-		this.inchRadioButton.AutoSize = true;
 		this.inchRadioButton.Location = new Point(64, 18);
 		this.inchRadioButton.Name = "inchRadioButton";
+		this.inchRadioButton.Size = new Size(50, 20);
 		this.inchRadioButton.TabIndex = 1;
 		this.inchRadioButton.Text = "in";
 		this.inchRadioButton.CheckedChanged += new System.EventHandler(this.ActivateFWTRadioButton);
 		// 
 		// meterRadioButton
 		// 
-		this.meterRadioButton.AutoSize = true;
 		this.meterRadioButton.Location = new Point(118, 18);
 		this.meterRadioButton.Name = "meterRadioButton";
+		this.meterRadioButton.Size = new Size(50, 20);
 		this.meterRadioButton.TabIndex = 2;
 		this.meterRadioButton.Text = "m";
 		this.meterRadioButton.CheckedChanged += new System.EventHandler(this.ActivateFWTRadioButton);
 		// 
 		// centimeterRadioButton
 		// 
-		this.centimeterRadioButton.AutoSize = true;
 		this.centimeterRadioButton.Location = new Point(172, 18);
 		this.centimeterRadioButton.Name = "centimeterRadioButton";
+		this.centimeterRadioButton.Size = new Size(50, 20);
 		this.centimeterRadioButton.TabIndex = 3;
 		this.centimeterRadioButton.Text = "cm";
 		this.centimeterRadioButton.CheckedChanged += new System.EventHandler(this.ActivateFWTRadioButton);

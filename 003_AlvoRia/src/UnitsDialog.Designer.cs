@@ -40,27 +40,27 @@ public partial class UnitsDialog
         // 
         // spacing5Radio
         // 
-        this.spacing5Radio.AutoSize = true;
         this.spacing5Radio.Location = new Point(14, 42);
         this.spacing5Radio.Name = "spacing5Radio";
+        this.spacing5Radio.Size = new Size(80, 20);
         this.spacing5Radio.TabIndex = 0;
         this.spacing5Radio.Text = "&5";
         this.spacing5Radio.CheckedChanged += new System.EventHandler(this.OnSpacingOptionChanged);
         // 
         // spacing10Radio
         // 
-        this.spacing10Radio.AutoSize = true;
         this.spacing10Radio.Location = new Point(14, 66);
         this.spacing10Radio.Name = "spacing10Radio";
+        this.spacing10Radio.Size = new Size(80, 20);
         this.spacing10Radio.TabIndex = 1;
         this.spacing10Radio.Text = "&10";
         this.spacing10Radio.CheckedChanged += new System.EventHandler(this.OnSpacingOptionChanged);
         // 
         // customSpacingRadio
         // 
-        this.customSpacingRadio.AutoSize = true;
         this.customSpacingRadio.Location = new Point(14, 90);
         this.customSpacingRadio.Name = "customSpacingRadio";
+        this.customSpacingRadio.Size = new Size(80, 20);
         this.customSpacingRadio.TabIndex = 2;
         this.customSpacingRadio.Text = "&Custom:";
         this.customSpacingRadio.CheckedChanged += new System.EventHandler(this.OnSpacingOptionChanged);

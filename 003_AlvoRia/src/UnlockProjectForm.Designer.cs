@@ -52,7 +52,7 @@ public partial class UnlockProjectForm
 		this.label1.AutoSize = true;
 		this.label1.Location = new Point(12, 20);
 		this.label1.Name = "label1";
-		this.label1.Text = "A locked project opens, but cannot be changed until it is unlocked.";
+		this.label1.Text = "A locked project cannot be changed until it is unlocked.";
 		// 
 		// label3
 		// 

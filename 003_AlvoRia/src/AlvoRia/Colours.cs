@@ -80,8 +80,8 @@ namespace AlvoRia
 			Set(CLR_MODE.CLR_HIGHLIGHT, "Highlight", "(Drawing)", Color.Red);
 			Set(CLR_MODE.CLR_LOGICFLOW, "Logic Flow", "(Drawing)", Color.Blue);
 			Set(CLR_MODE.CLR_CURSOR, "Cursor", "(Drawing)", Color.Black);
-			Set(CLR_MODE.CLR_UNCON_SRC, "Unconnected Source", "(Drawing)", Color.Red);
-			Set(CLR_MODE.CLR_UNCON_DST, "Unconnected Destination", "(Drawing)", Color.Magenta);
+			Set(CLR_MODE.CLR_UNCON_SRC, "Unconnected Start", "(Drawing)", Color.Red);
+			Set(CLR_MODE.CLR_UNCON_DST, "Unconnected End", "(Drawing)", Color.Magenta);
 			Set(CLR_MODE.CLR_INACTIVE, "Inactive", "(Drawing)", Color.Gray);
 			Set(CLR_MODE.CLR_SPREAD_BG_LOCKED_ODD, "Locked Odd Rows", "(Grid)", Color.FromArgb(240, 240, 240));
 			Set(CLR_MODE.CLR_SPREAD_BG_LOCKED_EVEN, "Locked Even Rows", "(Grid)", Color.FromArgb(225, 225, 225));
