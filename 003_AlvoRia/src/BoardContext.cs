@@ -28,6 +28,8 @@ public partial class BoardContext : UserControl
 	internal Label kr;
 	private ConsumerUnitDetails details;
 	private BoardPhaseDiversityPanel diversity;
+	private Panel header;
+	private FlowLayoutPanel settings;
 	private TabControl circuitTabs;
 	private TabPage loadsPage;
 	private TabPage cablesPage;
@@ -188,9 +190,11 @@ public partial class BoardContext : UserControl
 
 	private void InitializeComponent()
 	{
+		header = new Panel();
 		kr = new Label();
 		ko = new Button();
 		kp = new Button();
+		settings = new FlowLayoutPanel();
 		details = new ConsumerUnitDetails();
 		diversity = new BoardPhaseDiversityPanel();
 		circuitTabs = new TabControl();
@@ -200,24 +204,41 @@ public partial class BoardContext : UserControl
 		ju = new LoadGridControl();
 		cableGrid = new CableGridControl();
 		protectionPanel = new ProtectionPanelControl();
+		header.SuspendLayout();
+		settings.SuspendLayout();
 		circuitTabs.SuspendLayout();
 		SuspendLayout();
+		//
+		// header: the unit's caption and the add and remove buttons
+		//
+		header.Dock = DockStyle.Top;
+		header.Height = 30;
 		kr.AutoSize = true;
 		kr.Font = new Font(Font, FontStyle.Bold);
 		kr.Location = new Point(6, 8);
 		ko.Text = "Add Consumer Unit";
-		ko.Location = new Point(660, 3);
-		ko.Size = new Size(130, 23);
+		ko.Location = new Point(300, 3);
+		ko.Size = new Size(150, 23);
 		ko.Click += new EventHandler(ko_Click);
 		kp.Text = "Remove Consumer Unit";
-		kp.Location = new Point(796, 3);
-		kp.Size = new Size(140, 23);
+		kp.Location = new Point(456, 3);
+		kp.Size = new Size(160, 23);
 		kp.Click += new EventHandler(kp_Click);
-		details.Location = new Point(3, 30);
-		diversity.Location = new Point(650, 30);
-		circuitTabs.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-		circuitTabs.Location = new Point(3, 212);
-		circuitTabs.Size = new Size(934, 230);
+		header.Controls.Add(kr);
+		header.Controls.Add(ko);
+		header.Controls.Add(kp);
+		//
+		// settings: the unit's details and its diversity side by side
+		//
+		settings.Dock = DockStyle.Top;
+		settings.AutoSize = true;
+		settings.WrapContents = false;
+		settings.Controls.Add(details);
+		settings.Controls.Add(diversity);
+		//
+		// circuitTabs: the unit's circuits
+		//
+		circuitTabs.Dock = DockStyle.Fill;
 		loadsPage.Text = "Loads";
 		cablesPage.Text = "Cables";
 		protectionPage.Text = "Protection";
@@ -230,15 +251,16 @@ public partial class BoardContext : UserControl
 		circuitTabs.TabPages.Add(loadsPage);
 		circuitTabs.TabPages.Add(cablesPage);
 		circuitTabs.TabPages.Add(protectionPage);
-		Controls.Add(kr);
-		Controls.Add(ko);
-		Controls.Add(kp);
-		Controls.Add(details);
-		Controls.Add(diversity);
 		Controls.Add(circuitTabs);
+		Controls.Add(settings);
+		Controls.Add(header);
 		Dock = DockStyle.Fill;
 		Name = "BoardContext";
 		Size = new Size(940, 445);
+		header.ResumeLayout(false);
+		header.PerformLayout();
+		settings.ResumeLayout(false);
+		settings.PerformLayout();
 		circuitTabs.ResumeLayout(false);
 		ResumeLayout(false);
 		PerformLayout();

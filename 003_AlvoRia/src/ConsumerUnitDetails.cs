@@ -599,11 +599,11 @@ public partial class ConsumerUnitDetails : UserControl
 	{
 		string loads = "Not RCD Protected Ways";
 		if (((AlvoRia.DistributionBoard)consumerUnit).a().o()) {
-			loads = string.Format("{0} mA RCD Protected Ways", consumerUnit.e());
+			loads = string.Format("{0} mA RCD Protected Ways", cbxIncomerRCDTrip.Text);
 		}
 		lblWaysStandard.Text = loads;
 
-		lblWaysAfterSplit.Text = string.Format("{0} mA RCD Protected Ways", consumerUnit.q());
+		lblWaysAfterSplit.Text = string.Format("{0} mA RCD Protected Ways", cbxSplitRCDTrip.Text);
 	}
 
 	/// <summary>

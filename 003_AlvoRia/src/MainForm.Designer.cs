@@ -743,7 +743,7 @@ public partial class MainForm
         //
         this.AutoScaleDimensions = new SizeF(6F, 13F);
         this.AutoScaleMode = AutoScaleMode.Font;
-        this.ClientSize = new Size(950, 620);
+        this.ClientSize = new Size(1120, 700);
         this.Controls.Add(this.mainTabControl);
         this.Controls.Add(this.statusStrip);
         this.Controls.Add(this.toolStrip);

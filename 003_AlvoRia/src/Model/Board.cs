@@ -29,6 +29,12 @@ namespace AlvoRia
 			m_Diversity.m_Board = this;
 		}
 
+		protected Board(DalvolioType type)
+			: base(type)
+		{
+			m_Diversity.m_Board = this;
+		}
+
 		public PhaseDiversity U()
 		{
 			return m_Diversity;

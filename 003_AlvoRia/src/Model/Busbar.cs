@@ -169,6 +169,7 @@ namespace AlvoRia
 		public ComplexDbl avh;
 
 		public Busbar()
+			: base(DalvolioType.a(eType.Busbar))
 		{
 		}
 

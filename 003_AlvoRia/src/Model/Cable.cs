@@ -60,10 +60,12 @@ namespace AlvoRia
 		private GlandRecord m_EndGland = new GlandRecord();
 
 		public Cable()
+			: base(DalvolioType.a(eType.Cable))
 		{
 		}
 
 		public Cable(Cable copyFrom)
+			: this()
 		{
 			CopyConductor(copyFrom);
 			m_iCableType = copyFrom.m_iCableType;

@@ -31,6 +31,15 @@ namespace AlvoRia
 		protected PhaseComplexDbl m_StartDrop = new PhaseComplexDbl();
 		protected Dictionary<Item, PhaseDouble> m_PathAllowance = new Dictionary<Item, PhaseDouble>();
 
+		protected Conductor()
+		{
+		}
+
+		protected Conductor(DalvolioType type)
+			: base(type)
+		{
+		}
+
 		/// <summary>The note the last calculation left on the conductor ("" when none).</summary>
 		public string ResultText = "";
 

@@ -18,6 +18,7 @@ namespace AlvoRia
 		private bool m_TimeDelayed;
 
 		public ConsumerUnit()
+			: base(DalvolioType.a(eType.ConsumerUnit))
 		{
 		}
 

@@ -104,9 +104,22 @@ namespace AlvoRia
 		private string m_TemplateName = "";
 		private object m_Template;
 		protected float m_Height = 10.0f;
+		// The incoming device of the board, its main switch
+		private PDCombination m_Incomer = new PDCombination();
 
 		public DistributionBoard()
+			: base(DalvolioType.a(eType.DistBoard))
 		{
+		}
+
+		protected DistributionBoard(DalvolioType type)
+			: base(type)
+		{
+		}
+
+		public override PDCombination GetPDCombination(Drawing2 drawing)
+		{
+			return m_Incomer;
 		}
 
 		public new BoardMainDevice a()

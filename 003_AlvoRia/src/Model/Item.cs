@@ -537,10 +537,19 @@ namespace AlvoRia
 		#region Protection
 
 		/// <summary>
-		/// The device protecting the item: the copy taken from its source board.
+		/// The device protecting the item, kept on its source board: the device of its way on a
+		/// distribution board or consumer unit, of its link on a switchboard. An item fed from no
+		/// board has the copy taken with it to the clipboard (th), if any.
 		/// </summary>
 		public virtual PDCombination GetPDCombination(Drawing2 drawing)
 		{
+			Item source = (drawing == null) ? null : cW(drawing.hbl);
+			DistributionBoard board = source as DistributionBoard;
+			if (board != null && board.p(this) >= 0)
+				return board.i().s(board.p(this), GetPhase());
+			SwitchBoard switchBoard = source as SwitchBoard;
+			if (switchBoard != null)
+				return switchBoard.e().c(i());
 			return th;
 		}
 

@@ -6,6 +6,7 @@ namespace AlvoRia
 		private short m_Way = -1;
 
 		public PFCorrection()
+			: base(DalvolioType.a(eType.PFC))
 		{
 		}
 
@@ -33,12 +34,20 @@ namespace AlvoRia
 	public partial class LightingColumn : Item
 	{
 		private double m_Current;
+		// The column's own device (GetPDCombination)
+		private PDCombination m_Device = new PDCombination();
 		private string m_TemplateFile = "";
 		private string m_TemplateName = "";
 		private object m_Template;
 
 		public LightingColumn()
+			: base(DalvolioType.a(eType.LightingColumn))
 		{
+		}
+
+		public override PDCombination GetPDCombination(Drawing2 drawing)
+		{
+			return m_Device;
 		}
 
 		// Design current and the device rating set for it
@@ -80,12 +89,20 @@ namespace AlvoRia
 	public partial class BusbarTapOff : Item
 	{
 		private double m_Current;
+		// The tap-off's own device (GetPDCombination)
+		private PDCombination m_Device = new PDCombination();
 		private string m_TemplateFile = "";
 		private string m_TemplateName = "";
 		private object m_Template;
 
 		public BusbarTapOff()
+			: base(DalvolioType.a(eType.TapOff))
 		{
+		}
+
+		public override PDCombination GetPDCombination(Drawing2 drawing)
+		{
+			return m_Device;
 		}
 
 		public new double a()
@@ -126,6 +143,7 @@ namespace AlvoRia
 	public partial class BusbarEndFeed : Item
 	{
 		public BusbarEndFeed()
+			: base(DalvolioType.a(eType.EndFeed))
 		{
 		}
 	}
@@ -133,6 +151,7 @@ namespace AlvoRia
 	public partial class BusbarCentreFeed : Item
 	{
 		public BusbarCentreFeed()
+			: base(DalvolioType.a(eType.CentreFeed))
 		{
 		}
 	}
@@ -140,6 +159,7 @@ namespace AlvoRia
 	public partial class JunctionBox : Item
 	{
 		public JunctionBox()
+			: base(DalvolioType.a(eType.JunctionBox))
 		{
 		}
 	}

@@ -32,8 +32,8 @@ namespace AlvoRia
 		}
 
 		public Load(DalvolioType type)
+			: base(type)
 		{
-			EntityType = type;
 		}
 
 		public Load(Load copyFrom)

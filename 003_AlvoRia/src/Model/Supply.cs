@@ -38,9 +38,22 @@ namespace AlvoRia
 		private string m_TemplateFile = "";
 		private string m_TemplateName = "";
 		private object m_Template;
+		// The supply's own device, its cut-out (GetPDCombination)
+		private PDCombination m_Device = new PDCombination();
 
 		public SupplyGeneric()
+			: base(DalvolioType.a(eType.SupplySRC))
 		{
+		}
+
+		protected SupplyGeneric(DalvolioType type)
+			: base(type)
+		{
+		}
+
+		public override PDCombination GetPDCombination(Drawing2 drawing)
+		{
+			return m_Device;
 		}
 
 		// Smallest capacity offered (A)
@@ -450,6 +463,7 @@ namespace AlvoRia
 		private string m_TemplateName = "";
 
 		public SupplyTransformer()
+			: base(DalvolioType.a(eType.SupplyTX))
 		{
 			e(eSupplyFaultCalculatorType.Tx);
 		}
@@ -485,6 +499,7 @@ namespace AlvoRia
 		private string m_TemplateName = "";
 
 		public SupplyGenerator()
+			: base(DalvolioType.a(eType.SupplyGNR))
 		{
 			e(eSupplyFaultCalculatorType.Gnr);
 			i(500);

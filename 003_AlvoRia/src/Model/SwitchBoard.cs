@@ -59,6 +59,7 @@ namespace AlvoRia
 		private object m_Template;
 
 		public SwitchBoard()
+			: base(DalvolioType.a(eType.SwitchBoard))
 		{
 			for (int i = 0; i < MaxSections; i++)
 			{
