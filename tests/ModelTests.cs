@@ -1,0 +1,99 @@
+using System.Drawing;
+using System.Linq;
+using AlvoRia;
+using Xunit;
+
+// The network model and its document (003): the default network, links, undo and clipboard, rating data.
+public class ModelTests
+{
+	static Drawing2 NewDocument()
+	{
+		var drawing = new Drawing2();
+		Assert.True(drawing.PrepareSave());
+		return drawing;
+	}
+
+	[Fact]
+	public void NewDocumentHoldsTheDefaultDomesticNetwork()
+	{
+		var drawing = NewDocument();
+		EntityDatabase db = drawing.hbl;
+		SupplyGeneric supply = db.D(true);
+		Assert.NotNull(supply);
+		Cable cable = db.at(supply, drawing, false);
+		Assert.NotNull(cable);
+		Assert.Same(cable, supply.GetDstItem(db));
+		Assert.IsType<ConsumerUnit>(cable.GetDstItem(db));
+		Assert.Same(supply, cable.cW(db));
+	}
+
+	[Fact]
+	public void LoadCircuitIsLinkedWalkedAndRemoved()
+	{
+		var drawing = NewDocument();
+		EntityDatabase db = drawing.hbl;
+		var cu = db.OfType<ConsumerUnit>().Single();
+		var cable = new Cable();
+		var load = new Load(DalvolioType.a(eType.Load));
+		db.Add(cable);
+		db.Add(load);
+		cu.bS().Add(cable.i());
+		((Item)cable).dc(cu);
+		cable.SetDst(load);
+		load.dc(cable);
+
+		EntityDatabase path;
+		Assert.Equal(5, db.ak(load, out path, true));
+		Assert.IsType<SupplyGeneric>(path[0]);
+		Assert.Same(cu, path[2]);
+		Assert.Same(load, path[4]);
+		Assert.Same(cu, load.dz(db, false));
+
+		db.A(((Entity)load).e());
+		Assert.Null(cable.GetDstItem(db));
+		Assert.DoesNotContain(load, db);
+	}
+
+	[Fact]
+	public void UndoRedoAndPasteOfALoad()
+	{
+		var drawing = NewDocument();
+		EntityDatabase db = drawing.hbl;
+		int count = db.Count;
+		var load = new Load(DalvolioType.a(eType.Load));
+		load.Location.Add(new PointF(50, 50));
+		db.Add(load);
+		drawing.MarkModified(true);
+		Assert.True(drawing.GetUndoManager().CanUndo());
+		drawing.GetUndoManager().UndoOne();
+		Assert.Equal(count, drawing.hbl.Count);
+		drawing.GetUndoManager().Redo();
+		Assert.Equal(count + 1, drawing.hbl.Count);
+
+		var target = NewDocument();
+		AppSettings.Clipboard.ClearEntities();
+		AppSettings.Clipboard.SetDrawing(drawing);
+		AppSettings.Clipboard.InsertEntity(load.EntityType, drawing.hbl.OfType<Load>().Single());
+		AppSettings.Clipboard.SetDrawing(null);
+		Assert.True(AppSettings.Clipboard.PasteToDrawing(target));
+		Assert.Single(target.hbl.OfType<Load>());
+		Assert.Equal(count + 1, target.hbl.Count);
+	}
+
+	[Fact]
+	public void CableRatingAndImpedanceForSizeAndMethod()
+	{
+		RatingsData data = AppSettings.GetRatingsDataApplicationObject();
+		CableType type = data.d(1);
+		var cable = new Cable();
+		cable.SetPhase(ePhase.A);
+		InstallationMethod methodC = RatingsData.Methods.First(m => m.RefMethodId().Id() == 3);
+		cable.i(methodC.SelectId(true));
+		var ratings = new Ratings();
+		type.ae(null, cable, ref ratings, ref data, true, null);
+		Rating size25 = ratings.Values.Single(r => r.a() == 2.5);
+		Assert.Equal(27, size25.GetAmps(), 3);           // BS 7671 Table 4D2A, method C, two-core
+		Assert.Equal(18, size25.g(eConfig.Normal1Phase).real, 3);
+		Assert.Equal(1.0, data.RatingFactor(type, cable), 3); // 30 C, not grouped
+	}
+}
