@@ -6,6 +6,10 @@ using System.Windows.Forms;
 using AlvoRia;
 using Xunit;
 
+// Windows Forms and libgdiplus under Mono are not safe on several threads at once, so the test
+// classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class StartTests
 {
 	const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
@@ -60,6 +64,22 @@ public class StartTests
 		return captions;
 	}
 
+	// Runs a test on a thread of its own, so its windows meet no messages left by other tests.
+	static void OnOwnThread(Action test)
+	{
+		Exception failure = null;
+		var thread = new System.Threading.Thread(() =>
+		{
+			try { test(); }
+			catch (Exception e) { failure = e; }
+		});
+		thread.SetApartmentState(System.Threading.ApartmentState.STA);
+		thread.Start();
+		thread.Join();
+		if (failure != null)
+			System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+	}
+
 	// Behind the check: the main window loads as after an accepted licence (the first-load part,
 	// which holds the check, counts as done).
 	static MainForm Open()
@@ -79,143 +99,164 @@ public class StartTests
 	[Fact]
 	public void StartIsRefusedOnAComputerWithoutLicence()
 	{
-		bool granted = true;
-		List<string> shown = Answering("OK", () => granted = AppSettings.ieb());
-		Assert.False(granted);
-		Assert.Contains(AppConfig.eqr + " Licence", shown);
-		Assert.Equal("Licensing", shown.Last());
-		// The refused start closes without a project: closing meets no drawing.
-		var closing = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
-		typeof(MainForm).GetMethod("MainForm_FormClosing", Private).Invoke(new MainForm(), new object[] { null, closing });
-		Assert.False(closing.Cancel);
+		OnOwnThread(() =>
+		{
+			bool granted = true;
+			List<string> shown = Answering("OK", () => granted = AppSettings.ieb());
+			Assert.False(granted);
+			Assert.Contains(AppConfig.eqr + " Licence", shown);
+			Assert.Equal("Licensing", shown.Last());
+			// The refused start closes without a project: closing meets no drawing.
+			var closing = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+			typeof(MainForm).GetMethod("MainForm_FormClosing", Private).Invoke(new MainForm(), new object[] { null, closing });
+			Assert.False(closing.Cancel);
+		});
 	}
 
 	[Fact]
 	public void NetworkLicenceIsRefusedByTheLicenceServer()
 	{
-		AppConfig.era = true;
-		try
+		OnOwnThread(() =>
 		{
-			bool granted = true;
-			List<string> shown = Answering("OK", () => granted = AppSettings.ieb());
-			Assert.False(granted);
-			Assert.Equal(new[] { "Licensing Error" }, shown);
-			Assert.Equal(-15, LicenseManager.CheckLicenseServer());
-		}
-		finally
-		{
-			AppConfig.era = false;
-		}
+			AppConfig.era = true;
+			try
+			{
+				bool granted = true;
+				List<string> shown = Answering("OK", () => granted = AppSettings.ieb());
+				Assert.False(granted);
+				Assert.Equal(new[] { "Licensing Error" }, shown);
+				Assert.Equal(-15, LicenseManager.CheckLicenseServer());
+			}
+			finally
+			{
+				AppConfig.era = false;
+			}
+		});
 	}
 
 	[Fact]
 	public void LicenceKeyTextReadsBackAsTheSameBytes()
 	{
-		var licence = new LicenseManager2();
-		byte[] data = Enumerable.Range(1, 21).Select(i => (byte)(i * 37)).ToArray();
-		string key = LicenseManager2.FormatKey(data, 21);
-		byte[] decoded;
-		uint length;
-		Assert.True(licence.DecodeLicenseKey(key, out decoded, out length));
-		Assert.Equal(data, decoded);
-		Assert.Equal('-', key[5]);
+		OnOwnThread(() =>
+		{
+			var licence = new LicenseManager2();
+			byte[] data = Enumerable.Range(1, 21).Select(i => (byte)(i * 37)).ToArray();
+			string key = LicenseManager2.FormatKey(data, 21);
+			byte[] decoded;
+			uint length;
+			Assert.True(licence.DecodeLicenseKey(key, out decoded, out length));
+			Assert.Equal(data, decoded);
+			Assert.Equal('-', key[5]);
+		});
 	}
 
 	[Fact]
 	public void MainWindowOpensWithTheBlankProject()
 	{
-		MainForm form = Open();
-		try
+		OnOwnThread(() =>
 		{
-			TabControl tabs = Get<TabControl>(form, "mainTabControl");
-			Assert.Equal(new[] { "Supply", "Consumer Unit 1" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
-			SupplyGeneric supply = Get<SupplyGeneric>(form, "supply");
-			Assert.Equal(4, Get<ComboBox>(form, "phaseComboBox").Items.Count);
-			Assert.Equal(supply.aB().ToString(), Get<TextInput>(form, "capacityInput").Text);
-			Assert.False(Get<CheckBox>(form, "supplyCableCheckBox").Checked);
-			Assert.Same(Get<Cable>(form, "supplyCable"), supply.GetDstItem(Get<Drawing2>(form, "drawing").hbl));
-		}
-		finally { Close(form); }
+			MainForm form = Open();
+			try
+			{
+				TabControl tabs = Get<TabControl>(form, "mainTabControl");
+				Assert.Equal(new[] { "Supply", "Consumer Unit 1" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+				SupplyGeneric supply = Get<SupplyGeneric>(form, "supply");
+				Assert.Equal(4, Get<ComboBox>(form, "phaseComboBox").Items.Count);
+				Assert.Equal(supply.aB().ToString(), Get<TextInput>(form, "capacityInput").Text);
+				Assert.False(Get<CheckBox>(form, "supplyCableCheckBox").Checked);
+				Assert.Same(Get<Cable>(form, "supplyCable"), supply.GetDstItem(Get<Drawing2>(form, "drawing").hbl));
+			}
+			finally { Close(form); }
+		});
 	}
 
 	[Fact]
 	public void SupplyTabSetsPhaseClampsCapacityAndTakesTheCableOut()
 	{
-		MainForm form = Open();
-		try
+		OnOwnThread(() =>
 		{
-			SupplyGeneric supply = Get<SupplyGeneric>(form, "supply");
-			EntityDatabase db = Get<Drawing2>(form, "drawing").hbl;
-			ComboBox phases = Get<ComboBox>(form, "phaseComboBox");
-			phases.SelectedIndex = phases.Items.Cast<DALVOLIOLibrary.ListItem>().ToList().FindIndex(i => (ePhase)i.ItemData == ePhase.A);
-			Assert.Equal(ePhase.A, Phase.d(supply.GetPhase()));
+			MainForm form = Open();
+			try
+			{
+				SupplyGeneric supply = Get<SupplyGeneric>(form, "supply");
+				EntityDatabase db = Get<Drawing2>(form, "drawing").hbl;
+				ComboBox phases = Get<ComboBox>(form, "phaseComboBox");
+				phases.SelectedIndex = phases.Items.Cast<DALVOLIOLibrary.ListItem>().ToList().FindIndex(i => (ePhase)i.ItemData == ePhase.A);
+				Assert.Equal(ePhase.A, Phase.d(supply.GetPhase()));
 
-			TextInput capacity = Get<TextInput>(form, "capacityInput");
-			capacity.Text = "5000";
-			capacity.Modified = true;
-			typeof(MainForm).GetMethod("CapacityInput_Validated", Private).Invoke(form, new object[] { capacity, EventArgs.Empty });
-			Assert.Equal(SupplyGeneric.b(supply.v()), supply.aB());
+				TextInput capacity = Get<TextInput>(form, "capacityInput");
+				capacity.Text = "5000";
+				capacity.Modified = true;
+				typeof(MainForm).GetMethod("CapacityInput_Validated", Private).Invoke(form, new object[] { capacity, EventArgs.Empty });
+				Assert.Equal(SupplyGeneric.b(supply.v()), supply.aB());
 
-			CheckBox noCable = Get<CheckBox>(form, "supplyCableCheckBox");
-			noCable.Checked = true;
-			Assert.IsType<ConsumerUnit>(supply.GetDstItem(db));
-			Assert.False(Get<TabControl>(form, "cableTabControl").Visible);
-			noCable.Checked = false;
-			Assert.IsType<Cable>(supply.GetDstItem(db));
-			Assert.True(Get<TabControl>(form, "cableTabControl").Visible);
-		}
-		finally { Close(form); }
+				CheckBox noCable = Get<CheckBox>(form, "supplyCableCheckBox");
+				noCable.Checked = true;
+				Assert.IsType<ConsumerUnit>(supply.GetDstItem(db));
+				Assert.False(Get<TabControl>(form, "cableTabControl").Visible);
+				noCable.Checked = false;
+				Assert.IsType<Cable>(supply.GetDstItem(db));
+				Assert.True(Get<TabControl>(form, "cableTabControl").Visible);
+			}
+			finally { Close(form); }
+		});
 	}
 
 	[Fact]
 	public void ConsumerUnitsAreAddedAndRemovedWithTheirTabs()
 	{
-		MainForm form = Open();
-		try
+		OnOwnThread(() =>
 		{
-			TabControl tabs = Get<TabControl>(form, "mainTabControl");
-			tabs.SelectedIndex = 1;
-			Assert.False(Get<Button>(Unit(form, 0), "kp").Visible);
-			Get<Button>(Unit(form, 0), "ko").PerformClick();
-			Assert.Equal(new[] { "Supply", "Consumer Unit 1", "Sub-Main -->", "Consumer Unit 2" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
-			Assert.Equal(2, Get<Drawing2>(form, "drawing").hbl.OfType<ConsumerUnit>().Count());
+			MainForm form = Open();
+			try
+			{
+				TabControl tabs = Get<TabControl>(form, "mainTabControl");
+				tabs.SelectedIndex = 1;
+				Assert.False(Get<Button>(Unit(form, 0), "kp").Visible);
+				Get<Button>(Unit(form, 0), "ko").PerformClick();
+				Assert.Equal(new[] { "Supply", "Consumer Unit 1", "Sub-Main -->", "Consumer Unit 2" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+				Assert.Equal(2, Get<Drawing2>(form, "drawing").hbl.OfType<ConsumerUnit>().Count());
 
-			Button remove = Get<Button>(Unit(form, 1), "kp");
-			Assert.True(remove.Visible);
-			Answering("Yes", () => remove.PerformClick());
-			Assert.Equal(new[] { "Supply", "Consumer Unit 1" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
-			Assert.Single(Get<Drawing2>(form, "drawing").hbl.OfType<ConsumerUnit>());
-			Assert.Empty(Get<List<CircuitRecord>>(form, "subMainTabs"));
-		}
-		finally { Close(form); }
+				Button remove = Get<Button>(Unit(form, 1), "kp");
+				Assert.True(remove.Visible);
+				Answering("Yes", () => remove.PerformClick());
+				Assert.Equal(new[] { "Supply", "Consumer Unit 1" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+				Assert.Single(Get<Drawing2>(form, "drawing").hbl.OfType<ConsumerUnit>());
+				Assert.Empty(Get<List<CircuitRecord>>(form, "subMainTabs"));
+			}
+			finally { Close(form); }
+		});
 	}
 
 	[Fact]
 	public void LoadCircuitOfTheConsumerUnitShowsInTheSupplyGridsAndTree()
 	{
-		MainForm form = Open();
-		try
+		OnOwnThread(() =>
 		{
-			TabControl tabs = Get<TabControl>(form, "mainTabControl");
-			tabs.SelectedIndex = 1;
-			Button(Unit(form, 0), "Add Circuit").PerformClick();
-			DataGridView circuits = All(Get<LoadGridControl>(Unit(form, 0), "ju")).OfType<DataGridView>().Single();
-			Assert.Equal(1, circuits.Rows.Count);
-			circuits.Rows[0].Cells[6].Value = "20";
-			Load load = Get<Drawing2>(form, "drawing").hbl.OfType<Load>().Single();
-			Assert.Equal(20.0, load.c());
+			MainForm form = Open();
+			try
+			{
+				TabControl tabs = Get<TabControl>(form, "mainTabControl");
+				tabs.SelectedIndex = 1;
+				Button(Unit(form, 0), "Add Circuit").PerformClick();
+				DataGridView circuits = All(Get<LoadGridControl>(Unit(form, 0), "ju")).OfType<DataGridView>().Single();
+				Assert.Equal(1, circuits.Rows.Count);
+				circuits.Rows[0].Cells[6].Value = "20";
+				Load load = Get<Drawing2>(form, "drawing").hbl.OfType<Load>().Single();
+				Assert.Equal(20.0, load.c());
 
-			tabs.SelectedIndex = 0;
-			DataGridView loads = All(Get<LoadGridControl>(form, "loadGrid")).OfType<DataGridView>().Single();
-			Assert.Equal("Circuit 1", loads.Rows.Cast<DataGridViewRow>().Single().Cells[3].Value);
-			Get<TabControl>(form, "cableTabControl").SelectedIndex = 1;
-			DataGridView cables = All(Get<CableGridControl>(form, "cableGrid")).OfType<DataGridView>().Single();
-			Assert.Equal(2, cables.Rows.Count);
-			Get<TabControl>(form, "supplyTabControl").SelectedIndex = 3;
-			TreeView tree = All(Get<ItemTreeControl>(form, "itemTree")).OfType<TreeView>().Single();
-			Assert.Contains(Flatten(tree.Nodes), n => n.Tag == load);
-		}
-		finally { Close(form); }
+				tabs.SelectedIndex = 0;
+				DataGridView loads = All(Get<LoadGridControl>(form, "loadGrid")).OfType<DataGridView>().Single();
+				Assert.Equal("Circuit 1", loads.Rows.Cast<DataGridViewRow>().Single().Cells[3].Value);
+				Get<TabControl>(form, "cableTabControl").SelectedIndex = 1;
+				DataGridView cables = All(Get<CableGridControl>(form, "cableGrid")).OfType<DataGridView>().Single();
+				Assert.Equal(2, cables.Rows.Count);
+				Get<TabControl>(form, "supplyTabControl").SelectedIndex = 3;
+				TreeView tree = All(Get<ItemTreeControl>(form, "itemTree")).OfType<TreeView>().Single();
+				Assert.Contains(Flatten(tree.Nodes), n => n.Tag == load);
+			}
+			finally { Close(form); }
+		});
 	}
 
 	static IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)

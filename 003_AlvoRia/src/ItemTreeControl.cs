@@ -104,8 +104,8 @@ public partial class ItemTreeControl : UserControl
 		{
 			kind = item.EntityType.m_Type.ToString();
 		}
-		string reference = item.GetRefText();
-		return string.IsNullOrEmpty(reference) ? kind : kind + " " + reference;
+		string reference = item.GetRefText().Trim();
+		return reference.Length == 0 ? kind : kind + " " + reference;
 	}
 
 	/// <summary>

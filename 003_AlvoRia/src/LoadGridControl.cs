@@ -74,7 +74,7 @@ public partial class LoadGridControl : UserControl
 			Cable circuit = item.cW(drawing.hbl) as Cable;
 			DistributionBoard unit = (circuit == null) ? null : circuit.cW(drawing.hbl) as DistributionBoard;
 			int row = grid.Rows.Add(
-				unit == null ? "" : unit.GetRefText(),
+				unit == null ? "" : ItemTreeControl.Describe(unit),
 				circuit == null ? "" : circuit.d().ToString(),
 				item.IdNoText,
 				item.ItemNameText,
