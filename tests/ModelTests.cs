@@ -96,4 +96,37 @@ public class ModelTests
 		Assert.Equal(18, size25.g(eConfig.Normal1Phase).real, 3);
 		Assert.Equal(1.0, data.RatingFactor(type, cable), 3); // 30 C, not grouped
 	}
+
+	[Fact]
+	public void CalculationSizesTheLoadCircuitCable()
+	{
+		var drawing = NewDocument();
+		EntityDatabase db = drawing.hbl;
+		var cu = db.OfType<ConsumerUnit>().Single();
+		var cable = new Cable();
+		var load = new Load(DalvolioType.a(eType.Load));
+		db.Add(cable);
+		db.Add(load);
+		cu.bS().Add(cable.i());
+		((Item)cable).dc(cu);
+		cable.SetDst(load);
+		load.dc(cable);
+		cable.SetPhase(new Phase(ePhase.A));
+		load.SetPhase(new Phase(ePhase.A));
+		cable.di(cu.dh());
+		load.di(cu.dh());
+		load.d(30);
+		Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
+		Assert.Equal(32, cable.GetPDCombination(drawing).H().h()); // next standard rating
+		Assert.True(cable.aq() >= 4);                              // not left at the smallest size
+	}
+
+	[Fact]
+	public void TnSupplyPanelTakesTheRecTableValues()
+	{
+		var supply = new SupplyGeneric();
+		new TnSinglePhaseFaultPanel().Initialize(null, null, supply);
+		Assert.Equal("Al 35 Concentric", supply.GetCondName());   // first type, sorted
+		Assert.Equal(9.98, supply.GetRecMagnitude(), 3);          // Data/TN_REC_SupplyCalculator_1Ph.csv, 5 m
+	}
 }

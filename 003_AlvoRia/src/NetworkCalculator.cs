@@ -953,16 +953,14 @@ public partial class NetworkCalculator
 		// motor. In the other branch the factor is 1 and the divisor is the item's own current.
 		if (OverCurrentDevice.aq(pdControlling_this_cable, null) && !thereIsMotor)
 		{
-			ProtectiveDevice tempProtectionDevice;
-			pdControlling_this_cable.au(out tempProtectionDevice);
-			neutralRatingFactor = tempProtectionDevice.CorrectionFactor();
+			neutralRatingFactor = pdControlling_this_cable.x();
 
 			// The factor follows from the device and the cable. 0.9 applies when bg() holds and
-			// bS() does not, and 0.725 when the device's i() is below 1. When both conditions
-			// hold, 0.653 applies, which is about 0.9 times 0.725.
+			// bS() does not, and 0.725 when the device's correction factor x() (1 with no library
+			// device) is below 1. When both conditions hold, 0.653 applies, about 0.9 times 0.725.
 			if (cableItem.bg() && !cableItem.bS()) neutralRatingFactor = 0.9;
-			if (tempProtectionDevice.CorrectionFactor() < 1) neutralRatingFactor = 0.725;
-			if ((tempProtectionDevice.CorrectionFactor() < 1) && cableItem.bg() && !cableItem.bS()) neutralRatingFactor = 0.653;
+			if (pdControlling_this_cable.x() < 1) neutralRatingFactor = 0.725;
+			if ((pdControlling_this_cable.x() < 1) && cableItem.bg() && !cableItem.bS()) neutralRatingFactor = 0.653;
 
 			// When s() is true for the cable the divisor is fixed at 20.
 			if (cableItem.s(network))
@@ -1061,9 +1059,7 @@ public partial class NetworkCalculator
 		double neutralProvFactor = 0;
 		if (OverCurrentDevice.aq(pdControlling_this_cable, null))
 		{
-			ProtectiveDevice tempProtectionDevice;
-			pdControlling_this_cable.au(out tempProtectionDevice);
-			neutralProvFactor = tempProtectionDevice.CorrectionFactor();
+			neutralProvFactor = pdControlling_this_cable.x();
 		}
 		else
 		{
