@@ -5,7 +5,7 @@ using ProtectiveDeviceLibrary;
 
 /// <summary>
 /// Finds the current ranges where the upstream device's trip time exceeds the downstream device's
-/// by at least SeparationMargin. The fields below the curve data act as a cursor over one keypad
+/// by more than SeparationMargin. The fields below the curve data act as a cursor over one keypad
 /// entry's value lists and are reset for each entry.
 /// </summary>
 public class DiscriminationCurveBuilder
@@ -979,7 +979,7 @@ public class DiscriminationCurveBuilder
             }
             // A time of 10000 or more counts as never tripping; at least one device must trip for
             // a point to qualify.
-            if ((num4 < 10000.0 || num5 < 10000.0) && num5 >= num4 + this.SeparationMargin)
+            if ((num4 < 10000.0 || num5 < 10000.0) && num5 > num4 + this.SeparationMargin)
             {
                 CurveSegment segment = default(CurveSegment);
                 segment.a(true);
@@ -998,7 +998,7 @@ public class DiscriminationCurveBuilder
                     {
                         return false;
                     }
-                    if (num10 >= num9 + this.SeparationMargin)
+                    if (num10 > num9 + this.SeparationMargin)
                     {
                         num7 = num8;
                     }
@@ -1023,7 +1023,7 @@ public class DiscriminationCurveBuilder
                     {
                         return false;
                     }
-                    if (num15 < num14 + this.SeparationMargin)
+                    if (num15 <= num14 + this.SeparationMargin)
                     {
                         num12 = num13;
                     }
@@ -1118,7 +1118,8 @@ public class DiscriminationCurveBuilder
         // about 49 A, and is skipped because it is below 50.
         int num21 = Math.Max(0, (int)(Math.Log10(num20) * 100.0 - 0.5));
         double num22 = Math.Max(1.0, Math.Pow(10.0, (double)num21 / 100.0));
-        double num23 = Math.Min(Math.Min(num12, num5), Math.Min(num15, num8));
+        // The scan ends where the slower device too has reached its minimum time.
+        double num23 = Math.Min(Math.Min(num12, num5), Math.Max(num15, num8));
         int num24 = Math.Min(600, (int)(Math.Log10(num23) * 100.0 + 0.5) + 1);
         for (int k = num21; k <= num24; k++)
         {
@@ -1148,7 +1149,7 @@ public class DiscriminationCurveBuilder
             {
                 continue;
             }
-            if (num18 >= num17 + this.SeparationMargin)
+            if (num18 > num17 + this.SeparationMargin)
             {
                 if (!flag2)
                 {
@@ -1167,7 +1168,7 @@ public class DiscriminationCurveBuilder
                         {
                             return null;
                         }
-                        if (num32 >= num31 + this.SeparationMargin)
+                        if (num32 > num31 + this.SeparationMargin)
                         {
                             num29 = num30;
                         }
@@ -1205,7 +1206,7 @@ public class DiscriminationCurveBuilder
                     {
                         return null;
                     }
-                    if (num37 < num36 + this.SeparationMargin)
+                    if (num37 <= num36 + this.SeparationMargin)
                     {
                         num34 = num35;
                     }
