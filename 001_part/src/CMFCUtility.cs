@@ -1235,6 +1235,7 @@ public class MfcArchive
     /// <param name="str"></param>
     private void WriteStringLength(string str)
     {
+        str = str ?? "";    // a null string is written as an empty one
         if (str.Length < 255)
             this.WriteByte((byte)str.Length);
         else if (str.Length < 65534)
