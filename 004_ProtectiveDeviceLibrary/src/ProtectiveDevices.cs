@@ -135,6 +135,7 @@ namespace ProtectiveDeviceLibrary
             catch (Exception exc)
             {
                 MessageBox.Show(exc.Message + "\nCould not read Protective Devices Data");
+                return null;
             }
             
             return projPD;
