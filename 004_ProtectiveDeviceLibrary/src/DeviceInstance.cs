@@ -375,11 +375,11 @@ namespace ProtectiveDeviceLibrary
 		/// <summary>
 		/// A relay anywhere makes this true. A non-relay device holding a breaker header makes it
 		/// false, whichever comes first in the list. An empty list, or devices with no header, give
-		/// true. An instance named "Unknown" always gives false.
+		/// true. An "Unknown" manufacturer always gives false.
 		/// </summary>
 		public bool IsShortTimeBreaker()
 		{
-			if (_Name == "Unknown")
+			if (_FamilyEntry.Manufacturer() == "Unknown")
 				{
 				return false;
 				}
@@ -406,7 +406,7 @@ namespace ProtectiveDeviceLibrary
 
 		public bool IsLongTimeBreaker()
 		{
-			if (_Name == "Unknown")
+			if (_FamilyEntry.Manufacturer() == "Unknown")
 				{
 				return false;
 				}

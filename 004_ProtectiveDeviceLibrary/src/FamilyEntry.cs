@@ -6,11 +6,19 @@ namespace ProtectiveDeviceLibrary
     [Serializable]
     public class FamilyEntry : DalvolioObject, IMFCReadable, IMFCSerializable
     {
+        protected string _Manufacturer;
         protected string _Rating;
         protected string _Breaker;
         protected string _ControlUnit;
         protected string _Sensor;
         protected int _ID;
+
+        // The manufacturer is given to the constructor: the entry's archive record (rating, breaker,
+        // control unit, sensor, ID) holds none, so an entry read from an archive has null here.
+        public string Manufacturer()
+        {
+            return _Manufacturer;
+        }
 
         public string GetRating()
         {
@@ -45,8 +53,9 @@ namespace ProtectiveDeviceLibrary
             _ID = 0;
         }
 
-        public FamilyEntry(string Rating, string Breaker, string ControlUnit, string Sensor, int ID)
+        public FamilyEntry(string Manufacturer, string Rating, string Breaker, string ControlUnit, string Sensor, int ID)
         {
+            _Manufacturer = Manufacturer;
             _Rating = Rating;
             _Breaker = Breaker;
             _ControlUnit = ControlUnit;
@@ -57,6 +66,7 @@ namespace ProtectiveDeviceLibrary
         public FamilyEntry(FamilyEntry src)
             : base(src)
         {
+            _Manufacturer = src._Manufacturer;
             _Rating = src._Rating;
             _Breaker = src._Breaker;
             _ControlUnit = src._ControlUnit;
