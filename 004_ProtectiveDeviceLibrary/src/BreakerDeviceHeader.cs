@@ -221,7 +221,9 @@ namespace ProtectiveDeviceLibrary
         {
             _bSuitableForSlashRating = r;
         }
-        // The header's archive record holds no cascade data.
+        // The header's record (ReadMFC: external, time to break, rated current and voltage, poles,
+        // isolation and slash-rating flags, capacities per voltage) holds no cascade data, so a
+        // header never has it.
         public bool HasCascade()
         {
             return false;

@@ -115,7 +115,9 @@ namespace ProtectiveDeviceLibrary
         { return _Version; }
         public List<Object> GetDeviceData()
         { return _DeviceData; }
-        // The device record stores no feature flags.
+        // The device record (ReadMFC: manufacturer, type, family, name, description, comments, part
+        // number, usage, created by/status/on, replaced by, version, data list) holds no feature
+        // flags, so no device has the SHORT_TIME or OVERCURRENT feature.
         public uint GetFeatures()
         { return 0; }
         #endregion

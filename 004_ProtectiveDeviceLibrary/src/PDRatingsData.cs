@@ -31,7 +31,9 @@ namespace ProtectiveDeviceLibrary
 		}
 
 		/// <summary>
-		/// As a(nominalRating); no rating field is known that the two cable flags select, so they are not used.
+		/// As a(nominalRating). The flags (three-phase, fed from the supply: Cable.r) select nothing: a rating
+		/// record (PDRatingData.ReadMFC) holds one set of values per nominal rating, none of them per phase
+		/// count or supply feed.
 		/// </summary>
 		public PDRatingData b(double nominalRating, bool flagA, bool flagB)
 		{
