@@ -2,15 +2,15 @@ using System.Windows.Forms;
 using AlvoRia;
 
 /// <summary>
-/// The results of the calculation before the discrimination check: the numbers of errors,
-/// warnings and notes found, and the notes that the calculation left on the conductors. OK
-/// goes on with the check.
+/// The results of the calculation and of the discrimination check: the numbers of errors,
+/// warnings and notes found, the notes that the calculation left on the conductors and each
+/// device pair of the check with its result.
 /// </summary>
 public class CalculationDialog : DialogBase
 {
 	private ListBox lbResults;
 
-	public CalculationDialog(Drawing2 drawing)
+	public CalculationDialog(Drawing2 drawing, System.Collections.Generic.List<string> discrimination)
 		: base("Calculation Results", 480, 320)
 	{
 		lbResults = new ListBox();
@@ -29,5 +29,7 @@ public class CalculationDialog : DialogBase
 			if (conductor != null && conductor.IsInActiveNetwork && !string.IsNullOrEmpty(conductor.ResultText))
 				lbResults.Items.Add(conductor.GetRefText() + ": " + conductor.ResultText);
 		}
+		lbResults.Items.Add("Discrimination:");
+		lbResults.Items.AddRange(discrimination.ToArray());
 	}
 }

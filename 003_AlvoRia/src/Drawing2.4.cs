@@ -400,12 +400,11 @@ public partial class Drawing2 : Form
         // calculation therefore always receives false.
         bool flag = AppSettings.GetAutoSizeOnCalc();
         AppSettings.SetAutoSizeOnCalc(false);
-        // The thread is stopped before the mask is cleared, so a running calculation cannot write
-        // into the cleared state.
+        // The thread is stopped first, so a running calculation cannot write into the new run. The
+        // layer mask (the cursor of the last Fix Design layer) is kept, so Unfix can still release it.
         this.StopCalcThread(false);
         this.SetColourIndex(3);
         this.RefreshState(false);
-        this.SetLayerMask(0u);
         this.CalculateProject(AppSettings.GetAutoSizeOnCalc());
         this.SetColourIndex(0);
         AppSettings.SetAutoSizeOnCalc(flag);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using AlvoRia;
 using ProtectiveDeviceLibrary;
@@ -224,5 +225,56 @@ public partial class NetworkCalculator
 			}
 		}
 		return true;
+	}
+
+	/// <summary>
+	/// Discrimination check: each cable's own device against the first rated device upstream, at
+	/// the prospective fault current where the cable's device sits (as AnalyzeFaultErrors takes it).
+	/// Energy based (DiscriminationSetting.t()): the downstream let-through energy must stay below
+	/// the upstream device's operating energy. Else by operating times: the library's discriminated
+	/// ranges (DiscriminationCurveBuilder) when both devices have a time-current model, otherwise the
+	/// downstream device must disconnect first. Gives one line per pair with its result.
+	/// </summary>
+	internal List<string> CheckDiscrimination()
+	{
+		List<string> pairs = new List<string>();
+		bool energyBased = drawing.GetDiscrimination().t();
+		foreach (Entity tempItem in drawing.hbl)
+		{
+			Cable cCable = tempItem as Cable;
+			if (cCable == null || !cCable.IsInActiveNetwork || cCable.dh() == null) continue;
+			PDCombination pdCombination = cCable.GetPDCombination(drawing);
+			if (PDCombination.c(pdCombination, null) || !pdCombination.F() || !pdCombination.H().t()) continue;
+			OverCurrentDevice downstream = pdCombination.H();
+			OverCurrentDevice upstream = null;
+			Item upstreamItem = cCable;
+			while (upstream == null && upstreamItem.GetInstanceUpStreamPD(drawing, upstreamItem, out pdCombination, out upstreamItem))
+			{
+				if (pdCombination.F() && pdCombination.H().t()) upstream = pdCombination.H();
+			}
+			if (upstream == null) continue;
+
+			Item sourceItem = cCable.cW(drawing.hbl);
+			Conductor feed = (sourceItem == null) ? null : sourceItem.cW(drawing.hbl) as Conductor;
+			double faultCurrent = (feed != null) ? feed.aQ() : cCable.dh().FaultCurrent();
+			double downValue, upValue;
+			bool discriminates;
+			if (energyBased)
+			{
+				downValue = downstream.X().PDRatingsData().a(downstream.h()).Energy(faultCurrent);
+				upValue = upstream.X().PDRatingsData().a(upstream.h()).GetOperate(faultCurrent);
+				discriminates = downValue < upValue;
+			}
+			else
+			{
+				downValue = downstream.aK(eActiveAnalysis.OverCurrent, cCable.dh().aJ(true), faultCurrent, true);
+				upValue = upstream.aK(eActiveAnalysis.OverCurrent, cCable.dh().aJ(true), faultCurrent, true);
+				List<CurveSegment> ranges = (downstream.ac() != null && upstream.ac() != null) ? new DiscriminationCurveBuilder().CalculateDiscrimination(downstream.ac(), upstream.ac()) : null;
+				discriminates = (ranges != null) ? ranges.Exists(range => range.Start <= faultCurrent && faultCurrent <= range.End) : downValue < upValue;
+			}
+			pairs.Add(cCable.GetRefText() + ": " + downstream.bf() + " under " + upstream.bf() + " at " + (faultCurrent / 1000).ToString("0.###") + " kA: "
+				+ (discriminates ? "discriminates" : "does not discriminate") + " (" + downValue.ToString("0.####") + " against " + upValue.ToString("0.####") + (energyBased ? " A²s)" : " s)"));
+		}
+		return pairs;
 	}
 }

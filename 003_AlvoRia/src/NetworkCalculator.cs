@@ -2924,7 +2924,7 @@ public partial class NetworkCalculator
 
 		drawing.SetHasChanges(false);
 
-		using (CalculationDialog savedCalc = new CalculationDialog(drawing))
+		using (CalculationDialog savedCalc = new CalculationDialog(drawing, CheckDiscrimination()))
 		{
 			bcDlgRslt = savedCalc.ShowDialog(drawing);
 		}

@@ -67,14 +67,14 @@ public partial class ProtectionPanelControl : UserControl
 	}
 
 	/// <summary>
-	/// The device of the way that feeds the cable, or the supply's device for the supply cable.
+	/// The device of the way that feeds the cable (the one the calculation takes), or the supply's
+	/// device for the supply cable.
 	/// </summary>
 	private PDCombination GetDevice(Cable item, Item holder)
 	{
-		DistributionBoard unit = holder as DistributionBoard;
-		if (unit != null)
+		if (holder is DistributionBoard)
 		{
-			return unit.i().s(item.d(), item.GetPhase());
+			return item.GetPDCombination(drawing);
 		}
 		return holder == null ? null : holder.GetPDCombination(drawing);
 	}

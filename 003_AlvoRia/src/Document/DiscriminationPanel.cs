@@ -149,7 +149,9 @@ public class DiscriminationPanel : ResultsPanel
 			case CircuitRoute.TransformerOverload:
 				return "Transformer load {0} exceeds its capacity {1}.";
 			case CircuitRoute.RatingExceeded:
-				return "Rating exceeded: {0} against {1}.";
+				return (target == CircuitRouteTarget.MaximumCurrent)
+					? "Device rating In {0} A exceeds the cable's current-carrying capacity Iz {1} A."
+					: "Rating exceeded: {0} against {1}.";
 			case CircuitRoute.RcdNotSet:
 				return "The residual current device is not set.";
 			case CircuitRoute.PhaseLoad:

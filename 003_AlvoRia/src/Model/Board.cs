@@ -35,6 +35,14 @@ namespace AlvoRia
 			m_Diversity.m_Board = this;
 		}
 
+		/// <summary>The calculated values (Quick Results): load and the fault level at the board.</summary>
+		public override string GetHotTrackText(Drawing2 drawing)
+		{
+			Conductor feed = cW(drawing.hbl) as Conductor;
+			return base.GetHotTrackText(drawing) + "\nLoad " + j().ToString("0.##") + " A, fault level "
+				+ (feed == null ? 0 : feed.aQ() / 1000).ToString("0.###") + " kA";
+		}
+
 		public PhaseDiversity U()
 		{
 			return m_Diversity;

@@ -493,6 +493,19 @@ namespace AlvoRia
 				dL(drawing, cable, out combination);
 		}
 
+		/// <summary>
+		/// Reports a device rating below the design current (Item.ProcessPDErrors) and, but on a ring
+		/// (sized for 20 A), a device rating In above the current-carrying capacity Iz of the size.
+		/// </summary>
+		public new void ProcessPDErrors(Drawing2 drawing)
+		{
+			base.ProcessPDErrors(drawing);
+			PDCombination device;
+			dM(drawing, this, out device, false);
+			if (device != null && device.F() && device.H().t() && !s(drawing.hbl) && device.H().bt() > m_dIz)
+				drawing.DispatchToPanel(CircuitRoute.RatingExceeded, CircuitRouteTarget.MaximumCurrent, this, new AmtechValue((DataType)2, device.H().bt()), new AmtechValue((DataType)2, m_dIz));
+		}
+
 		/// <summary>Flags for the device rating data: three-phase, and fed from a supply.</summary>
 		public void r(Drawing2 drawing, out bool bThreePhase, out bool bFromSupply, out bool bBuried, out bool bRing)
 		{
@@ -533,6 +546,19 @@ namespace AlvoRia
 		public double EarthLoopImpedance()
 		{
 			return m_dEarthResistance;
+		}
+
+		/// <summary>The calculated values (Quick Results): size, Ib, In of the protecting device, Vd and Zs.</summary>
+		public override string GetHotTrackText(Drawing2 drawing)
+		{
+			PDCombination device;
+			dM(drawing, this, out device, false);
+			double drop = 0;
+			foreach (ComplexDbl value in V().Values)
+				drop = Math.Max(drop, value.real);
+			return base.GetHotTrackText(drawing) + "\n" + aq() + " mm², Ib " + ar().ToString("0.##") + " A, In "
+				+ ((device != null && device.F()) ? device.H().h() : 0) + " A\nVd " + drop.ToString("0.##") + " V ("
+				+ aK().GetMaxValue().ToString("0.##") + " %), Zs " + EarthLoopImpedance().ToString("0.###") + " Ω";
 		}
 
 		public void cP(double dResistance)

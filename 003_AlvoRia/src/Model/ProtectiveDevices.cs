@@ -263,8 +263,8 @@ namespace AlvoRia
 		/// <summary>
 		/// Disconnection time (s) at the current from the rating data: the shortest IEE time whose
 		/// disconnecting current the current reaches, PDConstants.NOT_SET when it reaches none. From the
-		/// 0.1 s current on (or with no disconnecting currents), letThrough gives the time in which the
-		/// operating energy passes: GetOperate(I) / I².
+		/// 0.1 s current on (or with no disconnecting currents), letThrough takes the time in which the
+		/// operating energy passes, GetOperate(I) / I², when it is shorter (a type B 16 A at 80 A: 0.1 s).
 		/// </summary>
 		public void bJ(PDRatingData rating, double current, out double time, bool letThrough)
 		{
@@ -278,7 +278,7 @@ namespace AlvoRia
 					time = s_DisconnectTimes[i];
 			}
 			if (letThrough && current > 0 && (time <= s_DisconnectTimes[0] || !given))
-				time = rating.GetOperate(current) / (current * current);
+				time = Math.Min(time, rating.GetOperate(current) / (current * current));
 		}
 
 		/// <summary>
@@ -389,21 +389,32 @@ namespace AlvoRia
 
 		/// <summary>
 		/// Picks the smallest standard rating not below the current (the preferred ratings of
-		/// BS EN 60898 / BS 88) when the rating is chosen by the calculation.
+		/// BS EN 60898 / BS 88) when the rating is chosen by the calculation, then the library
+		/// device of the rating: the device kept when it has the rating, else the first of a
+		/// preferred manufacturer (Project → Preferred manufacturers), else the first that has it.
 		/// </summary>
 		internal void Select(double current)
 		{
-			if (!m_AutoRating)
+			double largest = s_Ratings[s_Ratings.Length - 1];
+			if (m_AutoRating)
+				m_Rating = (current > largest) ? largest : Array.Find(s_Ratings, rating => rating >= current);
+			if (m_Device != null && m_Device.PDRatingsData().a(m_Rating) != null)
 				return;
-			foreach (double rating in s_Ratings)
+			SettingsStore preferred = new SettingsStore(0, "Preferred Manufacturers");
+			ProtectiveDevice first = null;
+			foreach (ProtectiveDevice device in AppSettings.ProtectiveDevices.Values)
 			{
-				if (rating >= current)
+				if (device.PDRatingsData().a(m_Rating) == null || device.IsRCD() != l())
+					continue;
+				if (preferred.idc(device.PDKey().PDManufacturer(), true))
 				{
-					m_Rating = rating;
+					m_Device = device;
 					return;
 				}
+				if (first == null)
+					first = device;
 			}
-			m_Rating = s_Ratings[s_Ratings.Length - 1];
+			m_Device = first;
 		}
 
 		private static readonly double[] s_Ratings = { 6, 10, 16, 20, 25, 32, 40, 50, 63, 80, 100, 125, 160, 200, 250, 315, 400, 500, 630, 800, 1000, 1250, 1600, 2000, 2500, 3200, 4000 };

@@ -446,6 +446,13 @@ namespace AlvoRia
 			}
 		}
 
+		/// <summary>The calculated values (Quick Results): fault level and Ze.</summary>
+		public override string GetHotTrackText(Drawing2 drawing)
+		{
+			return base.GetHotTrackText(drawing) + "\nFault level " + (FaultCurrent() / 1000).ToString("0.###") + " kA, Ze "
+				+ EarthLoopImpedance().ToString("0.###") + " Ω";
+		}
+
 		public void bx(string templateFile)
 		{
 			m_TemplateFile = templateFile;
