@@ -137,7 +137,6 @@ public class ReportsTests
 			table.Rows.Add("C" + i);
 		grid.DataSource = table;
 		form.Show();
-		grid.Columns[0].DefaultCellStyle.Font = form.Font; // Mono leaves the inherited font null
 
 		var printer = new GridPrinter();
 		var flags = BindingFlags.NonPublic | BindingFlags.Instance;

@@ -278,7 +278,7 @@ public class GridPrinter
 
                 // The header height is taken from whichever column was measured last, not from the
                 // tallest header.
-                _headerHeight = (int)ae.Graphics.MeasureString(_column.HeaderText, _column.InheritedStyle.Font, _cellWidth).Height + 11;
+                _headerHeight = (int)ae.Graphics.MeasureString(_column.HeaderText, FontOf(_column.InheritedStyle), _cellWidth).Height + 11;
 
                 //Process each cell for this pass.
                 //Collect in arraylist for use by all passes.
@@ -305,7 +305,7 @@ public class GridPrinter
                     _cellWidth = _column.Width;
                 }
 
-                _headerHeight = (int)ae.Graphics.MeasureString(_column.HeaderText, _column.InheritedStyle.Font, _cellWidth).Height + 11;
+                _headerHeight = (int)ae.Graphics.MeasureString(_column.HeaderText, FontOf(_column.InheritedStyle), _cellWidth).Height + 11;
 
                 //Process each cell for this pass.
                 //Collect in ArrayList for use by all passes.
@@ -375,7 +375,7 @@ public class GridPrinter
 
                             ae.Graphics.FillRectangle(new SolidBrush(Color.LightGray), new Rectangle(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _headerHeight));
                             ae.Graphics.DrawRectangle(Pens.Black, new Rectangle(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _headerHeight));
-                            ae.Graphics.DrawString(_column.HeaderText, _column.InheritedStyle.Font, new SolidBrush(_column.InheritedStyle.ForeColor), new RectangleF(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _headerHeight), _cellFormat);
+                            ae.Graphics.DrawString(_column.HeaderText, FontOf(_column.InheritedStyle), new SolidBrush(ColorOf(_column.InheritedStyle)), new RectangleF(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _headerHeight), _cellFormat);
                             _counter += 1;
                         }
                         _column = _grid.Columns[_columnIndex];
@@ -384,7 +384,7 @@ public class GridPrinter
                         {
                             ae.Graphics.FillRectangle(new SolidBrush(Color.LightGray), new Rectangle(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _headerHeight));
                             ae.Graphics.DrawRectangle(Pens.Black, new Rectangle(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _headerHeight));
-                            ae.Graphics.DrawString(_column.HeaderText, _column.InheritedStyle.Font, new SolidBrush(_column.InheritedStyle.ForeColor), new RectangleF(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _headerHeight), _cellFormat);
+                            ae.Graphics.DrawString(_column.HeaderText, FontOf(_column.InheritedStyle), new SolidBrush(ColorOf(_column.InheritedStyle)), new RectangleF(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _headerHeight), _cellFormat);
                             _counter += 1;
                         }
                     }
@@ -408,7 +408,7 @@ public class GridPrinter
                         // types print as empty bordered boxes.
                         if (((Type)_columnTypes[_counter]).Name == "DataGridViewTextBoxColumn" || ((Type)_columnTypes[_counter]).Name == "DataGridViewLinkColumn")
                         {
-                            ae.Graphics.DrawString(Convert.ToString(_cell.Value), _cell.InheritedStyle.Font, new SolidBrush(_cell.InheritedStyle.ForeColor), new RectangleF(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _rowHeight), _cellFormat);
+                            ae.Graphics.DrawString(Convert.ToString(_cell.Value), FontOf(_cell.InheritedStyle), new SolidBrush(ColorOf(_cell.InheritedStyle)), new RectangleF(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _rowHeight), _cellFormat);
                         }
                         ae.Graphics.DrawRectangle(System.Drawing.Pens.Black, new Rectangle(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _rowHeight));
 
@@ -425,7 +425,7 @@ public class GridPrinter
                         //Print the cell.
                         if (((Type)_columnTypes[_counter]).Name == "DataGridViewTextBoxColumn" || ((Type)_columnTypes[_counter]).Name == "DataGridViewLinkColumn")
                         {
-                            ae.Graphics.DrawString(Convert.ToString(_bcell.Value), _bcell.InheritedStyle.Font, new SolidBrush(_bcell.InheritedStyle.ForeColor), new RectangleF(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _rowHeight), _cellFormat);
+                            ae.Graphics.DrawString(Convert.ToString(_bcell.Value), FontOf(_bcell.InheritedStyle), new SolidBrush(ColorOf(_bcell.InheritedStyle)), new RectangleF(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _rowHeight), _cellFormat);
                         }
 
                         ae.Graphics.DrawRectangle(System.Drawing.Pens.Black, new Rectangle(Convert.ToInt32(_columnLefts[_counter]), _y, Convert.ToInt32(_columnWidths[_counter]), _rowHeight));
@@ -476,6 +476,20 @@ public class GridPrinter
 
         }
         #endregion
+    }
+    #endregion
+
+    #region Private methods for the style of a cell
+    // Under Mono the inherited style of a cell can hold no font and no colour; the grid's own
+    // are used then.
+    private Font FontOf(DataGridViewCellStyle style)
+    {
+        return style.Font ?? _grid.Font;
+    }
+
+    private Color ColorOf(DataGridViewCellStyle style)
+    {
+        return style.ForeColor.IsEmpty ? _grid.ForeColor : style.ForeColor;
     }
     #endregion
 

@@ -910,7 +910,14 @@ public partial class Drawing2 : Form
         printDocument.DocumentName = global::AppConfig.eqr + " - " + this.GetDisplayName();
         // The printer chosen in the dialog must be copied to the document before Print.
         printDocument.PrinterSettings = printDialog.PrinterSettings;
-        printDocument.Print();
+        try
+        {
+            printDocument.Print();
+        }
+        catch (InvalidPrinterException ex)
+        {
+            MessageBox.Show(ex.Message, global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
     }
 
     private void OnPrintPreviewClick(object sender, EventArgs e)

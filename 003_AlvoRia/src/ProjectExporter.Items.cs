@@ -14,6 +14,14 @@ internal partial class ProjectExporter
         return value.ToString("0.###", CultureInfo.InvariantCulture);
     }
 
+    /// <summary>
+    /// An item as the main window names it: a circuit cable by its way, else its kind and reference.
+    /// </summary>
+    private static string Describe(Item item)
+    {
+        return (item is Cable) ? CableGridControl.Describe((Cable)item) : ItemTreeControl.Describe(item);
+    }
+
     private void SaveProject(XmlWriter writer, Project project)
     {
         writer.WriteStartElement("Project");
@@ -30,28 +38,53 @@ internal partial class ProjectExporter
         writer.WriteElementString("Name", source.ItemNameText);
         writer.WriteElementString("Type", source.EntityType.B(true));
         writer.WriteElementString("Phase", Phase.l(m_oCurrDrawing, source.GetPhase()));
+        writer.WriteElementString("Capacity", Number(source.aB()));
         writer.WriteElementString("DesignCurrent", Number(source.j()));
         writer.WriteElementString("FaultCurrent", Number(source.FaultCurrent()));
+        SaveDeviceColumns(writer, source.GetPDCombination(m_oCurrDrawing));
         writer.WriteEndElement();
     }
 
-    private void SaveCable(XmlWriter writer, Cable cable, EntityDatabase db)
+    /// <summary>
+    /// A cable with its ends as the main window names them, its way on the board that feeds it,
+    /// its results and the device that protects it.
+    /// </summary>
+    private void SaveCable(XmlWriter writer, Cable cable)
     {
+        EntityDatabase db = m_oCurrDrawing.hbl;
         Item source = cable.cW(db);
         Item destination = cable.GetDstItem(db);
+        PDCombination device;
+        cable.dM(m_oCurrDrawing, cable, out device, false);
+        Rating rating;
+        cable.aS(cable.ap(), out rating);
         writer.WriteStartElement("Cable");
         writer.WriteElementString("Reference", cable.IdNoText);
         writer.WriteElementString("Name", cable.ItemNameText);
-        writer.WriteElementString("From", (source == null) ? "" : source.GetRefText());
-        writer.WriteElementString("To", (destination == null) ? "" : destination.GetRefText());
+        writer.WriteElementString("Way", cable.d().ToString());
+        writer.WriteElementString("From", (source == null) ? "" : Describe(source));
+        writer.WriteElementString("To", (destination == null) ? "" : Describe(destination));
         writer.WriteElementString("Phase", Phase.l(m_oCurrDrawing, cable.GetPhase()));
         writer.WriteElementString("Length", Number(cable.e()));
         writer.WriteElementString("Size", Number(cable.aq()));
         writer.WriteElementString("Parallel", ((Conductor)cable).g().ToString());
         writer.WriteElementString("DesignCurrent", Number(cable.ar()));
+        SaveDeviceColumns(writer, device);
+        writer.WriteElementString("CableRating", Number((rating == null) ? 0 : rating.GetAmps()));
+        writer.WriteElementString("VoltDrop", Number(((Conductor)cable).V().GetMaxReal()));
         writer.WriteElementString("FaultCurrent", Number(((Conductor)cable).aQ()));
         writer.WriteElementString("EarthLoopImpedance", Number(cable.EarthLoopImpedance()));
         writer.WriteEndElement();
+    }
+
+    /// <summary>
+    /// The device and rating (In) of an item's protective devices, blank when it has none.
+    /// </summary>
+    private static void SaveDeviceColumns(XmlWriter writer, PDCombination combination)
+    {
+        bool has = PDCombination.d(combination, null) && combination.F();
+        writer.WriteElementString("Device", has ? combination.H().bf() : "");
+        writer.WriteElementString("Rating", has ? Number(combination.H().bt()) : "");
     }
 
     private void SaveBusbar(XmlWriter writer, Busbar busbar, bool withReference)
@@ -73,14 +106,16 @@ internal partial class ProjectExporter
     private void SaveBoard(XmlWriter writer, Board board, int cables, int busbars)
     {
         Item source = board.cW(m_oCurrDrawing.hbl);
+        ConsumerUnit unit = board as ConsumerUnit;
         writer.WriteStartElement("Board");
         writer.WriteElementString("Reference", board.IdNoText);
         writer.WriteElementString("Name", board.ItemNameText);
         writer.WriteElementString("Type", board.EntityType.B(true));
-        writer.WriteElementString("FedFrom", (source == null) ? "" : source.GetRefText());
+        writer.WriteElementString("FedFrom", (source == null) ? "" : Describe(source));
         writer.WriteElementString("Phase", Phase.l(m_oCurrDrawing, board.GetPhase()));
-        writer.WriteElementString("Ways", board.MaxLoads.ToString());
+        writer.WriteElementString("Ways", (unit == null) ? board.MaxLoads.ToString() : unit.A(unit.a() ? 1 : 0).ToString());
         writer.WriteElementString("DesignCurrent", Number(board.j()));
+        SaveDeviceColumns(writer, board.GetPDCombination(m_oCurrDrawing));
         writer.WriteElementString("Cables", cables.ToString());
         writer.WriteElementString("Busbars", busbars.ToString());
         writer.WriteEndElement();
@@ -88,15 +123,22 @@ internal partial class ProjectExporter
 
     private void SaveLoads(XmlWriter writer, Load load)
     {
-        Item cable = load.cW(m_oCurrDrawing.hbl);
+        Cable cable = load.cW(m_oCurrDrawing.hbl) as Cable;
         writer.WriteStartElement("Load");
         writer.WriteElementString("Reference", load.IdNoText);
         writer.WriteElementString("Name", load.ItemNameText);
         writer.WriteElementString("Type", load.EntityType.B(true));
-        writer.WriteElementString("Cable", (cable == null) ? "" : cable.GetRefText());
+        writer.WriteElementString("Cable", (cable == null) ? "" : Describe(cable));
         writer.WriteElementString("Phase", Phase.l(m_oCurrDrawing, load.GetPhase()));
         writer.WriteElementString("Current", Number(load.O()));
         writer.WriteElementString("PowerFactor", Number(load.e()));
+        PDCombination device = null;
+        if (cable != null)
+        {
+            cable.dM(m_oCurrDrawing, cable, out device, false);
+        }
+        SaveDeviceColumns(writer, device);
+        writer.WriteElementString("CableSize", (cable == null) ? "" : Number(cable.aq()));
         writer.WriteEndElement();
     }
 
@@ -108,7 +150,7 @@ internal partial class ProjectExporter
     {
         OverCurrentDevice device = combination.H();
         writer.WriteStartElement("ProtectiveDevice");
-        writer.WriteElementString("Reference", (item == null) ? "" : item.GetRefText());
+        writer.WriteElementString("Reference", (item == null) ? "" : Describe(item));
         writer.WriteElementString("Device", device.bf());
         writer.WriteElementString("Rating", Number(device.bt()));
         writer.WriteElementString("RCD", combination.x() ? Number(combination.y() * 1000) + "mA" : "");

@@ -7,15 +7,19 @@ using System.Windows.Forms;
 using AlvoRia;
 
 /// <summary>
-/// Shows the report of the drawing's report type: the report data that ProjectExporter writes
-/// to AppSettings.XMLPath(), one table at a time. Shown with ShowDialog, the dialog writes the
-/// data of its report type first; Preview(false) and b(false) show data the caller has written.
+/// Stands in for the report engine's viewer (Crystal Reports, which no package registry serves):
+/// shows the report of the drawing's report type, the report data that ProjectExporter writes
+/// to AppSettings.XMLPath(), one table at a time, and prints its tables through GridPrinter.
+/// Shown with ShowDialog, the dialog writes the data of its report type first; Preview(false)
+/// and b(false) show data the caller has written.
 /// </summary>
 public class ReportDialog : Form
 {
     private ComboBox tableCombo;
     private DataGridView grid;
     private Button closeButton;
+    private Button printButton;
+    private GridPrinter printer = new GridPrinter();
     private Drawing2 drawing;
     private bool exportData = true;
     private DataSet data = new DataSet();
@@ -26,6 +30,7 @@ public class ReportDialog : Form
         this.tableCombo = new ComboBox();
         this.grid = new DataGridView();
         this.closeButton = new Button();
+        this.printButton = new Button();
         this.SuspendLayout();
         this.tableCombo.DropDownStyle = ComboBoxStyle.DropDownList;
         this.tableCombo.Location = new Point(12, 12);
@@ -42,10 +47,16 @@ public class ReportDialog : Form
         this.closeButton.Size = new Size(75, 23);
         this.closeButton.Text = "Close";
         this.CancelButton = this.closeButton;
+        this.printButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+        this.printButton.Location = new Point(532, 432);
+        this.printButton.Size = new Size(75, 23);
+        this.printButton.Text = "Print";
+        this.printButton.Click += new System.EventHandler(this.OnPrint);
         this.ClientSize = new Size(700, 467);
         this.Controls.Add(this.tableCombo);
         this.Controls.Add(this.grid);
         this.Controls.Add(this.closeButton);
+        this.Controls.Add(this.printButton);
         this.ShowInTaskbar = false;
         this.StartPosition = FormStartPosition.CenterParent;
         this.ResumeLayout(false);
@@ -68,7 +79,7 @@ public class ReportDialog : Form
     protected override void OnLoad(System.EventArgs e)
     {
         eReportType type = this.drawing.GetReportType();
-        this.Text = type.ToString() + " Report";
+        this.Text = GetTitle(type);
         // The report opens on the first table of its own data, after the project's.
         string first = null;
         foreach (string file in this.GetFiles(type, this.exportData))
@@ -108,6 +119,55 @@ public class ReportDialog : Form
     private void OnTableChanged(object sender, System.EventArgs e)
     {
         this.grid.DataSource = this.data.Tables[(string)this.tableCombo.SelectedItem];
+    }
+
+    /// <summary>
+    /// Prints every table of the report, each under the report's title and its table's name.
+    /// </summary>
+    private void OnPrint(object sender, System.EventArgs e)
+    {
+        object shown = this.tableCombo.SelectedItem;
+        try
+        {
+            foreach (object table in this.tableCombo.Items)
+            {
+                this.tableCombo.SelectedItem = table;
+                this.grid.Name = "dg" + this.Text + " - " + table;
+                this.printer.PrintGrid(this.grid);
+            }
+        }
+        catch (System.Drawing.Printing.InvalidPrinterException ex)
+        {
+            MessageBox.Show(ex.Message, global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+        this.tableCombo.SelectedItem = shown;
+    }
+
+    /// <summary>
+    /// The report's name as the Reports menu gives it.
+    /// </summary>
+    private static string GetTitle(eReportType type)
+    {
+        switch (type)
+        {
+        case eReportType.SourceDetails:
+            return "Source Details";
+        case eReportType.CableCalcs:
+            return "Cable Calculations";
+        case eReportType.CableSchedule:
+            return "Cable Schedule";
+        case eReportType.ConsumerUnitReport:
+            return "Consumer Unit Report";
+        case eReportType.ConsumerUnitSchedule:
+            return "Consumer Unit Schedule";
+        case eReportType.BOQ_ProtectiveDevice:
+            return "Bill of Quantities - Protective Devices";
+        case eReportType.BOQ_Cable:
+            return "Bill of Quantities - Cables";
+        case eReportType.CircuitChart_Load:
+            return "Circuit Chart (Load)";
+        }
+        return type.ToString();
     }
 
     /// <summary>

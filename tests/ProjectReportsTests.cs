@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AlvoRia;
+using Xunit;
+using static StartTests;
+
+// The Reports menu's reports (ReportDialog on ProjectExporter's data) and the main window's print,
+// on a project made in the main window: a consumer unit with three circuits, calculated.
+public class ProjectReportsTests
+{
+	// Cooker 30 A / 15 m, sockets 20 A / 25 m, lights 6 A / 40 m on ways 1-3; Calculate.
+	static MainForm Project()
+	{
+		MainForm form = Open();
+		Get<TabControl>(form, "mainTabControl").SelectedIndex = 1;
+		BoardContext unit = Unit(form, 0);
+		string[] names = { "Cooker", "Sockets", "Lights" };
+		string[] amps = { "30", "20", "6" };
+		string[] metres = { "15", "25", "40" };
+		DataGridView circuits = All(Get<LoadGridControl>(unit, "ju")).OfType<DataGridView>().Single();
+		DataGridView cables = All(Get<CableGridControl>(unit, "cableGrid")).OfType<DataGridView>().Single();
+		for (int i = 0; i < 3; i++)
+		{
+			Button(unit, "Add Circuit").PerformClick();
+			circuits.Rows[i].Cells[3].Value = names[i];
+			circuits.Rows[i].Cells[6].Value = amps[i];
+		}
+		Get<CableGridControl>(unit, "cableGrid").m();
+		for (int i = 0; i < 3; i++)
+			cables.Rows[i].Cells[4].Value = metres[i];
+		Answering("OK", () => typeof(MainForm).GetMethod("RecalculateMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }));
+		return form;
+	}
+
+	// The report as the Reports menu shows it: its title and data.
+	static DataSet Report(MainForm form, eReportType type, out string title)
+	{
+		DataSet data = null;
+		string text = null;
+		var timer = new Timer { Interval = 100 };
+		timer.Tick += delegate
+		{
+			ReportDialog dialog = Application.OpenForms.OfType<ReportDialog>().FirstOrDefault();
+			if (dialog == null)
+				return;
+			text = dialog.Text;
+			data = Get<DataSet>(dialog, "data");
+			dialog.Close();
+		};
+		timer.Start();
+		try { Answering("Yes", () => form.ShowReport(type)); }
+		finally { timer.Dispose(); }
+		title = text;
+		return data;
+	}
+
+	static void WithReport(eReportType type, Action<MainForm, string, DataSet> check)
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = Project();
+			try
+			{
+				string title;
+				DataSet data = Report(form, type, out title);
+				check(form, title, data);
+			}
+			finally { Close(form); }
+		});
+	}
+
+	static string[] Column(DataTable table, string column)
+	{
+		return table.Rows.Cast<DataRow>().Select(r => (string)r[column]).ToArray();
+	}
+
+	[Fact]
+	public void SourceDetailsShowTheSupply()
+	{
+		WithReport(eReportType.SourceDetails, (form, title, data) =>
+		{
+			Assert.Equal("Source Details", title);
+			DataRow source = data.Tables["Source"].Rows.Cast<DataRow>().Single();
+			Assert.Equal(Get<TextInput>(form, "capacityInput").Text, source["Capacity"]);
+			Assert.Equal("56", source["DesignCurrent"]);   // 30 + 20 + 6 A on each phase
+		});
+	}
+
+	// Rows: the supply cable, then ways 1-3. Sizes from BS 7671 Table 4D2A, method A, three/four-core:
+	// 32 A needs 10 mm² (42 A; 6 mm² 31 A), 20 A needs 4 mm² (24 A). Vd = mV/A/m x Ib x L / 1000:
+	// 3.8 x 30 x 15 = 1.71 V, 9.5 x 20 x 25 = 4.75 V (Table 4D2B).
+	[Fact]
+	public void CableCalculationsShowEachCablesResults()
+	{
+		WithReport(eReportType.CableCalcs, (form, title, data) =>
+		{
+			Assert.Equal("Cable Calculations", title);
+			DataTable cables = data.Tables["Cable"];
+			Assert.Equal(new[] { "0", "1", "2", "3" }, Column(cables, "Way"));
+			Assert.Equal(new[] { "Supply", "Consumer Unit", "Consumer Unit", "Consumer Unit" }, Column(cables, "From"));
+			Assert.Equal(new[] { "Consumer Unit", "Load Cooker", "Load Sockets", "Load Lights" }, Column(cables, "To"));
+			Assert.Equal(new[] { "0", "15", "25", "40" }, Column(cables, "Length"));
+			Assert.Equal(new[] { "32", "20", "6" }, Column(cables, "Rating").Skip(1));
+			Assert.Equal(new[] { "10", "4" }, Column(cables, "Size").Skip(1).Take(2));
+			Assert.Equal(new[] { "42", "24" }, Column(cables, "CableRating").Skip(1).Take(2));
+			Assert.EndsWith(" 32A", (string)cables.Rows[1]["Device"]);
+			Assert.Equal(new[] { "56", "30", "20", "6" }, Column(cables, "DesignCurrent"));
+			Assert.Equal(new[] { "1.71", "4.75" }, Column(cables, "VoltDrop").Skip(1).Take(2));
+		});
+	}
+
+	[Fact]
+	public void ConsumerUnitScheduleShowsItsWaysWithCircuitDeviceAndCable()
+	{
+		WithReport(eReportType.ConsumerUnitSchedule, (form, title, data) =>
+		{
+			Assert.Equal("Consumer Unit Schedule", title);
+			DataRow unit = data.Tables["Board"].Rows.Cast<DataRow>().Single();
+			Assert.Equal("6", unit["Ways"]);
+			Assert.Equal("56", unit["DesignCurrent"]);
+			DataTable ways = data.Tables["Cable"];
+			Assert.Equal(new[] { "1", "2", "3" }, Column(ways, "Way"));
+			Assert.Equal(new[] { "Load Cooker", "Load Sockets", "Load Lights" }, Column(ways, "To"));
+			Assert.Equal(new[] { "32", "20", "6" }, Column(ways, "Rating"));
+			Assert.Equal(new[] { "10", "4" }, Column(ways, "Size").Take(2));
+		});
+	}
+
+	[Fact]
+	public void BillsOfQuantitiesListTheDevicesAndCables()
+	{
+		WithReport(eReportType.BOQ_ProtectiveDevice, (form, title, data) =>
+		{
+			Assert.Equal("Bill of Quantities - Protective Devices", title);
+			DataTable devices = data.Tables["ProtectiveDevice"];
+			Assert.Equal(new[] { "Supply", "Consumer Unit", "Way 1", "Way 2", "Way 3" }, Column(devices, "Reference"));
+			Assert.Equal(new[] { "32", "20", "6" }, Column(devices, "Rating").Skip(2));
+			Assert.Equal("Bill of Quantities - Cables", Report(form, eReportType.BOQ_Cable, out title).Tables["Cable"].Rows.Count == 4 ? title : null);
+		});
+	}
+
+	[Fact]
+	public void CircuitChartListsTheCircuits()
+	{
+		WithReport(eReportType.CircuitChart_Load, (form, title, data) =>
+		{
+			Assert.Equal("Circuit Chart (Load)", title);
+			DataTable loads = data.Tables["Load"];
+			Assert.Equal(new[] { "Cooker", "Sockets", "Lights" }, Column(loads, "Name"));
+			Assert.Equal(new[] { "Way 1", "Way 2", "Way 3" }, Column(loads, "Cable"));
+			Assert.Equal(new[] { "30", "20", "6" }, Column(loads, "Current"));
+			Assert.Equal(new[] { "32", "20", "6" }, Column(loads, "Rating"));
+		});
+	}
+
+	// Print of the report: where no printer is installed the program says so.
+	[Fact]
+	public void ReportPrintWithoutPrinterSaysSo()
+	{
+		WithReport(eReportType.CableCalcs, (form, title, data) =>
+		{
+			Drawing2 drawing = Get<Drawing2>(form, "drawing");
+			drawing.SetReportType(eReportType.CableCalcs);
+			var dialog = new ReportDialog(drawing);
+			dialog.Show();
+			List<string> shown = Answering("OK", () => Button(dialog, "Print").PerformClick());
+			Assert.Equal(new[] { "Print", AppConfig.eqr }, shown.Take(2));
+			dialog.Close();
+		});
+	}
+
+	// The main window's Print: a page for the unit with a row a way; no printer here: the page is
+	// drawn on a bitmap, and Print with options says there is no printer.
+	[Fact]
+	public void MainWindowPrintsTheConsumerUnitSchedule()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = Project();
+			try
+			{
+				Drawing2 drawing = Get<Drawing2>(form, "drawing");
+				var page = new PrintPageEventArgs(Graphics.FromImage(new Bitmap(850, 1100)), new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), null);
+				typeof(Drawing2).GetMethod("OnPrintUnitPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(drawing, new object[] { null, page });
+				Assert.False(page.HasMorePages);
+				List<string> cells = Get<ConsumerUnitPrintData>(drawing, "unitPrint").labels;
+				Assert.Equal(9 * 7, cells.Count);                     // heads and 6 ways
+				Assert.Equal(new[] { "1", "Load Cooker" }, cells.Skip(9).Take(2));
+				Assert.Equal("Spare", cells[9 * 4 + 1]);
+				Assert.Equal(new[] { "Print", AppConfig.eqr }, Answering("OK", () => drawing.s(true)));
+				Assert.Equal(new[] { "32", "30", "10", "15", "1.71" }, cells.Skip(12).Take(5));
+			}
+			finally { Close(form); }
+		});
+	}
+}
