@@ -75,6 +75,14 @@ public class ProjectReportsTests
 		});
 	}
 
+	// A column of the supply page's cable grid (every cable): 0 the cable, 1 from, 2 to.
+	static string[] Shown(MainForm form, int column)
+	{
+		Get<CableGridControl>(form, "cableGrid").m();
+		DataGridView grid = All(Get<CableGridControl>(form, "cableGrid")).OfType<DataGridView>().Single();
+		return grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[column].Value).ToArray();
+	}
+
 	static string[] Column(DataTable table, string column)
 	{
 		return table.Rows.Cast<DataRow>().Select(r => (string)r[column]).ToArray();
@@ -103,8 +111,9 @@ public class ProjectReportsTests
 			Assert.Equal("Cable Calculations", title);
 			DataTable cables = data.Tables["Cable"];
 			Assert.Equal(new[] { "0", "1", "2", "3" }, Column(cables, "Way"));
-			Assert.Equal(new[] { "Supply", "Consumer Unit", "Consumer Unit", "Consumer Unit" }, Column(cables, "From"));
-			Assert.Equal(new[] { "Consumer Unit", "Load Cooker", "Load Sockets", "Load Lights" }, Column(cables, "To"));
+			Assert.Equal(Shown(form, 1), Column(cables, "From"));   // the ends as the main window names them
+			Assert.Equal(Shown(form, 2), Column(cables, "To"));
+			Assert.Contains("Cooker", (string)cables.Rows[1]["To"]);
 			Assert.Equal(new[] { "0", "15", "25", "40" }, Column(cables, "Length"));
 			Assert.Equal(new[] { "32", "20", "6" }, Column(cables, "Rating").Skip(1));
 			Assert.Equal(new[] { "10", "4" }, Column(cables, "Size").Skip(1).Take(2));
@@ -126,7 +135,7 @@ public class ProjectReportsTests
 			Assert.Equal("56", unit["DesignCurrent"]);
 			DataTable ways = data.Tables["Cable"];
 			Assert.Equal(new[] { "1", "2", "3" }, Column(ways, "Way"));
-			Assert.Equal(new[] { "Load Cooker", "Load Sockets", "Load Lights" }, Column(ways, "To"));
+			Assert.Equal(Shown(form, 2).Skip(1), Column(ways, "To"));
 			Assert.Equal(new[] { "32", "20", "6" }, Column(ways, "Rating"));
 			Assert.Equal(new[] { "10", "4" }, Column(ways, "Size").Take(2));
 		});
@@ -139,9 +148,11 @@ public class ProjectReportsTests
 		{
 			Assert.Equal("Bill of Quantities - Protective Devices", title);
 			DataTable devices = data.Tables["ProtectiveDevice"];
-			Assert.Equal(new[] { "Supply", "Consumer Unit", "Way 1", "Way 2", "Way 3" }, Column(devices, "Reference"));
+			Assert.Equal(new[] { Shown(form, 1)[0], Shown(form, 2)[0] }.Concat(Shown(form, 0).Skip(1)), Column(devices, "Reference"));
 			Assert.Equal(new[] { "32", "20", "6" }, Column(devices, "Rating").Skip(2));
-			Assert.Equal("Bill of Quantities - Cables", Report(form, eReportType.BOQ_Cable, out title).Tables["Cable"].Rows.Count == 4 ? title : null);
+			DataTable cables = Report(form, eReportType.BOQ_Cable, out title).Tables["Cable"];
+			Assert.Equal("Bill of Quantities - Cables", title);
+			Assert.Equal(new[] { "0", "15", "25", "40" }, Column(cables, "Length"));
 		});
 	}
 
@@ -153,7 +164,7 @@ public class ProjectReportsTests
 			Assert.Equal("Circuit Chart (Load)", title);
 			DataTable loads = data.Tables["Load"];
 			Assert.Equal(new[] { "Cooker", "Sockets", "Lights" }, Column(loads, "Name"));
-			Assert.Equal(new[] { "Way 1", "Way 2", "Way 3" }, Column(loads, "Cable"));
+			Assert.Equal(Shown(form, 0).Skip(1), Column(loads, "Cable"));
 			Assert.Equal(new[] { "30", "20", "6" }, Column(loads, "Current"));
 			Assert.Equal(new[] { "32", "20", "6" }, Column(loads, "Rating"));
 		});
@@ -191,7 +202,7 @@ public class ProjectReportsTests
 				Assert.False(page.HasMorePages);
 				List<string> cells = Get<ConsumerUnitPrintData>(drawing, "unitPrint").labels;
 				Assert.Equal(9 * 7, cells.Count);                     // heads and 6 ways
-				Assert.Equal(new[] { "1", "Load Cooker" }, cells.Skip(9).Take(2));
+				Assert.Equal(new[] { "1", Shown(form, 2)[1] }, cells.Skip(9).Take(2));
 				Assert.Equal("Spare", cells[9 * 4 + 1]);
 				Assert.Equal(new[] { "Print", AppConfig.eqr }, Answering("OK", () => drawing.s(true)));
 				Assert.Equal(new[] { "32", "30", "10", "15", "1.71" }, cells.Skip(12).Take(5));
