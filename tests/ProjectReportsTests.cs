@@ -38,8 +38,8 @@ public class ProjectReportsTests
 		return form;
 	}
 
-	// The report as the Reports menu shows it: its title and data.
-	static DataSet Report(MainForm form, eReportType type, out string title)
+	// The report of a Reports menu item (the field's name) as the menu shows it: its title and data.
+	static DataSet Report(MainForm form, string item, out string title)
 	{
 		DataSet data = null;
 		string text = null;
@@ -54,13 +54,13 @@ public class ProjectReportsTests
 			dialog.Close();
 		};
 		timer.Start();
-		try { Answering("Yes", () => form.ShowReport(type)); }
+		try { Answering("Yes", () => typeof(MainForm).GetMethod("ReportMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { Get<ToolStripMenuItem>(form, item), EventArgs.Empty })); }
 		finally { timer.Dispose(); }
 		title = text;
 		return data;
 	}
 
-	static void WithReport(eReportType type, Action<MainForm, string, DataSet> check)
+	static void WithReport(string item, Action<MainForm, string, DataSet> check)
 	{
 		OnOwnThread(() =>
 		{
@@ -68,7 +68,7 @@ public class ProjectReportsTests
 			try
 			{
 				string title;
-				DataSet data = Report(form, type, out title);
+				DataSet data = Report(form, item, out title);
 				check(form, title, data);
 			}
 			finally { Close(form); }
@@ -91,7 +91,7 @@ public class ProjectReportsTests
 	[Fact]
 	public void SourceDetailsShowTheSupply()
 	{
-		WithReport(eReportType.SourceDetails, (form, title, data) =>
+		WithReport("sourceDetailsMenuItem", (form, title, data) =>
 		{
 			Assert.Equal("Source Details", title);
 			DataRow source = data.Tables["Source"].Rows.Cast<DataRow>().Single();
@@ -106,7 +106,7 @@ public class ProjectReportsTests
 	[Fact]
 	public void CableCalculationsShowEachCablesResults()
 	{
-		WithReport(eReportType.CableCalcs, (form, title, data) =>
+		WithReport("cableCalcsMenuItem", (form, title, data) =>
 		{
 			Assert.Equal("Cable Calculations", title);
 			DataTable cables = data.Tables["Cable"];
@@ -127,7 +127,7 @@ public class ProjectReportsTests
 	[Fact]
 	public void ConsumerUnitScheduleShowsItsWaysWithCircuitDeviceAndCable()
 	{
-		WithReport(eReportType.ConsumerUnitSchedule, (form, title, data) =>
+		WithReport("consumerUnitScheduleMenuItem", (form, title, data) =>
 		{
 			Assert.Equal("Consumer Unit Schedule", title);
 			DataRow unit = data.Tables["Board"].Rows.Cast<DataRow>().Single();
@@ -144,13 +144,13 @@ public class ProjectReportsTests
 	[Fact]
 	public void BillsOfQuantitiesListTheDevicesAndCables()
 	{
-		WithReport(eReportType.BOQ_ProtectiveDevice, (form, title, data) =>
+		WithReport("protectiveDeviceBoqMenuItem", (form, title, data) =>
 		{
 			Assert.Equal("Bill of Quantities - Protective Devices", title);
 			DataTable devices = data.Tables["ProtectiveDevice"];
 			Assert.Equal(new[] { Shown(form, 1)[0], Shown(form, 2)[0] }.Concat(Shown(form, 0).Skip(1)), Column(devices, "Reference"));
 			Assert.Equal(new[] { "32", "20", "6" }, Column(devices, "Rating").Skip(2));
-			DataTable cables = Report(form, eReportType.BOQ_Cable, out title).Tables["Cable"];
+			DataTable cables = Report(form, "cableBoqMenuItem", out title).Tables["Cable"];
 			Assert.Equal("Bill of Quantities - Cables", title);
 			Assert.Equal(new[] { "0", "15", "25", "40" }, Column(cables, "Length"));
 		});
@@ -159,7 +159,7 @@ public class ProjectReportsTests
 	[Fact]
 	public void CircuitChartListsTheCircuits()
 	{
-		WithReport(eReportType.CircuitChart_Load, (form, title, data) =>
+		WithReport("circuitChartMenuItem", (form, title, data) =>
 		{
 			Assert.Equal("Circuit Chart (Load)", title);
 			DataTable loads = data.Tables["Load"];
@@ -174,10 +174,9 @@ public class ProjectReportsTests
 	[Fact]
 	public void ReportPrintWithoutPrinterSaysSo()
 	{
-		WithReport(eReportType.CableCalcs, (form, title, data) =>
+		WithReport("cableCalcsMenuItem", (form, title, data) =>
 		{
 			Drawing2 drawing = Get<Drawing2>(form, "drawing");
-			drawing.SetReportType(eReportType.CableCalcs);
 			var dialog = new ReportDialog(drawing);
 			dialog.Show();
 			List<string> shown = Answering("OK", () => Button(dialog, "Print").PerformClick());
