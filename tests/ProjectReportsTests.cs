@@ -148,6 +148,7 @@ public class ProjectReportsTests
 		{
 			Assert.Equal("Bill of Quantities - Protective Devices", title);
 			DataTable devices = data.Tables["ProtectiveDevice"];
+			// The supply and the unit (the supply cable's ends), then the circuits.
 			Assert.Equal(new[] { Shown(form, 1)[0], Shown(form, 2)[0] }.Concat(Shown(form, 0).Skip(1)), Column(devices, "Reference"));
 			Assert.Equal(new[] { "32", "20", "6" }, Column(devices, "Rating").Skip(2));
 			DataTable cables = Report(form, "cableBoqMenuItem", out title).Tables["Cable"];
