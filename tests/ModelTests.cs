@@ -126,7 +126,7 @@ public class ModelTests
 	{
 		var supply = new SupplyGeneric();
 		new TnSinglePhaseFaultPanel().Initialize(null, null, supply);
-		Assert.Equal("Al 35 Concentric", supply.GetCondName());   // first type, sorted
-		Assert.Equal(9.98, supply.GetRecMagnitude(), 3);          // Data/TN_REC_SupplyCalculator_1Ph.csv, 5 m
+		Assert.Equal("Cu 25 Concentric", supply.GetCondName());   // the table's <Initial> type
+		Assert.Equal(10.63, supply.GetRecMagnitude(), 3);         // Data/TN_REC_SupplyCalculator_1Ph.csv, 5 m
 	}
 }

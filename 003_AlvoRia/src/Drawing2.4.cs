@@ -216,6 +216,14 @@ public partial class Drawing2 : Form
             SystemSounds.Beep.Play();
             MessageBox.Show("Calculations Complete.\n\nNo Errors or Warnings.", global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
+        else if (AppSettings.GetShowCompletionMessage() && flag && this.discriminationPanel.GetIssueCount() > 0)
+        {
+            // The run's errors and warnings are counted; the results list holds them.
+            int errors, warnings, notes;
+            this.discriminationPanel.a(out errors, out warnings, out notes);
+            SystemSounds.Exclamation.Play();
+            MessageBox.Show("Calculations Complete.\n\nErrors: " + errors + "\nWarnings: " + warnings, global::AppConfig.eqr, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
         return flag;
     }
 

@@ -78,11 +78,21 @@ public partial class LoadGridControl : UserControl
 				circuit == null ? "" : circuit.d().ToString(),
 				item.IdNoText,
 				item.ItemNameText,
-				item.p(eType.Motor) ? "Motor" : "Load",
+				null,
 				Phase.l(drawing, item.GetPhase()),
 				item.c(),
 				item.e());
 			grid.Rows[row].Tag = item;
+			// The kinds of the load's type (load or motor) are offered
+			DataGridViewComboBoxCell kind = (DataGridViewComboBoxCell)grid.Rows[row].Cells[4];
+			foreach (LoadMotorType type in AlvoRia.Load.GetLoadTypes())
+			{
+				if (DalvolioType.f(type.GetAmtechType(), item.EntityType))
+				{
+					kind.Items.Add(type.ToString());
+				}
+			}
+			kind.Value = (item.N() == null) ? null : item.N().ToString();
 			if (reference != null && reference.Item == item)
 			{
 				grid.Rows[row].Selected = true;
@@ -139,6 +149,9 @@ public partial class LoadGridControl : UserControl
 		{
 			case 3:
 				item.ItemNameText = Convert.ToString(value);
+				break;
+			case 4:
+				item.SetLoadType(AlvoRia.Load.GetLoadTypes().Find(t => t.ToString() == Convert.ToString(value)));
 				break;
 			case 6:
 				if (double.TryParse(Convert.ToString(value), out number) && number >= 0)
@@ -261,13 +274,13 @@ public partial class LoadGridControl : UserControl
 		grid.Columns.Add("Way", "Way");
 		grid.Columns.Add("Load", "Load");
 		grid.Columns.Add("Name", "Name");
-		grid.Columns.Add("Kind", "Kind");
+		grid.Columns.Add(new DataGridViewComboBoxColumn { Name = "Kind", HeaderText = "Kind" });
 		grid.Columns.Add("Phase", "Phase");
 		grid.Columns.Add("Current", "Current (A)");
 		grid.Columns.Add("PowerFactor", "Power factor");
 		foreach (DataGridViewColumn column in grid.Columns)
 		{
-			column.ReadOnly = column.Index != 3 && column.Index != 6;
+			column.ReadOnly = column.Index != 3 && column.Index != 4 && column.Index != 6;
 			column.SortMode = DataGridViewColumnSortMode.NotSortable;
 		}
 		grid.Columns[1].Width = 40;

@@ -185,7 +185,9 @@ public partial class NetworkCalculator
 	/// Adiabatic check of the protective conductor (taken as the line conductor's size, as the
 	/// earth loop impedances are): the earth fault current U0 / Zs for the device's disconnection
 	/// time must not pass more energy I²t than k²S², reported as the earthing conductor check of
-	/// the supply is (size, time, current, k, required size).
+	/// the supply is (size, time, current, k, required size). A cable with a library device is
+	/// first checked for Zs above the device's maximum and for its disconnection time (BS 7671
+	/// 411.3.2: 0.4 s, TT 0.2 s, on final circuits up to 32 A; else 5 s, TT 1 s).
 	/// </summary>
 	private bool CheckEarthAdiabatic(ProgressForm cmRef)
 	{
@@ -213,6 +215,18 @@ public partial class NetworkCalculator
 
 			double earthFaultCurrent = cSupply.aJ(false) / cCable.EarthLoopImpedance();
 			double disconnectTime = itemPD.aK(eActiveAnalysis.EarthFault, cSupply.aJ(true), earthFaultCurrent, true);
+			ProtectiveDevice protectiveDevice;
+			PDRatingData pdRating = (itemPD.au(out protectiveDevice) && protectiveDevice.PDRatingsData() != null) ? protectiveDevice.PDRatingsData().a(itemPD.bI()) : null;
+			if (pdRating != null)
+			{
+				bool finalCircuit = cCable.t(network) && itemPD.bI() <= 32;
+				double maxZs = finalCircuit ? pdRating.MaxEFLISockets() : pdRating.MaxEFLIFixed();
+				double timeLimit = finalCircuit ? (cSupply.v() ? 0.2 : 0.4) : (cSupply.v() ? 1 : 5);
+				if (maxZs > 0 && cCable.EarthLoopImpedance() > maxZs)
+					drawing.DispatchToPanel(CircuitRoute.EarthLoopImpedanceExceeded, CircuitRouteTarget.None, cCable, new AmtechValue((DataType)2, cCable.EarthLoopImpedance()), new AmtechValue((DataType)2, maxZs));
+				if (disconnectTime > timeLimit)
+					drawing.DispatchToPanel(CircuitRoute.DisconnectionTimeExceeded, CircuitRouteTarget.None, cCable, new AmtechValue((DataType)2, disconnectTime), new AmtechValue((DataType)2, earthFaultCurrent), new AmtechValue((DataType)2, timeLimit));
+			}
 			if (disconnectTime <= 0 || disconnectTime >= PDConstants.NOT_SET) continue;
 
 			double conductorSize = rating.a();

@@ -256,7 +256,8 @@ public partial class NetworkCalculator
 				// afresh.
 				ClearDeviceData((Item)tempItem);
 				DalvolioType itemType = ((Item)tempItem).EntityType;
-				if (itemType.t())		// a 'Conductor' type
+				// A conductor the network does not use (e.g. the supply cable taken out) is not calculated.
+				if (itemType.t() && ((Item)tempItem).IsInActiveNetwork)		// a 'Conductor' type
 				{
 					Conductor compareItem = (Conductor)tempItem;
 					compareItem.ResultText = "";
@@ -898,13 +899,12 @@ public partial class NetworkCalculator
 					PDCombination tempPDCombination = null;
 					Cable cCable = (Cable)tempCableItem;
 					cCable.dM(drawing, cCable, out tempPDCombination, false);
-					if (!PDCombination.c(tempPDCombination, null))
+					// A cable without a device is sized on its own current.
+					OverCurrentDevice cableDevice = PDCombination.c(tempPDCombination, null) ? null : tempPDCombination.H();
+					SizeCable(cCable, cableDevice);
+					if (cCable.dE(network))
 					{
-						SizeCable(cCable, tempPDCombination.H());
-						if (cCable.dE(network))
-						{
-							this.SizeNeutralCable(cCable, tempPDCombination.H());
-						}
+						this.SizeNeutralCable(cCable, cableDevice);
 					}
 				}
 			}
@@ -949,9 +949,10 @@ public partial class NetworkCalculator
 		else
 			thereIsMotor = false;
 
-		// The device's values are used only when a device exists and the cable does not feed a
-		// motor. In the other branch the factor is 1 and the divisor is the item's own current.
-		if (OverCurrentDevice.aq(pdControlling_this_cable, null) && !thereIsMotor)
+		// The device's values are used only when a device with a rating exists (the source's is
+		// reset to none) and the cable does not feed a motor. In the other branch the factor is 1
+		// and the divisor is the item's own current.
+		if (OverCurrentDevice.aq(pdControlling_this_cable, null) && pdControlling_this_cable.bt() > 0 && !thereIsMotor)
 		{
 			neutralRatingFactor = pdControlling_this_cable.x();
 
@@ -2681,7 +2682,8 @@ public partial class NetworkCalculator
 				if (PDCombination.c(pdCombination, null)) return false;
 
 				itemPD = pdCombination.H();
-				itemPD.au(out protectiveDevice);
+				// Without a library device there are no let-through data to check against.
+				if (!itemPD.au(out protectiveDevice)) continue;
 				bool ratingFlagA, ratingFlagB, ratingFlagC, ratingFlagD;
 				cCable.r(drawing, out ratingFlagA, out ratingFlagB, out ratingFlagC, out ratingFlagD);
 				double deviceRating = !upstreamDevice ? itemPD.bI() : itemPD.bv();

@@ -4,10 +4,15 @@
 /// </summary>
 public enum CircuitRoute
 {
+	ConductorRatingExceeded = 1,
+	VoltageDropExceeded = 2,
+	NeutralCurrentExceeded = 3,
 	BusbarTerminationWidth = 4,
 	ThermalWithstand = 6,
 	ProtectiveConductorSize = 9,
 	TouchVoltage = 10,
+	EarthLoopImpedanceExceeded = 11,
+	DisconnectionTimeExceeded = 12,
 	MotorStarting = 17,
 	BusbarShortTimeWithstand = 22,
 	BusbarPeakWithstand = 23,

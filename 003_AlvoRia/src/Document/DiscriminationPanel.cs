@@ -105,6 +105,9 @@ public class DiscriminationPanel : ResultsPanel
 	{
 		switch (route)
 		{
+			case CircuitRoute.ConductorRatingExceeded:
+			case CircuitRoute.EarthLoopImpedanceExceeded:
+			case CircuitRoute.DisconnectionTimeExceeded:
 			case CircuitRoute.ThermalWithstand:
 			case CircuitRoute.ProtectiveConductorSize:
 			case CircuitRoute.TouchVoltage:
@@ -126,6 +129,16 @@ public class DiscriminationPanel : ResultsPanel
 	{
 		switch (route)
 		{
+			case CircuitRoute.ConductorRatingExceeded:
+				return "Design current {0} A exceeds the current-carrying capacity of the {1} mm² conductor.";
+			case CircuitRoute.VoltageDropExceeded:
+				return "Voltage drop {0} V exceeds the {1} V allowed.";
+			case CircuitRoute.NeutralCurrentExceeded:
+				return "Neutral current {0} A exceeds the phase current {1} A.";
+			case CircuitRoute.EarthLoopImpedanceExceeded:
+				return "Earth fault loop impedance {0} Ω exceeds the device's maximum {1} Ω.";
+			case CircuitRoute.DisconnectionTimeExceeded:
+				return "Disconnection time {0} s at the earth fault current {1} A exceeds {2} s.";
 			case CircuitRoute.BusbarTerminationWidth:
 				return "Termination width {0} mm exceeds the maximum of {1} mm.";
 			case CircuitRoute.ThermalWithstand:

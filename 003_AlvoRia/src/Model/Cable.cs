@@ -285,22 +285,14 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// Smallest size index the installation method allows; phaseFactor is the load's phase
+		/// Smallest size index the sizing may take: the smallest of the cable type (the method's
+		/// minimum CPC size is for the protective conductor); phaseFactor is the load's phase
 		/// factor (1 when the cable feeds no load).
 		/// </summary>
 		public int bj(EntityDatabase db, out double phaseFactor)
 		{
 			Load load = bb(db) as Load;
 			phaseFactor = (load != null && load.j() > 0) ? load.j() : 1.0;
-			CableType type = aQ();
-			InstallationMethod method = aR();
-			if (type == null || method == null)
-				return 0;
-			foreach (KeyValuePair<short, CableType.SizeRow> row in type.m_Sizes)
-			{
-				if (row.Value.Size >= method.MinCpcSize())
-					return row.Key;
-			}
 			return 0;
 		}
 

@@ -22,7 +22,8 @@ namespace AlvoRia
 		protected bool m_bSizeFound = true;
 		protected short m_iParallel = 1;
 		protected PhaseBoolean m_Settled = new PhaseBoolean(false);
-		protected PhaseDouble m_Currents = new PhaseDouble();
+		// The phase currents are the load the calculation shares onto the item (Item.aU)
+		protected PhaseDouble m_Currents { get { return m_Load; } }
 		protected PhaseComplexDbl m_Drop = new PhaseComplexDbl();
 		protected PhaseDouble m_Allowance = new PhaseDouble();
 		protected PhaseDouble m_PercentDrop = new PhaseDouble();
@@ -224,27 +225,43 @@ namespace AlvoRia
 			return m_dLength * m_iParallel;
 		}
 
-		/// <summary>Notes a size that could not be found.</summary>
+		/// <summary>Notes and reports a size that could not be found.</summary>
 		public void w(Drawing2 drawing)
 		{
 			if (!m_bSizeFound)
+			{
 				ResultText = "No size carries the design current";
+				drawing.DispatchToPanel(CircuitRoute.ConductorRatingExceeded, CircuitRouteTarget.None, this, new AmtechValue((DataType)2, ar()), new AmtechValue((DataType)2, aq()));
+			}
 		}
 
-		/// <summary>Notes a neutral that third-harmonic currents would overload.</summary>
+		/// <summary>Notes and reports a neutral that third-harmonic currents would overload.</summary>
 		public void bT(Drawing2 drawing)
 		{
 			if (GetPhase().y() && dD(drawing.hbl) && m_Currents.GetMaxValue() > 0 && NeutralCurrent() > ar())
+			{
 				ResultText = "Neutral current exceeds the phase current";
+				drawing.DispatchToPanel(CircuitRoute.NeutralCurrentExceeded, CircuitRouteTarget.None, this, new AmtechValue((DataType)2, NeutralCurrent()), new AmtechValue((DataType)2, ar()));
+			}
 		}
 
-		/// <summary>Notes a voltage drop above its allowance.</summary>
+		/// <summary>
+		/// Notes and reports (once, at its first phase) a voltage drop above its allowance, or on a
+		/// conductor feeding a load, a drop from the supply to its end above the load's limit.
+		/// </summary>
 		public void bU(Drawing2 drawing)
 		{
+			SupplyGeneric supply = dh();
+			double limit = (t(drawing.hbl) && supply != null) ? MathHelper.b(supply.aJ(false), GetDstItem(drawing.hbl).dY(drawing)) : double.MaxValue;
 			foreach (ePhase phase in GetPhase().I())
 			{
-				if (!bI(phase))
+				if (!bI(phase) || m_CumulativeDrop[1][phase] > limit)
+				{
 					ResultText = "Voltage drop exceeds its allowance";
+					bool own = !bI(phase);
+					drawing.DispatchToPanel(CircuitRoute.VoltageDropExceeded, CircuitRouteTarget.None, this, new AmtechValue((DataType)2, own ? m_Drop[phase].real : m_CumulativeDrop[1][phase]), new AmtechValue((DataType)2, own ? m_Allowance[phase] : limit));
+					return;
+				}
 			}
 		}
 

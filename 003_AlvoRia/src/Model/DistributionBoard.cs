@@ -163,10 +163,9 @@ namespace AlvoRia
 				Item dst = GetDstItem(drawing.hbl, way);
 				if (dst == null || !dst.IsInActiveNetwork)
 					continue;
-				Load load = dst.GetDstItem(drawing.hbl) as Load;
 				PDCombination device = m_WayDevices.s(way, dst.GetPhase());
-				if (load != null && device.F())
-					device.w(load.O(), true, false, false, true, "");
+				if (device.F())
+					device.w(dst.j(), true, false, false, true, "");
 			}
 		}
 

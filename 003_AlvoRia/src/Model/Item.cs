@@ -62,7 +62,7 @@ namespace AlvoRia
 
 		// Load-flow results, per phase.
 		[NonSerialized]
-		private PhaseDouble m_Load = new PhaseDouble();
+		protected PhaseDouble m_Load = new PhaseDouble();
 		[NonSerialized]
 		private PhaseDouble m_PrimaryLoad = new PhaseDouble();
 		[NonSerialized]

@@ -60,15 +60,26 @@ namespace AlvoRia
 		{
 			if (m_LoadType != null)
 				return m_LoadType;
+			foreach (LoadMotorType type in GetLoadTypes())
+				if (DalvolioType.f(type.GetAmtechType(), EntityType) && (p(eType.Motor) || type.GetTypeNum() == 105))
+					return type;
+			return null;
+		}
+
+		/// <summary>The standard load and motor types.</summary>
+		public static LoadMotorTypeList GetLoadTypes()
+		{
 			if (s_Types == null)
 			{
 				s_Types = new LoadMotorTypeList();
 				s_Types.PopulateDefaultLoadTypes();
 			}
-			foreach (LoadMotorType type in s_Types)
-				if (DalvolioType.f(type.GetAmtechType(), EntityType) && (p(eType.Motor) || type.GetTypeNum() == 105))
-					return type;
-			return null;
+			return s_Types;
+		}
+
+		public void SetLoadType(LoadMotorType type)
+		{
+			m_LoadType = type;
 		}
 
 		public void Init(object symbol)

@@ -83,5 +83,10 @@ namespace AlvoRia
 		{
 			return m_TypeNumIec;
 		}
+
+		public override string ToString()
+		{
+			return m_Description;
+		}
 	}
 }

@@ -125,9 +125,16 @@ namespace AlvoRia
 			m_Applied = applied;
 		}
 
+		// Applies the calculator: on TN its fault current at the end of the service cable (kA)
+		// becomes the supply's fault level, and Ze the loop impedance that gives it
 		public void bu()
 		{
 			m_Applied = true;
+			if (m_CalculatorType == eSupplyFaultCalculatorType.TN && GetRecMagnitude() > 0)
+			{
+				m_FaultCurrent = GetRecMagnitude() * 1000.0;
+				m_Ze = aJ(false) / m_FaultCurrent;
+			}
 		}
 
 		public void au(bool bonding)
@@ -184,9 +191,10 @@ namespace AlvoRia
 			return m_SourceResistance;
 		}
 
+		// The service cable of the TN calculator; none chosen, the table's initial one
 		public string GetCondName()
 		{
-			return m_CondName;
+			return (m_CondName.Length > 0) ? m_CondName : TN_REC_Data.GetLowestName();
 		}
 
 		public void SetCondName(string name)
@@ -284,15 +292,13 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// Reports a device of the supply whose rating is below the supply's design current.
+		/// Reports a source whose capacity (the rating its device is reset from) is below the
+		/// supply's design current; transformers and generators are checked on their own rating.
 		/// </summary>
 		public void ProcessPDErrors(Drawing2 drawing)
 		{
-			PDCombination device = GetPDCombination(drawing);
-			if (PDCombination.c(device, null) || !device.F() || !device.H().t())
-				return;
-			double rating = device.H().bt();
-			if (rating < j())
+			double rating = aB();
+			if (p(eType.SupplySRC) && rating < j())
 				drawing.DispatchToPanel((CircuitRoute)26, (CircuitRouteTarget)0, this, new AmtechValue((DataType)2, rating), new AmtechValue((DataType)2, j()));
 		}
 
@@ -362,13 +368,18 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// Impedance (ohm) of one phase conductor of a cable or busbar run.
+		/// Impedance (ohm) of one phase conductor of a cable or busbar run: a cable's single-phase
+		/// mV/A/m covers line and return (half each), its three-phase one is between lines (√3 phases).
 		/// </summary>
 		private static ComplexDbl ConductorImpedance(Conductor conductor)
 		{
 			Cable cable = conductor as Cable;
 			if (cable != null)
-				return cable.aa().o();
+			{
+				ComplexDbl run = cable.aa().o();
+				double share = cable.GetPhase().y() ? Math.Sqrt(3.0) : 2.0;
+				return new ComplexDbl { real = run.real / share, imag = run.imag / share };
+			}
 			Busbar busbar = (Busbar)conductor;
 			BusbarDataValue value;
 			ComplexDbl z = new ComplexDbl();
@@ -401,21 +412,22 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// Prospective fault current at the far end of every cable and busbar of the network:
-		/// three-phase I = U0 / |Zsource + Zpath|; on a single-phase supply the fault current
-		/// flows out and back, I = U0 / |Zsource + 2 Zpath|. Busbars keep the impedance too.
+		/// Prospective fault current at the far end of every cable and busbar of the network, Zpath
+		/// the phase conductors back to the supply: three-phase I = U0 / |Zsource + Zpath|; on a
+		/// single-phase conductor the fault current flows out and back, I = U0 / |Zsource + 2 Zpath|.
+		/// Busbars keep the impedance too.
 		/// </summary>
 		public void bv(Drawing2 drawing, ProgressForm progress)
 		{
 			EntityDatabase db = drawing.hbl;
 			m_SupplyCable = GetDstItem(db) as Cable;
 			ComplexDbl source = SourceImpedance();
-			double factor = GetPhase().y() ? 1.0 : 2.0;
 			foreach (Entity entity in db)
 			{
 				Conductor conductor = entity as Conductor;
 				if (conductor == null || !conductor.IsInActiveNetwork)
 					continue;
+				double factor = conductor.GetPhase().y() ? 1.0 : 2.0;
 				ComplexDbl path = PathImpedance(conductor, db);
 				ComplexDbl z = new ComplexDbl();
 				z.real = source.real + factor * path.real;
