@@ -225,7 +225,7 @@ public partial class NetworkCalculator
 				if (maxZs > 0 && cCable.EarthLoopImpedance() > maxZs)
 					drawing.DispatchToPanel(CircuitRoute.EarthLoopImpedanceExceeded, CircuitRouteTarget.None, cCable, new AmtechValue((DataType)2, cCable.EarthLoopImpedance()), new AmtechValue((DataType)2, maxZs));
 				if (disconnectTime > timeLimit)
-					drawing.DispatchToPanel(CircuitRoute.DisconnectionTimeExceeded, CircuitRouteTarget.None, cCable, new AmtechValue((DataType)2, disconnectTime), new AmtechValue((DataType)2, earthFaultCurrent), new AmtechValue((DataType)2, timeLimit));
+					drawing.DispatchToPanel(CircuitRoute.DisconnectionTimeExceeded, CircuitRouteTarget.None, cCable, (disconnectTime < PDConstants.NOT_SET) ? new AmtechValue((DataType)2, disconnectTime) : new AmtechValue((DataType)3, "∞"), new AmtechValue((DataType)2, earthFaultCurrent), new AmtechValue((DataType)2, timeLimit));
 			}
 			if (disconnectTime <= 0 || disconnectTime >= PDConstants.NOT_SET) continue;
 

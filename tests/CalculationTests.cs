@@ -1,0 +1,217 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using AlvoRia;
+using Xunit;
+using static StartTests;
+
+// Calculation → Calculate on the consumer unit page (MainForm.RecalculateMenuItem_Click), each value
+// worked by hand from Data/CableRatings.csv (type 1, method 3 = reference method A column, 30 C,
+// not grouped): U0 = 231 V (400 V / √3), Ze 0.35 Ω, source 231 V / 16 kA; R1 + R2 with R2 = R1.
+public class CalculationTests
+{
+	static Drawing2 Drawing(MainForm form) { return Get<Drawing2>(form, "drawing"); }
+
+	// A circuit added on the unit's page: its load's current and kind typed in the grid, and its cable's length.
+	static Cable Circuit(MainForm form, int unit, double amps, double metres, string kind = null)
+	{
+		Button(Unit(form, unit), "Add Circuit").PerformClick();
+		DataGridView grid = All(Get<LoadGridControl>(Unit(form, unit), "ju")).OfType<DataGridView>().Single();
+		DataGridViewRow row = grid.Rows[grid.Rows.Count - 1];
+		row.Cells[6].Value = amps.ToString();
+		if (kind != null)
+			row.Cells[4].Value = kind;
+		Cable cable = (Cable)((Load)row.Tag).cW(Drawing(form).hbl);
+		cable.f(metres);
+		return cable;
+	}
+
+	// Runs Calculate as the menu does, answering its end message; gives back the message's text.
+	static string Calculate(MainForm form)
+	{
+		string text = null;
+		var timer = new Timer { Interval = 100 };
+		timer.Tick += delegate
+		{
+			foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+			{
+				// Mono's message box keeps its text in a field of its own
+				var field = box.GetType().GetField("msgbox_text", Private);
+				text = (field != null) ? (string)field.GetValue(box) : box.Text;
+				box.Close();
+			}
+		};
+		timer.Start();
+		try { typeof(MainForm).GetMethod("RecalculateMenuItem_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty }); }
+		finally { timer.Dispose(); }
+		return text;
+	}
+
+	static void Run(Action<MainForm> test, ePhase supplyPhase = ePhase.A)
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = Open();
+			try
+			{
+				// A single-phase supply, as a house has, unless asked otherwise
+				ComboBox phases = Get<ComboBox>(form, "phaseComboBox");
+				phases.SelectedIndex = phases.Items.Cast<DALVOLIOLibrary.ListItem>().ToList().FindIndex(i => (ePhase)i.ItemData == supplyPhase);
+				Get<TabControl>(form, "mainTabControl").SelectedIndex = 1;
+				test(form);
+			}
+			finally { Close(form); }
+		});
+	}
+
+	[Fact]
+	public void ConsumerUnitCircuitsGiveTheValuesWorkedByHand()
+	{
+		Run(form =>
+		{
+			Get<Cable>(form, "supplyCable").f(10);
+			Cable shower = Circuit(form, 0, 30.4, 15);
+			Cable ring = Circuit(form, 0, 32, 30);
+			Cable light = Circuit(form, 0, 6, 25, "Lighting, radial circuits");
+			Assert.Contains("No Errors or Warnings", Calculate(form));
+			Drawing2 drawing = Drawing(form);
+			Cable supplyCable = Get<Cable>(form, "supplyCable");
+
+			// Shower: In 32 A; 4 mm² carries 26 A < 32, 6 mm² 34 A; Vd 7.3 mV/A/m x 30.4 A x 15 m.
+			Assert.Equal(30.4, shower.ar(), 6);
+			Assert.Equal(32, shower.GetPDCombination(drawing).H().bt());
+			Assert.Equal(6, shower.aq());
+			Assert.Equal(3.3288, shower.V()[ePhase.A].real, 6);
+			Assert.Equal(3.3288 / 231 * 100, shower.aK()[ePhase.A], 6);   // 1.44 %
+			// Supply cable (10 m) carries all three: 68.4 A; 16 mm² 61 A, 25 mm² 80 A; Vd 1.75 x 68.4 x 10.
+			Assert.Equal(68.4, supplyCable.ar(), 6);
+			Assert.Equal(25, supplyCable.aq());
+			Assert.Equal(1.197, supplyCable.V()[ePhase.A].real, 6);
+			// Zs = Ze + (R1 + R2) of the supply cable 1.75 x 0.01 and of the shower cable 7.3 x 0.015.
+			Assert.Equal(0.35 + 0.0175 + 0.1095, shower.EarthLoopImpedance(), 6);   // 0.477 Ω
+			// Fault current U0 / |Zsource + both loops|, the 25 mm² reactance 0.17 mV/A/m.
+			double r = 231.0 / 16000 + 0.0175 + 0.1095, x = 0.17 * 0.01;
+			Assert.Equal(231 / Math.Sqrt(r * r + x * x), ((Conductor)shower).aQ(), 3);     // 1633.1 A
+			// Ring 32 A, 30 m: 6 mm², Vd 7.3 x 32 x 30, Zs with 7.3 x 0.03.
+			Assert.Equal(32, ring.GetPDCombination(drawing).H().bt());
+			Assert.Equal(6, ring.aq());
+			Assert.Equal(7.008, ring.V()[ePhase.A].real, 6);
+			Assert.Equal(0.35 + 0.0175 + 0.219, ring.EarthLoopImpedance(), 6);
+			// Lighting 6 A, 25 m: 1 mm² (11 A), Vd 44 x 6 x 25, Zs with 44 x 0.025.
+			Assert.Equal(100, ((Load)light.GetDstItem(drawing.hbl)).N().GetTypeNum());
+			Assert.Equal(1, light.aq());
+			Assert.Equal(6.6, light.V()[ePhase.A].real, 6);
+			Assert.Equal(0.35 + 0.0175 + 1.1, light.EarthLoopImpedance(), 6);
+		});
+	}
+
+	[Fact]
+	public void SupplyCableAndSubMainAreSizedForTheirCurrent()
+	{
+		Run(form =>
+		{
+			Get<Cable>(form, "supplyCable").f(10);
+			Cable local = Circuit(form, 0, 16, 5);
+			Get<Button>(Unit(form, 0), "ko").PerformClick();
+			Get<TabControl>(form, "mainTabControl").SelectedIndex = 3;
+			Cable far = Circuit(form, 1, 20, 20);
+			Circuit(form, 1, 30, 10);
+			Drawing2 drawing = Drawing(form);
+			Cable subMain = (Cable)drawing.hbl.OfType<ConsumerUnit>().Single(u => u.cW(drawing.hbl) != Get<Cable>(form, "supplyCable")).cW(drawing.hbl);
+			subMain.f(10);
+			Calculate(form);
+			// Three-phase (column of three/four cores): the sub-main carries 50 A on a 50 A device:
+			// 10 mm² 42 A, 16 mm² 56 A; the supply cable 66 A: 16 mm² 56 A, 25 mm² 73 A.
+			Assert.Equal(50, subMain.ar(), 6);
+			Assert.Equal(50, subMain.GetPDCombination(drawing).H().bt());
+			Assert.Equal(16, subMain.aq());
+			Cable supplyCable = Get<Cable>(form, "supplyCable");
+			Assert.Equal(66, supplyCable.ar(), 6);
+			Assert.Equal(25, supplyCable.aq());
+			Assert.Equal(4, far.aq());   // 20 A: 2.5 mm² 18 A, 4 mm² 24 A
+			// Zs = Ze + 2 phase conductors, each the line-to-line mV/A/m / √3: 1.5 x 0.01 + 2.4 x 0.01 + 9.5 x 0.02.
+			Assert.Equal(0.35 + 2 * 0.229 / Math.Sqrt(3), far.EarthLoopImpedance(), 6);   // 0.614 Ω
+		}, ePhase.ABC);
+	}
+
+	// The library's type B MCB on the cable's way (the device a circuit is given from Data/ProtectiveDevices.pddb).
+	static OverCurrentDevice TypeB(Cable cable, Drawing2 drawing)
+	{
+		OverCurrentDevice device = cable.GetPDCombination(drawing).H();
+		var mcb = AppSettings.ProtectiveDevices.Values.Single(d => d.PDKey().PDType() == "Type B");
+		typeof(OverCurrentDevice).GetField("m_Device", Private).SetValue(device, mcb);
+		return device;
+	}
+
+	[Fact]
+	public void EachCheckReachesTheResultsListAndTheEndMessage()
+	{
+		Run(form =>
+		{
+			Drawing2 drawing = Drawing(form);
+			Cable tooSmall = Circuit(form, 0, 45, 10);   // fixed 6 mm² (34 A) on its 50 A device
+			tooSmall.d(false);
+			tooSmall.b(4);
+			Cable tooLong = Circuit(form, 0, 30.4, 200); // fixed 6 mm²: 7.3 x 30.4 x 200 = 44.4 V
+			tooLong.d(false);
+			tooLong.b(4);
+			TypeB(tooLong, drawing);                     // B32: Zs max 230 x 0.95 / 160 = 1.366 Ω, trips at 160 A
+			OverCurrentDevice fixedDevice = TypeB(Circuit(form, 0, 25, 10), drawing);
+			fixedDevice.setAutoPDCurrentRatingFlag(false);
+			fixedDevice.setPDCurrentRating(20);          // In 20 A below Ib 25 A
+			string message = Calculate(form);            // 45 + 30.4 + 25 = 100.4 A on the 100 A supply
+
+			var rows = ((List<ListViewItem>)typeof(DiscriminationPanel).GetField("messages", Private).GetValue(drawing.GetToolState()))
+				.Select(r => r.SubItems[2].Text).ToList();
+			Assert.Contains("Design current 45 A exceeds the current-carrying capacity of the 6 mm² conductor.", rows);
+			Assert.Contains("Voltage drop 44.384 V exceeds the 11.55 V allowed.", rows);   // 5 % of 231 V
+			// Zs = 0.35 + 7.3 x 0.2 (no supply cable length) = 1.81 Ω; the library's maximum for B32 is 1.37 Ω
+			Assert.Contains("Earth fault loop impedance 1.81 Ω exceeds the device's maximum 1.37 Ω.", rows);
+			// 231 V / 1.81 Ω = 127.6 A, below the 160 A that trips the B32 at once: no disconnection
+			Assert.Contains("Disconnection time ∞ s at the earth fault current 127.624 A exceeds 0.4 s.", rows);
+			Assert.Contains("Rating exceeded: 20 against 25.", rows);
+			Assert.Contains("Rating exceeded: 100 against 100.4.", rows);
+			int errors, warnings, notes;
+			drawing.GetToolState().a(out errors, out warnings, out notes);
+			Assert.Equal("Calculations Complete.\n\nErrors: " + errors + "\nWarnings: " + warnings, message);
+		});
+	}
+
+	[Fact]
+	public void NoSupplyCableRunCalculatesTheCircuitsOnly()
+	{
+		Run(form =>
+		{
+			Cable supplyCable = Get<Cable>(form, "supplyCable");
+			supplyCable.f(10);
+			Get<CheckBox>(form, "supplyCableCheckBox").Checked = true;
+			Cable shower = Circuit(form, 0, 30.4, 15);
+			Assert.Contains("No Errors or Warnings", Calculate(form));
+			Assert.Equal(6, shower.aq());
+			Assert.Equal(0.35 + 0.1095, shower.EarthLoopImpedance(), 6);   // Ze + 7.3 x 0.015, no supply cable
+			Assert.Equal(0, supplyCable.ar());                             // not in the network: not calculated
+		});
+	}
+
+	[Fact]
+	public void TnCalculatorApplyGivesTheSupplyItsFaultLevelAndZe()
+	{
+		Run(form =>
+		{
+			Cable shower = Circuit(form, 0, 30.4, 15);
+			Get<TabControl>(form, "mainTabControl").SelectedIndex = 0;
+			var panel = Get<FaultLevelCalculatorPanel>(form, "faultLevelPanel");
+			Get<RadioButton>(panel, "rdoTN").PerformClick();
+			Get<Button>(panel, "btnApply").PerformClick();
+			Calculate(form);
+			// Data/TN_REC_SupplyCalculator_1Ph.csv, its <Initial> row: Cu 25 concentric, 5 m, 10.63 kA.
+			SupplyGeneric supply = Get<SupplyGeneric>(form, "supply");
+			Assert.Equal("Cu 25 Concentric", supply.GetCondName());
+			Assert.Equal(10630, supply.FaultCurrent(), 6);
+			double ze = 231.0 / 10630;                                     // 0.0217 Ω
+			Assert.Equal(ze + 0.1095, shower.EarthLoopImpedance(), 6);    // supply cable of 0 m
+			Assert.Equal(231 / (ze + 0.1095), ((Conductor)shower).aQ(), 3);
+		});
+	}
+}
