@@ -125,16 +125,16 @@ namespace AlvoRia
 			m_Applied = applied;
 		}
 
-		// Applies the calculator: on TN its fault current at the end of the service cable (kA)
-		// becomes the supply's fault level, and Ze the loop impedance that gives it
 		public void bu()
 		{
 			m_Applied = true;
-			if (m_CalculatorType == eSupplyFaultCalculatorType.TN && GetRecMagnitude() > 0)
-			{
-				m_FaultCurrent = GetRecMagnitude() * 1000.0;
-				m_Ze = aJ(false) / m_FaultCurrent;
-			}
+		}
+
+		// The TN calculator applied: its fault current at the end of the service cable (kA) is the
+		// supply's fault level, and Ze the loop impedance that gives it
+		private bool RecApplied()
+		{
+			return m_Applied && m_CalculatorType == eSupplyFaultCalculatorType.TN && GetRecMagnitude() > 0;
 		}
 
 		public void au(bool bonding)
@@ -321,7 +321,7 @@ namespace AlvoRia
 		/// <summary>
 		/// Impedance of the source per phase (ohm): the HV network and the transformer, or the
 		/// generator, from the calculator's values; else the impedance that gives the public
-		/// supply's prospective fault current.
+		/// supply's prospective fault current (the TN calculator's when applied).
 		/// </summary>
 		private ComplexDbl SourceImpedance()
 		{
@@ -336,7 +336,7 @@ namespace AlvoRia
 					z.imag = m_Impedance / 100.0 * u * u / (m_Kva * 1000.0);
 					break;
 				default:
-					z.real = aJ(false) / m_FaultCurrent;
+					z.real = aJ(false) / (RecApplied() ? GetRecMagnitude() * 1000.0 : m_FaultCurrent);
 					break;
 			}
 			return z;
@@ -344,7 +344,7 @@ namespace AlvoRia
 
 		/// <summary>
 		/// External earth fault loop impedance Ze (ohm): the electrodes on TT, the source on a
-		/// transformer or generator, else the public supply's figure.
+		/// transformer or generator, the TN calculator's when applied, else the public supply's figure.
 		/// </summary>
 		private double EarthLoopImpedance()
 		{
@@ -352,7 +352,7 @@ namespace AlvoRia
 				return z() + D();
 			if (m_CalculatorType == eSupplyFaultCalculatorType.Tx || m_CalculatorType == eSupplyFaultCalculatorType.Gnr)
 				return Magnitude(SourceImpedance());
-			return m_Ze;
+			return RecApplied() ? aJ(false) / (GetRecMagnitude() * 1000.0) : m_Ze;
 		}
 
 		/// <summary>Prospective fault current at the supply (A): U0 / |Zsource|.</summary>
