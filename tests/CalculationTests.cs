@@ -115,7 +115,7 @@ public class CalculationTests
 			Cable local = Circuit(form, 0, 16, 5);
 			Get<Button>(Unit(form, 0), "ko").PerformClick();
 			Get<TabControl>(form, "mainTabControl").SelectedIndex = 3;
-			Cable far = Circuit(form, 1, 20, 20);
+			Cable far = Circuit(form, 1, 20, 40);
 			Circuit(form, 1, 30, 10);
 			Drawing2 drawing = Drawing(form);
 			Cable subMain = (Cable)drawing.hbl.OfType<ConsumerUnit>().Single(u => u.cW(drawing.hbl) != Get<Cable>(form, "supplyCable")).cW(drawing.hbl);
@@ -126,12 +126,13 @@ public class CalculationTests
 			Assert.Equal(50, subMain.ar(), 6);
 			Assert.Equal(50, subMain.GetPDCombination(drawing).H().bt());
 			Assert.Equal(16, subMain.aq());
+			Assert.Equal(2.4 * 50 * 10 / 1000 / Math.Sqrt(3), subMain.V()[ePhase.A].real, 6);   // to neutral
 			Cable supplyCable = Get<Cable>(form, "supplyCable");
 			Assert.Equal(66, supplyCable.ar(), 6);
 			Assert.Equal(25, supplyCable.aq());
 			Assert.Equal(4, far.aq());   // 20 A: 2.5 mm² 18 A, 4 mm² 24 A
-			// Zs = Ze + 2 phase conductors, each the line-to-line mV/A/m / √3: 1.5 x 0.01 + 2.4 x 0.01 + 9.5 x 0.02.
-			Assert.Equal(0.35 + 2 * 0.229 / Math.Sqrt(3), far.EarthLoopImpedance(), 6);   // 0.614 Ω
+			// Zs = Ze + 2 phase conductors, each the line-to-line mV/A/m / √3: 1.5 x 0.01 + 2.4 x 0.01 + 9.5 x 0.04.
+			Assert.Equal(0.35 + 2 * 0.419 / Math.Sqrt(3), far.EarthLoopImpedance(), 6);   // 0.834 Ω
 		}, ePhase.ABC);
 	}
 

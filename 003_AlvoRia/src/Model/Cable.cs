@@ -425,11 +425,14 @@ namespace AlvoRia
 			return row.mV[GetPhase().y() ? 1 : 0];
 		}
 
-		/// <summary>Voltage drop of the phase (V): mV/A/m × current × length / 1000.</summary>
+		/// <summary>
+		/// Voltage drop of the phase to neutral (V): mV/A/m × current × length / 1000, the
+		/// three-phase mV/A/m (between lines) shared by √3.
+		/// </summary>
 		public double dj(ePhase phase, Drawing2 drawing)
 		{
 			ComplexDbl mV = MVperAm();
-			double scale = m_Currents[phase] * e() / 1000;
+			double scale = m_Currents[phase] * e() / 1000 / (GetPhase().y() ? Math.Sqrt(3.0) : 1.0);
 			m_Drop[phase] = new ComplexDbl { real = mV.real * scale, imag = mV.imag * scale };
 			return m_Drop[phase].real;
 		}
