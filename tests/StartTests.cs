@@ -12,7 +12,7 @@ using Xunit;
 
 public class StartTests
 {
-	const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+	internal const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
 	internal static T Get<T>(object owner, string field)
 	{
