@@ -112,10 +112,14 @@ public class DeviceTests
 		Drawing2 drawing = Calculated(out shower, out lights);
 		AppSettings.SetShowCompletionMessage(false);
 		MethodInfo apply = typeof(Drawing2).GetMethod("ApplyAutoSizing", Private);
-		Assert.True((int)apply.Invoke(drawing, new object[] { true }) > 0);    // Fix Design
-		Assert.False(shower.c());
-		drawing.ResetAndRecalculate(null, EventArgs.Empty);                    // Calculate
-		Assert.True((int)apply.Invoke(drawing, new object[] { false }) > 0);   // Unfix Design
+		try
+		{
+			Assert.True((int)apply.Invoke(drawing, new object[] { true }) > 0);    // Fix Design
+			Assert.False(shower.c());
+			drawing.ResetAndRecalculate(null, EventArgs.Empty);                    // Calculate
+			Assert.True((int)apply.Invoke(drawing, new object[] { false }) > 0);   // Unfix Design
+		}
+		finally { AppSettings.SetShowCompletionMessage(true); }
 		Assert.True(shower.c() && shower.GetPDCombination(drawing).H().AutoPDCurrentRatingFlag());
 	}
 
@@ -125,8 +129,8 @@ public class DeviceTests
 		Cable shower, lights;
 		Drawing2 drawing = Calculated(out shower, out lights);
 		string results = All(new AboutDialog(drawing)).OfType<TextBox>().Single().Text;
-		// Ib is the cable's current (m_Currents), 0 until the calculation writes it (issue 8 item 1)
-		Assert.Matches("Cable " + ((Entity)shower).e() + "\r\n6 mm², Ib [0-9.]+ A, In 32 A\r\nVd [0-9.]+ V \\([0-9.]+ %\\), Zs 0.35 Ω", results);
+		// The cable's values (no length here: no drop, Zs is Ze)
+		Assert.Contains("Cable " + ((Entity)shower).e() + "\r\n6 mm², Ib 30 A, In 32 A\r\nVd 0 V (0 %), Zs 0.35 Ω", results);
 		Assert.Contains("Supply SRC 1\r\nFault level 16 kA, Ze 0.35 Ω", results);
 
 		var panel = new ProtectionPanelControl();

@@ -102,7 +102,7 @@ public class ProjectReportsTests
 
 	// Rows: the supply cable, then ways 1-3. Sizes from BS 7671 Table 4D2A, method A, three/four-core:
 	// 32 A needs 10 mm² (42 A; 6 mm² 31 A), 20 A needs 4 mm² (24 A). Vd = mV/A/m x Ib x L / 1000:
-	// 3.8 x 30 x 15 = 1.71 V, 9.5 x 20 x 25 = 4.75 V (Table 4D2B).
+	// Three-phase circuits, the drop to neutral: 3.8 x 30 x 15 / √3 = 0.987 V, 9.5 x 20 x 25 / √3 = 2.742 V (Table 4D2B).
 	[Fact]
 	public void CableCalculationsShowEachCablesResults()
 	{
@@ -120,7 +120,7 @@ public class ProjectReportsTests
 			Assert.Equal(new[] { "42", "24" }, Column(cables, "CableRating").Skip(1).Take(2));
 			Assert.EndsWith(" 32A", (string)cables.Rows[1]["Device"]);
 			Assert.Equal(new[] { "56", "30", "20", "6" }, Column(cables, "DesignCurrent"));
-			Assert.Equal(new[] { "1.71", "4.75" }, Column(cables, "VoltDrop").Skip(1).Take(2));
+			Assert.Equal(new[] { "0.987", "2.742" }, Column(cables, "VoltDrop").Skip(1).Take(2));
 		});
 	}
 
@@ -205,7 +205,7 @@ public class ProjectReportsTests
 				Assert.Equal(new[] { "1", Shown(form, 2)[1] }, cells.Skip(9).Take(2));
 				Assert.Equal("Spare", cells[9 * 4 + 1]);
 				Assert.Equal(new[] { "Print", AppConfig.eqr }, Answering("OK", () => drawing.s(true)));
-				Assert.Equal(new[] { "32", "30", "10", "15", "1.71" }, cells.Skip(12).Take(5));
+				Assert.Equal(new[] { "32", "30", "10", "15", "0.99" }, cells.Skip(12).Take(5));
 			}
 			finally { Close(form); }
 		});
