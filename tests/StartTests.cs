@@ -14,12 +14,12 @@ public class StartTests
 {
 	const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-	static T Get<T>(object owner, string field)
+	internal static T Get<T>(object owner, string field)
 	{
 		return (T)owner.GetType().GetField(field, Private).GetValue(owner);
 	}
 
-	static IEnumerable<Control> All(Control parent)
+	internal static IEnumerable<Control> All(Control parent)
 	{
 		foreach (Control child in parent.Controls)
 		{
@@ -29,19 +29,19 @@ public class StartTests
 		}
 	}
 
-	static BoardContext Unit(MainForm form, int index)
+	internal static BoardContext Unit(MainForm form, int index)
 	{
 		return Get<List<BoardContext>>(form, "consumerTabs")[index];
 	}
 
-	static Button Button(Control parent, string text)
+	internal static Button Button(Control parent, string text)
 	{
 		return All(parent).OfType<Button>().First(b => b.Text == text);
 	}
 
 	// Runs the action while answering each of the program's modal windows with the named button
 	// (else closing it), and gives back their captions.
-	static List<string> Answering(string button, Action action)
+	internal static List<string> Answering(string button, Action action)
 	{
 		var captions = new List<string>();
 		var known = new[] { "Registry Error", "Licensing", "Licensing Error", AppConfig.eqr, AppConfig.eqr + " Licence" };
@@ -65,7 +65,7 @@ public class StartTests
 	}
 
 	// Runs a test on a thread of its own, so its windows meet no messages left by other tests.
-	static void OnOwnThread(Action test)
+	internal static void OnOwnThread(Action test)
 	{
 		Exception failure = null;
 		var thread = new System.Threading.Thread(() =>
@@ -82,7 +82,7 @@ public class StartTests
 
 	// Behind the check: the main window loads as after an accepted licence (the first-load part,
 	// which holds the check, counts as done).
-	static MainForm Open()
+	internal static MainForm Open()
 	{
 		var form = new MainForm();
 		typeof(MainForm).GetField("firstLoad", Private).SetValue(form, false);
@@ -90,7 +90,7 @@ public class StartTests
 		return form;
 	}
 
-	static void Close(MainForm form)
+	internal static void Close(MainForm form)
 	{
 		Application.Idle -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "Application_Idle");
 		form.Dispose();

@@ -61,6 +61,7 @@ public partial class AutoSaveSettingsForm
 		// Folder_txt
 		// 
 		this.Folder_txt.Location = new Point(60, 53);
+		this.Folder_txt.ReadOnly = true;
 		this.Folder_txt.Name = "Folder_txt";
 		this.Folder_txt.Size = new Size(226, 20);
 		this.Folder_txt.TabIndex = 1;

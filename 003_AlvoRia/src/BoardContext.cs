@@ -112,11 +112,6 @@ public partial class BoardContext : UserControl
 	private void ko_Click(object sender, EventArgs e)
 	{
 		ConsumerUnit unit = a();
-		int total = unit.a() ? unit.A(1) : unit.A(0);
-		while (unit.bS().Count < total)
-		{
-			unit.bS().Add(new Link());
-		}
 		short way = unit.FindWay(drawing, unit.GetPhase(), 0, 0, 1);
 		if (way < 0 && unit.a())
 		{
@@ -133,16 +128,18 @@ public partial class BoardContext : UserControl
 		subMain.EntityType = DalvolioType.a(eType.Cable);
 		drawing.hbl.Add(subMain);
 		drawing.hbl.Add(newUnit);
-		unit.bS()[way] = subMain.i();
+		unit.bS().Add(subMain.i());
 		subMain.dc(unit);
 		subMain.SetDst(newUnit);
 		newUnit.dc(subMain);
-		subMain.SetWay((short)(way + 1));
+		subMain.SetWay(way);
 		subMain.SetPhase(new Phase(unit.GetPhase()));
 		newUnit.SetPhase(new Phase(unit.GetPhase()));
 		subMain.di(unit.dh());
 		newUnit.di(unit.dh());
 		newUnit.IdNoText = "CU" + drawing.hbl.p(DalvolioType.a(eType.ConsumerUnit));
+		subMain.IdNoText = "Way " + way;
+		subMain.ItemNameText = newUnit.IdNoText;
 		j();
 		f();
 		MainForm form = drawing.GetMainForm();
@@ -170,7 +167,7 @@ public partial class BoardContext : UserControl
 			short way = upstream.p(feed);
 			if (way >= 0)
 			{
-				upstream.bS()[way] = new Link();
+				upstream.bS().RemoveAt(way);
 			}
 		}
 		List<Item> removed = ItemTreeControl.CollectDownstream(drawing.hbl, unit);

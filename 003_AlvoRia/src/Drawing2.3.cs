@@ -332,6 +332,7 @@ public partial class Drawing2 : Form
         supply.SetDst(cable);
         consumerUnit.dc(cable);
         consumerUnit.di(supply);
+        consumerUnit.IdNoText = "CU1";
         // The new document is the state the first change can be undone to.
         undoManager.SaveState();
     }
@@ -473,7 +474,7 @@ public partial class Drawing2 : Form
         }
         catch (Exception ex)
         {
-            MessageBox.Show(ex.Message + "\n" + ex.Source);
+            MessageBox.Show("Saving failed.\n\n" + ex.Message, global::AppConfig.eqr);
         }
         finally
         {
@@ -481,9 +482,11 @@ public partial class Drawing2 : Form
                 stream.Close();
         }
 
-        // These steps run whether or not the write succeeded. The outcome is reported only through
-        // the return value. The stored name comes from exportDialog, not from path.
+        // A failed write leaves the project modified under its old name. The stored name comes
+        // from exportDialog, not from path.
         this.SetAutoSave(true);
+        if (!saved)
+            return false;
         this.SetFileName(exportDialog.FileName);
         isUntitled = false;
         this.MarkModified(false);
@@ -517,7 +520,7 @@ public partial class Drawing2 : Form
         }
         catch (Exception ex)
         {
-            MessageBox.Show(ex.Message + "\n" + ex.Source);
+            MessageBox.Show("File Opening failed.\n\n" + ex.Message, global::AppConfig.eqr);
             // A read exception also returns before the file name is replaced.
             return false;
         }
@@ -525,6 +528,8 @@ public partial class Drawing2 : Form
         {
             stream.Close();
         }
+        if (!loaded)
+            MessageBox.Show("File Opening failed.\n\n" + Path.GetFileName(path) + " is not a project of " + global::AppConfig.eqr + ".", global::AppConfig.eqr);
 
         // The file name is adopted even when LoadFromStream returned false.
         this.SetFileName(path);
@@ -1225,7 +1230,7 @@ public partial class Drawing2 : Form
                     if (form.ShowDialog() != DialogResult.OK)
                     {
                         ProjectLockButton.Enabled = false;
-                        this.GetMainForm().lockProjectMenuItem.Enabled = false;
+                        this.GetMainForm().lockSensitiveMenuItem.Enabled = false;
                         return;
                     }
                 }
@@ -1245,13 +1250,13 @@ public partial class Drawing2 : Form
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     ProjectLockButton.Enabled = false;
-                    this.GetMainForm().lockProjectMenuItem.Enabled = false;
+                    this.GetMainForm().lockSensitiveMenuItem.Enabled = false;
                     return;
                 }
             }
         }
         ProjectLockButton.Enabled = true;
-        this.GetMainForm().lockProjectMenuItem.Enabled = true;
+        this.GetMainForm().lockSensitiveMenuItem.Enabled = true;
     }
 
     private void OnShowSettingsStore(object sender, EventArgs e)

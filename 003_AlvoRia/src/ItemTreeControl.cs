@@ -70,7 +70,7 @@ public partial class ItemTreeControl : UserControl
 			string text = Describe(next);
 			if (item.EntityType.s())
 			{
-				text = string.Format("Way {0}: {1}", way + 1, text);
+				text = string.Format("Way {0}: {1}", ((Cable)next).d(), text);
 			}
 			TreeNode child = node.Nodes.Add(text);
 			child.Tag = next;

@@ -139,6 +139,10 @@ public partial class LoadGridControl : UserControl
 		{
 			case 3:
 				item.ItemNameText = Convert.ToString(value);
+				if (item.cW(drawing.hbl) is Cable)
+				{
+					item.cW(drawing.hbl).ItemNameText = item.ItemNameText;
+				}
 				break;
 			case 6:
 				if (double.TryParse(Convert.ToString(value), out number) && number >= 0)
@@ -157,11 +161,6 @@ public partial class LoadGridControl : UserControl
 	private void btnAdd_Click(object sender, EventArgs e)
 	{
 		ConsumerUnit unit = board.Board;
-		int total = unit.a() ? unit.A(1) : unit.A(0);
-		while (unit.bS().Count < total)
-		{
-			unit.bS().Add(new Link());
-		}
 		short way = unit.FindWay(drawing, newPhase, 0, 0, 1);
 		if (way < 0 && unit.a())
 		{
@@ -177,16 +176,18 @@ public partial class LoadGridControl : UserControl
 		Load newLoad = new Load(DalvolioType.a(eType.Load));
 		drawing.hbl.Add(circuit);
 		drawing.hbl.Add(newLoad);
-		unit.bS()[way] = circuit.i();
+		unit.bS().Add(circuit.i());
 		circuit.dc(unit);
 		circuit.SetDst(newLoad);
 		newLoad.dc(circuit);
-		circuit.SetWay((short)(way + 1));
+		circuit.SetWay(way);
 		circuit.SetPhase(new Phase(newPhase));
 		newLoad.SetPhase(new Phase(newPhase));
 		circuit.di(unit.dh());
 		newLoad.di(unit.dh());
-		newLoad.ItemNameText = "Circuit " + (way + 1);
+		newLoad.ItemNameText = "Circuit " + way;
+		circuit.IdNoText = newLoad.IdNoText = "Way " + way;
+		circuit.ItemNameText = newLoad.ItemNameText;
 		reference = new ItemReference(newLoad);
 		CircuitsChanged();
 	}
@@ -207,7 +208,7 @@ public partial class LoadGridControl : UserControl
 			short way = board.Board.p(circuit);
 			if (way >= 0)
 			{
-				board.Board.bS()[way] = new Link();
+				board.Board.bS().RemoveAt(way);
 			}
 			drawing.hbl.A(((Entity)circuit).e());
 		}

@@ -28,7 +28,7 @@ public partial class MainForm : Form, IRecentFileOpener
     private ToolStripButton toolButton7;
     private ToolStripMenuItem menuItem6;
     private ToolStripMenuItem menuItem7;
-    private ToolStripMenuItem lockSensitiveMenuItem;
+    internal ToolStripMenuItem lockSensitiveMenuItem;
     private ToolStripMenuItem menuItem8;
     private ToolStripMenuItem menuItem9;
     private ToolStripSeparator menuSeparator1;
@@ -42,7 +42,7 @@ public partial class MainForm : Form, IRecentFileOpener
     private ToolStripMenuItem menuItem13;
     private ToolStripSeparator menuSeparator5;
     private ToolStripMenuItem autoSaveMenuItem;
-    internal ToolStripMenuItem lockProjectMenuItem;
+    private ToolStripMenuItem lockProjectMenuItem;
     private ToolStripMenuItem openLastProjectMenuItem;
     private ToolStripSeparator menuSeparator6;
     private ToolStripMenuItem menuItem14;
@@ -148,11 +148,11 @@ public partial class MainForm : Form, IRecentFileOpener
 
     private void NewMenuItem_Click(object sender, EventArgs e)
     {
-        DeleteAutoSaveFile();
         if (!ConfirmSaveChanges(true))
         {
             return;
         }
+        DeleteAutoSaveFile();
         SettingsStore settings = new SettingsStore("General Settings");
         energyBasedDiscrimination = settings.idc("EnergyBasedDiscrimination", energyBasedDiscrimination);
         drawing.SetPointIndex(0);
@@ -216,7 +216,6 @@ public partial class MainForm : Form, IRecentFileOpener
 
     private void OpenMenuItem_Click(object sender, EventArgs e)
     {
-        DeleteAutoSaveFile();
         if (!ConfirmSaveChanges(true))
         {
             return;
@@ -225,13 +224,14 @@ public partial class MainForm : Form, IRecentFileOpener
         {
             return;
         }
+        DeleteAutoSaveFile();
         drawing.SetPointIndex(0);
         OpenProjectFile(openFileDialog.FileName);
     }
 
     /// <summary>
-    /// Returns Cancel when the dialog is dismissed or a locked file is refused, and OK after
-    /// writing. A plain save reuses j() when it is set. When j() is empty it falls back to save-as.
+    /// Returns Cancel when the dialog is dismissed, a locked file is refused or the write fails,
+    /// and OK after writing. A plain save reuses j() when it is set. When j() is empty it falls back to save-as.
     /// </summary>
     private DialogResult SaveProject(bool saveAs)
     {
@@ -274,7 +274,10 @@ public partial class MainForm : Form, IRecentFileOpener
         {
             drawing.CurrentProject.SetLocked(false);
         }
-        drawing.SaveToFile(saveFileDialog.FileName);
+        if (!drawing.SaveToFile(saveFileDialog.FileName))
+        {
+            return DialogResult.Cancel;
+        }
         drawing.SetFileName(saveFileDialog.FileName);
         drawing.ApplyModification(false, false);
         drawing.UpdateTitle();
@@ -703,6 +706,10 @@ public partial class MainForm : Form, IRecentFileOpener
             {
                 return false;
             }
+            // The recovered work has no project file yet: Save asks for one, and the autosave
+            // file stays until the work is saved.
+            target.SetFileName("");
+            target.Text = Path.GetFileNameWithoutExtension(dialog.FileName);
         }
         target.MarkModified(false);
         target.ScheduleAutoSave();
@@ -719,6 +726,7 @@ public partial class MainForm : Form, IRecentFileOpener
     private void MainForm_Load(object sender, EventArgs e)
     {
         bool createNew = false;
+        bool recovered = false;
         if (firstLoad)
         {
             firstLoad = false;
@@ -757,7 +765,8 @@ public partial class MainForm : Form, IRecentFileOpener
             // Startup order: an accepted autosave recovery wins. Otherwise the first recent-file
             // entry is opened when OpenLastProject is set. Any failure along the way falls through
             // to a blank project.
-            if (!TryRecoverAutoSave(drawing))
+            recovered = TryRecoverAutoSave(drawing);
+            if (!recovered)
             {
                 drawing = null;
                 if (openLastProject)
@@ -871,7 +880,7 @@ public partial class MainForm : Form, IRecentFileOpener
         mainTabControl.SelectedIndex = 0;
         supplyTabControl.SelectedIndex = 0;
         Drawing2.heg = true;
-        drawing.ApplyModification(false, true);
+        drawing.ApplyModification(recovered, true);
         drawing.UpdateTitle();
     }
 

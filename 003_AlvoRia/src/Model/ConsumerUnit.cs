@@ -143,16 +143,23 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// The first free way on the phase in the row (0 standard, 1 protected), counting from the
-		/// given way; -1 when the row is full.
+		/// The number of the first free way (no cable of the unit's outgoing links is on it) on the
+		/// phase in the row (0 standard, 1 protected, else any), counting from the given way; -1
+		/// when the row is full.
 		/// </summary>
 		public short FindWay(Drawing2 drawing, Phase phase, int row, int from, int step)
 		{
 			int first = (row == 1) ? m_SplitStart - 1 : 0;
-			int last = (row == 0) ? m_UnProtWays : ((row == 1) ? m_SplitStart - 1 + m_ProtWays : bT());
-			for (int way = first + from; way < last && way < bT(); way += step)
+			int last = (row == 0) ? m_UnProtWays : ((row == 1) ? m_SplitStart - 1 + m_ProtWays : A(m_SplitLoad ? 1 : 0));
+			for (int way = first + from + 1; way <= last; way += step)
 			{
-				if (GetDstItem(drawing.hbl, (short)way) == null)
+				bool used = false;
+				for (short index = 0; index < bT(); index++)
+				{
+					Cable cable = GetDstItem(drawing.hbl, index) as Cable;
+					used |= cable != null && cable.d() == way;
+				}
+				if (!used)
 					return (short)way;
 			}
 			return -1;
