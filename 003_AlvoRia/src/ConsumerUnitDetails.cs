@@ -1048,7 +1048,8 @@ public partial class ConsumerUnitDetails : UserControl
 		//updnWaysAfterSplit_Validated
 
 		short newValue = (short)updnWaysAfterSplit.Value;
-		if (newValue == consumerUnit.t(false)) {
+		// A unit that isn't split has no protected ways, which the control (from 1) can't show.
+		if (!consumerUnit.a() || newValue == consumerUnit.t(false)) {
 			return;
 		}
 		this.UpdateNumOfWaysAndCheck(consumerUnit.t(true), newValue, false);

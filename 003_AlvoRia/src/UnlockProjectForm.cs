@@ -81,8 +81,8 @@ public partial class UnlockProjectForm : System.Windows.Forms.Form
 	}
 
 	/// <summary>
-	/// Copies the checkbox state into m_bLock and into the enabled state of both password boxes and
-	/// Cancel. This runs on every checkbox change.
+	/// Copies the checkbox state into the enabled state of both password boxes and Cancel. This
+	/// runs on every checkbox change.
 	/// </summary>
 	private void Display()
 	{
@@ -90,7 +90,6 @@ public partial class UnlockProjectForm : System.Windows.Forms.Form
 		this.textBox_Paswword_Ref.Enabled = bEnable;
 		this.textBox_Password.Enabled = bEnable;
 		this.button_Cancel.Enabled = bEnable;
-		m_bLock = bEnable;
 	}
 
 	private void frmUnlockProject_Load(object sender, System.EventArgs e)

@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AlvoRia;
+using Xunit;
+using static StartTests;
+
+public class ProjectFileTests
+{
+	const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+	// Runs the action answering every modal window with the named button (else closing it) and
+	// gives back the texts of the message boxes.
+	static List<string> Messages(string button, Action action)
+	{
+		var texts = new List<string>();
+		var timer = new Timer { Interval = 100 };
+		timer.Tick += delegate
+		{
+			foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+			{
+				FieldInfo text = form.GetType().GetField("msgbox_text", Private);
+				texts.Add(text == null ? form.Text : (string)text.GetValue(form));
+				Button answer = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
+				if (answer != null) answer.PerformClick(); else form.Close();
+			}
+		};
+		timer.Start();
+		try { action(); }
+		finally { timer.Dispose(); }
+		return texts;
+	}
+
+	static object Call(object owner, string method, params object[] args)
+	{
+		return owner.GetType().GetMethod(method, Private).Invoke(owner, args);
+	}
+
+	static MainForm OpenWithFiles()
+	{
+		MainForm form = Open();
+		typeof(MainForm).GetField("recentFiles", Private).SetValue(form, new RecentFilesList());
+		Get<TabControl>(form, "mainTabControl").SelectedIndex = 1;
+		return form;
+	}
+
+	static void Click(MainForm form, int unit, string button)
+	{
+		Get<TabControl>(form, "mainTabControl").SelectedIndex = unit == 0 ? 1 : 2 * unit + 1;
+		Button(Unit(form, unit), button).PerformClick();
+	}
+
+	static DataGridView Circuits(MainForm form, int unit)
+	{
+		return All(Get<LoadGridControl>(Unit(form, unit), "ju")).OfType<DataGridView>().Single();
+	}
+
+	static string Folder()
+	{
+		string folder = Path.Combine(Path.GetTempPath(), "alvoria-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		return folder;
+	}
+
+	[Fact]
+	public void TwoUnitProjectWithCircuitsOnBothOpensAgainTheSame()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			string path = Path.Combine(Folder(), "two.alv");
+			try
+			{
+				Click(form, 0, "Add Consumer Unit");
+				Click(form, 1, "Add Circuit");
+				Circuits(form, 1).Rows[0].Cells[6].Value = "20";
+				Click(form, 0, "Add Circuit");
+				Circuits(form, 0).Rows[0].Cells[3].Value = "Cooker";
+				// A circuit on unit 2, then another unit: the spare ways lead nowhere.
+				Click(form, 0, "Add Consumer Unit");
+				Assert.True(Get<Drawing2>(form, "drawing").SaveToFile(path));
+				List<string> shown = Messages("No", () => Assert.True((bool)Call(form, "OpenProjectFile", path)));
+				Assert.Empty(shown);
+				Assert.Equal(AppConfig.eqr + " - two.alv", form.Text);
+				Assert.Equal(path, Get<RecentFilesList>(form, "recentFiles").a()[0]);
+
+				EntityDatabase db = Get<Drawing2>(form, "drawing").hbl;
+				Assert.Equal(new[] { "CU1", "CU2", "CU3" }, db.OfType<ConsumerUnit>().Select(u => u.GetRefText()));
+				Assert.Equal(new[] { "Sub-Main -->", "Consumer Unit 2", "Sub-Main -->", "Consumer Unit 3" }, Get<TabControl>(form, "mainTabControl").TabPages.Cast<TabPage>().Skip(2).Select(p => p.Text));
+				// Unit 1: way 1 the sub-main to CU2, way 2 the cooker, way 3 the sub-main to CU3.
+				ConsumerUnit first = db.OfType<ConsumerUnit>().First();
+				Assert.Equal(new short[] { 1, 2, 3 }, Enumerable.Range(0, first.bT()).Select(w => ((Cable)first.GetDstItem(db, (short)w)).d()));
+				Assert.Equal(new[] { "Way 2 Cooker" }, Circuits(form, 0).Rows.Cast<DataGridViewRow>().Select(r => ((Load)r.Tag).dz(db, false) == first ? r.Cells[2].Value + " " + r.Cells[3].Value : ""));
+				Assert.Equal("20", Convert.ToString(Circuits(form, 1).Rows[0].Cells[6].Value));
+				Assert.Equal("Way 1 Circuit 1", ((Load)Circuits(form, 1).Rows[0].Tag).cW(db).GetRefText());
+
+				// Closing the unchanged project asks nothing.
+				var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+				Assert.Empty(Messages("No", () => { form.ValidateChildren(); Call(form, "MainForm_FormClosing", null, closing); }));
+			}
+			finally { Close(form); }
+		});
+	}
+
+	[Fact]
+	public void FullUnitIsNamedInItsMessage()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			try
+			{
+				for (int way = 0; way < 6; way++)
+					Click(form, 0, "Add Circuit");
+				Assert.Equal(new[] { "Every way of CU1 is in use." }, Messages("OK", () => Click(form, 0, "Add Circuit")));
+			}
+			finally { Close(form); }
+		});
+	}
+
+	[Fact]
+	public void FailedSaveAndRefusedFilesSaySoAndChangeNothing()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			string folder = Folder();
+			try
+			{
+				Drawing2 drawing = Get<Drawing2>(form, "drawing");
+				drawing.SaveToFile(Path.Combine(folder, "p.alv"));
+				Call(form, "OpenProjectFile", Path.Combine(folder, "p.alv"));
+				Directory.Delete(folder, true);
+				Click(form, 0, "Add Circuit");
+				List<string> shown = Messages("OK", () => Assert.Equal(DialogResult.Cancel, Call(form, "SaveProject", false)));
+				Assert.StartsWith("Saving failed.", Assert.Single(shown));
+				Assert.EndsWith("p.alv*", form.Text);
+				Assert.True(Get<Drawing2>(form, "drawing").IsModified());
+
+				Directory.CreateDirectory(folder);
+				File.WriteAllBytes(Path.Combine(folder, "zero.alv"), new byte[0]);
+				File.WriteAllText(Path.Combine(folder, "other.alv"), "\u0001\u0010System.String, mscorlib\u0005Other");
+				foreach (string name in new[] { "zero.alv", "other.alv" })
+				{
+					shown = Messages("OK", () => Assert.False((bool)Call(form, "OpenProjectFile", Path.Combine(folder, name))));
+					Assert.StartsWith("File Opening failed.", Assert.Single(shown));
+				}
+				Assert.EndsWith("p.alv*", form.Text);
+				Assert.DoesNotContain(Get<RecentFilesList>(form, "recentFiles").a().Cast<string>(), f => f.EndsWith("zero.alv") || f.EndsWith("other.alv"));
+			}
+			finally { Close(form); }
+		});
+	}
+
+	[Fact]
+	public void LockedProjectIsUnlockedFromTheMenu()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			string path = Path.Combine(Folder(), "lock.alv");
+			try
+			{
+				Get<Drawing2>(form, "drawing").SaveToFile(path);
+				Call(form, "OpenProjectFile", path);
+				ToolStripMenuItem item = Get<ToolStripMenuItem>(form, "lockProjectMenuItem");
+				Messages("OK", () => item.PerformClick());
+				Assert.True(Get<Drawing2>(form, "drawing").CurrentProject.IsLocked());
+				Assert.True(item.Enabled);
+				Assert.False(Get<ToolStripMenuItem>(form, "lockSensitiveMenuItem").Enabled);
+				Messages("OK", () => item.PerformClick());
+				Assert.False(Get<Drawing2>(form, "drawing").CurrentProject.IsLocked());
+			}
+			finally { Close(form); }
+		});
+	}
+}
