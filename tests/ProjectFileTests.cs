@@ -177,4 +177,44 @@ public class ProjectFileTests
 			finally { Close(form); }
 		});
 	}
+
+	[Fact]
+	public void AutoSaveFileOutlivesCancelAndRecoveryKeepsNoAutoSaveName()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			string folder = Folder();
+			AppSettings.SetAutoSaveFolder(folder);
+			try
+			{
+				Drawing2 drawing = Get<Drawing2>(form, "drawing");
+				Click(form, 0, "Add Circuit");
+				string autoSave = drawing.GetDefaultFilePath();
+				drawing.SaveToFile(Path.Combine(folder, "p.alv"));
+				File.Copy(Path.Combine(folder, "p.alv"), autoSave);
+				Click(form, 0, "Add Circuit");
+				Messages("Cancel", () => Call(form, "NewMenuItem_Click", null, EventArgs.Empty));
+				Assert.True(File.Exists(autoSave));
+
+				var recovered = new Drawing2();
+				var timer = new Timer { Interval = 300 };
+				timer.Tick += delegate
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+					if (dialog == null) return;
+					foreach (ComboBox box in All(dialog).OfType<ComboBox>().Where(b => b.DropDownStyle == ComboBoxStyle.DropDown))
+						box.Text = autoSave;
+					All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+				};
+				timer.Start();
+				Assert.True((bool)Call(form, "TryRecoverAutoSave", recovered));
+				timer.Dispose();
+				Assert.Equal("", recovered.GetFileName());
+				Assert.Single(recovered.hbl.OfType<Load>());
+				Assert.True(Get<TextInput>(new AutoSaveSettingsForm(drawing), "Folder_txt").ReadOnly);
+			}
+			finally { AppSettings.SetAutoSaveFolder(null); Close(form); }
+		});
+	}
 }
