@@ -206,6 +206,7 @@ namespace AlvoRia
 				if (apparent > 0)
 					m_CosAngle[phase] = active[phase] / apparent;
 			}
+			m_Diversity.Apply(drawing);
 		}
 	}
 }

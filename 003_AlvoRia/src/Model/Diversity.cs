@@ -160,19 +160,21 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// Works out the diversity factor of each phase from the allowances of the project's
-		/// diversity table for the premises set in the preferences: the demand of the loads fed by
-		/// the board, grouped by the H2 row of their load type, over their connected load.
+		/// Works out the phase factor of the board (Board.a()) on each phase from the allowances of
+		/// the project's diversity table for the premises set in the preferences: the demand of the
+		/// loads fed by the board, grouped by the H2 row of their load type, over their connected
+		/// load. A phase with a defined load keeps it; under General the factors set on the board's
+		/// diversity panel stand.
 		/// </summary>
 		public void Apply(Drawing2 drawing)
 		{
-			if (m_Board == null)
+			ePremises premises = drawing.Preferences.GetDiversity().GetPremises();
+			if (m_Board == null || premises == ePremises.General)
 				return;
 			TableH2 table = drawing.GetTable(true) ?? drawing.GetTable(false);
-			ePremises premises = drawing.Preferences.GetDiversity().GetPremises();
 			foreach (KeyValuePair<ePhase, BoardDiversity> entry in this)
 			{
-				if (entry.Value.a() != BoardDiversity.eDiversityType.DiversityFactor)
+				if (entry.Value.a() == BoardDiversity.eDiversityType.DefineLoad)
 					continue;
 				Dictionary<eH2Ref, List<double>> groups = new Dictionary<eH2Ref, List<double>>();
 				double connected = 0;
@@ -192,7 +194,7 @@ namespace AlvoRia
 				double demand = 0;
 				foreach (KeyValuePair<eH2Ref, List<double>> group in groups)
 					demand += table.Demand(group.Key, premises, group.Value);
-				entry.Value.d(Math.Min(1.0, demand / connected));
+				m_Board.a()[entry.Key] = Math.Min(1.0, demand / connected);
 			}
 		}
 	}
