@@ -58,6 +58,22 @@ public class ProjectFileTests
 		return All(Get<LoadGridControl>(Unit(form, unit), "ju")).OfType<DataGridView>().Single();
 	}
 
+	// Answers Mono's file dialog with the file name and the named button (a message after it: OK).
+	static Timer FileDialog(string path, string button)
+	{
+		var timer = new Timer { Interval = 300 };
+		timer.Tick += delegate
+		{
+			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+			if (dialog == null) return;
+			foreach (ComboBox box in All(dialog).OfType<ComboBox>().Where(b => b.DropDownStyle == ComboBoxStyle.DropDown))
+				box.Text = path;
+			(All(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button) ?? All(dialog).OfType<Button>().First()).PerformClick();
+		};
+		timer.Start();
+		return timer;
+	}
+
 	static string Folder()
 	{
 		string folder = Path.Combine(Path.GetTempPath(), "alvoria-" + Guid.NewGuid().ToString("N"));
@@ -198,18 +214,8 @@ public class ProjectFileTests
 				Assert.True(File.Exists(autoSave));
 
 				var recovered = new Drawing2();
-				var timer = new Timer { Interval = 300 };
-				timer.Tick += delegate
-				{
-					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-					if (dialog == null) return;
-					foreach (ComboBox box in All(dialog).OfType<ComboBox>().Where(b => b.DropDownStyle == ComboBoxStyle.DropDown))
-						box.Text = autoSave;
-					All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
-				};
-				timer.Start();
-				Assert.True((bool)Call(form, "TryRecoverAutoSave", recovered));
-				timer.Dispose();
+				using (FileDialog(autoSave, "Open"))
+					Assert.True((bool)Call(form, "TryRecoverAutoSave", recovered));
 				Assert.Equal("", recovered.GetFileName());
 				Assert.Single(recovered.hbl.OfType<Load>());
 				Assert.True(Get<TextInput>(new AutoSaveSettingsForm(drawing), "Folder_txt").ReadOnly);
@@ -254,6 +260,36 @@ public class ProjectFileTests
 					Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
 					Assert.Equal(premises.Item2, ((Board)unit).c()[ePhase.A] * ((Board)unit).a()[ePhase.A], 6);
 				}
+			}
+			finally { Close(form); }
+		});
+	}
+
+	[Fact]
+	public void TwoUnitFastTestExportReadsBackWithItsCircuits()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			string path = Path.Combine(Folder(), "two.fti");
+			try
+			{
+				Click(form, 0, "Add Consumer Unit");
+				Click(form, 1, "Add Circuit");
+				Click(form, 0, "Add Circuit");
+				using (FileDialog(path, "Save"))
+					Call(form, "ExportFastTestMenuItem_Click", null, EventArgs.Empty);
+				Assert.Equal(new[] { "Board = CU1", "Ways = 6", "Phase = L1L2L3", "Way = 1", "Phase = L1L2L3", "Cable = Way 1", "SubMain = CU2" }, File.ReadAllLines(path).Take(7));
+
+				var import = new FastTestImportForm(Get<Drawing2>(form, "drawing"), 1);
+				using (FileDialog(path, "Open"))
+					import.Show();
+				var boards = Get<EntityDatabase>(import, "emu").OfType<DistributionBoard>().ToList();
+				Assert.Equal(new[] { "CU1", "CU2" }, boards.Select(b => b.IdNoText));
+				Assert.Equal(new[] { 6, 6 }, boards.Select(b => (int)b.MaxLoads));
+				Assert.Equal(new[] { "Way 1 Circuit 1" }, boards[1].cM(Get<EntityDatabase>(import, "emu")).OfType<Load>().Select(l => l.IdNoText));
+				Assert.Same(boards[1], ((Item)boards[0].GetDstItem(Get<EntityDatabase>(import, "emu"), 0)).GetDstItem(Get<EntityDatabase>(import, "emu")));
+				import.Dispose();
 			}
 			finally { Close(form); }
 		});

@@ -62,10 +62,10 @@ public partial class FastTestImportForm {
 					cable.EntityType=AlvoRia.DalvolioType.a(AlvoRia.eType.Cable);
 					cable.SetWay(number);
 					cable.SetPhase(board.GetPhase());
+					this.emu.Add(cable);
 					((AlvoRia.Item)cable).dc(board);
 					board.bS().Add(cable.i());
 					board.MaxLoads=Math.Max(board.MaxLoads,number);
-					this.emu.Add(cable);
 					load=null;
 					break;
 				case "CABLE":
@@ -78,9 +78,9 @@ public partial class FastTestImportForm {
 					load=new AlvoRia.Load(AlvoRia.DalvolioType.a(AlvoRia.eType.Load));
 					load.IdNoText=value;
 					load.SetPhase(cable.GetPhase());
+					this.emu.Add(load);
 					load.dc(cable);
 					cable.SetDst(load);
-					this.emu.Add(load);
 					break;
 				case "SUBMAIN":
 					ok=cable!=null;

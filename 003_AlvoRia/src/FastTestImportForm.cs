@@ -666,7 +666,6 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 	}
 	private void InitializeComponent() {
 		this.components=new System.ComponentModel.Container();
-		System.ComponentModel.ComponentResourceManager resources=new System.ComponentModel.ComponentResourceManager(typeof(FastTestImportForm));
 		this.dragImageList=new System.Windows.Forms.ImageList(this.components);
 		this.btnOpen=new System.Windows.Forms.Button();
 		this.txtEdit=new System.Windows.Forms.TextBox();
@@ -797,7 +796,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 		this.Controls.Add(this.treeCtrl);
 		this.Controls.Add(this.txtEdit);
 		this.Controls.Add(this.btnOpen);
-		this.Icon=(System.Drawing.Icon)resources.GetObject("$this.Icon");
+		this.Icon=AlvoRia.Properties.Resources.p();
 		this.Name="ElcoCAD";
 		this.ShowInTaskbar=false;
 		this.StartPosition=System.Windows.Forms.FormStartPosition.CenterScreen;

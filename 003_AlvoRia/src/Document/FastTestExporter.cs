@@ -56,7 +56,8 @@ public class FastTestExporter
 			if (board == null)
 				continue;
 			writer.WriteLine("Board = " + board.IdNoText);
-			writer.WriteLine("Ways = " + board.MaxLoads);
+			ConsumerUnit unit = board as ConsumerUnit;
+			writer.WriteLine("Ways = " + (unit == null ? board.MaxLoads : unit.A(unit.a() ? 1 : 0)));
 			writer.WriteLine("Phase = " + PhaseText(board.GetPhase()));
 			for (short index = 0; index < board.bS().Count; index++)
 			{
@@ -69,7 +70,7 @@ public class FastTestExporter
 				writer.WriteLine("Way = " + cable.d());
 				writer.WriteLine("Phase = " + PhaseText(cable.GetPhase()));
 				writer.WriteLine("Cable = " + cable.IdNoText);
-				writer.WriteLine(((fed is DistributionBoard) ? "SubMain = " : "Load = ") + fed.IdNoText);
+				writer.WriteLine((fed is DistributionBoard) ? "SubMain = " + fed.IdNoText : "Load = " + fed.GetRefText());
 			}
 		}
 	}

@@ -5,13 +5,13 @@ namespace AlvoRia.Properties
 {
 	/// <summary>
 	/// The program's images and icons, under the names the code calls. The artwork is not in the tree: each is
-	/// a blank placeholder of the size its callers need (the icon strips hold 48 icons of 16x16).
+	/// a blank placeholder of the size its callers need (the icon strips hold 48 icons of 16x16, Misc 11 of 17x17).
 	/// </summary>
 	internal static class Resources
 	{
 		internal static Image Delete24 { get { return Blank(24, 24); } }
 
-		internal static Image Misc { get { return Strip(); } }
+		internal static Image Misc { get { return Blank(11 * 17, 17); } }
 
 		internal static Image Sld_32x32_con { get { return Blank(32, 32); } }
 
