@@ -294,4 +294,34 @@ public class ProjectFileTests
 			finally { Close(form); }
 		});
 	}
+
+	[Fact]
+	public void CircuitDiagramShowsTheCircuitsAndRenamesTheLoad()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			try
+			{
+				Click(form, 0, "Add Circuit");
+				var timer = new Timer { Interval = 100 };
+				List<string> shown = new List<string>();
+				timer.Tick += delegate
+				{
+					WayEditorDialog dialog = Application.OpenForms.OfType<WayEditorDialog>().FirstOrDefault();
+					if (dialog == null) return;
+					DataGridView ways = All(dialog).OfType<DataGridView>().Single();
+					shown.Add(ways.Rows[0].Cells[0].Value + " " + ways.Rows[0].Cells[1].Value);
+					ways.Rows[0].Cells[2].Value = "Sockets";
+					Get<Button>(dialog, "okButton").PerformClick();
+				};
+				timer.Start();
+				Call(All(Unit(form, 0)).OfType<ConsumerUnitDetails>().Single(), "btnCircuitDiagram_Click", null, EventArgs.Empty);
+				timer.Dispose();
+				Assert.Equal(new[] { "1 Way 1" }, shown);
+				Assert.Equal("Sockets", Circuits(form, 0).Rows[0].Cells[3].Value);
+			}
+			finally { Close(form); }
+		});
+	}
 }

@@ -56,6 +56,11 @@ public class WayEditorDialog : DialogBase
             if (!this.grid.Rows[i].Cells[2].ReadOnly)
             {
                 this.circuits[i].SetItemName(System.Convert.ToString(this.grid.Rows[i].Cells[2].Value));
+                // The circuit's load takes the name too, as the Loads page names the circuit by it.
+                if (this.circuits[i].Load != null)
+                {
+                    this.circuits[i].Load.ItemNameText = this.circuits[i].GetItemName();
+                }
             }
         }
         return true;
