@@ -214,6 +214,7 @@ namespace AlvoRia
 				if (apparent > 0)
 					m_CosAngle[phase] = active[phase] / apparent;
 			}
+			m_Diversity.Apply(drawing);
 		}
 	}
 }

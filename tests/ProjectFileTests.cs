@@ -1,0 +1,327 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AlvoRia;
+using Xunit;
+using static StartTests;
+
+public class ProjectFileTests
+{
+	const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+	// Runs the action answering every modal window with the named button (else closing it) and
+	// gives back the texts of the message boxes.
+	static List<string> Messages(string button, Action action)
+	{
+		var texts = new List<string>();
+		var timer = new Timer { Interval = 100 };
+		timer.Tick += delegate
+		{
+			foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+			{
+				FieldInfo text = form.GetType().GetField("msgbox_text", Private);
+				texts.Add(text == null ? form.Text : (string)text.GetValue(form));
+				Button answer = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
+				if (answer != null) answer.PerformClick(); else form.Close();
+			}
+		};
+		timer.Start();
+		try { action(); }
+		finally { timer.Dispose(); }
+		return texts;
+	}
+
+	static object Call(object owner, string method, params object[] args)
+	{
+		return owner.GetType().GetMethod(method, Private).Invoke(owner, args);
+	}
+
+	static MainForm OpenWithFiles()
+	{
+		MainForm form = Open();
+		typeof(MainForm).GetField("recentFiles", Private).SetValue(form, new RecentFilesList());
+		Get<TabControl>(form, "mainTabControl").SelectedIndex = 1;
+		return form;
+	}
+
+	static void Click(MainForm form, int unit, string button)
+	{
+		Get<TabControl>(form, "mainTabControl").SelectedIndex = unit == 0 ? 1 : 2 * unit + 1;
+		Button(Unit(form, unit), button).PerformClick();
+	}
+
+	static DataGridView Circuits(MainForm form, int unit)
+	{
+		return All(Get<LoadGridControl>(Unit(form, unit), "ju")).OfType<DataGridView>().Single();
+	}
+
+	// Answers Mono's file dialog with the file name and the named button (a message after it: OK).
+	static Timer FileDialog(string path, string button)
+	{
+		var timer = new Timer { Interval = 300 };
+		timer.Tick += delegate
+		{
+			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+			if (dialog == null) return;
+			foreach (ComboBox box in All(dialog).OfType<ComboBox>().Where(b => b.DropDownStyle == ComboBoxStyle.DropDown))
+				box.Text = path;
+			(All(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button) ?? All(dialog).OfType<Button>().First()).PerformClick();
+		};
+		timer.Start();
+		return timer;
+	}
+
+	static string Folder()
+	{
+		string folder = Path.Combine(Path.GetTempPath(), "alvoria-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		return folder;
+	}
+
+	[Fact]
+	public void TwoUnitProjectWithCircuitsOnBothOpensAgainTheSame()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			string path = Path.Combine(Folder(), "two.alv");
+			try
+			{
+				Click(form, 0, "Add Consumer Unit");
+				Click(form, 1, "Add Circuit");
+				Circuits(form, 1).Rows[0].Cells[6].Value = "20";
+				Click(form, 0, "Add Circuit");
+				Circuits(form, 0).Rows[0].Cells[3].Value = "Cooker";
+				// A circuit on unit 2, then another unit: the spare ways lead nowhere.
+				Click(form, 0, "Add Consumer Unit");
+				Assert.True(Get<Drawing2>(form, "drawing").SaveToFile(path));
+				List<string> shown = Messages("No", () => Assert.True((bool)Call(form, "OpenProjectFile", path)));
+				Assert.Empty(shown);
+				Assert.Equal(AppConfig.eqr + " - two.alv", form.Text);
+				Assert.Equal(path, Get<RecentFilesList>(form, "recentFiles").a()[0]);
+
+				EntityDatabase db = Get<Drawing2>(form, "drawing").hbl;
+				Assert.Equal(new[] { "CU1", "CU2", "CU3" }, db.OfType<ConsumerUnit>().Select(u => u.GetRefText()));
+				Assert.Equal(new[] { "Sub-Main -->", "Consumer Unit 2", "Sub-Main -->", "Consumer Unit 3" }, Get<TabControl>(form, "mainTabControl").TabPages.Cast<TabPage>().Skip(2).Select(p => p.Text));
+				// Unit 1: way 1 the sub-main to CU2, way 2 the cooker, way 3 the sub-main to CU3.
+				ConsumerUnit first = db.OfType<ConsumerUnit>().First();
+				Assert.Equal(new short[] { 1, 2, 3 }, Enumerable.Range(0, first.bT()).Select(w => ((Cable)first.GetDstItem(db, (short)w)).d()));
+				Assert.Equal(new[] { "Way 2 Cooker" }, Circuits(form, 0).Rows.Cast<DataGridViewRow>().Select(r => ((Load)r.Tag).dz(db, false) == first ? r.Cells[2].Value + " " + r.Cells[3].Value : ""));
+				Assert.Equal("20", Convert.ToString(Circuits(form, 1).Rows[0].Cells[6].Value));
+				Assert.Equal("Way 1 Circuit 1", ((Load)Circuits(form, 1).Rows[0].Tag).cW(db).GetRefText());
+
+				// Closing the unchanged project asks nothing.
+				var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+				Assert.Empty(Messages("No", () => { form.ValidateChildren(); Call(form, "MainForm_FormClosing", null, closing); }));
+			}
+			finally { Close(form); }
+		});
+	}
+
+	[Fact]
+	public void FullUnitIsNamedInItsMessage()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			try
+			{
+				for (int way = 0; way < 6; way++)
+					Click(form, 0, "Add Circuit");
+				Assert.Equal(new[] { "Every way of CU1 is in use." }, Messages("OK", () => Click(form, 0, "Add Circuit")));
+			}
+			finally { Close(form); }
+		});
+	}
+
+	[Fact]
+	public void FailedSaveAndRefusedFilesSaySoAndChangeNothing()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			string folder = Folder();
+			try
+			{
+				Drawing2 drawing = Get<Drawing2>(form, "drawing");
+				drawing.SaveToFile(Path.Combine(folder, "p.alv"));
+				Call(form, "OpenProjectFile", Path.Combine(folder, "p.alv"));
+				Directory.Delete(folder, true);
+				Click(form, 0, "Add Circuit");
+				List<string> shown = Messages("OK", () => Assert.Equal(DialogResult.Cancel, Call(form, "SaveProject", false)));
+				Assert.StartsWith("Saving failed.", Assert.Single(shown));
+				Assert.EndsWith("p.alv*", form.Text);
+				Assert.True(Get<Drawing2>(form, "drawing").IsModified());
+
+				Directory.CreateDirectory(folder);
+				File.WriteAllBytes(Path.Combine(folder, "zero.alv"), new byte[0]);
+				File.WriteAllText(Path.Combine(folder, "other.alv"), "\u0001\u0010System.String, mscorlib\u0005Other");
+				foreach (string name in new[] { "zero.alv", "other.alv" })
+				{
+					shown = Messages("OK", () => Assert.False((bool)Call(form, "OpenProjectFile", Path.Combine(folder, name))));
+					Assert.StartsWith("File Opening failed.", Assert.Single(shown));
+				}
+				Assert.EndsWith("p.alv*", form.Text);
+				Assert.DoesNotContain(Get<RecentFilesList>(form, "recentFiles").a().Cast<string>(), f => f.EndsWith("zero.alv") || f.EndsWith("other.alv"));
+			}
+			finally { Close(form); }
+		});
+	}
+
+	[Fact]
+	public void LockedProjectIsUnlockedFromTheMenu()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			string path = Path.Combine(Folder(), "lock.alv");
+			try
+			{
+				Get<Drawing2>(form, "drawing").SaveToFile(path);
+				Call(form, "OpenProjectFile", path);
+				ToolStripMenuItem item = Get<ToolStripMenuItem>(form, "lockProjectMenuItem");
+				Messages("OK", () => item.PerformClick());
+				Assert.True(Get<Drawing2>(form, "drawing").CurrentProject.IsLocked());
+				Assert.True(item.Enabled);
+				Assert.False(Get<ToolStripMenuItem>(form, "lockSensitiveMenuItem").Enabled);
+				Messages("OK", () => item.PerformClick());
+				Assert.False(Get<Drawing2>(form, "drawing").CurrentProject.IsLocked());
+			}
+			finally { Close(form); }
+		});
+	}
+
+	[Fact]
+	public void AutoSaveFileOutlivesCancelAndRecoveryKeepsNoAutoSaveName()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			string folder = Folder();
+			AppSettings.SetAutoSaveFolder(folder);
+			try
+			{
+				Drawing2 drawing = Get<Drawing2>(form, "drawing");
+				Click(form, 0, "Add Circuit");
+				string autoSave = drawing.GetDefaultFilePath();
+				drawing.SaveToFile(Path.Combine(folder, "p.alv"));
+				File.Copy(Path.Combine(folder, "p.alv"), autoSave);
+				Click(form, 0, "Add Circuit");
+				Messages("Cancel", () => Call(form, "NewMenuItem_Click", null, EventArgs.Empty));
+				Assert.True(File.Exists(autoSave));
+
+				var recovered = new Drawing2();
+				using (FileDialog(autoSave, "Open"))
+					Assert.True((bool)Call(form, "TryRecoverAutoSave", recovered));
+				Assert.Equal("", recovered.GetFileName());
+				Assert.Single(recovered.hbl.OfType<Load>());
+				Assert.True(Get<TextInput>(new AutoSaveSettingsForm(drawing), "Folder_txt").ReadOnly);
+			}
+			finally { AppSettings.SetAutoSaveFolder(null); Close(form); }
+		});
+	}
+
+	// Three power circuits of 10, 20 and 32 A (heating and power, H2 row 2 of Data/DiversityH2.csv):
+	// Household 10 + 50 % of 52 = 36 A, Shop 32 + 75 % of 30 = 54.5 A, Hotel 32 + 80 % of 20 + 60 % of
+	// 10 = 54 A; General keeps the factor set on the unit's panel (0.5 of 62 A).
+	[Fact]
+	public void PremisesReachTheUnitsDiversifiedLoadAtCalculate()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			try
+			{
+				Drawing2 drawing = Get<Drawing2>(form, "drawing");
+				ConsumerUnit unit = drawing.hbl.OfType<ConsumerUnit>().Single();
+				foreach (string amps in new[] { "10", "20", "32" })
+				{
+					Click(form, 0, "Add Circuit");
+					Circuits(form, 0).Rows.Cast<DataGridViewRow>().Last().Cells[6].Value = amps;
+				}
+				unit.U().a(ePhase.A).b(BoardDiversity.eDiversityType.DiversityFactor);
+				unit.U().a(ePhase.A).d(0.5);
+				foreach (var premises in new[] { Tuple.Create("Shop", 54.5), Tuple.Create("Household", 36.0), Tuple.Create("Hotel", 54.0), Tuple.Create("General", 31.0) })
+				{
+					var timer = new Timer { Interval = 100 };
+					timer.Tick += delegate
+					{
+						Form dialog = Application.OpenForms.OfType<DiversityDialog>().FirstOrDefault();
+						if (dialog == null) return;
+						All(dialog).OfType<ComboBox>().Single().SelectedItem = premises.Item1;
+						Button(dialog, "OK").PerformClick();
+					};
+					timer.Start();
+					Call(form, "DiversityMenuItem_Click", null, EventArgs.Empty);
+					timer.Dispose();
+					Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
+					Assert.Equal(premises.Item2, ((Board)unit).c()[ePhase.A] * ((Board)unit).a()[ePhase.A], 6);
+				}
+			}
+			finally { Close(form); }
+		});
+	}
+
+	[Fact]
+	public void TwoUnitFastTestExportReadsBackWithItsCircuits()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			string path = Path.Combine(Folder(), "two.fti");
+			try
+			{
+				Click(form, 0, "Add Consumer Unit");
+				Click(form, 1, "Add Circuit");
+				Click(form, 0, "Add Circuit");
+				using (FileDialog(path, "Save"))
+					Call(form, "ExportFastTestMenuItem_Click", null, EventArgs.Empty);
+				Assert.Equal(new[] { "Board = CU1", "Ways = 6", "Phase = L1L2L3", "Way = 1", "Phase = L1L2L3", "Cable = Way 1", "SubMain = CU2" }, File.ReadAllLines(path).Take(7));
+
+				var import = new FastTestImportForm(Get<Drawing2>(form, "drawing"), 1);
+				using (FileDialog(path, "Open"))
+					import.Show();
+				var boards = Get<EntityDatabase>(import, "emu").OfType<DistributionBoard>().ToList();
+				Assert.Equal(new[] { "CU1", "CU2" }, boards.Select(b => b.IdNoText));
+				Assert.Equal(new[] { 6, 6 }, boards.Select(b => (int)b.MaxLoads));
+				Assert.Equal(new[] { "Way 1 Circuit 1" }, boards[1].cM(Get<EntityDatabase>(import, "emu")).OfType<Load>().Select(l => l.IdNoText));
+				Assert.Same(boards[1], ((Item)boards[0].GetDstItem(Get<EntityDatabase>(import, "emu"), 0)).GetDstItem(Get<EntityDatabase>(import, "emu")));
+				import.Dispose();
+			}
+			finally { Close(form); }
+		});
+	}
+
+	[Fact]
+	public void CircuitDiagramShowsTheCircuitsAndRenamesTheLoad()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			try
+			{
+				Click(form, 0, "Add Circuit");
+				var timer = new Timer { Interval = 100 };
+				List<string> shown = new List<string>();
+				timer.Tick += delegate
+				{
+					WayEditorDialog dialog = Application.OpenForms.OfType<WayEditorDialog>().FirstOrDefault();
+					if (dialog == null) return;
+					DataGridView ways = All(dialog).OfType<DataGridView>().Single();
+					shown.Add(ways.Rows[0].Cells[0].Value + " " + ways.Rows[0].Cells[1].Value);
+					ways.Rows[0].Cells[2].Value = "Sockets";
+					Get<Button>(dialog, "okButton").PerformClick();
+				};
+				timer.Start();
+				Call(All(Unit(form, 0)).OfType<ConsumerUnitDetails>().Single(), "btnCircuitDiagram_Click", null, EventArgs.Empty);
+				timer.Dispose();
+				Assert.Equal(new[] { "1 Way 1" }, shown);
+				Assert.Equal("Sockets", Circuits(form, 0).Rows[0].Cells[3].Value);
+			}
+			finally { Close(form); }
+		});
+	}
+}
