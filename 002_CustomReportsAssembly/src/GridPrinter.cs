@@ -108,6 +108,8 @@ public class GridPrinter
             _cellFormat.Alignment = System.Drawing.StringAlignment.Near;
             _cellFormat.LineAlignment = System.Drawing.StringAlignment.Center;
             _cellFormat.Trimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            // Mono's printer output loses text clipped to its cell
+            _cellFormat.FormatFlags = System.Drawing.StringFormatFlags.NoClip;
             _columnLefts.Clear();
             _columnWidths.Clear();
             _columnTypes.Clear();

@@ -139,7 +139,8 @@ public partial class Drawing2
 				int row = i / page.columnCount;
 				RectangleF cell = new RectangleF(left, page.marginTop + page.headerHeight + page.rowHeight * (row + Math.Min(row, 1)), width, page.rowHeight * (row == 0 ? 2 : 1));
 				e.Graphics.DrawRectangle(Pens.Black, cell.X, cell.Y, cell.Width, cell.Height);
-				e.Graphics.DrawString(page.labels[i], (i < page.columnCount) ? bold : font, Brushes.Black, cell);
+				// Mono's printer output loses text clipped to its cell
+				e.Graphics.DrawString(page.labels[i], (i < page.columnCount) ? bold : font, Brushes.Black, cell, new StringFormat(StringFormatFlags.NoClip));
 			}
 		}
 		page.pageIndex++;

@@ -163,8 +163,8 @@ namespace AlvoRia
 		/// Works out the phase factor of the board (Board.a()) on each phase from the allowances of
 		/// the project's diversity table for the premises set in the preferences: the demand of the
 		/// loads fed by the board, grouped by the H2 row of their load type, over their connected
-		/// load. A phase with a defined load keeps it; under General the factors set on the board's
-		/// diversity panel stand.
+		/// load, on the phases set to a diversity factor; under General the factors set on the
+		/// board's diversity panel stand.
 		/// </summary>
 		public void Apply(Drawing2 drawing)
 		{
@@ -174,7 +174,7 @@ namespace AlvoRia
 			TableH2 table = drawing.GetTable(true) ?? drawing.GetTable(false);
 			foreach (KeyValuePair<ePhase, BoardDiversity> entry in this)
 			{
-				if (entry.Value.a() == BoardDiversity.eDiversityType.DefineLoad)
+				if (entry.Value.a() != BoardDiversity.eDiversityType.DiversityFactor)
 					continue;
 				Dictionary<eH2Ref, List<double>> groups = new Dictionary<eH2Ref, List<double>>();
 				double connected = 0;
