@@ -133,6 +133,7 @@ public class ProjectReportsTests
 			DataRow unit = data.Tables["Board"].Rows.Cast<DataRow>().Single();
 			Assert.Equal("6", unit["Ways"]);
 			Assert.Equal("56", unit["DesignCurrent"]);
+			Assert.Equal("63", unit["Rating"]);   // the unit's incoming device, rated for its 56 A
 			DataTable ways = data.Tables["Cable"];
 			Assert.Equal(new[] { "1", "2", "3" }, Column(ways, "Way"));
 			Assert.Equal(Shown(form, 2).Skip(1), Column(ways, "To"));

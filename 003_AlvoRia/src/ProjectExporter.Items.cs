@@ -78,11 +78,11 @@ internal partial class ProjectExporter
     }
 
     /// <summary>
-    /// The device and rating (In) of an item's protective devices, blank when it has none.
+    /// The device and rating (In) of an item's protective devices, blank when it has none rated.
     /// </summary>
     private static void SaveDeviceColumns(XmlWriter writer, PDCombination combination)
     {
-        bool has = PDCombination.d(combination, null) && combination.F();
+        bool has = PDCombination.d(combination, null) && combination.F() && combination.H().bt() > 0;
         writer.WriteElementString("Device", has ? combination.H().bf() : "");
         writer.WriteElementString("Rating", has ? Number(combination.H().bt()) : "");
     }

@@ -154,10 +154,13 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// Sets the rating of the device of every used way from the design current of its circuit.
+		/// Sets the rating of the board's incoming device from its design current, and of the device
+		/// of every used way from the design current of its circuit.
 		/// </summary>
 		public void C(Drawing2 drawing)
 		{
+			if (m_Incomer.F())
+				m_Incomer.w(j(), true, false, false, true, "");
 			for (short way = 0; way < bT(); way++)
 			{
 				Item dst = GetDstItem(drawing.hbl, way);
