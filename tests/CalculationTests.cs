@@ -136,15 +136,6 @@ public class CalculationTests
 		}, ePhase.ABC);
 	}
 
-	// The library's type B MCB on the cable's way (the device a circuit is given from Data/ProtectiveDevices.pddb).
-	static OverCurrentDevice TypeB(Cable cable, Drawing2 drawing)
-	{
-		OverCurrentDevice device = cable.GetPDCombination(drawing).H();
-		var mcb = AppSettings.ProtectiveDevices.Values.Single(d => d.PDKey().PDType() == "Type B");
-		typeof(OverCurrentDevice).GetField("m_Device", Private).SetValue(device, mcb);
-		return device;
-	}
-
 	[Fact]
 	public void EachCheckReachesTheResultsListAndTheEndMessage()
 	{
@@ -157,8 +148,8 @@ public class CalculationTests
 			Cable tooLong = Circuit(form, 0, 30.4, 200); // fixed 6 mm²: 7.3 x 30.4 x 200 = 44.4 V
 			tooLong.d(false);
 			tooLong.b(4);
-			TypeB(tooLong, drawing);                     // B32: Zs max 230 x 0.95 / 160 = 1.366 Ω, trips at 160 A
-			OverCurrentDevice fixedDevice = TypeB(Circuit(form, 0, 25, 10), drawing);
+			// tooLong's device, the library's B32: Zs max 230 x 0.95 / 160 = 1.366 Ω, trips at 160 A
+			OverCurrentDevice fixedDevice = Circuit(form, 0, 25, 10).GetPDCombination(drawing).H();
 			fixedDevice.setAutoPDCurrentRatingFlag(false);
 			fixedDevice.setPDCurrentRating(20);          // In 20 A below Ib 25 A
 			string message = Calculate(form);            // 45 + 30.4 + 25 = 100.4 A on the 100 A supply
