@@ -137,6 +137,35 @@ public class ProjectFileTests
 		});
 	}
 
+	// A device kept under its circuit's way number stays with the circuit when an earlier one is deleted.
+	[Fact]
+	public void DeletedCircuitLeavesTheOthersTheirDevices()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			try
+			{
+				Drawing2 drawing = Get<Drawing2>(form, "drawing");
+				foreach (string amps in new[] { "10", "20", "30" })
+				{
+					Click(form, 0, "Add Circuit");
+					Circuits(form, 0).Rows.Cast<DataGridViewRow>().Last().Cells[6].Value = amps;
+				}
+				Cable third = (Cable)((Load)Circuits(form, 0).Rows[2].Tag).cW(drawing.hbl);
+				OverCurrentDevice typed = third.GetPDCombination(drawing).H();
+				typed.setAutoPDCurrentRatingFlag(false);
+				typed.setPDCurrentRating(40);
+				Circuits(form, 0).CurrentCell = Circuits(form, 0).Rows[0].Cells[3];
+				Click(form, 0, "Delete Circuit");
+				Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
+				Assert.Same(typed, third.GetPDCombination(drawing).H());
+				Assert.Equal(40, typed.bt());
+			}
+			finally { Close(form); }
+		});
+	}
+
 	[Fact]
 	public void FailedSaveAndRefusedFilesSaySoAndChangeNothing()
 	{

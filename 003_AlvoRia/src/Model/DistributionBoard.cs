@@ -166,7 +166,7 @@ namespace AlvoRia
 				Item dst = GetDstItem(drawing.hbl, way);
 				if (dst == null || !dst.IsInActiveNetwork)
 					continue;
-				PDCombination device = m_WayDevices.s(way, dst.GetPhase());
+				PDCombination device = dst.GetPDCombination(drawing);
 				if (device.F())
 					device.w(dst.j(), true, false, false, true, "");
 			}

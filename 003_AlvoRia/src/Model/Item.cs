@@ -545,8 +545,9 @@ namespace AlvoRia
 		{
 			Item source = (drawing == null) ? null : cW(drawing.hbl);
 			DistributionBoard board = source as DistributionBoard;
+			// A cable's device is kept under its way number, as the unit page reads it
 			if (board != null && board.p(this) >= 0)
-				return board.i().s(board.p(this), GetPhase());
+				return board.i().s((this is Cable) ? ((Cable)this).d() : board.p(this), GetPhase());
 			SwitchBoard switchBoard = source as SwitchBoard;
 			if (switchBoard != null)
 				return switchBoard.e().c(i());
