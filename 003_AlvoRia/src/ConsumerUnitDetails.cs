@@ -1135,5 +1135,6 @@ public partial class ConsumerUnitDetails : UserControl
 		boardContext.jm = newCircuits;
 
 		boardContext.ju.a(AlvoRia.Phase.c(newPhase));
+		drawing.ApplyModification(true, true);
 	}
 }
