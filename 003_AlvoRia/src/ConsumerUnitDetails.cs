@@ -533,12 +533,13 @@ public partial class ConsumerUnitDetails : UserControl
 	}
 
 	/// <summary>
-	/// Shows the unit's way counts and the split way numbering.
+	/// Shows the unit's way counts and the split way numbering, which starts after the plain ways.
 	/// </summary>
 	private void UpdateWayControls()
 	{
 		SetUpDown(updnWaysStandard, consumerUnit.t(true));
 		SetUpDown(updnWaysAfterSplit, consumerUnit.t(false));
+		updnSplitWayNoStart.Minimum = consumerUnit.t(true) + 1;
 		SetUpDown(updnSplitWayNoStart, consumerUnit.o());
 	}
 
