@@ -1153,7 +1153,8 @@ public partial class MainForm : Form, IRecentFileOpener
                     try
                     {
                         number = Convert.ToInt32(numberText);
-                        int offset = number < consumerTabs.Count ? 0 : 1;
+                        // The scan runs from the last tab, so the tabs met before the removed one come after it
+                        int offset = removeIndex < 0 ? 1 : 0;
                         newNumber = number - offset;
                     }
                     catch (Exception)
