@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 using AlvoRia;
@@ -137,7 +138,10 @@ public partial class BoardContext : UserControl
 		newUnit.SetPhase(new Phase(unit.GetPhase()));
 		subMain.di(unit.dh());
 		newUnit.di(unit.dh());
-		newUnit.IdNoText = "CU" + drawing.hbl.p(DalvolioType.a(eType.ConsumerUnit));
+		int number = 1;
+		while (drawing.hbl.OfType<ConsumerUnit>().Any(other => other.IdNoText == "CU" + number))
+			number++;
+		newUnit.IdNoText = "CU" + number;
 		subMain.IdNoText = "Way " + way;
 		subMain.ItemNameText = newUnit.IdNoText;
 		j();
