@@ -223,6 +223,8 @@ public partial class LoadGridControl : UserControl
 			{
 				board.Board.bS().RemoveAt(way);
 			}
+			// The freed way keeps no device: its key is the way number and phase (MapWayPDC.s)
+			board.Board.i().Remove(circuit.d() * 100 + (int)circuit.GetPhase().D());
 			drawing.hbl.A(((Entity)circuit).e());
 		}
 		drawing.hbl.A(((Entity)item).e());
