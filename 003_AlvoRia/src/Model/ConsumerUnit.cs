@@ -126,8 +126,8 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// Puts into db the items of the given type that the ways of the unit feed and returns their
-		/// number.
+		/// Puts into db the items of the given type that the ways of the unit feed (for ConsumerUnit, the
+		/// cables of the ways that feed a unit) and returns their number.
 		/// </summary>
 		public int av(Drawing2 drawing, EntityDatabase db, eType type, bool activeOnly)
 		{
@@ -136,7 +136,7 @@ namespace AlvoRia
 				Item dst = GetDstItem(drawing.hbl, way);
 				if (dst == null || (activeOnly && !dst.IsInActiveNetwork))
 					continue;
-				if (type == eType.ConsumerUnit || dst.p(type))
+				if (type == eType.ConsumerUnit ? dst.GetDstItem(drawing.hbl) is ConsumerUnit : dst.p(type))
 					db.Add(dst);
 			}
 			return db.Count;
