@@ -166,6 +166,81 @@ public class ProjectFileTests
 		});
 	}
 
+	// The unit page: a phase chosen there is a change to save; 6 ways cut to 2 under three plain
+	// circuits (ways 1-3) asks to confirm, as no way feeds a unit; ways 6 -> 8, then Split: (8 + 1) / 2
+	// = 4 plain ways and 8 - 4 = 4 protected ones numbered from 4 + 1 = 5, as the box shows and keeps.
+	[Fact]
+	public void UnitPageWaysSplitAndPhaseKeepTheUnitsValues()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			try
+			{
+				Drawing2 drawing = Get<Drawing2>(form, "drawing");
+				ConsumerUnit unit = drawing.hbl.OfType<ConsumerUnit>().Single();
+				ConsumerUnitDetails details = All(Unit(form, 0)).OfType<ConsumerUnitDetails>().Single();
+				Assert.False(drawing.IsModified());
+				Get<ComboBox>(details, "cbxPhase").SelectedValue = ePhase.B;
+				Call(details, "cbxPhase_SelectionChangeCommitted", null, EventArgs.Empty);
+				Assert.True(drawing.IsModified());
+
+				for (int way = 0; way < 3; way++)
+					Click(form, 0, "Add Circuit");
+				NumericUpDown ways = Get<NumericUpDown>(details, "updnWaysStandard");
+				ways.Value = 2;
+				List<string> shown = Messages("No", () => Call(details, "updnWaysStandard_Validated", null, EventArgs.Empty));
+				Assert.StartsWith("Allowable no. of Not RCD protected ways", Assert.Single(shown));
+				Assert.Equal(6, unit.t(true));
+
+				ways.Value = 8;
+				Messages("Yes", () => Call(details, "updnWaysStandard_Validated", null, EventArgs.Empty));
+				Messages("Yes", () => Get<RadioButton>(details, "rdoSplitYes").PerformClick());
+				NumericUpDown start = Get<NumericUpDown>(details, "updnSplitWayNoStart");
+				Call(details, "updnSplitWayNoStart_Validated", null, EventArgs.Empty);
+				Assert.Equal(new[] { 4, 4, 5, 5 }, new[] { unit.t(true), unit.t(false), (int)start.Value, unit.o() });
+			}
+			finally { Close(form); }
+		});
+	}
+
+	// Four units, CU2 removed: the tabs after it move down (1, 3, 4 -> 1, 2, 3) and the next unit
+	// takes the first free name, CU2. A 2 A circuit on the way of a deleted 10 A one whose device was
+	// typed to 16 A gets a device of its own at Calculate: the library's Type B MCB, whose smallest
+	// rating at or above 2 A is 6 A.
+	[Fact]
+	public void RemovedUnitAndDeletedCircuitLeaveNoNameOrDeviceBehind()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			try
+			{
+				Drawing2 drawing = Get<Drawing2>(form, "drawing");
+				for (int unit = 0; unit < 3; unit++)
+					Click(form, 0, "Add Consumer Unit");
+				Messages("Yes", () => Click(form, 1, "Remove Consumer Unit"));
+				Assert.Equal(new[] { "Consumer Unit 1", "Consumer Unit 2", "Consumer Unit 3" }, Get<TabControl>(form, "mainTabControl").TabPages.Cast<TabPage>().Select(p => p.Text).Where(t => t.StartsWith("Consumer")));
+				Click(form, 0, "Add Consumer Unit");
+				Assert.Equal(new[] { "CU1", "CU3", "CU4", "CU2" }, drawing.hbl.OfType<ConsumerUnit>().Select(u => u.GetRefText()));
+
+				Click(form, 1, "Add Circuit");
+				Circuits(form, 1).Rows[0].Cells[6].Value = "10";
+				Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
+				DataGridView devices = All(Get<ProtectionPanelControl>(Unit(form, 1), "protectionPanel")).OfType<DataGridView>().Single();
+				devices.Rows.Cast<DataGridViewRow>().Last().Cells[3].Value = "16";
+				Circuits(form, 1).CurrentCell = Circuits(form, 1).Rows[0].Cells[3];
+				Click(form, 1, "Delete Circuit");
+				Click(form, 1, "Add Circuit");
+				Circuits(form, 1).Rows[0].Cells[6].Value = "2";
+				Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
+				Cable circuit = (Cable)((Load)Circuits(form, 1).Rows[0].Tag).cW(drawing.hbl);
+				Assert.Equal(6, circuit.GetPDCombination(drawing).H().bt());
+			}
+			finally { Close(form); }
+		});
+	}
+
 	[Fact]
 	public void FailedSaveAndRefusedFilesSaySoAndChangeNothing()
 	{
