@@ -100,6 +100,19 @@ public class ProjectReportsTests
 		});
 	}
 
+	// The supply and its cable are numbered as the unit is, prefix and number (Source 1, Cbl_SM 1 of
+	// ComponentNumbering): Source Details and the first cable row name them; the unit is fed from the cable.
+	[Fact]
+	public void ReportsNameTheSupplyAndItsCable()
+	{
+		WithReport("sourceDetailsMenuItem", (form, title, data) =>
+		{
+			Assert.Equal("Source1", data.Tables["Source"].Rows[0]["Reference"]);
+			Assert.Equal("Cbl_SM1", Report(form, "cableCalcsMenuItem", out title).Tables["Cable"].Rows[0]["Reference"]);
+			Assert.Equal("Cbl_SM1", Report(form, "consumerUnitScheduleMenuItem", out title).Tables["Board"].Rows[0]["FedFrom"]);
+		});
+	}
+
 	// Rows: the supply cable, then ways 1-3. Sizes from BS 7671 Table 4D2A, method A, three/four-core:
 	// 32 A needs 10 mm² (42 A; 6 mm² 31 A), 20 A needs 4 mm² (24 A). Vd = mV/A/m x Ib x L / 1000:
 	// Three-phase circuits, the drop to neutral: 3.8 x 30 x 15 / √3 = 0.987 V, 9.5 x 20 x 25 / √3 = 2.742 V (Table 4D2B).

@@ -332,6 +332,8 @@ public partial class Drawing2 : Form
         supply.SetDst(cable);
         consumerUnit.dc(cable);
         consumerUnit.di(supply);
+        supply.IdNoText = "Source1";
+        cable.IdNoText = "Cbl_SM1";
         consumerUnit.IdNoText = "CU1";
         // The new document is the state the first change can be undone to.
         undoManager.SaveState();
