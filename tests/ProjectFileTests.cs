@@ -253,6 +253,44 @@ public class ProjectFileTests
 		});
 	}
 
+	// A recovered autosave: one '*' while modified and Save proposes its name; saved under a project
+	// name and closed, its autosave is gone and the next start offers no recovery.
+	[Fact]
+	public void RecoveredAutoSaveSavedAndClosedIsOfferedNoMore()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = OpenWithFiles();
+			string folder = Folder();
+			AppSettings.SetAutoSaveFolder(folder);
+			try
+			{
+				string autoSave = Get<Drawing2>(form, "drawing").GetDefaultFilePath();
+				Get<Drawing2>(form, "drawing").SaveToFile(autoSave);
+				// The start: the recovered drawing is the one the window shows, modified.
+				var recovered = new Drawing2();
+				using (FileDialog(autoSave, "Open"))
+					Assert.True((bool)Call(form, "TryRecoverAutoSave", recovered));
+				typeof(MainForm).GetField("drawing", Private).SetValue(form, recovered);
+				Call(form, "MainForm_Load", null, EventArgs.Empty);
+				recovered.ApplyModification(true, true);
+				Click(form, 0, "Add Circuit");
+				Click(form, 0, "Add Circuit");
+				Assert.Equal(AppConfig.eqr + " - Untitled*", form.Text);
+				Assert.Equal("Untitled", recovered.GetDisplayName());
+				using (FileDialog(Path.Combine(folder, "p.alv"), "Save"))
+					Assert.Equal(DialogResult.OK, Call(form, "SaveProject", false));
+				Click(form, 0, "Add Circuit");
+				Assert.Equal(AppConfig.eqr + " - p.alv*", form.Text);
+				Messages("No", () => Call(form, "MainForm_FormClosing", null, new FormClosingEventArgs(CloseReason.UserClosing, false)));
+				Assert.Empty(Directory.GetFiles(folder, "*.ASV"));
+				using (FileDialog(autoSave, "Open"))
+					Assert.False((bool)Call(form, "TryRecoverAutoSave", new Drawing2()));
+			}
+			finally { AppSettings.SetAutoSaveFolder(null); Close(form); }
+		});
+	}
+
 	// Three power circuits of 10, 20 and 32 A (heating and power, H2 row 2 of Data/DiversityH2.csv):
 	// Household 10 + 50 % of 52 = 36 A, Shop 32 + 75 % of 30 = 54.5 A, Hotel 32 + 80 % of 20 + 60 % of
 	// 10 = 54 A; General keeps the factor set on the unit's panel (0.5 of 62 A).

@@ -820,6 +820,10 @@ public partial class Drawing2 : System.Windows.Forms.Form
         {
             Text = System.IO.Path.GetFileName(GetFileName());
         }
+        else
+        {
+            Text = GetDisplayName();
+        }
 
         // The modified mark always comes before the read-only suffix, and the read-only suffix is
         // added only when a main form exists.

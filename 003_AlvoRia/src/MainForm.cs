@@ -706,8 +706,9 @@ public partial class MainForm : Form, IRecentFileOpener
             {
                 return false;
             }
-            // The recovered work has no project file yet: Save asks for one, and the autosave
-            // file stays until the work is saved.
+            // The recovered work has no project file yet: Save asks for one. Its autosave path
+            // stays the recovered file, so closing removes that file after the save prompt.
+            target.GetDefaultFilePath();
             target.SetFileName("");
             target.Text = Path.GetFileNameWithoutExtension(dialog.FileName);
         }
