@@ -259,6 +259,24 @@ public class StartTests
 		});
 	}
 
+	// Help -> Website and Login where no browser opens the address (none on this machine): a message,
+	// and the window goes on.
+	[Fact]
+	public void WebsiteAndLoginWithoutBrowserSaySo()
+	{
+		OnOwnThread(() =>
+		{
+			MainForm form = Open();
+			try
+			{
+				foreach (string item in new[] { "WebsiteMenuItem_Click", "LoginMenuItem_Click" })
+					Assert.Equal(new[] { AppConfig.eqr }, Answering("OK", () => typeof(MainForm).GetMethod(item, Private).Invoke(form, new object[] { null, EventArgs.Empty })));
+				Assert.True(form.Visible);
+			}
+			finally { Close(form); }
+		});
+	}
+
 	static IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
 	{
 		return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes)));

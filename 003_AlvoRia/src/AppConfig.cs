@@ -16,10 +16,17 @@ public static partial class AppConfig
 	public static bool era;
 
 	/// <summary>
-	/// Opens a web address in the default browser.
+	/// Opens a web address in the default browser; where none opens it, says so.
 	/// </summary>
 	public static void b(string url)
 	{
-		Process.Start(url.StartsWith("http") ? url : "http://" + url);
+		try
+		{
+			Process.Start(url.StartsWith("http") ? url : "http://" + url);
+		}
+		catch (System.ComponentModel.Win32Exception ex)
+		{
+			System.Windows.Forms.MessageBox.Show("Can't open " + url + " - Unexpected Error. \n" + ex.Message, eqr);
+		}
 	}
 }
