@@ -1108,9 +1108,9 @@ public class DiscriminationCurveBuilder
         double num17 = 2500000.0;
         double num18 = 2500000.0;
         bool flag = false;
-        // If the downstream maximum-time current is not above the upstream one, the scan starts
-        // inside a segment that begins at num16.
-        bool flag2 = num16 <= num9;
+        // If the downstream maximum-time current is below the upstream one, the scan starts
+        // inside a segment that begins at num16; equal starts open none.
+        bool flag2 = num16 < num9;
         double num19 = num16;
         double num20 = Math.Min(num16, num9);
         // The scan steps logarithmically, 100 steps per decade, from the lower current up to at
