@@ -255,7 +255,8 @@ public class ProjectFileTests
 
 	// Three power circuits of 10, 20 and 32 A (heating and power, H2 row 2 of Data/DiversityH2.csv):
 	// Household 10 + 50 % of 52 = 36 A, Shop 32 + 75 % of 30 = 54.5 A, Hotel 32 + 80 % of 20 + 60 % of
-	// 10 = 54 A; General keeps the factor set on the unit's panel (0.5 of 62 A).
+	// 10 = 54 A; General keeps the factor set on the unit's panel (0.5 of 62 A). The load flow takes
+	// it: the unit's design current, and the supply cable carries it.
 	[Fact]
 	public void PremisesReachTheUnitsDiversifiedLoadAtCalculate()
 	{
@@ -271,8 +272,11 @@ public class ProjectFileTests
 					Click(form, 0, "Add Circuit");
 					Circuits(form, 0).Rows.Cast<DataGridViewRow>().Last().Cells[6].Value = amps;
 				}
-				unit.U().a(ePhase.A).b(BoardDiversity.eDiversityType.DiversityFactor);
-				unit.U().a(ePhase.A).d(0.5);
+				foreach (BoardDiversity phase in unit.U().Values)   // the circuits are on each phase
+				{
+					phase.b(BoardDiversity.eDiversityType.DiversityFactor);
+					phase.d(0.5);
+				}
 				foreach (var premises in new[] { Tuple.Create("Shop", 54.5), Tuple.Create("Household", 36.0), Tuple.Create("Hotel", 54.0), Tuple.Create("General", 31.0) })
 				{
 					var timer = new Timer { Interval = 100 };
@@ -287,7 +291,8 @@ public class ProjectFileTests
 					Call(form, "DiversityMenuItem_Click", null, EventArgs.Empty);
 					timer.Dispose();
 					Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
-					Assert.Equal(premises.Item2, ((Board)unit).c()[ePhase.A] * ((Board)unit).a()[ePhase.A], 6);
+					Assert.Equal(premises.Item2, unit.j(), 6);
+					Assert.Equal(premises.Item2, Get<Cable>(form, "supplyCable").ar(), 6);
 				}
 			}
 			finally { Close(form); }

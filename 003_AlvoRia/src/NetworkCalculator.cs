@@ -568,9 +568,9 @@ public partial class NetworkCalculator
 				{
 					// Diversity factors multiply along the path. Two boards with factors of 0.8
 					// and 0.5 leave the load at 0.4 of its value further upstream.
-					phaseFactor *= boardDiversity.c();
-					primaryLoad *= boardDiversity.c();
-					secondaryLoad *= boardDiversity.c();
+					phaseFactor *= boardItem.a()[phase];
+					primaryLoad *= boardItem.a()[phase];
+					secondaryLoad *= boardItem.a()[phase];
 					item.aU(phase, load, kibMinimum, phaseFactor, cosAngle, primaryLoad, secondaryLoad, nextEarthFaultProcFlow, true);
 				}
 				else if (boardDiversity.a() == BoardDiversity.eDiversityType.DefineLoad)
