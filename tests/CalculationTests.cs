@@ -84,25 +84,27 @@ public class CalculationTests
 			Assert.Equal(6, shower.aq());
 			Assert.Equal(3.3288, shower.V()[ePhase.A].real, 6);
 			Assert.Equal(3.3288 / 231 * 100, shower.aK()[ePhase.A], 6);   // 1.44 %
-			// Supply cable (10 m) carries all three: 68.4 A; 16 mm² 61 A, 25 mm² 80 A; Vd 1.75 x 68.4 x 10.
+			// Supply cable (10 m) carries all three: 68.4 A, on the supply's device rated for its 100 A
+			// capacity: 35 mm² 99 A, 50 mm² 119 A; Vd 0.93 x 68.4 x 10.
 			Assert.Equal(68.4, supplyCable.ar(), 6);
-			Assert.Equal(25, supplyCable.aq());
-			Assert.Equal(1.197, supplyCable.V()[ePhase.A].real, 6);
-			// Zs = Ze + (R1 + R2) of the supply cable 1.75 x 0.01 and of the shower cable 7.3 x 0.015.
-			Assert.Equal(0.35 + 0.0175 + 0.1095, shower.EarthLoopImpedance(), 6);   // 0.477 Ω
-			// Fault current U0 / |Zsource + both loops|, the 25 mm² reactance 0.17 mV/A/m.
-			double r = 231.0 / 16000 + 0.0175 + 0.1095, x = 0.17 * 0.01;
-			Assert.Equal(231 / Math.Sqrt(r * r + x * x), ((Conductor)shower).aQ(), 3);     // 1633.1 A
+			Assert.Equal(50, supplyCable.aq());
+			Assert.Equal(0.63612, supplyCable.V()[ePhase.A].real, 6);
+			Assert.Contains("In 100 A", supplyCable.GetHotTrackText(drawing));     // Quick Results
+			// Zs = Ze + (R1 + R2) of the supply cable 0.93 x 0.01 and of the shower cable 7.3 x 0.015.
+			Assert.Equal(0.35 + 0.0093 + 0.1095, shower.EarthLoopImpedance(), 6);   // 0.4688 Ω
+			// Fault current U0 / |Zsource + both loops|, the 50 mm² reactance 0.165 mV/A/m.
+			double r = 231.0 / 16000 + 0.0093 + 0.1095, x = 0.165 * 0.01;
+			Assert.Equal(231 / Math.Sqrt(r * r + x * x), ((Conductor)shower).aQ(), 3);     // 1733.6 A
 			// Ring 32 A, 30 m: 6 mm², Vd 7.3 x 32 x 30, Zs with 7.3 x 0.03.
 			Assert.Equal(32, ring.GetPDCombination(drawing).H().bt());
 			Assert.Equal(6, ring.aq());
 			Assert.Equal(7.008, ring.V()[ePhase.A].real, 6);
-			Assert.Equal(0.35 + 0.0175 + 0.219, ring.EarthLoopImpedance(), 6);
+			Assert.Equal(0.35 + 0.0093 + 0.219, ring.EarthLoopImpedance(), 6);
 			// Lighting 6 A, 25 m: 1 mm² (11 A), Vd 44 x 6 x 25, Zs with 44 x 0.025.
 			Assert.Equal(100, ((Load)light.GetDstItem(drawing.hbl)).N().GetTypeNum());
 			Assert.Equal(1, light.aq());
 			Assert.Equal(6.6, light.V()[ePhase.A].real, 6);
-			Assert.Equal(0.35 + 0.0175 + 1.1, light.EarthLoopImpedance(), 6);
+			Assert.Equal(0.35 + 0.0093 + 1.1, light.EarthLoopImpedance(), 6);
 		});
 	}
 
@@ -122,17 +124,17 @@ public class CalculationTests
 			subMain.f(10);
 			Calculate(form);
 			// Three-phase (column of three/four cores): the sub-main carries 50 A on a 50 A device:
-			// 10 mm² 42 A, 16 mm² 56 A; the supply cable 66 A: 16 mm² 56 A, 25 mm² 73 A.
+			// 10 mm² 42 A, 16 mm² 56 A; the supply cable 66 A on the supply's 100 A device: 35 mm² 89 A, 50 mm² 108 A.
 			Assert.Equal(50, subMain.ar(), 6);
 			Assert.Equal(50, subMain.GetPDCombination(drawing).H().bt());
 			Assert.Equal(16, subMain.aq());
 			Assert.Equal(2.4 * 50 * 10 / 1000 / Math.Sqrt(3), subMain.V()[ePhase.A].real, 6);   // to neutral
 			Cable supplyCable = Get<Cable>(form, "supplyCable");
 			Assert.Equal(66, supplyCable.ar(), 6);
-			Assert.Equal(25, supplyCable.aq());
+			Assert.Equal(50, supplyCable.aq());
 			Assert.Equal(4, far.aq());   // 20 A: 2.5 mm² 18 A, 4 mm² 24 A
-			// Zs = Ze + 2 phase conductors, each the line-to-line mV/A/m / √3: 1.5 x 0.01 + 2.4 x 0.01 + 9.5 x 0.04.
-			Assert.Equal(0.35 + 2 * 0.419 / Math.Sqrt(3), far.EarthLoopImpedance(), 6);   // 0.834 Ω
+			// Zs = Ze + 2 phase conductors, each the line-to-line mV/A/m / √3: 0.8 x 0.01 + 2.4 x 0.01 + 9.5 x 0.04.
+			Assert.Equal(0.35 + 2 * 0.412 / Math.Sqrt(3), far.EarthLoopImpedance(), 6);   // 0.826 Ω
 		}, ePhase.ABC);
 	}
 

@@ -97,6 +97,8 @@ public class ProjectReportsTests
 			DataRow source = data.Tables["Source"].Rows.Cast<DataRow>().Single();
 			Assert.Equal(Get<TextInput>(form, "capacityInput").Text, source["Capacity"]);
 			Assert.Equal("56", source["DesignCurrent"]);   // 30 + 20 + 6 A on each phase
+			// The supply's device keeps the rating of its 100 A capacity through the run
+			Assert.Equal(new object[] { "Generic Type B 100A", "100" }, new[] { source["Device"], source["Rating"] });
 		});
 	}
 

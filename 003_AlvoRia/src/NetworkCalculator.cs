@@ -949,9 +949,9 @@ public partial class NetworkCalculator
 		else
 			thereIsMotor = false;
 
-		// The device's values are used only when a device with a rating exists (the source's is
-		// reset to none) and the cable does not feed a motor. In the other branch the factor is 1
-		// and the divisor is the item's own current.
+		// The device's values are used only when a device with a rating exists and the cable does
+		// not feed a motor. In the other branch the factor is 1 and the divisor is the item's own
+		// current.
 		if (OverCurrentDevice.aq(pdControlling_this_cable, null) && pdControlling_this_cable.bt() > 0 && !thereIsMotor)
 		{
 			neutralRatingFactor = pdControlling_this_cable.x();

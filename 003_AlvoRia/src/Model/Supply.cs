@@ -277,18 +277,15 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// Chooses the supply's device rating for the current; a current of 0 puts back an
-		/// automatically chosen rating to none, ready to be chosen again.
+		/// Chooses the supply's device rating for the current; a current of 0 puts the device back
+		/// to its original settings, the rating of the supply's capacity.
 		/// </summary>
 		public void dP(Drawing2 drawing, double current, bool force)
 		{
 			PDCombination device = GetPDCombination(drawing);
 			if (PDCombination.c(device, null) || !device.F())
 				return;
-			if (current <= 0)
-				device.H().aJ();
-			else
-				device.w(current, true, false, force, true, "");
+			device.w((current <= 0) ? aB() : current, true, false, force, true, "");
 		}
 
 		/// <summary>
