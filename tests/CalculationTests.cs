@@ -74,6 +74,8 @@ public class CalculationTests
 			Cable shower = Circuit(form, 0, 30.4, 15);
 			Cable ring = Circuit(form, 0, 32, 30);
 			Cable light = Circuit(form, 0, 6, 25, "Lighting, radial circuits");
+			// 68.4 A: the unit page's main device chosen for it, above the 63 A offered first
+			Choose(Get<ComboBox>(Get<ConsumerUnitDetails>(Unit(form, 0), "details"), "cbxIncomerRating"), "80");
 			Assert.Contains("No Errors or Warnings", Calculate(form));
 			Drawing2 drawing = Drawing(form);
 			Cable supplyCable = Get<Cable>(form, "supplyCable");
@@ -166,6 +168,7 @@ public class CalculationTests
 			Assert.Contains("Disconnection time ∞ s at the earth fault current 127.624 A exceeds 0.4 s.", rows);
 			Assert.Contains("Rating exceeded: 20 against 25.", rows);
 			Assert.Contains("Rating exceeded: 100 against 100.4.", rows);
+			Assert.Contains("Rating exceeded: 63 against 100.4.", rows);   // the unit page's Isolating Switch 63 A
 			int errors, warnings, notes;
 			drawing.GetToolState().a(out errors, out warnings, out notes);
 			Assert.Equal("Calculations Complete.\n\nErrors: " + errors + "\nWarnings: " + warnings, message);

@@ -89,17 +89,18 @@ public class DeviceTests
 	{
 		Cable shower, lights;
 		Drawing2 drawing = Calculated(out shower, out lights);
-		// Upstream, the unit's incoming device rated for its 35 A: 40 A. At the unit's 16 kA (no supply
-		// cable length), the last let-through segment (6 to 10 kA) extended: 6-16 A 35000 + 10/4 x 35000
-		// = 122500 A²s, 20-40 A 45000 + 10/4 x 45000 = 157500 A²s.
+		// Upstream, past the unit's isolating switch (its page's 63 A, no overcurrent device), the
+		// supply's device rated for its 100 A capacity: B100. At the unit's 16 kA (no supply cable
+		// length), the last let-through segment (6 to 10 kA) extended: 6-16 A 35000 + 10/4 x 35000
+		// = 122500 A²s, 20-125 A 45000 + 10/4 x 45000 = 157500 A²s.
 		Assert.Equal(new[] {
-			": Generic Type B 32A under Generic Type B 40A at 16 kA: does not discriminate (157500 against 157500 A²s)",
-			": Generic Type B 6A under Generic Type B 40A at 16 kA: discriminates (122500 against 157500 A²s)" }, drawing.Calculator.CheckDiscrimination());
+			": Generic Type B 32A under Generic Type B 100A at 16 kA: does not discriminate (157500 against 157500 A²s)",
+			": Generic Type B 6A under Generic Type B 100A at 16 kA: discriminates (122500 against 157500 A²s)" }, drawing.Calculator.CheckDiscrimination());
 		// By operating times: I²t / I², 157500 / 16000² = 0.0006 s, 122500 / 16000² = 0.0005 s
 		drawing.GetDiscrimination().c(false);
 		Assert.Equal(new[] {
-			": Generic Type B 32A under Generic Type B 40A at 16 kA: does not discriminate (0.0006 against 0.0006 s)",
-			": Generic Type B 6A under Generic Type B 40A at 16 kA: discriminates (0.0005 against 0.0006 s)" }, drawing.Calculator.CheckDiscrimination());
+			": Generic Type B 32A under Generic Type B 100A at 16 kA: does not discriminate (0.0006 against 0.0006 s)",
+			": Generic Type B 6A under Generic Type B 100A at 16 kA: discriminates (0.0005 against 0.0006 s)" }, drawing.Calculator.CheckDiscrimination());
 	}
 
 	[Fact]

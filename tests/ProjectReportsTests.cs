@@ -135,12 +135,20 @@ public class ProjectReportsTests
 			DataRow unit = data.Tables["Board"].Rows.Cast<DataRow>().Single();
 			Assert.Equal("6", unit["Ways"]);
 			Assert.Equal("56", unit["DesignCurrent"]);
-			Assert.Equal("63", unit["Rating"]);   // the unit's incoming device, rated for its 56 A
+			Assert.Equal("Isolating Switch 63A", unit["Device"]);   // the unit page's main device, as offered first
+			Assert.Equal("63", unit["Rating"]);
 			DataTable ways = data.Tables["Cable"];
 			Assert.Equal(new[] { "1", "2", "3" }, Column(ways, "Way"));
 			Assert.Equal(Shown(form, 2).Skip(1), Column(ways, "To"));
 			Assert.Equal(new[] { "32", "20", "6" }, Column(ways, "Rating"));
 			Assert.Equal(new[] { "10", "4" }, Column(ways, "Size").Take(2));
+			// Another main device chosen on the unit page, RCD 100 A, is the one the report gives
+			ConsumerUnitDetails details = Get<ConsumerUnitDetails>(Unit(form, 0), "details");
+			Choose(Get<ComboBox>(details, "cbxType"), "RCD");
+			Choose(Get<ComboBox>(details, "cbxIncomerRating"), "100");
+			Answering("OK", () => typeof(MainForm).GetMethod("RecalculateMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }));
+			unit = Report(form, "consumerUnitScheduleMenuItem", out title).Tables["Board"].Rows[0];
+			Assert.Equal(new object[] { "RCD 100A", "100" }, new[] { unit["Device"], unit["Rating"] });
 		});
 	}
 
@@ -153,7 +161,8 @@ public class ProjectReportsTests
 			DataTable devices = data.Tables["ProtectiveDevice"];
 			// The supply and the unit (the supply cable's ends), then the circuits.
 			Assert.Equal(new[] { Shown(form, 1)[0], Shown(form, 2)[0] }.Concat(Shown(form, 0).Skip(1)), Column(devices, "Reference"));
-			Assert.Equal(new[] { "32", "20", "6" }, Column(devices, "Rating").Skip(2));
+			Assert.Equal(new[] { "Generic Type B 100A", "Isolating Switch 63A" }, Column(devices, "Device").Take(2));
+			Assert.Equal(new[] { "100", "63", "32", "20", "6" }, Column(devices, "Rating"));
 			DataTable cables = Report(form, "cableBoqMenuItem", out title).Tables["Cable"];
 			Assert.Equal("Bill of Quantities - Cables", title);
 			Assert.Equal(new[] { "0", "15", "25", "40" }, Column(cables, "Length"));

@@ -34,6 +34,13 @@ public class StartTests
 		return Get<List<BoardContext>>(form, "consumerTabs")[index];
 	}
 
+	// Chooses an item of a list as a user does: its SelectionChangeCommitted follows.
+	internal static void Choose(ComboBox combo, string text)
+	{
+		combo.SelectedIndex = combo.FindStringExact(text);
+		typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", Private).Invoke(combo, new object[] { EventArgs.Empty });
+	}
+
 	internal static Button Button(Control parent, string text)
 	{
 		return All(parent).OfType<Button>().First(b => b.Text == text);

@@ -127,7 +127,7 @@ public partial class Drawing2
 			page.columnWidth = e.MarginBounds.Width / (float)(page.columnCount + 2);
 			e.Graphics.DrawString(this.GetDisplayName() + " - " + ItemTreeControl.Describe(unit), bold, Brushes.Black, page.marginLeft, page.marginTop);
 			e.Graphics.DrawString("Phase " + Phase.l(this, unit.GetPhase()) + "    Ways " + page.rowCount + "    Design current " + unit.j().ToString("0.##") + " A    Fed from "
-				+ ((source == null) ? "" : ItemTreeControl.Describe(source)) + "    Main device " + ((PDCombination.d(main, null) && main.F()) ? main.H().bf() + " " + main.H().bt().ToString("0.##") + " A" : ""),
+				+ ((source == null) ? "" : ItemTreeControl.Describe(source)) + "    Main device " + ((PDCombination.d(main, null) && main.F()) ? ((DistributionBoard)unit).a() + " " + main.H().bt().ToString("0.##") + " A" : ""),
 				font, Brushes.Black, page.marginLeft, page.marginTop + page.lineHeight * 1.5f);
 			for (int i = 0; i < page.labels.Count; i++)
 			{

@@ -80,11 +80,17 @@ internal partial class ProjectExporter
     /// <summary>
     /// The device and rating (In) of an item's protective devices, blank when it has none rated.
     /// </summary>
-    private static void SaveDeviceColumns(XmlWriter writer, PDCombination combination)
+    private static void SaveDeviceColumns(XmlWriter writer, PDCombination combination, Item item = null)
     {
         bool has = PDCombination.d(combination, null) && combination.F() && combination.H().bt() > 0;
-        writer.WriteElementString("Device", has ? combination.H().bf() : "");
+        writer.WriteElementString("Device", has ? DeviceName(combination.H(), item) : "");
         writer.WriteElementString("Rating", has ? Number(combination.H().bt()) : "");
+    }
+
+    // A board's own device is the main device chosen on its page, with the rating chosen there
+    private static string DeviceName(OverCurrentDevice device, Item item)
+    {
+        return (item is DistributionBoard) ? ((DistributionBoard)item).a() + " " + Number(device.bt()) + "A" : device.bf();
     }
 
     private void SaveBusbar(XmlWriter writer, Busbar busbar, bool withReference)
@@ -115,7 +121,7 @@ internal partial class ProjectExporter
         writer.WriteElementString("Phase", Phase.l(m_oCurrDrawing, board.GetPhase()));
         writer.WriteElementString("Ways", (unit == null) ? board.MaxLoads.ToString() : unit.A(unit.a() ? 1 : 0).ToString());
         writer.WriteElementString("DesignCurrent", Number(board.j()));
-        SaveDeviceColumns(writer, board.GetPDCombination(m_oCurrDrawing));
+        SaveDeviceColumns(writer, board.GetPDCombination(m_oCurrDrawing), board);
         writer.WriteElementString("Cables", cables.ToString());
         writer.WriteElementString("Busbars", busbars.ToString());
         writer.WriteEndElement();
@@ -151,7 +157,7 @@ internal partial class ProjectExporter
         OverCurrentDevice device = combination.H();
         writer.WriteStartElement("ProtectiveDevice");
         writer.WriteElementString("Reference", (item == null) ? "" : Describe(item));
-        writer.WriteElementString("Device", device.bf());
+        writer.WriteElementString("Device", DeviceName(device, item));
         writer.WriteElementString("Rating", Number(device.bt()));
         writer.WriteElementString("RCD", combination.x() ? Number(combination.y() * 1000) + "mA" : "");
         SaveDevice(writer, device);

@@ -38,6 +38,12 @@ namespace AlvoRia
 		{
 			return MainDevice == eBoardMainDeviceType.RCD;
 		}
+
+		// The main device as the unit page names it
+		public override string ToString()
+		{
+			return (MainDevice == eBoardMainDeviceType.IsolatingSwitch) ? "Isolating Switch" : MainDevice.ToString();
+		}
 	}
 
 	/// <summary>
@@ -106,6 +112,8 @@ namespace AlvoRia
 		protected float m_Height = 10.0f;
 		// The incoming device of the board, its main switch
 		private PDCombination m_Incomer = new PDCombination();
+		// The ratings (A) the unit page offers an isolating switch or RCD by index; terminals, 100 A
+		private static readonly short[] s_IncomerRatings = { 63, 80, 100 };
 
 		public DistributionBoard()
 			: base(DalvolioType.a(eType.DistBoard))
@@ -154,13 +162,13 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// Sets the rating of the board's incoming device from its design current, and of the device
-		/// of every used way from the design current of its circuit.
+		/// Sets the rating of the board's incoming device to the main device's rating chosen on the
+		/// unit page, and of the device of every used way from the design current of its circuit.
 		/// </summary>
 		public void C(Drawing2 drawing)
 		{
 			if (m_Incomer.F())
-				m_Incomer.w(j(), true, false, false, true, "");
+				m_Incomer.H().setPDCurrentRating(BoardMainDevice.c(m_MainDevice, eBoardMainDeviceType.Terminals) ? 100 : s_IncomerRatings[m_IncomerRating]);
 			for (short way = 0; way < bT(); way++)
 			{
 				Item dst = GetDstItem(drawing.hbl, way);

@@ -601,7 +601,7 @@ namespace AlvoRia
 		public void ProcessPDErrors(Drawing2 drawing)
 		{
 			PDCombination device = GetPDCombination(drawing);
-			if (PDCombination.c(device, null) || !device.F() || !device.H().t())
+			if (PDCombination.c(device, null) || !device.F() || device.H().bt() <= 0)
 				return;
 			double rating = device.H().bt();
 			if (rating < j())
