@@ -568,9 +568,9 @@ public partial class NetworkCalculator
 				{
 					// Diversity factors multiply along the path. Two boards with factors of 0.8
 					// and 0.5 leave the load at 0.4 of its value further upstream.
-					phaseFactor *= boardDiversity.c();
-					primaryLoad *= boardDiversity.c();
-					secondaryLoad *= boardDiversity.c();
+					phaseFactor *= boardItem.a()[phase];
+					primaryLoad *= boardItem.a()[phase];
+					secondaryLoad *= boardItem.a()[phase];
 					item.aU(phase, load, kibMinimum, phaseFactor, cosAngle, primaryLoad, secondaryLoad, nextEarthFaultProcFlow, true);
 				}
 				else if (boardDiversity.a() == BoardDiversity.eDiversityType.DefineLoad)
@@ -949,9 +949,9 @@ public partial class NetworkCalculator
 		else
 			thereIsMotor = false;
 
-		// The device's values are used only when a device with a rating exists (the source's is
-		// reset to none) and the cable does not feed a motor. In the other branch the factor is 1
-		// and the divisor is the item's own current.
+		// The device's values are used only when a device with a rating exists and the cable does
+		// not feed a motor. In the other branch the factor is 1 and the divisor is the item's own
+		// current.
 		if (OverCurrentDevice.aq(pdControlling_this_cable, null) && pdControlling_this_cable.bt() > 0 && !thereIsMotor)
 		{
 			neutralRatingFactor = pdControlling_this_cable.x();
