@@ -7,8 +7,9 @@ using Xunit;
 using static StartTests;
 
 // Calculation → Calculate on the consumer unit page (MainForm.RecalculateMenuItem_Click), each value
-// worked by hand from Data/CableRatings.csv (type 1, method 3 = reference method A column, 30 C,
-// not grouped): U0 = 231 V (400 V / √3), Ze 0.35 Ω, source 231 V / 16 kA; R1 + R2 with R2 = R1.
+// worked by hand from Data/CableRatings.csv (type 1, method 3 = reference method A column of BS 7671
+// Table 4D2A, 30 C, not grouped): U0 = 231 V (400 V / √3), Ze 0.35 Ω, source 231 V / 16 kA; R1 + R2
+// with R2 = R1.
 public class CalculationTests
 {
 	static Drawing2 Drawing(MainForm form) { return Get<Drawing2>(form, "drawing"); }
@@ -78,13 +79,13 @@ public class CalculationTests
 			Drawing2 drawing = Drawing(form);
 			Cable supplyCable = Get<Cable>(form, "supplyCable");
 
-			// Shower: In 32 A; 4 mm² carries 26 A < 32, 6 mm² 34 A; Vd 7.3 mV/A/m x 30.4 A x 15 m.
+			// Shower: In 32 A; 4 mm² carries 25 A < 32, 6 mm² 32 A; Vd 7.3 mV/A/m x 30.4 A x 15 m.
 			Assert.Equal(30.4, shower.ar(), 6);
 			Assert.Equal(32, shower.GetPDCombination(drawing).H().bt());
 			Assert.Equal(6, shower.aq());
 			Assert.Equal(3.3288, shower.V()[ePhase.A].real, 6);
 			Assert.Equal(3.3288 / 231 * 100, shower.aK()[ePhase.A], 6);   // 1.44 %
-			// Supply cable (10 m) carries all three: 68.4 A; 16 mm² 61 A, 25 mm² 80 A; Vd 1.75 x 68.4 x 10.
+			// Supply cable (10 m) carries all three: 68.4 A; 16 mm² 57 A, 25 mm² 75 A; Vd 1.75 x 68.4 x 10.
 			Assert.Equal(68.4, supplyCable.ar(), 6);
 			Assert.Equal(25, supplyCable.aq());
 			Assert.Equal(1.197, supplyCable.V()[ePhase.A].real, 6);
@@ -122,7 +123,7 @@ public class CalculationTests
 			subMain.f(10);
 			Calculate(form);
 			// Three-phase (column of three/four cores): the sub-main carries 50 A on a 50 A device:
-			// 10 mm² 42 A, 16 mm² 56 A; the supply cable 66 A: 16 mm² 56 A, 25 mm² 73 A.
+			// 10 mm² 39 A, 16 mm² 52 A; the supply cable 66 A: 16 mm² 52 A, 25 mm² 68 A.
 			Assert.Equal(50, subMain.ar(), 6);
 			Assert.Equal(50, subMain.GetPDCombination(drawing).H().bt());
 			Assert.Equal(16, subMain.aq());
@@ -130,7 +131,7 @@ public class CalculationTests
 			Cable supplyCable = Get<Cable>(form, "supplyCable");
 			Assert.Equal(66, supplyCable.ar(), 6);
 			Assert.Equal(25, supplyCable.aq());
-			Assert.Equal(4, far.aq());   // 20 A: 2.5 mm² 18 A, 4 mm² 24 A
+			Assert.Equal(4, far.aq());   // 20 A: 2.5 mm² 17.5 A, 4 mm² 23 A
 			// Zs = Ze + 2 phase conductors, each the line-to-line mV/A/m / √3: 1.5 x 0.01 + 2.4 x 0.01 + 9.5 x 0.04.
 			Assert.Equal(0.35 + 2 * 0.419 / Math.Sqrt(3), far.EarthLoopImpedance(), 6);   // 0.834 Ω
 		}, ePhase.ABC);
@@ -142,7 +143,7 @@ public class CalculationTests
 		Run(form =>
 		{
 			Drawing2 drawing = Drawing(form);
-			Cable tooSmall = Circuit(form, 0, 45, 10);   // fixed 6 mm² (34 A) on its 50 A device
+			Cable tooSmall = Circuit(form, 0, 45, 10);   // fixed 6 mm² (32 A) on its 50 A device
 			tooSmall.d(false);
 			tooSmall.b(4);
 			Cable tooLong = Circuit(form, 0, 30.4, 200); // fixed 6 mm²: 7.3 x 30.4 x 200 = 44.4 V
@@ -183,6 +184,19 @@ public class CalculationTests
 			Assert.Equal(6, shower.aq());
 			Assert.Equal(0.35 + 0.1095, shower.EarthLoopImpedance(), 6);   // Ze + 7.3 x 0.015, no supply cable
 			Assert.Equal(0, supplyCable.ar());                             // not in the network: not calculated
+		});
+	}
+
+	[Fact]
+	public void EightyAmpCircuitTakesTable4D2ASize()
+	{
+		Run(form =>
+		{
+			Cable cable = Circuit(form, 0, 80, 10);
+			Calculate(form);
+			// B80: Table 4D2A method A two-core, 25 mm² 75 A < 80 A, 35 mm² 92 A
+			Assert.Equal(80, cable.GetPDCombination(Drawing(form)).H().bt());
+			Assert.Equal(35, cable.aq());
 		});
 	}
 

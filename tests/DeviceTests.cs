@@ -71,8 +71,8 @@ public class DeviceTests
 	{
 		Cable shower, lights;
 		Drawing2 drawing = Calculated(out shower, out lights);
-		// 30 A load: In 32 A on a cable fixed at 4 mm² (Iz 26 A in the method's column of
-		// Data/CableRatings.csv), and a 6 A device fixed on the 5 A load turned to 8 A.
+		// 30 A load: In 32 A on a cable fixed at 4 mm² (Iz 25 A in the method's column of
+		// Data/CableRatings.csv, Table 4D2A method A), and a 6 A device fixed on the 5 A load turned to 8 A.
 		shower.d(false);
 		shower.b(shower.aQ().m_Sizes.First(row => row.Value.Size == 4).Key);
 		lights.GetPDCombination(drawing).H().setAutoPDCurrentRatingFlag(false);
@@ -80,7 +80,7 @@ public class DeviceTests
 		drawing.EnsureDiscriminationPanel();
 		Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
 		var rows = All(drawing.GetToolState()).OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(r => r.SubItems[2].Text).ToList();
-		Assert.Contains("Device rating In 32 A exceeds the cable's current-carrying capacity Iz 26 A.", rows);
+		Assert.Contains("Device rating In 32 A exceeds the cable's current-carrying capacity Iz 25 A.", rows);
 		Assert.Contains("Rating exceeded: 6 against 8.", rows);
 	}
 
@@ -138,7 +138,7 @@ public class DeviceTests
 		grid.Rows[0].Cells[3].Value = "40";                                     // typed on the page
 		Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
 		Assert.Equal("Generic Type B 40A", shower.GetPDCombination(drawing).H().bf());
-		Assert.Equal(10, shower.aq());                                          // 6 mm² carries 34 A < 40 A
+		Assert.Equal(10, shower.aq());                                          // 6 mm² carries 32 A < 40 A
 	}
 
 	static System.Collections.Generic.IEnumerable<Control> All(Control parent)

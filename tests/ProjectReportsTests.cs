@@ -101,7 +101,7 @@ public class ProjectReportsTests
 	}
 
 	// Rows: the supply cable, then ways 1-3. Sizes from BS 7671 Table 4D2A, method A, three/four-core:
-	// 32 A needs 10 mm² (42 A; 6 mm² 31 A), 20 A needs 4 mm² (24 A). Vd = mV/A/m x Ib x L / 1000:
+	// 32 A needs 10 mm² (39 A; 6 mm² 29 A), 20 A needs 4 mm² (23 A; 2.5 mm² 17.5 A). Vd = mV/A/m x Ib x L / 1000:
 	// Three-phase circuits, the drop to neutral: 3.8 x 30 x 15 / √3 = 0.987 V, 9.5 x 20 x 25 / √3 = 2.742 V (Table 4D2B).
 	[Fact]
 	public void CableCalculationsShowEachCablesResults()
@@ -117,7 +117,7 @@ public class ProjectReportsTests
 			Assert.Equal(new[] { "0", "15", "25", "40" }, Column(cables, "Length"));
 			Assert.Equal(new[] { "32", "20", "6" }, Column(cables, "Rating").Skip(1));
 			Assert.Equal(new[] { "10", "4" }, Column(cables, "Size").Skip(1).Take(2));
-			Assert.Equal(new[] { "42", "24" }, Column(cables, "CableRating").Skip(1).Take(2));
+			Assert.Equal(new[] { "39", "23" }, Column(cables, "CableRating").Skip(1).Take(2));
 			Assert.EndsWith(" 32A", (string)cables.Rows[1]["Device"]);
 			Assert.Equal(new[] { "56", "30", "20", "6" }, Column(cables, "DesignCurrent"));
 			Assert.Equal(new[] { "0.987", "2.742" }, Column(cables, "VoltDrop").Skip(1).Take(2));
