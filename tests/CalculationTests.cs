@@ -9,7 +9,7 @@ using static StartTests;
 // Calculation → Calculate on the consumer unit page (MainForm.RecalculateMenuItem_Click), each value
 // worked by hand from Data/CableRatings.csv (type 1, method 3 = reference method A column of BS 7671
 // Table 4D2A, 30 C, not grouped): U0 = 231 V (400 V / √3), Ze 0.35 Ω, source 231 V / 16 kA; R1 + R2
-// with R2 = R1.
+// with R2 = R1. The library's devices break 6 kA (Icn 6000 A).
 public class CalculationTests
 {
 	static Drawing2 Drawing(MainForm form) { return Get<Drawing2>(form, "drawing"); }
@@ -49,6 +49,12 @@ public class CalculationTests
 		return text;
 	}
 
+	// The results list's messages after Calculate.
+	static List<string> Rows(Drawing2 drawing)
+	{
+		return ((List<ListViewItem>)typeof(DiscriminationPanel).GetField("messages", Private).GetValue(drawing.GetToolState())).Select(r => r.SubItems[2].Text).ToList();
+	}
+
 	static void Run(Action<MainForm> test, ePhase supplyPhase = ePhase.A)
 	{
 		OnOwnThread(() =>
@@ -75,9 +81,12 @@ public class CalculationTests
 			Cable shower = Circuit(form, 0, 30.4, 15);
 			Cable ring = Circuit(form, 0, 32, 30);
 			Cable light = Circuit(form, 0, 6, 25, "Lighting, radial circuits");
-			Assert.Contains("No Errors or Warnings", Calculate(form));
+			Calculate(form);
 			Drawing2 drawing = Drawing(form);
 			Cable supplyCable = Get<Cable>(form, "supplyCable");
+			// At the unit 231 V / |0.0144 + 0.0175 + j0.0017 Ω| (source and supply cable, below) = 7.223 kA,
+			// more than the 6 kA each circuit's device breaks; nothing else is reported.
+			Assert.Equal(Enumerable.Repeat("Rating exceeded: 6 against 7.223.", 3), Rows(drawing));
 
 			// Shower: In 32 A; 4 mm² carries 25 A < 32, 6 mm² 32 A; Vd 7.3 mV/A/m x 30.4 A x 15 m.
 			Assert.Equal(30.4, shower.ar(), 6);
@@ -155,8 +164,7 @@ public class CalculationTests
 			fixedDevice.setPDCurrentRating(20);          // In 20 A below Ib 25 A
 			string message = Calculate(form);            // 45 + 30.4 + 25 = 100.4 A on the 100 A supply
 
-			var rows = ((List<ListViewItem>)typeof(DiscriminationPanel).GetField("messages", Private).GetValue(drawing.GetToolState()))
-				.Select(r => r.SubItems[2].Text).ToList();
+			List<string> rows = Rows(drawing);
 			Assert.Contains("Design current 45 A exceeds the current-carrying capacity of the 6 mm² conductor.", rows);
 			Assert.Contains("Voltage drop 44.384 V exceeds the 11.55 V allowed.", rows);   // 5 % of 231 V
 			// Zs = 0.35 + 7.3 x 0.2 (no supply cable length) = 1.81 Ω; the library's maximum for B32 is 1.37 Ω
@@ -180,7 +188,9 @@ public class CalculationTests
 			supplyCable.f(10);
 			Get<CheckBox>(form, "supplyCableCheckBox").Checked = true;
 			Cable shower = Circuit(form, 0, 30.4, 15);
-			Assert.Contains("No Errors or Warnings", Calculate(form));
+			Calculate(form);
+			// The unit is at the supply's 16 kA, more than the B32 breaks (6 kA)
+			Assert.Equal(new[] { "Rating exceeded: 6 against 16." }, Rows(Drawing(form)));
 			Assert.Equal(6, shower.aq());
 			Assert.Equal(0.35 + 0.1095, shower.EarthLoopImpedance(), 6);   // Ze + 7.3 x 0.015, no supply cable
 			Assert.Equal(0, supplyCable.ar());                             // not in the network: not calculated

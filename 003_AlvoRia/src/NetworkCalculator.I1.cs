@@ -148,7 +148,7 @@ public partial class NetworkCalculator
 	}
 
 	/// <summary>
-	/// Compares the breaking capacity Icu (kA) of each cable's own device with the prospective
+	/// Compares the breaking capacity Icu (A) of each cable's own device with the prospective
 	/// fault current where the device sits: at the end of the conductor that feeds the cable's
 	/// source board, or at the supply. A device that cannot break it is reported (its Icu against
 	/// the fault current, in kA).
@@ -174,9 +174,9 @@ public partial class NetworkCalculator
 			Item sourceItem = cCable.cW(network);
 			Conductor feed = (sourceItem == null) ? null : sourceItem.cW(network) as Conductor;
 			double faultCurrent = (feed != null) ? feed.aQ() : (cCable.dh() != null ? cCable.dh().FaultCurrent() : 0);
-			if (faultCurrent / 1000 > pdRating.Icu())
+			if (faultCurrent > pdRating.Icu())
 			{
-				drawing.DispatchToPanel(CircuitRoute.RatingExceeded, CircuitRouteTarget.None, cCable, new AmtechValue((DataType)2, pdRating.Icu()), new AmtechValue((DataType)2, faultCurrent / 1000));
+				drawing.DispatchToPanel(CircuitRoute.RatingExceeded, CircuitRouteTarget.None, cCable, new AmtechValue((DataType)2, pdRating.Icu() / 1000), new AmtechValue((DataType)2, faultCurrent / 1000));
 			}
 		}
 		return true;
