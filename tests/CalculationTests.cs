@@ -108,11 +108,13 @@ public class CalculationTests
 			Assert.Equal(6, ring.aq());
 			Assert.Equal(7.008, ring.V()[ePhase.A].real, 6);
 			Assert.Equal(0.35 + 0.0175 + 0.219, ring.EarthLoopImpedance(), 6);
-			// Lighting 6 A, 25 m: 1 mm² (11 A), Vd 44 x 6 x 25, Zs with 44 x 0.025.
+			// Lighting 6 A, 25 m: 1 mm² (11 A) drops 44 x 6 x 25 = 6.6 V, with the supply cable's 1.197 V
+			// 3.375 % of 231 V, above the 3 % of lighting; 1.5 mm²: 29 x 6 x 25 = 4.35 V, 5.547 V = 2.401 %.
+			// Zs with 29 x 0.025.
 			Assert.Equal(100, ((Load)light.GetDstItem(drawing.hbl)).N().GetTypeNum());
-			Assert.Equal(1, light.aq());
-			Assert.Equal(6.6, light.V()[ePhase.A].real, 6);
-			Assert.Equal(0.35 + 0.0175 + 1.1, light.EarthLoopImpedance(), 6);
+			Assert.Equal(1.5, light.aq());
+			Assert.Equal(4.35, light.V()[ePhase.A].real, 6);
+			Assert.Equal(0.35 + 0.0175 + 0.725, light.EarthLoopImpedance(), 6);
 		});
 	}
 

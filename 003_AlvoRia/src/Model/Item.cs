@@ -493,12 +493,13 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// The voltage drop (% of the supply voltage) permitted up to the item: 3 % for lighting,
-		/// 5 % for other uses (BS 7671 Appendix 4, Table 4Ab, low voltage public supply).
+		/// The voltage drop (% of the supply voltage) permitted up to the item: 3 % for lighting (a
+		/// load of a lighting kind too), 5 % for other uses (BS 7671 Appendix 4, Table 4Ab, low
+		/// voltage public supply).
 		/// </summary>
 		public double dY(Drawing2 drawing)
 		{
-			return p(eType.LightingLoad, eType.LightingColumn) ? 3.0 : 5.0;
+			return (p(eType.LightingLoad, eType.LightingColumn) || (this is Load && ((Load)this).N().H2Ref == eH2Ref.eH2_1)) ? 3.0 : 5.0;
 		}
 
 		public bool bX() { return m_bIdNoVisible; }
