@@ -200,6 +200,19 @@ public class CalculationTests
 	}
 
 	[Fact]
+	public void LightingLoadKeepsItsCurrentOnAShortCable()
+	{
+		Run(form =>
+		{
+			Cable light = Circuit(form, 0, 6, 4, "Lighting, radial circuits");
+			Calculate(form);
+			// 6 A (not the cable's 4 m): B6, 1 mm², Vd 44 x 6 x 4 = 1.056 V
+			Assert.Equal(6, light.ar(), 6);
+			Assert.Equal(1.056, light.V()[ePhase.A].real, 6);
+		});
+	}
+
+	[Fact]
 	public void EightyAmpCircuitTakesTable4D2ASize()
 	{
 		Run(form =>

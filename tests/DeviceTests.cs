@@ -30,7 +30,7 @@ public class DeviceTests
 		load.SetPhase(new Phase(ePhase.A));
 		cable.di(cu.dh());
 		load.di(cu.dh());
-		load.d(amps);
+		load.SetCurrent(amps);
 		return cable;
 	}
 
@@ -76,7 +76,7 @@ public class DeviceTests
 		shower.d(false);
 		shower.b(shower.aQ().m_Sizes.First(row => row.Value.Size == 4).Key);
 		lights.GetPDCombination(drawing).H().setAutoPDCurrentRatingFlag(false);
-		((Load)lights.GetDstItem(drawing.hbl)).d(8);
+		((Load)lights.GetDstItem(drawing.hbl)).SetCurrent(8);
 		drawing.EnsureDiscriminationPanel();
 		Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
 		var rows = All(drawing.GetToolState()).OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(r => r.SubItems[2].Text).ToList();

@@ -115,7 +115,7 @@ public class ModelTests
 		load.SetPhase(new Phase(ePhase.A));
 		cable.di(cu.dh());
 		load.di(cu.dh());
-		load.d(30);
+		load.SetCurrent(30);
 		Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
 		Assert.Equal(32, cable.GetPDCombination(drawing).H().h()); // next standard rating
 		Assert.True(cable.aq() >= 4);                              // not left at the smallest size

@@ -243,7 +243,7 @@ public class StartTests
 				Assert.Equal(1, circuits.Rows.Count);
 				circuits.Rows[0].Cells[6].Value = "20";
 				Load load = Get<Drawing2>(form, "drawing").hbl.OfType<Load>().Single();
-				Assert.Equal(20.0, load.c());
+				Assert.Equal(20.0, load.O());
 
 				tabs.SelectedIndex = 0;
 				DataGridView loads = All(Get<LoadGridControl>(form, "loadGrid")).OfType<DataGridView>().Single();

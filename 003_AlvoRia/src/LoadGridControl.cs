@@ -80,7 +80,7 @@ public partial class LoadGridControl : UserControl
 				item.ItemNameText,
 				null,
 				Phase.l(drawing, item.GetPhase()),
-				item.c(),
+				item.O(),
 				item.e());
 			grid.Rows[row].Tag = item;
 			// The kinds of the load's type (load or motor) are offered
@@ -160,7 +160,7 @@ public partial class LoadGridControl : UserControl
 			case 6:
 				if (double.TryParse(Convert.ToString(value), out number) && number >= 0)
 				{
-					item.d(number);
+					item.SetCurrent(number);
 				}
 				break;
 		}

@@ -274,8 +274,8 @@ public partial class NetworkCalculator
 							Load cLoad = (Load)cCableItem.GetDstItem(network);
 							cLoad.dg(drawing, cCableItem.GetPhase());
 							DalvolioType loadType = cLoad.EntityType;
-							// Caps the load's value at the cable's e() when the load type allows
-							// it and the value exceeds that figure.
+							// Caps the load's length along its cable at the cable's length e() when
+							// the load type allows it and the length exceeds it.
 							if (loadType.j(eType.Load) && cLoad.N().g() && cLoad.c() > cCableItem.e())
 							{
 								cLoad.d(cCableItem.e());

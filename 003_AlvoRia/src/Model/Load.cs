@@ -11,6 +11,7 @@ namespace AlvoRia
 
 		private LoadMotorType m_LoadType;
 		private double m_Current = 10.0;
+		private double m_Length;
 		private double m_CosAngle = 1.0;
 		private double m_PhaseFactor = 1.0;
 		private double m_Percentage = 100.0;
@@ -93,15 +94,20 @@ namespace AlvoRia
 			return m_Current;
 		}
 
-		// Load value and its cap by the cable
+		public void SetCurrent(double value)
+		{
+			m_Current = value;
+		}
+
+		// Length along the cable to the load, capped at the cable's length
 		public new double c()
 		{
-			return m_Current;
+			return m_Length;
 		}
 
 		public new void d(double value)
 		{
-			m_Current = value;
+			m_Length = value;
 		}
 
 		// Power factor

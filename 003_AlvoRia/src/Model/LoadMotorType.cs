@@ -52,7 +52,7 @@ namespace AlvoRia
 			return m_AdjustCpd;
 		}
 
-		// The load value is capped by the current of its cable
+		// The load's length along its cable is capped at the cable's length
 		public bool g()
 		{
 			return m_CapByCable;
