@@ -213,6 +213,21 @@ public class CalculationTests
 	}
 
 	[Fact]
+	public void SupplyCableIsNotBlamedForTheDropOfAFixedCircuit()
+	{
+		Run(form =>
+		{
+			Get<Cable>(form, "supplyCable").f(10);
+			Cable tooLong = Circuit(form, 0, 6, 100);   // fixed 1 mm²: 44 x 6 x 100 = 26.4 V of the 11.55 V (5 %)
+			tooLong.d(false);
+			tooLong.b(0);
+			Calculate(form);
+			// Only the circuit's drop from the supply is reported, not the supply cable against the 0 V left
+			Assert.EndsWith("exceeds the 11.55 V allowed.", Rows(Drawing(form)).Single(r => r.StartsWith("Voltage drop")));
+		});
+	}
+
+	[Fact]
 	public void EightyAmpCircuitTakesTable4D2ASize()
 	{
 		Run(form =>

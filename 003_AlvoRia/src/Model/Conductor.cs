@@ -247,7 +247,8 @@ namespace AlvoRia
 
 		/// <summary>
 		/// Notes and reports (once, at its first phase) a voltage drop above its allowance, or on a
-		/// conductor feeding a load, a drop from the supply to its end above the load's limit.
+		/// conductor feeding a load, a drop from the supply to its end above the load's limit. An
+		/// allowance of 0 was spent by the drops of others on the path: not this conductor's error.
 		/// </summary>
 		public void bU(Drawing2 drawing)
 		{
@@ -255,10 +256,10 @@ namespace AlvoRia
 			double limit = (t(drawing.hbl) && supply != null) ? MathHelper.b(supply.aJ(false), GetDstItem(drawing.hbl).dY(drawing)) : double.MaxValue;
 			foreach (ePhase phase in GetPhase().I())
 			{
-				if (!bI(phase) || m_CumulativeDrop[1][phase] > limit)
+				if ((!bI(phase) && m_Allowance[phase] > 0) || m_CumulativeDrop[1][phase] > limit)
 				{
 					ResultText = "Voltage drop exceeds its allowance";
-					bool own = !bI(phase);
+					bool own = !bI(phase) && m_Allowance[phase] > 0;
 					drawing.DispatchToPanel(CircuitRoute.VoltageDropExceeded, CircuitRouteTarget.None, this, new AmtechValue((DataType)2, own ? m_Drop[phase].real : m_CumulativeDrop[1][phase]), new AmtechValue((DataType)2, own ? m_Allowance[phase] : limit));
 					return;
 				}
