@@ -191,7 +191,8 @@ public class CalculationTests
 			Get<CheckBox>(form, "supplyCableCheckBox").Checked = true;
 			Cable shower = Circuit(form, 0, 30.4, 15);
 			Calculate(form);
-			// The unit is at the supply's 16 kA, more than the B32 breaks (6 kA)
+			// Quick Results: the unit's fault level is the supply's 16 kA, more than the B32 breaks (6 kA)
+			Assert.Contains("Load 30.4 A, fault level 16 kA", All(new AboutDialog(Drawing(form))).OfType<TextBox>().Single().Text);
 			Assert.Equal(new[] { "Rating exceeded: 6 against 16." }, Rows(Drawing(form)));
 			Assert.Equal(6, shower.aq());
 			Assert.Equal(0.35 + 0.1095, shower.EarthLoopImpedance(), 6);   // Ze + 7.3 x 0.015, no supply cable

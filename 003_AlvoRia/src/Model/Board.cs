@@ -38,9 +38,9 @@ namespace AlvoRia
 		/// <summary>The calculated values (Quick Results): load and the fault level at the board.</summary>
 		public override string GetHotTrackText(Drawing2 drawing)
 		{
-			Conductor feed = cW(drawing.hbl) as Conductor;
+			Item feed = cW(drawing.hbl);
 			return base.GetHotTrackText(drawing) + "\nLoad " + j().ToString("0.##") + " A, fault level "
-				+ (feed == null ? 0 : feed.aQ() / 1000).ToString("0.###") + " kA";
+				+ (feed is Conductor ? ((Conductor)feed).aQ() / 1000 : feed is SupplyGeneric ? ((SupplyGeneric)feed).FaultCurrent() / 1000 : 0).ToString("0.###") + " kA";
 		}
 
 		public PhaseDiversity U()
