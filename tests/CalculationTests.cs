@@ -7,8 +7,9 @@ using Xunit;
 using static StartTests;
 
 // Calculation → Calculate on the consumer unit page (MainForm.RecalculateMenuItem_Click), each value
-// worked by hand from Data/CableRatings.csv (type 1, method 3 = reference method A column, 30 C,
-// not grouped): U0 = 231 V (400 V / √3), Ze 0.35 Ω, source 231 V / 16 kA; R1 + R2 with R2 = R1.
+// worked by hand from Data/CableRatings.csv (type 1, method 3 = reference method A column of BS 7671
+// Table 4D2A, 30 C, not grouped): U0 = 231 V (400 V / √3), Ze 0.35 Ω, source 231 V / 16 kA; R1 + R2
+// with R2 = R1. The library's devices break 6 kA (Icn 6000 A).
 public class CalculationTests
 {
 	static Drawing2 Drawing(MainForm form) { return Get<Drawing2>(form, "drawing"); }
@@ -48,6 +49,12 @@ public class CalculationTests
 		return text;
 	}
 
+	// The results list's messages after Calculate.
+	static List<string> Rows(Drawing2 drawing)
+	{
+		return ((List<ListViewItem>)typeof(DiscriminationPanel).GetField("messages", Private).GetValue(drawing.GetToolState())).Select(r => r.SubItems[2].Text).ToList();
+	}
+
 	static void Run(Action<MainForm> test, ePhase supplyPhase = ePhase.A)
 	{
 		OnOwnThread(() =>
@@ -76,18 +83,21 @@ public class CalculationTests
 			Cable light = Circuit(form, 0, 6, 25, "Lighting, radial circuits");
 			// 68.4 A: the unit page's main device chosen for it, above the 63 A offered first
 			Choose(Get<ComboBox>(Get<ConsumerUnitDetails>(Unit(form, 0), "details"), "cbxIncomerRating"), "80");
-			Assert.Contains("No Errors or Warnings", Calculate(form));
+			Calculate(form);
 			Drawing2 drawing = Drawing(form);
 			Cable supplyCable = Get<Cable>(form, "supplyCable");
+			// At the unit 231 V / |0.0144 + 0.0093 + j0.00165 Ω| (source and supply cable, below) = 9.708 kA,
+			// more than the 6 kA each circuit's device breaks; nothing else is reported.
+			Assert.Equal(Enumerable.Repeat("Rating exceeded: 6 against 9.708.", 3), Rows(drawing));
 
-			// Shower: In 32 A; 4 mm² carries 26 A < 32, 6 mm² 34 A; Vd 7.3 mV/A/m x 30.4 A x 15 m.
+			// Shower: In 32 A; 4 mm² carries 25 A < 32, 6 mm² 32 A; Vd 7.3 mV/A/m x 30.4 A x 15 m.
 			Assert.Equal(30.4, shower.ar(), 6);
 			Assert.Equal(32, shower.GetPDCombination(drawing).H().bt());
 			Assert.Equal(6, shower.aq());
 			Assert.Equal(3.3288, shower.V()[ePhase.A].real, 6);
 			Assert.Equal(3.3288 / 231 * 100, shower.aK()[ePhase.A], 6);   // 1.44 %
 			// Supply cable (10 m) carries all three: 68.4 A, on the supply's device rated for its 100 A
-			// capacity: 35 mm² 99 A, 50 mm² 119 A; Vd 0.93 x 68.4 x 10.
+			// capacity: 35 mm² 92 A, 50 mm² 110 A; Vd 0.93 x 68.4 x 10.
 			Assert.Equal(68.4, supplyCable.ar(), 6);
 			Assert.Equal(50, supplyCable.aq());
 			Assert.Equal(0.63612, supplyCable.V()[ePhase.A].real, 6);
@@ -102,11 +112,13 @@ public class CalculationTests
 			Assert.Equal(6, ring.aq());
 			Assert.Equal(7.008, ring.V()[ePhase.A].real, 6);
 			Assert.Equal(0.35 + 0.0093 + 0.219, ring.EarthLoopImpedance(), 6);
-			// Lighting 6 A, 25 m: 1 mm² (11 A), Vd 44 x 6 x 25, Zs with 44 x 0.025.
+			// Lighting 6 A, 25 m, 3 % of 231 V = 6.93 V shared with the supply cable by size x length x
+			// (mean current / own + mean size / own) / 2: 1 mm² (6.6 V) is over its 396.25 / 659.71 share
+			// (4.16 V), 1.5 mm² (29 x 6 x 25 = 4.35 V) over 438.13 / 702.84 (4.32 V); 2.5 mm²: 18 x 6 x 25.
 			Assert.Equal(100, ((Load)light.GetDstItem(drawing.hbl)).N().GetTypeNum());
-			Assert.Equal(1, light.aq());
-			Assert.Equal(6.6, light.V()[ePhase.A].real, 6);
-			Assert.Equal(0.35 + 0.0093 + 1.1, light.EarthLoopImpedance(), 6);
+			Assert.Equal(2.5, light.aq());
+			Assert.Equal(2.7, light.V()[ePhase.A].real, 6);
+			Assert.Equal(0.35 + 0.0093 + 0.45, light.EarthLoopImpedance(), 6);
 		});
 	}
 
@@ -126,17 +138,17 @@ public class CalculationTests
 			subMain.f(10);
 			Calculate(form);
 			// Three-phase (column of three/four cores): the sub-main carries 50 A on a 50 A device:
-			// 10 mm² 42 A, 16 mm² 56 A; the supply cable 66 A on the supply's 100 A device: 35 mm² 89 A, 50 mm² 108 A.
+			// 10 mm² 39 A, 16 mm² 52 A; the supply cable 66 A on the supply's 100 A device: 50 mm² 99 A, 70 mm² 125 A.
 			Assert.Equal(50, subMain.ar(), 6);
 			Assert.Equal(50, subMain.GetPDCombination(drawing).H().bt());
 			Assert.Equal(16, subMain.aq());
 			Assert.Equal(2.4 * 50 * 10 / 1000 / Math.Sqrt(3), subMain.V()[ePhase.A].real, 6);   // to neutral
 			Cable supplyCable = Get<Cable>(form, "supplyCable");
 			Assert.Equal(66, supplyCable.ar(), 6);
-			Assert.Equal(50, supplyCable.aq());
-			Assert.Equal(4, far.aq());   // 20 A: 2.5 mm² 18 A, 4 mm² 24 A
-			// Zs = Ze + 2 phase conductors, each the line-to-line mV/A/m / √3: 0.8 x 0.01 + 2.4 x 0.01 + 9.5 x 0.04.
-			Assert.Equal(0.35 + 2 * 0.412 / Math.Sqrt(3), far.EarthLoopImpedance(), 6);   // 0.826 Ω
+			Assert.Equal(70, supplyCable.aq());
+			Assert.Equal(4, far.aq());   // 20 A: 2.5 mm² 17.5 A, 4 mm² 23 A
+			// Zs = Ze + 2 phase conductors, each the line-to-line mV/A/m / √3: 0.55 x 0.01 + 2.4 x 0.01 + 9.5 x 0.04.
+			Assert.Equal(0.35 + 2 * 0.4095 / Math.Sqrt(3), far.EarthLoopImpedance(), 6);   // 0.823 Ω
 		}, ePhase.ABC);
 	}
 
@@ -146,7 +158,7 @@ public class CalculationTests
 		Run(form =>
 		{
 			Drawing2 drawing = Drawing(form);
-			Cable tooSmall = Circuit(form, 0, 45, 10);   // fixed 6 mm² (34 A) on its 50 A device
+			Cable tooSmall = Circuit(form, 0, 45, 10);   // fixed 6 mm² (32 A) on its 50 A device
 			tooSmall.d(false);
 			tooSmall.b(4);
 			Cable tooLong = Circuit(form, 0, 30.4, 200); // fixed 6 mm²: 7.3 x 30.4 x 200 = 44.4 V
@@ -158,8 +170,7 @@ public class CalculationTests
 			fixedDevice.setPDCurrentRating(20);          // In 20 A below Ib 25 A
 			string message = Calculate(form);            // 45 + 30.4 + 25 = 100.4 A on the 100 A supply
 
-			var rows = ((List<ListViewItem>)typeof(DiscriminationPanel).GetField("messages", Private).GetValue(drawing.GetToolState()))
-				.Select(r => r.SubItems[2].Text).ToList();
+			List<string> rows = Rows(drawing);
 			Assert.Contains("Design current 45 A exceeds the current-carrying capacity of the 6 mm² conductor.", rows);
 			Assert.Contains("Voltage drop 44.384 V exceeds the 11.55 V allowed.", rows);   // 5 % of 231 V
 			// Zs = 0.35 + 7.3 x 0.2 (no supply cable length) = 1.81 Ω; the library's maximum for B32 is 1.37 Ω
@@ -184,10 +195,54 @@ public class CalculationTests
 			supplyCable.f(10);
 			Get<CheckBox>(form, "supplyCableCheckBox").Checked = true;
 			Cable shower = Circuit(form, 0, 30.4, 15);
-			Assert.Contains("No Errors or Warnings", Calculate(form));
+			Calculate(form);
+			// Quick Results: the unit's fault level is the supply's 16 kA, more than the B32 breaks (6 kA)
+			Assert.Contains("Load 30.4 A, fault level 16 kA", All(new AboutDialog(Drawing(form))).OfType<TextBox>().Single().Text);
+			Assert.Equal(new[] { "Rating exceeded: 6 against 16." }, Rows(Drawing(form)));
 			Assert.Equal(6, shower.aq());
 			Assert.Equal(0.35 + 0.1095, shower.EarthLoopImpedance(), 6);   // Ze + 7.3 x 0.015, no supply cable
 			Assert.Equal(0, supplyCable.ar());                             // not in the network: not calculated
+		});
+	}
+
+	[Fact]
+	public void LightingLoadKeepsItsCurrentOnAShortCable()
+	{
+		Run(form =>
+		{
+			Cable light = Circuit(form, 0, 6, 4, "Lighting, radial circuits");
+			Calculate(form);
+			// 6 A (not the cable's 4 m): B6, 1 mm², Vd 44 x 6 x 4 = 1.056 V
+			Assert.Equal(6, light.ar(), 6);
+			Assert.Equal(1.056, light.V()[ePhase.A].real, 6);
+		});
+	}
+
+	[Fact]
+	public void SupplyCableIsNotBlamedForTheDropOfAFixedCircuit()
+	{
+		Run(form =>
+		{
+			Get<Cable>(form, "supplyCable").f(10);
+			Cable tooLong = Circuit(form, 0, 6, 100);   // fixed 1 mm²: 44 x 6 x 100 = 26.4 V of the 11.55 V (5 %)
+			tooLong.d(false);
+			tooLong.b(0);
+			Calculate(form);
+			// Only the circuit's drop from the supply is reported, not the supply cable against the 0 V left
+			Assert.EndsWith("exceeds the 11.55 V allowed.", Rows(Drawing(form)).Single(r => r.StartsWith("Voltage drop")));
+		});
+	}
+
+	[Fact]
+	public void EightyAmpCircuitTakesTable4D2ASize()
+	{
+		Run(form =>
+		{
+			Cable cable = Circuit(form, 0, 80, 10);
+			Calculate(form);
+			// B80: Table 4D2A method A two-core, 25 mm² 75 A < 80 A, 35 mm² 92 A
+			Assert.Equal(80, cable.GetPDCombination(Drawing(form)).H().bt());
+			Assert.Equal(35, cable.aq());
 		});
 	}
 
