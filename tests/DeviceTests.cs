@@ -13,7 +13,7 @@ public class DeviceTests
 	const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
 	// A consumer unit circuit of the new document feeding a load of the current (A)
-	static Cable Circuit(Drawing2 drawing, double amps)
+	internal static Cable Circuit(Drawing2 drawing, double amps)
 	{
 		EntityDatabase db = drawing.hbl;
 		var cu = db.OfType<ConsumerUnit>().Single();

@@ -33,14 +33,8 @@ public class ModelTests
 		var drawing = NewDocument();
 		EntityDatabase db = drawing.hbl;
 		var cu = db.OfType<ConsumerUnit>().Single();
-		var cable = new Cable();
-		var load = new Load(DalvolioType.a(eType.Load));
-		db.Add(cable);
-		db.Add(load);
-		cu.bS().Add(cable.i());
-		((Item)cable).dc(cu);
-		cable.SetDst(load);
-		load.dc(cable);
+		Cable cable = DeviceTests.Circuit(drawing, 10);
+		var load = (Load)cable.GetDstItem(db);
 
 		EntityDatabase path;
 		Assert.Equal(5, db.ak(load, out path, true));
@@ -101,21 +95,7 @@ public class ModelTests
 	public void CalculationSizesTheLoadCircuitCable()
 	{
 		var drawing = NewDocument();
-		EntityDatabase db = drawing.hbl;
-		var cu = db.OfType<ConsumerUnit>().Single();
-		var cable = new Cable();
-		var load = new Load(DalvolioType.a(eType.Load));
-		db.Add(cable);
-		db.Add(load);
-		cu.bS().Add(cable.i());
-		((Item)cable).dc(cu);
-		cable.SetDst(load);
-		load.dc(cable);
-		cable.SetPhase(new Phase(ePhase.A));
-		load.SetPhase(new Phase(ePhase.A));
-		cable.di(cu.dh());
-		load.di(cu.dh());
-		load.SetCurrent(30);
+		Cable cable = DeviceTests.Circuit(drawing, 30);
 		Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
 		Assert.Equal(32, cable.GetPDCombination(drawing).H().h()); // next standard rating
 		Assert.True(cable.aq() >= 4);                              // not left at the smallest size

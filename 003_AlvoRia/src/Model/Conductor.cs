@@ -256,10 +256,10 @@ namespace AlvoRia
 			double limit = (t(drawing.hbl) && supply != null) ? MathHelper.b(supply.aJ(false), GetDstItem(drawing.hbl).dY(drawing)) : double.MaxValue;
 			foreach (ePhase phase in GetPhase().I())
 			{
-				if ((!bI(phase) && m_Allowance[phase] > 0) || m_CumulativeDrop[1][phase] > limit)
+				bool own = !bI(phase) && m_Allowance[phase] > 0;
+				if (own || m_CumulativeDrop[1][phase] > limit)
 				{
 					ResultText = "Voltage drop exceeds its allowance";
-					bool own = !bI(phase) && m_Allowance[phase] > 0;
 					drawing.DispatchToPanel(CircuitRoute.VoltageDropExceeded, CircuitRouteTarget.None, this, new AmtechValue((DataType)2, own ? m_Drop[phase].real : m_CumulativeDrop[1][phase]), new AmtechValue((DataType)2, own ? m_Allowance[phase] : limit));
 					return;
 				}
