@@ -702,7 +702,7 @@ using System.Drawing;
 
 			// Bold is applied while only the heading has been appended; text added later lies
 			// outside this selection.
-			txtIntroduction.SelectAll();
+			txtIntroduction.Select(0, txtIntroduction.TextLength);
 
 			Font boldFont = new Font(txtIntroduction.Font, System.Drawing.FontStyle.Bold);
 			txtIntroduction.SelectionFont = boldFont;
