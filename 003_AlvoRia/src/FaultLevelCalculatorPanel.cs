@@ -345,7 +345,7 @@ public partial class FaultLevelCalculatorPanel : UserControl
 			{
 				ucSupply_Fault_TN_3Ph.b();
 			}
-			else
+			else if(ucSupply_Fault_TN_1Ph.Visible)
 			{
 				ucSupply_Fault_TN_1Ph.RefreshView();
 			}
