@@ -266,4 +266,49 @@ public class CalculationTests
 			Assert.Equal(231 / (ze + 0.1095), ((Conductor)shower).aQ(), 3);
 		});
 	}
+
+	// Supply tab, single-phase: each calculator chosen first shows its panel; TN afterwards lists its cables.
+	[Fact]
+	public void EachFaultLevelCalculatorCanBeChosenFirst()
+	{
+		Run(form =>
+		{
+			Get<TabControl>(form, "mainTabControl").SelectedIndex = 0;
+			var panel = Get<FaultLevelCalculatorPanel>(form, "faultLevelPanel");
+			foreach (string[] pick in new[] { new[] { "rdoTT", "ucSupply_Fault_TT" }, new[] { "rdoFC_TX", "ucSupply_Fault_TxGnr" },
+				new[] { "rdoFC_GNR", "ucSupply_Fault_TxGnr" }, new[] { "rdoNone", null }, new[] { "rdoTN", "ucSupply_Fault_TN_1Ph" } })
+			{
+				Get<RadioButton>(panel, pick[0]).PerformClick();
+				Assert.Equal(pick[1] != null, Get<GroupBox>(panel, "gbxCalculator").Visible);
+				Assert.True(pick[1] == null || Get<Control>(panel, pick[1]).Visible);
+			}
+			Assert.Equal("Cu 25 Concentric", Get<ComboBox>(Get<TnSinglePhaseFaultPanel>(panel, "ucSupply_Fault_TN_1Ph"), "cbxTN1PhType").Text);
+		});
+	}
+
+	// Transformer 500 kVA / 5 % counts only once applied: 231 V / (400²/250 MVA + 0.05 x 400²/500 kVA = 0.00064 + 0.016 Ω) = 13.882 kA.
+	[Fact]
+	public void TransformerFiguresCountOnceApplied()
+	{
+		Run(form =>
+		{
+			Get<CheckBox>(form, "supplyCableCheckBox").Checked = true;
+			Circuit(form, 0, 30.4, 15);
+			Get<TabControl>(form, "mainTabControl").SelectedIndex = 0;
+			var panel = Get<FaultLevelCalculatorPanel>(form, "faultLevelPanel");
+			Get<RadioButton>(panel, "rdoFC_TX").PerformClick();
+			foreach (string[] typed in new[] { new[] { "txtKva", "500" }, new[] { "txtImpedance", "5" } })
+			{
+				TextInput input = Get<TextInput>(Get<TxGeneratorFaultPanel>(panel, "ucSupply_Fault_TxGnr"), typed[0]);
+				input.Text = typed[1];
+				input.Modified = true;
+				typeof(Control).GetMethod("OnValidated", Private).Invoke(input, new object[] { EventArgs.Empty });
+			}
+			Calculate(form);
+			Assert.Equal(new[] { "Rating exceeded: 6 against 16." }, Rows(Drawing(form)));   // not applied: the public supply's 16 kA
+			Get<Button>(panel, "btnApply").PerformClick();
+			Calculate(form);
+			Assert.Equal(new[] { "Rating exceeded: 6 against 13.882." }, Rows(Drawing(form)));
+		});
+	}
 }

@@ -317,14 +317,14 @@ namespace AlvoRia
 
 		/// <summary>
 		/// Impedance of the source per phase (ohm): the HV network and the transformer, or the
-		/// generator, from the calculator's values; else the impedance that gives the public
+		/// generator, from the calculator's values when applied; else the impedance that gives the public
 		/// supply's prospective fault current (the TN calculator's when applied).
 		/// </summary>
 		private ComplexDbl SourceImpedance()
 		{
 			double u = aJ(true);
 			ComplexDbl z = new ComplexDbl();
-			switch (m_CalculatorType)
+			switch (m_Applied ? m_CalculatorType : eSupplyFaultCalculatorType.None)
 			{
 				case eSupplyFaultCalculatorType.Tx:
 					z.imag = u * u / (m_SourceMva * 1.0e6) + m_Impedance / 100.0 * u * u / (m_Kva * 1000.0);
@@ -341,13 +341,13 @@ namespace AlvoRia
 
 		/// <summary>
 		/// External earth fault loop impedance Ze (ohm): the electrodes on TT, the source on a
-		/// transformer or generator, the TN calculator's when applied, else the public supply's figure.
+		/// transformer or generator and the TN calculator's when applied, else the public supply's figure.
 		/// </summary>
 		private double EarthLoopImpedance()
 		{
 			if (m_TT)
 				return z() + D();
-			if (m_CalculatorType == eSupplyFaultCalculatorType.Tx || m_CalculatorType == eSupplyFaultCalculatorType.Gnr)
+			if (m_Applied && (m_CalculatorType == eSupplyFaultCalculatorType.Tx || m_CalculatorType == eSupplyFaultCalculatorType.Gnr))
 				return Magnitude(SourceImpedance());
 			return RecApplied() ? aJ(false) / (GetRecMagnitude() * 1000.0) : m_Ze;
 		}
