@@ -369,7 +369,8 @@ public class ProjectFileTests
 	// Three power circuits of 10, 20 and 32 A (heating and power, H2 row 2 of Data/DiversityH2.csv):
 	// Household 10 + 50 % of 52 = 36 A, Shop 32 + 75 % of 30 = 54.5 A, Hotel 32 + 80 % of 20 + 60 % of
 	// 10 = 54 A; General keeps the factor set on the unit's panel (0.5 of 62 A). The load flow takes
-	// it: the unit's design current, and the supply cable carries it.
+	// it: the unit's design current, and the supply cable carries it. Two 32 A ring finals (H2 row 9)
+	// for a Shop: 32 + 50 % of 32 = 48 A (Table A2; 40 % is the household's).
 	[Fact]
 	public void PremisesReachTheUnitsDiversifiedLoadAtCalculate()
 	{
@@ -390,8 +391,18 @@ public class ProjectFileTests
 					phase.b(BoardDiversity.eDiversityType.DiversityFactor);
 					phase.d(0.5);
 				}
-				foreach (var premises in new[] { Tuple.Create("Shop", 54.5), Tuple.Create("Household", 36.0), Tuple.Create("Hotel", 54.0), Tuple.Create("General", 31.0) })
+				foreach (var premises in new[] { Tuple.Create("Shop", 54.5), Tuple.Create("Household", 36.0), Tuple.Create("Hotel", 54.0), Tuple.Create("General", 31.0), Tuple.Create("Shop", 48.0) })
 				{
+					if (premises.Item2 == 48.0)   // the 10 A way out, the 20 and 32 A ways 32 A rings
+					{
+						Circuits(form, 0).CurrentCell = Circuits(form, 0).Rows[0].Cells[0];
+						Click(form, 0, "Delete Circuit");
+						foreach (DataGridViewRow ring in Circuits(form, 0).Rows)
+						{
+							ring.Cells[4].Value = "Sockets BS 1363, 32A ring final circuit to sockets up to 100m²";
+							ring.Cells[6].Value = "32";
+						}
+					}
 					var timer = new Timer { Interval = 100 };
 					timer.Tick += delegate
 					{
