@@ -99,7 +99,8 @@ internal partial class ProjectExporter
             foreach (Entity oEnt in DB)
             {
                 // The same cast rule applies here: DB must hold only cables.
-                SaveCable(writer, (Cable)oEnt);
+                if (((Cable)oEnt).IsInActiveNetwork)
+                    SaveCable(writer, (Cable)oEnt);
             }
 
             writer.WriteEndElement();

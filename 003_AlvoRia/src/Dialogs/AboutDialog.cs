@@ -52,7 +52,7 @@ public class AboutDialog : Form
         foreach (Entity entity in entities)
         {
             Item item = entity as Item;
-            if (item == null)
+            if (item == null || !item.IsInActiveNetwork)
             {
                 continue;
             }
