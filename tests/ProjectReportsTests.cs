@@ -139,6 +139,20 @@ public class ProjectReportsTests
 		});
 	}
 
+	// "No supply cable" ticked: the supply cable (Cbl_SM1) is out of the network, so out of Quick Results
+	// and of the cable reports (the ways' 15, 25 and 40 m cables stay), as the unit schedule leaves it out.
+	[Fact]
+	public void UnusedSupplyCableIsInNeitherQuickResultsNorTheCableReports()
+	{
+		WithReport("cableCalcsMenuItem", (form, title, data) =>
+		{
+			Get<CheckBox>(form, "supplyCableCheckBox").Checked = true;
+			Assert.DoesNotContain("Cbl_SM1", All(new AboutDialog(Get<Drawing2>(form, "drawing"))).OfType<TextBox>().Single().Text);
+			foreach (string item in new[] { "cableCalcsMenuItem", "cableScheduleMenuItem", "cableBoqMenuItem" })
+				Assert.Equal(new[] { "15", "25", "40" }, Column(Report(form, item, out title).Tables["Cable"], "Length"));
+		});
+	}
+
 	[Fact]
 	public void ConsumerUnitScheduleShowsItsWaysWithCircuitDeviceAndCable()
 	{
@@ -222,13 +236,22 @@ public class ProjectReportsTests
 			try
 			{
 				Drawing2 drawing = Get<Drawing2>(form, "drawing");
-				var page = new PrintPageEventArgs(Graphics.FromImage(new Bitmap(850, 1100)), new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), null);
+				var bitmap = new Bitmap(850, 1100);   // Letter, 1 in margins
+				var page = new PrintPageEventArgs(Graphics.FromImage(bitmap), new Rectangle(100, 100, 650, 900), new Rectangle(0, 0, 850, 1100), null);
 				typeof(Drawing2).GetMethod("OnPrintUnitPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(drawing, new object[] { null, page });
 				Assert.False(page.HasMorePages);
 				List<string> cells = Get<ConsumerUnitPrintData>(drawing, "unitPrint").labels;
 				Assert.Equal(9 * 7, cells.Count);                     // heads and 6 ways
 				Assert.Equal(new[] { "1", Shown(form, 2)[1] }, cells.Skip(9).Take(2));
 				Assert.Equal("Spare", cells[9 * 4 + 1]);
+				// Each text keeps to its row ("Load Way 2 Sockets" is wider than its 118 px): below a way's
+				// first line nothing is drawn but the column lines.
+				var print = Get<ConsumerUnitPrintData>(drawing, "unitPrint");
+				int drawn = 0;
+				for (int row = 2; row < 8; row++)   // the heads take two rows
+					for (int y = (int)(print.marginTop + print.headerHeight + print.rowHeight * row + print.lineHeight) + 2; y < print.marginTop + print.headerHeight + print.rowHeight * (row + 1) - 1; y++)
+						drawn += Enumerable.Range(101, 648).Count(x => bitmap.GetPixel(x, y).A > 0 && Math.Abs(Math.IEEERemainder(x - 100, print.columnWidth)) > 1.5);
+				Assert.Equal(0, drawn);
 				Assert.Equal(new[] { "Print", AppConfig.eqr }, Answering("OK", () => drawing.s(true)));
 				Assert.Equal(new[] { "32", "30", "10", "15", "0.99" }, cells.Skip(12).Take(5));
 			}
