@@ -266,4 +266,37 @@ public class CalculationTests
 			Assert.Equal(231 / (ze + 0.1095), ((Conductor)shower).aQ(), 3);
 		});
 	}
+
+	// TT (the supply tab's calculator, applied): Ze = RA 200 + source 21 Ω; 10 A circuits of 10 m, 1 mm²
+	// (44 mV/A/m): Zs 221.44 Ω, 231 V / 221.44 Ω = 1.043 A, which no B10 trips (its maximum Zs 4.37 Ω);
+	// under an RCD of 30 mA (35 IΔn) it disconnects in 0.04 s, Zs ≤ 50 V / 0.03 A = 1667 Ω, touch voltage
+	// 221.44 Ω x 0.03 A = 6.6 V. The supply cable, ahead of the unit's RCD, keeps its two errors (1 s).
+	[Fact]
+	public void RcdOfTheUnitProtectsItsCircuitsOnATtSupply()
+	{
+		Run(form =>
+		{
+			for (int i = 0; i < 4; i++)
+				Circuit(form, 0, 10, 10);
+			Get<TabControl>(form, "mainTabControl").SelectedIndex = 0;
+			var panel = Get<FaultLevelCalculatorPanel>(form, "faultLevelPanel");
+			Get<RadioButton>(panel, "rdoTN").PerformClick();   // TN first: TT straight from None throws (TN panel unbound)
+			Get<RadioButton>(panel, "rdoTT").PerformClick();
+			Get<Button>(panel, "btnApply").PerformClick();
+			ConsumerUnitDetails details = Get<ConsumerUnitDetails>(Unit(form, 0), "details");
+			Func<string[]> errors = () => { Calculate(form); return Rows(Drawing(form)).Where(r => !r.StartsWith("Rating")).ToArray(); };
+			Func<string[]> rcd = () => { string title; return ProjectReportsTests.Report(form, "protectiveDeviceBoqMenuItem", out title).Tables["ProtectiveDevice"].Rows.Cast<System.Data.DataRow>().Select(r => (string)r["RCD"]).ToArray(); };
+			string[] shown = errors();   // Isolating Switch: Zs and time of each circuit and the supply cable
+			Assert.Equal(10, shown.Length);
+			Assert.Contains("Disconnection time ∞ s at the earth fault current 1.043 A exceeds 0.2 s.", shown);
+			Choose(Get<ComboBox>(details, "cbxType"), "RCD");
+			Assert.Equal(2, errors().Length);   // the supply cable's
+			Assert.Equal(new[] { "", "30mA", "30mA", "30mA", "30mA", "30mA" }, rcd());   // the supply, the unit, its ways
+			// Isolating Switch on a split-load unit: ways 4-6 are RCD protected, the circuit on way 4 too
+			Choose(Get<ComboBox>(details, "cbxType"), "Isolating Switch");
+			Answering("Yes", () => Get<RadioButton>(details, "rdoSplitYes").PerformClick());
+			Assert.Equal(8, errors().Length);
+			Assert.Equal(new[] { "", "", "", "", "", "30mA" }, rcd());
+		});
+	}
 }

@@ -188,7 +188,9 @@ public partial class NetworkCalculator
 	/// time must not pass more energy I²t than k²S², reported as the earthing conductor check of
 	/// the supply is (size, time, current, k, required size). A cable with a library device is
 	/// first checked for Zs above the device's maximum and for its disconnection time (BS 7671
-	/// 411.3.2: 0.4 s, TT 0.2 s, on final circuits up to 32 A; else 5 s, TT 1 s).
+	/// 411.3.2: 0.4 s, TT 0.2 s, on final circuits up to 32 A; else 5 s, TT 1 s). On a way its unit's
+	/// RCD protects (x(), IΔn y()) the maximum is 50 V / IΔn (Table 41.5), and from 5 IΔn the RCD
+	/// disconnects within 0.04 s.
 	/// </summary>
 	private bool CheckEarthAdiabatic(ProgressForm cmRef)
 	{
@@ -216,12 +218,14 @@ public partial class NetworkCalculator
 
 			double earthFaultCurrent = cSupply.aJ(false) / cCable.EarthLoopImpedance();
 			double disconnectTime = itemPD.aK(eActiveAnalysis.EarthFault, cSupply.aJ(true), earthFaultCurrent, true);
+			if (pdCombination.x() && earthFaultCurrent >= 5 * pdCombination.y())
+				disconnectTime = Math.Min(disconnectTime, 0.04);
 			ProtectiveDevice protectiveDevice;
 			PDRatingData pdRating = (itemPD.au(out protectiveDevice) && protectiveDevice.PDRatingsData() != null) ? protectiveDevice.PDRatingsData().a(itemPD.bI()) : null;
 			if (pdRating != null)
 			{
 				bool finalCircuit = cCable.t(network) && itemPD.bI() <= 32;
-				double maxZs = finalCircuit ? pdRating.MaxEFLISockets() : pdRating.MaxEFLIFixed();
+				double maxZs = pdCombination.x() ? 50 / pdCombination.y() : finalCircuit ? pdRating.MaxEFLISockets() : pdRating.MaxEFLIFixed();
 				double timeLimit = finalCircuit ? (cSupply.v() ? 0.2 : 0.4) : (cSupply.v() ? 1 : 5);
 				if (maxZs > 0 && cCable.EarthLoopImpedance() > maxZs)
 					drawing.DispatchToPanel(CircuitRoute.EarthLoopImpedanceExceeded, CircuitRouteTarget.None, cCable, new AmtechValue((DataType)2, cCable.EarthLoopImpedance()), new AmtechValue((DataType)2, maxZs));

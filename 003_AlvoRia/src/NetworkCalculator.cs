@@ -2335,11 +2335,12 @@ public partial class NetworkCalculator
 						{
 							PDCombination oItemPDCombination = null;
 							OverCurrentDevice onItemPD;
-							bool RCDNotSet = !cCable.dL(drawing, cCable, out oItemPDCombination) || !oItemPDCombination.F();
+							cCable.dM(drawing, cCable, out oItemPDCombination, false);
+							bool RCDNotSet = PDCombination.c(oItemPDCombination, null) || !oItemPDCombination.F();
 							if (RCDNotSet == false)
 							{
 								onItemPD = oItemPDCombination.H();
-								if (OverCurrentDevice.ap(onItemPD, null) || !onItemPD.l())
+								if (OverCurrentDevice.ap(onItemPD, null) || !onItemPD.l() && !oItemPDCombination.x())
 								{
 									RCDNotSet = true;
 								}
@@ -2394,11 +2395,10 @@ public partial class NetworkCalculator
 
 					OverCurrentDevice onItemPD = oItemPDCombination.l();
 					ProtectiveDevice touchVoltageProtectionDevice;
-					onItemPD.au(out touchVoltageProtectionDevice);
-					if (touchVoltageProtectionDevice.IsRCCB() || touchVoltageProtectionDevice.IsRCD())
+					if (!onItemPD.au(out touchVoltageProtectionDevice) || touchVoltageProtectionDevice.IsRCCB() || touchVoltageProtectionDevice.IsRCD())
 					{
-						// For the device types in this branch, the current comes from the
-						// combination's y(); for other devices it comes from the curve at 5.
+						// For a unit's RCD (no library device) and the library's RCDs, the current
+						// comes from the combination's y(); for other devices from the curve at 5.
 						phaseBreakResistance = oItemPDCombination.y();
 						tempCableItem.cP(phaseBreakResistance);
 						if ((phaseResistance * phaseBreakResistance) > 50)

@@ -163,12 +163,19 @@ namespace AlvoRia
 
 		/// <summary>
 		/// Sets the rating of the board's incoming device to the main device's rating chosen on the
-		/// unit page, and of the device of every used way from the design current of its circuit.
+		/// unit page, and of the device of every used way from the design current of its circuit. An
+		/// RCD main device gives itself and every way its trip, a split-load unit's RCD the ways of its
+		/// protected row theirs (PDCombination.B).
 		/// </summary>
 		public void C(Drawing2 drawing)
 		{
+			ConsumerUnit unit = this as ConsumerUnit;
+			short trip = (unit == null) ? (short)0 : unit.e();
 			if (m_Incomer.F())
 				m_Incomer.H().setPDCurrentRating(BoardMainDevice.c(m_MainDevice, eBoardMainDeviceType.Terminals) ? 100 : s_IncomerRatings[m_IncomerRating]);
+			m_Incomer.c(false);
+			if (m_MainDevice.o())
+				m_Incomer.B(trip, false);
 			for (short way = 0; way < bT(); way++)
 			{
 				Item dst = GetDstItem(drawing.hbl, way);
@@ -177,6 +184,11 @@ namespace AlvoRia
 				PDCombination device = dst.GetPDCombination(drawing);
 				if (device.F())
 					device.w(dst.j(), true, false, false, true, "");
+				device.c(false);
+				if (m_MainDevice.o())
+					device.B(trip, false);
+				if (unit != null && unit.a() && dst is Cable && ((Cable)dst).d() >= unit.o())
+					device.B(unit.q(), false);
 			}
 		}
 
