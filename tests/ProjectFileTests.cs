@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -166,9 +167,12 @@ public class ProjectFileTests
 		});
 	}
 
-	// The unit page: a phase chosen there is a change to save; 6 ways cut to 2 under three plain
-	// circuits (ways 1-3) asks to confirm, as no way feeds a unit; ways 6 -> 8, then Split: (8 + 1) / 2
-	// = 4 plain ways and 8 - 4 = 4 protected ones numbered from 4 + 1 = 5, as the box shows and keeps.
+	// The unit page: a phase chosen there is a change to save; 6 ways cut to 2 under plain circuits on
+	// ways 1, 3, 4 (10, 30, 40 A) asks to confirm, as no way feeds a unit: No keeps 6; Yes: way 3's takes
+	// free way 2, way 4's has none and goes: 10 + 30 = 40 A at Calculate, 2 ways in the schedule. Ways
+	// 2 -> 8, then Split: (8 + 1) / 2 = 4 plain ways and 8 - 4 = 4 protected ones numbered from 4 + 1 = 5,
+	// as the box shows and keeps; circuits on ways 3-6, split start 5 -> 7: ways 5, 6 go to 7, 8, way 5's
+	// device typed to 40 A with it.
 	[Fact]
 	public void UnitPageWaysSplitAndPhaseKeepTheUnitsValues()
 	{
@@ -185,13 +189,26 @@ public class ProjectFileTests
 				Call(details, "cbxPhase_SelectionChangeCommitted", null, EventArgs.Empty);
 				Assert.True(drawing.IsModified());
 
-				for (int way = 0; way < 3; way++)
+				foreach (string amps in new[] { "10", "20", "30", "40" })
+				{
 					Click(form, 0, "Add Circuit");
+					Circuits(form, 0).Rows.Cast<DataGridViewRow>().Last().Cells[6].Value = amps;
+				}
+				Circuits(form, 0).CurrentCell = Circuits(form, 0).Rows[1].Cells[3];
+				Click(form, 0, "Delete Circuit");
 				NumericUpDown ways = Get<NumericUpDown>(details, "updnWaysStandard");
 				ways.Value = 2;
 				List<string> shown = Messages("No", () => Call(details, "updnWaysStandard_Validated", null, EventArgs.Empty));
 				Assert.StartsWith("Allowable no. of Not RCD protected ways", Assert.Single(shown));
 				Assert.Equal(6, unit.t(true));
+				ways.Value = 2;
+				Messages("Yes", () => Call(details, "updnWaysStandard_Validated", null, EventArgs.Empty));
+				Assert.Equal(new[] { "1 10", "2 30" }, Circuits(form, 0).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + " " + r.Cells[6].Value));
+				Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
+				Assert.Equal(40, unit.j(), 6);
+				string title;
+				DataSet schedule = ProjectReportsTests.Report(form, "consumerUnitScheduleMenuItem", out title);
+				Assert.Equal(new[] { "2", "1", "2" }, new[] { schedule.Tables["Board"].Rows[0]["Ways"] }.Concat(schedule.Tables["Cable"].Rows.Cast<DataRow>().Select(r => r["Way"])));
 
 				ways.Value = 8;
 				Messages("Yes", () => Call(details, "updnWaysStandard_Validated", null, EventArgs.Empty));
@@ -199,6 +216,18 @@ public class ProjectFileTests
 				NumericUpDown start = Get<NumericUpDown>(details, "updnSplitWayNoStart");
 				Call(details, "updnSplitWayNoStart_Validated", null, EventArgs.Empty);
 				Assert.Equal(new[] { 4, 4, 5, 5 }, new[] { unit.t(true), unit.t(false), (int)start.Value, unit.o() });
+				for (int way = 3; way <= 6; way++)
+					Click(form, 0, "Add Circuit");
+				Cable fifth = drawing.hbl.OfType<Cable>().Single(c => c.d() == 5);
+				OverCurrentDevice typed = fifth.GetPDCombination(drawing).H();
+				typed.setAutoPDCurrentRatingFlag(false);
+				typed.setPDCurrentRating(40);
+				start.Value = 7;
+				Call(details, "updnSplitWayNoStart_Validated", null, EventArgs.Empty);
+				Assert.Equal("1 2 3 4 7 8", string.Join(" ", Circuits(form, 0).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value)));
+				Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
+				Assert.Equal(7, fifth.d());
+				Assert.Equal(40, fifth.GetPDCombination(drawing).H().bt());
 			}
 			finally { Close(form); }
 		});
@@ -206,8 +235,8 @@ public class ProjectFileTests
 
 	// Four units, CU2 removed: the tabs after it move down (1, 3, 4 -> 1, 2, 3) and the next unit
 	// takes the first free name, CU2. A 2 A circuit on the way of a deleted 10 A one whose device was
-	// typed to 16 A gets a device of its own at Calculate: the library's Type B MCB, whose smallest
-	// rating at or above 2 A is 6 A.
+	// typed to 16 A, or on CU1's way 1 of CU2's sub-main typed to 40 A, gets a device of its own at
+	// Calculate: the library's Type B MCB, whose smallest rating at or above 2 A is 6 A.
 	[Fact]
 	public void RemovedUnitAndDeletedCircuitLeaveNoNameOrDeviceBehind()
 	{
@@ -219,8 +248,13 @@ public class ProjectFileTests
 				Drawing2 drawing = Get<Drawing2>(form, "drawing");
 				for (int unit = 0; unit < 3; unit++)
 					Click(form, 0, "Add Consumer Unit");
+				OverCurrentDevice typed = ((Cable)Unit(form, 1).a().cW(drawing.hbl)).GetPDCombination(drawing).H();
+				typed.setAutoPDCurrentRatingFlag(false);
+				typed.setPDCurrentRating(40);
 				Messages("Yes", () => Click(form, 1, "Remove Consumer Unit"));
 				Assert.Equal(new[] { "Consumer Unit 1", "Consumer Unit 2", "Consumer Unit 3" }, Get<TabControl>(form, "mainTabControl").TabPages.Cast<TabPage>().Select(p => p.Text).Where(t => t.StartsWith("Consumer")));
+				Click(form, 0, "Add Circuit");
+				Circuits(form, 0).Rows[0].Cells[6].Value = "2";
 				Click(form, 0, "Add Consumer Unit");
 				Assert.Equal(new[] { "CU1", "CU3", "CU4", "CU2" }, drawing.hbl.OfType<ConsumerUnit>().Select(u => u.GetRefText()));
 
@@ -234,8 +268,11 @@ public class ProjectFileTests
 				Click(form, 1, "Add Circuit");
 				Circuits(form, 1).Rows[0].Cells[6].Value = "2";
 				Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
-				Cable circuit = (Cable)((Load)Circuits(form, 1).Rows[0].Tag).cW(drawing.hbl);
-				Assert.Equal(6, circuit.GetPDCombination(drawing).H().bt());
+				foreach (int unit in new[] { 1, 0 })
+				{
+					Cable circuit = (Cable)((Load)Circuits(form, unit).Rows[0].Tag).cW(drawing.hbl);
+					Assert.Equal(6, circuit.GetPDCombination(drawing).H().bt());
+				}
 			}
 			finally { Close(form); }
 		});
@@ -437,6 +474,23 @@ public class ProjectFileTests
 				Assert.Equal(new[] { "Way 1 Circuit 1" }, boards[1].cM(Get<EntityDatabase>(import, "emu")).OfType<Load>().Select(l => l.IdNoText));
 				Assert.Same(boards[1], ((Item)boards[0].GetDstItem(Get<EntityDatabase>(import, "emu"), 0)).GetDstItem(Get<EntityDatabase>(import, "emu")));
 				import.Dispose();
+
+				// CU2 set to L2 on its page: its circuit and the sub-main feeding it go on L2 (grid, Calculate, file
+				// lines 4, 13, 15: the sub-main, CU2, its circuit): 20 A over the 10 m sub-main, two-core 4 mm²
+				// (25 A; 2.5 mm² 18.5 A), 11 mV/A/m x 20 x 10 = 2.2 V.
+				ConsumerUnitDetails details = All(Unit(form, 1)).OfType<ConsumerUnitDetails>().Single();
+				Get<ComboBox>(details, "cbxPhase").SelectedValue = ePhase.B;
+				Call(details, "cbxPhase_SelectionChangeCommitted", null, EventArgs.Empty);
+				Assert.Equal("L2", Circuits(form, 1).Rows[0].Cells[5].Value);
+				Circuits(form, 1).Rows[0].Cells[6].Value = "20";
+				Drawing2 drawing = Get<Drawing2>(form, "drawing");
+				Cable subMain = (Cable)Unit(form, 1).a().cW(drawing.hbl);
+				subMain.f(10);
+				Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
+				Assert.Equal(2.2, subMain.V()[ePhase.B].real, 6);
+				using (FileDialog(path = Path.Combine(Folder(), "l2.fti"), "Save"))
+					Call(form, "ExportFastTestMenuItem_Click", null, EventArgs.Empty);
+				Assert.Equal(new[] { 4, 13, 15 }, File.ReadAllLines(path).Select((line, i) => line == "Phase = L2" ? i : 0).Where(i => i > 0));
 			}
 			finally { Close(form); }
 		});

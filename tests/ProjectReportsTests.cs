@@ -39,7 +39,7 @@ public class ProjectReportsTests
 	}
 
 	// The report of a Reports menu item (the field's name) as the menu shows it: its title and data.
-	static DataSet Report(MainForm form, string item, out string title)
+	internal static DataSet Report(MainForm form, string item, out string title)
 	{
 		DataSet data = null;
 		string text = null;

@@ -173,6 +173,8 @@ public partial class BoardContext : UserControl
 			{
 				upstream.bS().RemoveAt(way);
 			}
+			// The freed way keeps no device of the sub-main (MapWayPDC.s keys it by way and phase)
+			upstream.i().Remove(((Cable)feed).d() * 100 + (int)feed.GetPhase().D());
 		}
 		List<Item> removed = ItemTreeControl.CollectDownstream(drawing.hbl, unit);
 		removed.Add(unit);

@@ -780,13 +780,13 @@ public partial class ConsumerUnitDetails : UserControl
 			consumerUnit.u(isStandard ? newNumOfUnProtWays : newNumOfProtWays, isStandard);
 		}
 
-		// This order of steps after the counts change matches the split-load path: refresh the
-		// context, revalidate connections unless r() is true, then f() and g().
-		boardContext.j();
-
+		// After the counts change: revalidate connections unless the drawing is loading (circuits
+		// beyond the last way move or go), refresh the context, then f() and g().
 		if (!drawing.GetIsLoading()) {
 			((AlvoRia.ConsumerUnit)boardContext.jg).ValidateForConnection(drawing, null, true);
 		}
+
+		boardContext.j();
 
 		boardContext.f();
 
@@ -868,6 +868,8 @@ public partial class ConsumerUnitDetails : UserControl
 		// A new keyed list is built rather than editing the dictionary in place, because keys
 		// cannot be changed while it is being enumerated.
 		CircuitList newCircuits = new CircuitList(boardContext.jm.Count);
+		// The moved cables' devices are put under their new ways once all have left the old ones.
+		MapWayPDC devices = new MapWayPDC();
 		Dictionary<AlvoRia.Way, CableLoadPair>.Enumerator enumerator = boardContext.jm.GetEnumerator();
 		while (enumerator.MoveNext()) {
 			Way boardWay = new Way(enumerator.Current.Key.a());
@@ -876,14 +878,19 @@ public partial class ConsumerUnitDetails : UserControl
 				CableLoadPair value = item.Value;
 				boardWay.b((short)(boardWay.a() + offset));
 				value.Number = boardWay.a();
+				consumerUnit.MoveWay(drawing, value.Cable, boardWay.a(), value.Cable.GetPhase(), devices);
 				newCircuits[boardWay] = value;
 			} else {
 				newCircuits[boardWay] = enumerator.Current.Value;
 			}
 		}
+		foreach (KeyValuePair<int, AlvoRia.PDCombination> device in devices) {
+			consumerUnit.i()[device.Key] = device.Value;
+		}
 
 		boardContext.jm = newCircuits;
 		boardContext.j();
+		boardContext.f();
 	}
 
 	private void cbxType_SelectionChangeCommitted(object sender, EventArgs e)
@@ -1126,14 +1133,23 @@ public partial class ConsumerUnitDetails : UserControl
 		consumerUnit.SetPhase(AlvoRia.Phase.c(newPhase));
 
 		// Way keys carry the phase, so every key is rebuilt with the new phase and the circuits
-		// are kept.
+		// are kept: they take the new phase (cable and load, the device with them), as does the sub-main.
 		CircuitList newCircuits = new CircuitList(boardContext.jm.Count);
 		foreach (KeyValuePair<Way, CableLoadPair> item in boardContext.jm) {
 			Way boardWay = new Way(item.Key.a());
 			boardWay.c().b(newPhase);
+			consumerUnit.MoveWay(drawing, item.Value.Cable, boardWay.a(), boardWay.c(), null);
+			if (item.Value.Load != null) {
+				item.Value.Load.SetPhase(boardWay.c());
+			}
 			newCircuits[boardWay] = item.Value;
 		}
 		boardContext.jm = newCircuits;
+		Item feed = consumerUnit.cW(drawing.hbl);
+		AlvoRia.DistributionBoard upstream = (feed == null) ? null : feed.cW(drawing.hbl) as AlvoRia.DistributionBoard;
+		if (upstream != null) {
+			upstream.MoveWay(drawing, (AlvoRia.Cable)feed, ((AlvoRia.Cable)feed).d(), AlvoRia.Phase.c(newPhase), null);
+		}
 
 		boardContext.ju.a(AlvoRia.Phase.c(newPhase));
 		drawing.ApplyModification(true, true);

@@ -166,8 +166,9 @@ namespace AlvoRia
 		}
 
 		/// <summary>
-		/// Checks that every connected way lies within the rows of the unit and gives each circuit
-		/// the phase of the unit.
+		/// Checks that every connected way lies within the rows of the unit (a circuit beyond the last
+		/// way goes to a free way of its row, else its cable and load go) and gives each circuit the
+		/// phase of the unit.
 		/// </summary>
 		public void ValidateForConnection(Drawing2 drawing, Item item, bool all)
 		{
@@ -178,6 +179,19 @@ namespace AlvoRia
 				Item dst = GetDstItem(drawing.hbl, way);
 				if (dst != null && (all || dst == item))
 					dst.SetPhase(GetPhase());
+				Cable cable = dst as Cable;
+				if (cable == null || cable.d() <= total)
+					continue;
+				short free = FindWay(drawing, GetPhase(), m_SplitLoad ? 1 : 0, 0, 1);
+				if (free > 0)
+					MoveWay(drawing, cable, free, cable.GetPhase(), null);
+				else
+				{
+					i().Remove(cable.d() * 100 + (int)cable.GetPhase().D());
+					bS().RemoveAt(way--);
+					drawing.hbl.A(((Entity)cable.GetDstItem(drawing.hbl)).e());
+					drawing.hbl.A(((Entity)cable).e());
+				}
 			}
 		}
 

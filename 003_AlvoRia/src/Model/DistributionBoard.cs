@@ -162,6 +162,19 @@ namespace AlvoRia
 		}
 
 		/// <summary>
+		/// The cable of a way goes to the way and phase, and its device with it: into devices, else
+		/// the board's own (MapWayPDC.s keys a device by way and phase).
+		/// </summary>
+		public void MoveWay(Drawing2 drawing, Cable cable, short way, Phase phase, MapWayPDC devices)
+		{
+			PDCombination device = cable.GetPDCombination(drawing);
+			m_WayDevices.Remove(cable.d() * 100 + (int)cable.GetPhase().D());
+			cable.SetWay(way);
+			cable.SetPhase(phase);
+			(devices ?? m_WayDevices)[way * 100 + (int)phase.D()] = device;
+		}
+
+		/// <summary>
 		/// Sets the rating of the board's incoming device to the main device's rating chosen on the
 		/// unit page, and of the device of every used way from the design current of its circuit.
 		/// </summary>
