@@ -168,13 +168,7 @@ public partial class BoardContext : UserControl
 		DistributionBoard upstream = feedBoard as DistributionBoard;
 		if (upstream != null)
 		{
-			short way = upstream.p(feed);
-			if (way >= 0)
-			{
-				upstream.bS().RemoveAt(way);
-			}
-			// The freed way keeps no device of the sub-main (MapWayPDC.s keys it by way and phase)
-			upstream.i().Remove(((Cable)feed).d() * 100 + (int)feed.GetPhase().D());
+			upstream.FreeWay((Cable)feed);
 		}
 		List<Item> removed = ItemTreeControl.CollectDownstream(drawing.hbl, unit);
 		removed.Add(unit);

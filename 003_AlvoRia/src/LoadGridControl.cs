@@ -218,13 +218,7 @@ public partial class LoadGridControl : UserControl
 		Cable circuit = item.cW(drawing.hbl) as Cable;
 		if (circuit != null)
 		{
-			short way = board.Board.p(circuit);
-			if (way >= 0)
-			{
-				board.Board.bS().RemoveAt(way);
-			}
-			// The freed way keeps no device: its key is the way number and phase (MapWayPDC.s)
-			board.Board.i().Remove(circuit.d() * 100 + (int)circuit.GetPhase().D());
+			board.Board.FreeWay(circuit);
 			drawing.hbl.A(((Entity)circuit).e());
 		}
 		drawing.hbl.A(((Entity)item).e());

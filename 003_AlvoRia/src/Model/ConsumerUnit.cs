@@ -187,8 +187,8 @@ namespace AlvoRia
 					MoveWay(drawing, cable, free, cable.GetPhase(), null);
 				else
 				{
-					i().Remove(cable.d() * 100 + (int)cable.GetPhase().D());
-					bS().RemoveAt(way--);
+					FreeWay(cable);
+					way--;
 					drawing.hbl.A(((Entity)cable.GetDstItem(drawing.hbl)).e());
 					drawing.hbl.A(((Entity)cable).e());
 				}

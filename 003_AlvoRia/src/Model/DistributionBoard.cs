@@ -162,6 +162,17 @@ namespace AlvoRia
 		}
 
 		/// <summary>
+		/// Frees the way of a cable: its link and its device (MapWayPDC.s keys a device by way and phase).
+		/// </summary>
+		public void FreeWay(Cable cable)
+		{
+			short way = p(cable);
+			if (way >= 0)
+				bS().RemoveAt(way);
+			m_WayDevices.Remove(cable.d() * 100 + (int)cable.GetPhase().D());
+		}
+
+		/// <summary>
 		/// The cable of a way goes to the way and phase, and its device with it: into devices, else
 		/// the board's own (MapWayPDC.s keys a device by way and phase).
 		/// </summary>
