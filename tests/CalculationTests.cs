@@ -49,10 +49,10 @@ public class CalculationTests
 		return text;
 	}
 
-	// The results list's messages after Calculate.
-	static List<string> Rows(Drawing2 drawing)
+	// The results list's messages after Calculate (named: each after its item's name).
+	static List<string> Rows(Drawing2 drawing, bool named = false)
 	{
-		return ((List<ListViewItem>)typeof(DiscriminationPanel).GetField("messages", Private).GetValue(drawing.GetToolState())).Select(r => r.SubItems[2].Text).ToList();
+		return ((List<ListViewItem>)typeof(DiscriminationPanel).GetField("messages", Private).GetValue(drawing.GetToolState())).Select(r => (named ? r.SubItems[1].Text + ": " : "") + r.SubItems[2].Text).ToList();
 	}
 
 	static void Run(Action<MainForm> test, ePhase supplyPhase = ePhase.A)
@@ -321,7 +321,9 @@ public class CalculationTests
 	{
 		Run(form =>
 		{
-			for (int i = 0; i < 4; i++)
+			Circuit(form, 0, 10, 10, "Sockets BS 1363, 32A ring final circuit to sockets up to 100m²");
+			Circuit(form, 0, 10, 10, "Motor, Soft Start, single phase");
+			for (int i = 0; i < 2; i++)
 				Circuit(form, 0, 10, 10);
 			Get<TabControl>(form, "mainTabControl").SelectedIndex = 0;
 			var panel = Get<FaultLevelCalculatorPanel>(form, "faultLevelPanel");
@@ -332,15 +334,24 @@ public class CalculationTests
 			Func<string[]> errors = () => { Calculate(form); return Rows(Drawing(form)).Where(r => !r.StartsWith("Rating")).ToArray(); };
 			Func<string[]> rcd = () => { string title; return ProjectReportsTests.Report(form, "protectiveDeviceBoqMenuItem", out title).Tables["ProtectiveDevice"].Rows.Cast<System.Data.DataRow>().Select(r => (string)r["RCD"]).ToArray(); };
 			string[] shown = errors();   // Isolating Switch: Zs and time of each circuit and the supply cable
-			Assert.Equal(10, shown.Length);
+			Assert.Equal(11, shown.Length);
+			// the ring's socket circuit has no RCD, the soft-start motor needs none
+			Assert.Equal(new[] { "Way 1 Circuit 1: The residual current device is not set." }, Rows(Drawing(form), true).Where(r => r.Contains("residual")));
 			Assert.Contains("Disconnection time ∞ s at the earth fault current 1.043 A exceeds 0.2 s.", shown);
 			Choose(Get<ComboBox>(details, "cbxType"), "RCD");
 			Assert.Equal(2, errors().Length);   // the supply cable's
 			Assert.Equal(new[] { "", "30mA", "30mA", "30mA", "30mA", "30mA" }, rcd());   // the supply, the unit, its ways
+			// 300 mA: Zs ≤ 50 V / 0.3 A = 166.667 Ω fails, but 1.043 A (3.5 IΔn) disconnects in 0.15 s
+			Choose(Get<ComboBox>(details, "cbxIncomerRCDTrip"), "300");
+			shown = errors();
+			Assert.Equal(10, shown.Length);   // and the touch voltage 221.44 Ω x 0.3 A = 66 V
+			Assert.Equal(4, shown.Count(r => r == "Earth fault loop impedance 221.44 Ω exceeds the device's maximum 166.667 Ω."));
+			Assert.Equal(1, shown.Count(r => r.StartsWith("Disconnection")));   // the supply cable's
+			Choose(Get<ComboBox>(details, "cbxIncomerRCDTrip"), "30");
 			// Isolating Switch on a split-load unit: ways 4-6 are RCD protected, the circuit on way 4 too
 			Choose(Get<ComboBox>(details, "cbxType"), "Isolating Switch");
 			Answering("Yes", () => Get<RadioButton>(details, "rdoSplitYes").PerformClick());
-			Assert.Equal(8, errors().Length);
+			Assert.Equal(9, errors().Length);   // and way 1's socket circuit
 			Assert.Equal(new[] { "", "", "", "", "", "30mA" }, rcd());
 		});
 	}

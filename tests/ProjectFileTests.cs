@@ -488,17 +488,18 @@ public class ProjectFileTests
 
 				// CU2 set to L2 on its page: its circuit and the sub-main feeding it go on L2 (grid, Calculate, file
 				// lines 4, 13, 15: the sub-main, CU2, its circuit): 20 A over the 10 m sub-main, two-core 4 mm²
-				// (25 A; 2.5 mm² 18.5 A), 11 mV/A/m x 20 x 10 = 2.2 V.
+				// (25 A; 2.5 mm² 18.5 A), 11 mV/A/m x 20 x 10 = 2.2 V; its drop on L1 before the change goes.
 				ConsumerUnitDetails details = All(Unit(form, 1)).OfType<ConsumerUnitDetails>().Single();
-				Get<ComboBox>(details, "cbxPhase").SelectedValue = ePhase.B;
-				Call(details, "cbxPhase_SelectionChangeCommitted", null, EventArgs.Empty);
-				Assert.Equal("L2", Circuits(form, 1).Rows[0].Cells[5].Value);
 				Circuits(form, 1).Rows[0].Cells[6].Value = "20";
 				Drawing2 drawing = Get<Drawing2>(form, "drawing");
 				Cable subMain = (Cable)Unit(form, 1).a().cW(drawing.hbl);
 				subMain.f(10);
 				Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
-				Assert.Equal(2.2, subMain.V()[ePhase.B].real, 6);
+				Get<ComboBox>(details, "cbxPhase").SelectedValue = ePhase.B;
+				Call(details, "cbxPhase_SelectionChangeCommitted", null, EventArgs.Empty);
+				Assert.Equal("L2", Circuits(form, 1).Rows[0].Cells[5].Value);
+				Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
+				Assert.Equal(new[] { 0, 2.2, 0 }, new[] { ePhase.A, ePhase.B, ePhase.C }.Select(p => Math.Round(subMain.V()[p].real, 6)));
 				using (FileDialog(path = Path.Combine(Folder(), "l2.fti"), "Save"))
 					Call(form, "ExportFastTestMenuItem_Click", null, EventArgs.Empty);
 				Assert.Equal(new[] { 4, 13, 15 }, File.ReadAllLines(path).Select((line, i) => line == "Phase = L2" ? i : 0).Where(i => i > 0));

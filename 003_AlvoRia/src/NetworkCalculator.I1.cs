@@ -189,8 +189,8 @@ public partial class NetworkCalculator
 	/// the supply is (size, time, current, k, required size). A cable with a library device is
 	/// first checked for Zs above the device's maximum and for its disconnection time (BS 7671
 	/// 411.3.2: 0.4 s, TT 0.2 s, on final circuits up to 32 A; else 5 s, TT 1 s). On a way its unit's
-	/// RCD protects (x(), IΔn y()) the maximum is 50 V / IΔn (Table 41.5), and from 5 IΔn the RCD
-	/// disconnects within 0.04 s.
+	/// RCD protects (x(), IΔn y()) the maximum is 50 V / IΔn (Table 41.5), and the RCD disconnects
+	/// within 0.3 s at IΔn, 0.15 s from 2 IΔn and 0.04 s from 5 IΔn (BS EN 61008/61009).
 	/// </summary>
 	private bool CheckEarthAdiabatic(ProgressForm cmRef)
 	{
@@ -218,8 +218,8 @@ public partial class NetworkCalculator
 
 			double earthFaultCurrent = cSupply.aJ(false) / cCable.EarthLoopImpedance();
 			double disconnectTime = itemPD.aK(eActiveAnalysis.EarthFault, cSupply.aJ(true), earthFaultCurrent, true);
-			if (pdCombination.x() && earthFaultCurrent >= 5 * pdCombination.y())
-				disconnectTime = Math.Min(disconnectTime, 0.04);
+			if (pdCombination.x() && earthFaultCurrent >= pdCombination.y())
+				disconnectTime = Math.Min(disconnectTime, earthFaultCurrent >= 5 * pdCombination.y() ? 0.04 : earthFaultCurrent >= 2 * pdCombination.y() ? 0.15 : 0.3);
 			ProtectiveDevice protectiveDevice;
 			PDRatingData pdRating = (itemPD.au(out protectiveDevice) && protectiveDevice.PDRatingsData() != null) ? protectiveDevice.PDRatingsData().a(itemPD.bI()) : null;
 			if (pdRating != null)

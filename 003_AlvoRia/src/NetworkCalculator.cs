@@ -1474,8 +1474,10 @@ public partial class NetworkCalculator
 			{
 				tempConductor = (Conductor)tempItem;
 				// Conductors that are not sized automatically start as settled on all three
-				// phases.
+				// phases; the drops are worked out again.
 				tempConductor.aE()[ePhase.A] = tempConductor.aE()[ePhase.B] = tempConductor.aE()[ePhase.C] = (tempConductor.c() ? false : true);
+				// A phase the conductor no longer carries keeps no drop.
+				tempConductor.V().Reset();
 			}
 		}
 

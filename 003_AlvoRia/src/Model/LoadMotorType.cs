@@ -16,10 +16,10 @@ namespace AlvoRia
 		private Phase m_Phase;
 		private bool m_CapByCable;
 		private bool m_AdjustCpd;
-		private bool m_SocketRcd;
+		private bool m_SoftStart;
 		private string m_Description;
 
-		public LoadMotorType(int id, eH2Ref h2Ref, ePremises premises, int kib, DalvolioType type, int typeNum, int typeNumIec, Phase phase, bool capByCable, bool adjustCpd, bool socketRcd, string description)
+		public LoadMotorType(int id, eH2Ref h2Ref, ePremises premises, int kib, DalvolioType type, int typeNum, int typeNumIec, Phase phase, bool capByCable, bool adjustCpd, bool softStart, string description)
 		{
 			m_Id = id;
 			m_H2Ref = h2Ref;
@@ -31,7 +31,7 @@ namespace AlvoRia
 			m_Phase = phase;
 			m_CapByCable = capByCable;
 			m_AdjustCpd = adjustCpd;
-			m_SocketRcd = socketRcd;
+			m_SoftStart = softStart;
 			m_Description = description;
 		}
 
@@ -58,10 +58,11 @@ namespace AlvoRia
 			return m_CapByCable;
 		}
 
-		// A socket circuit that needs an RCD on a TT supply
+		// A socket circuit that needs an RCD on a TT supply: the sockets and the outdoor mobile
+		// equipment, type codes 175 to 207 (the third flag is set for the soft-start motors)
 		public bool j()
 		{
-			return m_SocketRcd;
+			return m_TypeNum >= 175 && m_TypeNum <= 207;
 		}
 
 		public DalvolioType GetAmtechType()
