@@ -172,7 +172,9 @@ public class ProjectFileTests
 	// free way 2, way 4's has none and goes: 10 + 30 = 40 A at Calculate, 2 ways in the schedule. Ways
 	// 2 -> 8, then Split: (8 + 1) / 2 = 4 plain ways and 8 - 4 = 4 protected ones numbered from 4 + 1 = 5,
 	// as the box shows and keeps; circuits on ways 3-6, split start 5 -> 7: ways 5, 6 go to 7, 8, way 5's
-	// device typed to 40 A with it.
+	// device typed to 40 A with it. Way 2's deleted, plain ways 4 -> 2: way 3's takes free way 2, way 4's
+	// has none and goes, ways 7, 8 move with the start 7 -> 3 to 3, 4; plain 2 -> 3: start 4, they go to
+	// 4, 5. At Calculate only these protected ways have the 30 mA RCD (*).
 	[Fact]
 	public void UnitPageWaysSplitAndPhaseKeepTheUnitsValues()
 	{
@@ -227,6 +229,19 @@ public class ProjectFileTests
 				Assert.Equal("1 2 3 4 7 8", string.Join(" ", Circuits(form, 0).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value)));
 				Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
 				Assert.Equal(7, fifth.d());
+				Assert.Equal(40, fifth.GetPDCombination(drawing).H().bt());
+
+				Circuits(form, 0).CurrentCell = Circuits(form, 0).Rows[1].Cells[3];
+				Click(form, 0, "Delete Circuit");
+				var shown30mA = new List<string>();
+				foreach (int plain in new[] { 2, 3 })
+				{
+					ways.Value = plain;
+					Messages("Yes", () => Call(details, "updnWaysStandard_Validated", null, EventArgs.Empty));
+					Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
+					shown30mA.Add(string.Join(" ", Circuits(form, 0).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + (((Load)r.Tag).cW(drawing.hbl).GetPDCombination(drawing).x() ? "*" : ""))));
+				}
+				Assert.Equal(new[] { "1 2 3* 4*", "1 2 4* 5*" }, shown30mA);
 				Assert.Equal(40, fifth.GetPDCombination(drawing).H().bt());
 			}
 			finally { Close(form); }

@@ -762,18 +762,12 @@ public partial class ConsumerUnitDetails : UserControl
 			}
 		}
 
-		// Sets both counts at once to total 24, then moves the split start past the last
-		// unprotected way if it now overlaps.
+		// Sets both counts at once to total 24; the split start follows the unprotected ways below.
 		if (exceedsMaximum) {
 			if (object.ReferenceEquals(waysControl, updnWaysStandard)) {
 				consumerUnit.v(newNumOfUnProtWays, (short)(24 - newNumOfUnProtWays));
 			} else {
 				consumerUnit.v((short)(24 - newNumOfProtWays), newNumOfProtWays);
-			}
-
-			short maxLoadsm = consumerUnit.A(0);
-			if (consumerUnit.o() <= maxLoadsm) {
-				consumerUnit.p((short)(maxLoadsm + 1));
 			}
 
 		} else {
@@ -802,13 +796,16 @@ public partial class ConsumerUnitDetails : UserControl
 	}
 
 	/// <summary>
-	/// Forces the split start to unprotected ways + 1, e.g. 5 ways gives 6, and also raises the
-	/// control's minimum so the user cannot pick a lower number.
+	/// Forces the split start to unprotected ways + 1, e.g. 5 ways gives 6, the protected circuits
+	/// moving with it, and also raises the control's minimum so the user cannot pick a lower number.
 	/// </summary>
 	private void UpdateSplitWayNoStart()
 	{
 		short newNumOfWays = consumerUnit.t(true);
 		short newMinLoads = (short)(newNumOfWays + 1);
+		if (consumerUnit.a()) {
+			this.ShiftCablesOnChangeOfSplitWayNo(consumerUnit.o(), newMinLoads);
+		}
 		consumerUnit.p(newMinLoads);
 
 		updnSplitWayNoStart.Minimum = newMinLoads;

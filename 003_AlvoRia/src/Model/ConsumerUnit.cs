@@ -167,8 +167,8 @@ namespace AlvoRia
 
 		/// <summary>
 		/// Checks that every connected way lies within the rows of the unit (a circuit beyond the last
-		/// way goes to a free way of its row, else its cable and load go) and gives each circuit the
-		/// phase of the unit.
+		/// way goes to a free way of its row, one between the standard ways and the split start to a
+		/// free standard way, else its cable and load go) and gives each circuit the phase of the unit.
 		/// </summary>
 		public void ValidateForConnection(Drawing2 drawing, Item item, bool all)
 		{
@@ -180,9 +180,9 @@ namespace AlvoRia
 				if (dst != null && (all || dst == item))
 					dst.SetPhase(GetPhase());
 				Cable cable = dst as Cable;
-				if (cable == null || cable.d() <= total)
+				if (cable == null || cable.d() <= total && (cable.d() <= m_UnProtWays || cable.d() >= m_SplitStart))
 					continue;
-				short free = FindWay(drawing, GetPhase(), m_SplitLoad ? 1 : 0, 0, 1);
+				short free = FindWay(drawing, GetPhase(), m_SplitLoad && cable.d() > total ? 1 : 0, 0, 1);
 				if (free > 0)
 					MoveWay(drawing, cable, free, cable.GetPhase(), null);
 				else
