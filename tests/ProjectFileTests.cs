@@ -174,7 +174,7 @@ public class ProjectFileTests
 	// as the box shows and keeps; circuits on ways 3-6, split start 5 -> 7: ways 5, 6 go to 7, 8, way 5's
 	// device typed to 40 A with it. Way 2's deleted, plain ways 4 -> 2: way 3's takes free way 2, way 4's
 	// has none and goes, ways 7, 8 move with the start 7 -> 3 to 3, 4; plain 2 -> 3: start 4, they go to
-	// 4, 5. At Calculate only these protected ways have the 30 mA RCD (*).
+	// 4, 5. At Calculate only these protected ways have the 30 mA RCD (*). Unsplit: 3 + 4 = 7 ways.
 	[Fact]
 	public void UnitPageWaysSplitAndPhaseKeepTheUnitsValues()
 	{
@@ -243,6 +243,8 @@ public class ProjectFileTests
 				}
 				Assert.Equal(new[] { "1 2 3* 4*", "1 2 4* 5*" }, shown30mA);
 				Assert.Equal(40, fifth.GetPDCombination(drawing).H().bt());
+				Messages("Yes", () => Get<RadioButton>(details, "rdoSplitNo").PerformClick());
+				Assert.Equal(7, unit.t(true));   // 3 + 4 ways
 			}
 			finally { Close(form); }
 		});

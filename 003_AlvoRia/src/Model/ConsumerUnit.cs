@@ -173,7 +173,7 @@ namespace AlvoRia
 		public void ValidateForConnection(Drawing2 drawing, Item item, bool all)
 		{
 			short total = (short)(m_SplitLoad ? m_SplitStart - 1 + m_ProtWays : m_UnProtWays);
-			MaxLoads = total;
+			MaxLoads = (short)(m_UnProtWays + (m_SplitLoad ? m_ProtWays : 0));
 			for (short way = 0; way < bT(); way++)
 			{
 				Item dst = GetDstItem(drawing.hbl, way);
