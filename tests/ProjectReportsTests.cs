@@ -225,6 +225,15 @@ public class ProjectReportsTests
 		});
 	}
 
+	// The first page of the main window's print (a new job), drawn on the bitmap: Letter, 1 in margins.
+	internal static ConsumerUnitPrintData Print(Drawing2 drawing, Bitmap bitmap)
+	{
+		typeof(Drawing2).GetField("unitPrint", Private).SetValue(drawing, null);
+		var page = new PrintPageEventArgs(Graphics.FromImage(bitmap), new Rectangle(100, 100, 650, 900), new Rectangle(0, 0, 850, 1100), null);
+		typeof(Drawing2).GetMethod("OnPrintUnitPage", Private).Invoke(drawing, new object[] { null, page });
+		return Get<ConsumerUnitPrintData>(drawing, "unitPrint");
+	}
+
 	// The main window's Print: a page for the unit with a row a way; no printer here: the page is
 	// drawn on a bitmap, and Print with options says there is no printer.
 	[Fact]
@@ -236,21 +245,27 @@ public class ProjectReportsTests
 			try
 			{
 				Drawing2 drawing = Get<Drawing2>(form, "drawing");
-				var bitmap = new Bitmap(850, 1100);   // Letter, 1 in margins
-				var page = new PrintPageEventArgs(Graphics.FromImage(bitmap), new Rectangle(100, 100, 650, 900), new Rectangle(0, 0, 850, 1100), null);
-				typeof(Drawing2).GetMethod("OnPrintUnitPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(drawing, new object[] { null, page });
-				Assert.False(page.HasMorePages);
-				List<string> cells = Get<ConsumerUnitPrintData>(drawing, "unitPrint").labels;
+				var bitmap = new Bitmap(850, 1100);
+				ConsumerUnitPrintData print = Print(drawing, bitmap);
+				Assert.Equal(print.pageCount, print.pageIndex);       // no more pages
+				List<string> cells = print.labels;
 				Assert.Equal(9 * 7, cells.Count);                     // heads and 6 ways
 				Assert.Equal(new[] { "1", Shown(form, 2)[1] }, cells.Skip(9).Take(2));
 				Assert.Equal("Spare", cells[9 * 4 + 1]);
 				// Each text keeps to its row ("Load Way 2 Sockets" is wider than its 118 px): below a way's
 				// first line nothing is drawn but the column lines.
-				var print = Get<ConsumerUnitPrintData>(drawing, "unitPrint");
 				int drawn = 0;
 				for (int row = 2; row < 8; row++)   // the heads take two rows
 					for (int y = (int)(print.marginTop + print.headerHeight + print.rowHeight * row + print.lineHeight) + 2; y < print.marginTop + print.headerHeight + print.rowHeight * (row + 1) - 1; y++)
 						drawn += Enumerable.Range(101, 648).Count(x => bitmap.GetPixel(x, y).A > 0 && Math.Abs(Math.IEEERemainder(x - 100, print.columnWidth)) > 1.5);
+				Assert.Equal(0, drawn);
+				// and to its cell: with a longer name, the table changes only in way 2's circuit cell.
+				All(Get<LoadGridControl>(Unit(form, 0), "ju")).OfType<DataGridView>().Single().Rows[1].Cells[3].Value = "Immersion heater in the airing cupboard upstairs";
+				var renamed = new Bitmap(850, 1100);
+				Print(drawing, renamed);
+				var cell = new RectangleF(print.marginLeft + print.columnWidth, print.marginTop + print.headerHeight + print.rowHeight * 3, print.columnWidth * 2, print.rowHeight);
+				for (int y = (int)(print.marginTop + print.headerHeight); y < print.marginTop + print.headerHeight + print.rowHeight * 8; y++)
+					drawn += Enumerable.Range(100, 651).Count(x => !cell.Contains(x, y) && renamed.GetPixel(x, y) != bitmap.GetPixel(x, y));
 				Assert.Equal(0, drawn);
 				Assert.Equal(new[] { "Print", AppConfig.eqr }, Answering("OK", () => drawing.s(true)));
 				Assert.Equal(new[] { "32", "30", "10", "15", "0.99" }, cells.Skip(12).Take(5));

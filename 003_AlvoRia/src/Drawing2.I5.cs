@@ -139,8 +139,9 @@ public partial class Drawing2
 				int row = i / page.columnCount;
 				RectangleF cell = new RectangleF(left, page.marginTop + page.headerHeight + page.rowHeight * (row + Math.Min(row, 1)), width, page.rowHeight * (row == 0 ? 2 : 1));
 				e.Graphics.DrawRectangle(Pens.Black, cell.X, cell.Y, cell.Width, cell.Height);
-				// Mono's printer output loses text clipped to its cell
-				e.Graphics.DrawString(page.labels[i], (i < page.columnCount) ? bold : font, Brushes.Black, cell, new StringFormat(StringFormatFlags.NoClip | (row == 0 ? 0 : StringFormatFlags.NoWrap)) { Trimming = StringTrimming.EllipsisCharacter });
+				// Mono's printer output loses text clipped to its cell; wrapped (Mono never trims NoWrap text), a
+				// way's text keeps to one shortened line in its row, as GridPrinter's cells
+				e.Graphics.DrawString(page.labels[i], (i < page.columnCount) ? bold : font, Brushes.Black, cell, new StringFormat(StringFormatFlags.NoClip) { Trimming = StringTrimming.EllipsisCharacter });
 			}
 		}
 		page.pageIndex++;
