@@ -228,6 +228,9 @@ public class ProjectFileTests
 				Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
 				Assert.Equal(7, fifth.d());
 				Assert.Equal(40, fifth.GetPDCombination(drawing).H().bt());
+				// The printed schedule has each circuit on its way's row (way: device's In), ways 5, 6, 9, 10 spare.
+				List<string> cells = ProjectReportsTests.Print(drawing, new System.Drawing.Bitmap(850, 1100)).labels;
+				Assert.Equal("1:10 2:32 3:10 4:10 7:40 8:10", string.Join(" ", Enumerable.Range(1, 10).Where(w => cells[9 * w + 1] != "Spare").Select(w => cells[9 * w] + ":" + cells[9 * w + 3])));
 			}
 			finally { Close(form); }
 		});

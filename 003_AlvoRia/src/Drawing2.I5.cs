@@ -99,7 +99,8 @@ public partial class Drawing2
 		page.rowCount = unit.A(unit.a() ? 1 : 0);
 		for (short way = 0; way < page.rowCount; way++)
 		{
-			Cable cable = unit.GetDstItem(this.hbl, way) as Cable;
+			// The circuit on the way number, as the unit page shows it (its links keep no way order)
+			Cable cable = CableGridControl.GetCables(this, null, new BoardInfo(unit, null)).Find(c => c.d() == way + 1);
 			Item load = (cable == null) ? null : cable.GetDstItem(this.hbl);
 			PDCombination device = null;
 			if (cable != null)
