@@ -99,7 +99,8 @@ public partial class Drawing2
 		page.rowCount = unit.A(unit.a() ? 1 : 0);
 		for (short way = 0; way < page.rowCount; way++)
 		{
-			Cable cable = unit.GetDstItem(this.hbl, way) as Cable;
+			// The circuit on the way number, as the unit page shows it (its links keep no way order)
+			Cable cable = CableGridControl.GetCables(this, null, new BoardInfo(unit, null)).Find(c => c.d() == way + 1);
 			Item load = (cable == null) ? null : cable.GetDstItem(this.hbl);
 			PDCombination device = null;
 			if (cable != null)
@@ -139,8 +140,9 @@ public partial class Drawing2
 				int row = i / page.columnCount;
 				RectangleF cell = new RectangleF(left, page.marginTop + page.headerHeight + page.rowHeight * (row + Math.Min(row, 1)), width, page.rowHeight * (row == 0 ? 2 : 1));
 				e.Graphics.DrawRectangle(Pens.Black, cell.X, cell.Y, cell.Width, cell.Height);
-				// Mono's printer output loses text clipped to its cell
-				e.Graphics.DrawString(page.labels[i], (i < page.columnCount) ? bold : font, Brushes.Black, cell, new StringFormat(StringFormatFlags.NoClip | (row == 0 ? 0 : StringFormatFlags.NoWrap)) { Trimming = StringTrimming.EllipsisCharacter });
+				// Mono's printer output loses text clipped to its cell; wrapped (Mono never trims NoWrap text), a
+				// way's text keeps to one shortened line in its row, as GridPrinter's cells
+				e.Graphics.DrawString(page.labels[i], (i < page.columnCount) ? bold : font, Brushes.Black, cell, new StringFormat(StringFormatFlags.NoClip) { Trimming = StringTrimming.EllipsisCharacter });
 			}
 		}
 		page.pageIndex++;
