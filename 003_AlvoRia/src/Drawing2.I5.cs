@@ -97,10 +97,11 @@ public partial class Drawing2
 		page.labels = new List<string> { "Way", "Circuit", "Device", "In (A)", "Ib (A)", "Cable (mm²)", "Length (m)", "Vd (V)", "Zs (Ω)" };
 		page.columnCount = page.labels.Count;
 		page.rowCount = unit.A(unit.a() ? 1 : 0);
+		// Each row the circuit on its way number, as the unit page shows them (the links keep no way order)
+		List<Cable> cables = CableGridControl.GetCables(this, null, new BoardInfo(unit, null));
 		for (short way = 0; way < page.rowCount; way++)
 		{
-			// The circuit on the way number, as the unit page shows it (its links keep no way order)
-			Cable cable = CableGridControl.GetCables(this, null, new BoardInfo(unit, null)).Find(c => c.d() == way + 1);
+			Cable cable = cables.Find(c => c.d() == way + 1);
 			Item load = (cable == null) ? null : cable.GetDstItem(this.hbl);
 			PDCombination device = null;
 			if (cable != null)

@@ -1474,7 +1474,7 @@ public partial class NetworkCalculator
 			{
 				tempConductor = (Conductor)tempItem;
 				// Conductors that are not sized automatically start as settled on all three
-				// phases; the drops are worked out again.
+				// phases.
 				tempConductor.aE()[ePhase.A] = tempConductor.aE()[ePhase.B] = tempConductor.aE()[ePhase.C] = (tempConductor.c() ? false : true);
 				// A phase the conductor no longer carries keeps no drop.
 				tempConductor.V().Reset();

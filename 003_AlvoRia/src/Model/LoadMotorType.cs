@@ -16,7 +16,6 @@ namespace AlvoRia
 		private Phase m_Phase;
 		private bool m_CapByCable;
 		private bool m_AdjustCpd;
-		private bool m_SoftStart;
 		private string m_Description;
 
 		public LoadMotorType(int id, eH2Ref h2Ref, ePremises premises, int kib, DalvolioType type, int typeNum, int typeNumIec, Phase phase, bool capByCable, bool adjustCpd, bool softStart, string description)
@@ -31,7 +30,6 @@ namespace AlvoRia
 			m_Phase = phase;
 			m_CapByCable = capByCable;
 			m_AdjustCpd = adjustCpd;
-			m_SoftStart = softStart;
 			m_Description = description;
 		}
 
