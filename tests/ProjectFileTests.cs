@@ -520,6 +520,7 @@ public class ProjectFileTests
 				Assert.Equal("L2", Circuits(form, 1).Rows[0].Cells[5].Value);
 				Assert.True(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
 				Assert.Equal(new[] { 0, 2.2, 0 }, new[] { ePhase.A, ePhase.B, ePhase.C }.Select(p => Math.Round(subMain.V()[p].real, 6)));
+				Assert.Equal(new[] { 0, 0.952381, 0 }, new[] { ePhase.A, ePhase.B, ePhase.C }.Select(p => Math.Round(subMain.aK()[p], 6)));   // and in %: 2.2 / 231
 				using (FileDialog(path = Path.Combine(Folder(), "l2.fti"), "Save"))
 					Call(form, "ExportFastTestMenuItem_Click", null, EventArgs.Empty);
 				Assert.Equal(new[] { 4, 13, 15 }, File.ReadAllLines(path).Select((line, i) => line == "Phase = L2" ? i : 0).Where(i => i > 0));

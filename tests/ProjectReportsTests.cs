@@ -245,25 +245,41 @@ public class ProjectReportsTests
 			try
 			{
 				Drawing2 drawing = Get<Drawing2>(form, "drawing");
+				Button(Unit(form, 0), "Add Consumer Unit").PerformClick();   // on way 4
 				var bitmap = new Bitmap(850, 1100);
 				ConsumerUnitPrintData print = Print(drawing, bitmap);
-				Assert.Equal(print.pageCount, print.pageIndex);       // no more pages
+				Assert.Equal(new[] { 1, 2 }, new[] { print.pageIndex, print.pageCount });   // a page a unit, the first drawn
 				List<string> cells = print.labels;
 				Assert.Equal(9 * 7, cells.Count);                     // heads and 6 ways
 				Assert.Equal(new[] { "1", Shown(form, 2)[1] }, cells.Skip(9).Take(2));
-				Assert.Equal("Spare", cells[9 * 4 + 1]);
-				// Each text keeps to its row ("Load Way 2 Sockets" is wider than its 118 px): below a way's
-				// first line nothing is drawn but the column lines.
+				Assert.Equal("Spare", cells[9 * 5 + 1]);
+				// Each text keeps to its row: below a way's first line nothing is drawn but the column lines
+				// (the way column 0.6 of a column, circuit and device 2.2 each).
+				float[] lines = { 0, 0.6f, 2.8f, 5, 6, 7, 8, 9, 10, 11 };
 				int drawn = 0;
 				for (int row = 2; row < 8; row++)   // the heads take two rows
 					for (int y = (int)(print.marginTop + print.headerHeight + print.rowHeight * row + print.lineHeight) + 2; y < print.marginTop + print.headerHeight + print.rowHeight * (row + 1) - 1; y++)
-						drawn += Enumerable.Range(101, 648).Count(x => bitmap.GetPixel(x, y).A > 0 && Math.Abs(Math.IEEERemainder(x - 100, print.columnWidth)) > 1.5);
+						drawn += Enumerable.Range(101, 648).Count(x => bitmap.GetPixel(x, y).A > 0 && lines.All(c => Math.Abs(x - 100 - c * print.columnWidth) > 1.5));
+				Assert.Equal(0, drawn);
+				// "Load Way 2 Sockets" and "Consumer Unit CU2" (wider than two columns, 118 px) and the devices print
+				// whole: their cells as the texts drawn untrimmed.
+				var whole = new Bitmap(850, 1100);
+				using (Graphics g = Graphics.FromImage(whole))
+				using (Font font = new Font(FontFamily.GenericSansSerif, 9f))
+					for (int row = 2; row < 8; row++)
+						for (int column = 1; column < 3; column++)
+						{
+							var at = new RectangleF(print.marginLeft + print.columnWidth * lines[column], print.marginTop + print.headerHeight + print.rowHeight * row, print.columnWidth * 2.2f, print.rowHeight);
+							g.DrawString(cells[9 * (row - 1) + column], font, Brushes.Black, at.Location);
+							for (int y = (int)at.Top + 2; y < at.Bottom - 1; y++)
+								drawn += Enumerable.Range((int)at.Left + 2, (int)at.Width - 3).Count(x => whole.GetPixel(x, y) != bitmap.GetPixel(x, y));
+						}
 				Assert.Equal(0, drawn);
 				// and to its cell: with a longer name, the table changes only in way 2's circuit cell.
 				All(Get<LoadGridControl>(Unit(form, 0), "ju")).OfType<DataGridView>().Single().Rows[1].Cells[3].Value = "Immersion heater in the airing cupboard upstairs";
 				var renamed = new Bitmap(850, 1100);
 				Print(drawing, renamed);
-				var cell = new RectangleF(print.marginLeft + print.columnWidth, print.marginTop + print.headerHeight + print.rowHeight * 3, print.columnWidth * 2, print.rowHeight);
+				var cell = new RectangleF(print.marginLeft + print.columnWidth * 0.6f, print.marginTop + print.headerHeight + print.rowHeight * 3, print.columnWidth * 2.2f, print.rowHeight);
 				for (int y = (int)(print.marginTop + print.headerHeight); y < print.marginTop + print.headerHeight + print.rowHeight * 8; y++)
 					drawn += Enumerable.Range(100, 651).Count(x => !cell.Contains(x, y) && renamed.GetPixel(x, y) != bitmap.GetPixel(x, y));
 				Assert.Equal(0, drawn);

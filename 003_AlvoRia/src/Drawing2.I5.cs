@@ -134,9 +134,9 @@ public partial class Drawing2
 			for (int i = 0; i < page.labels.Count; i++)
 			{
 				int column = i % page.columnCount;
-				// The circuit and device columns are twice as wide as the others.
-				float left = page.marginLeft + page.columnWidth * (column + (column > 1 ? 1 : 0) + (column > 2 ? 1 : 0));
-				float width = page.columnWidth * ((column == 1 || column == 2) ? 2 : 1);
+				// The way column takes 0.6 of a column (two digits and its head on one line), the circuit and device columns 2.2 each.
+				float left = page.marginLeft + page.columnWidth * (column + (column > 0 ? -0.4f : 0) + (column > 1 ? 1.2f : 0) + (column > 2 ? 1.2f : 0));
+				float width = page.columnWidth * ((column == 1 || column == 2) ? 2.2f : (column == 0 ? 0.6f : 1));
 				// The row of column heads is two lines high.
 				int row = i / page.columnCount;
 				RectangleF cell = new RectangleF(left, page.marginTop + page.headerHeight + page.rowHeight * (row + Math.Min(row, 1)), width, page.rowHeight * (row == 0 ? 2 : 1));

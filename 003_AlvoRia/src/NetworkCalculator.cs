@@ -1476,8 +1476,9 @@ public partial class NetworkCalculator
 				// Conductors that are not sized automatically start as settled on all three
 				// phases.
 				tempConductor.aE()[ePhase.A] = tempConductor.aE()[ePhase.B] = tempConductor.aE()[ePhase.C] = (tempConductor.c() ? false : true);
-				// A phase the conductor no longer carries keeps no drop.
+				// A phase the conductor no longer carries keeps no drop, in volts or in per cent.
 				tempConductor.V().Reset();
+				tempConductor.aK().Reset();
 			}
 		}
 
