@@ -835,12 +835,14 @@ public partial class GeometryHelpers
 		GraphicsState graphicsState = graphics.Save();
 		RectangleF rect = bounds;
 		rect.X = (rect.Y = 0f);
-		// Environment.NewLine is tried first. Substring(num + 1) skips one character only, so with
-		// "\r\n" the second line begins with "\n".
+		// Environment.NewLine is tried first. The whole separator found is skipped, so the second
+		// line starts after the break.
 		int num = text.IndexOf(Environment.NewLine);
+		int separatorLength = Environment.NewLine.Length;
 		if (num == -1)
 		{
 			num = text.IndexOf("\n");
+			separatorLength = 1;
 		}
 		bool flag = rect.Height > rect.Width;
 		List<string> list = new List<string>(2);
@@ -851,7 +853,7 @@ public partial class GeometryHelpers
 		else
 		{
 			list.Add(text.Substring(0, num));
-			list.Add(text.Substring(num + 1));
+			list.Add(text.Substring(num + separatorLength));
 		}
 		StringFormat stringFormat = new StringFormat();
 		stringFormat.Alignment = StringAlignment.Near;
@@ -884,6 +886,7 @@ public partial class GeometryHelpers
 			{
 				float num2 = 0f;
 				float num3 = 0f;
+				Matrix callerTransform = graphics.Transform;
 				for (num = 0; num < 2; num++)
 				{
 					if (num == 0)
@@ -909,7 +912,7 @@ public partial class GeometryHelpers
 					graphics.TranslateTransform(num2, num3);
 					graphics.RotateTransform(270f);
 					graphics.DrawString(list[num], font, brush, 0f, 0f, stringFormat);
-					graphics.ResetTransform();
+					graphics.Transform = callerTransform;
 				}
 			}
 		}
