@@ -362,6 +362,15 @@ namespace CustomReportsAssembly {
             
             [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
             public string ConnectedLoadPowerFactorL1Phase {
+                get {
+                    try {
+                        return ((string)(this[this.cableLoadTable.MsvdConnectedLoadPowerFactorL1PhaseColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MSVD Connected Load Power Factor L1 phase\' in table \'CableLoad\' is" +
+                                " DBNull.", e);
+                    }
+                }
                 set {
                     this[this.cableLoadTable.MsvdConnectedLoadPowerFactorL1PhaseColumn] = value;
                 }
