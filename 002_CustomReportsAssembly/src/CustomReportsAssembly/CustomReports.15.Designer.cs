@@ -611,483 +611,483 @@ namespace CustomReportsAssembly {
             }
             
             /// <summary>
-            ///Returns whether the Item column holds a null value.
+            ///Returns whether the Rating column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRatingNull() {
-                return this.IsNull(this.distributionBoardTable.ItemColumn);
+                return this.IsNull(this.distributionBoardTable.RatingColumn);
             }
             
             /// <summary>
-            ///Sets the Item column to a null value.
+            ///Sets the Rating column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRatingNull() {
-                this[this.distributionBoardTable.ItemColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.RatingColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the Reference column holds a null value.
+            ///Returns whether the overload setting column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOverloadSettingNull() {
-                return this.IsNull(this.distributionBoardTable.ReferenceColumn);
+                return this.IsNull(this.distributionBoardTable.OverloadSettingColumn);
             }
             
             /// <summary>
-            ///Sets the Reference column to a null value.
+            ///Sets the overload setting column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOverloadSettingNull() {
-                this[this.distributionBoardTable.ReferenceColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.OverloadSettingColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the board manufacturer column holds a null value.
+            ///Returns whether the RCDCurrentSetting column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRcdCurrentSettingNull() {
-                return this.IsNull(this.distributionBoardTable.BoardManufacturerColumn);
+                return this.IsNull(this.distributionBoardTable.RCDCurrentSettingColumn);
             }
             
             /// <summary>
-            ///Sets the board manufacturer column to a null value.
+            ///Sets the RCD current setting column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRcdCurrentSettingNull() {
-                this[this.distributionBoardTable.BoardManufacturerColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.RCDCurrentSettingColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the Function column holds a null value.
+            ///Returns whether the RCDTimeDelay column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRcdTimeDelayNull() {
-                return this.IsNull(this.distributionBoardTable.FunctionColumn);
+                return this.IsNull(this.distributionBoardTable.RCDTimeDelayColumn);
             }
             
             /// <summary>
-            ///Sets the Function column to a null value.
+            ///Sets the RCD time delay column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRcdTimeDelayNull() {
-                this[this.distributionBoardTable.FunctionColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.RCDTimeDelayColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the Location column holds a null value.
+            ///Returns whether the BreakingCapacityA column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBreakingCapacityNull() {
-                return this.IsNull(this.distributionBoardTable.LocationColumn);
+                return this.IsNull(this.distributionBoardTable.BreakingCapacityAColumn);
             }
             
             /// <summary>
-            ///Sets the Location column to a null value.
+            ///Sets the breaking capacity column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBreakingCapacityNull() {
-                this[this.distributionBoardTable.LocationColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.BreakingCapacityAColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the Connection column holds a null value.
+            ///Returns whether the ICSA column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIcsNull() {
-                return this.IsNull(this.distributionBoardTable.ConnectionColumn);
+                return this.IsNull(this.distributionBoardTable.ICSAColumn);
             }
             
             /// <summary>
-            ///Sets the Connection column to a null value.
+            ///Sets the ICS column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIcsNull() {
-                this[this.distributionBoardTable.ConnectionColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.ICSAColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the Active Supply column holds a null value.
+            ///Returns whether the ConnectedLoadCurrentL1 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConnectedLoadCurrentL1Null() {
-                return this.IsNull(this.distributionBoardTable.ActiveSupplyColumn);
+                return this.IsNull(this.distributionBoardTable.ConnectedLoadCurrentL1Column);
             }
             
             /// <summary>
-            ///Sets the Active Supply column to a null value.
+            ///Sets the connected load current L1 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConnectedLoadCurrentL1Null() {
-                this[this.distributionBoardTable.ActiveSupplyColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.ConnectedLoadCurrentL1Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the number of circuits column holds a null value.
+            ///Returns whether the ConnectedLoadCurrentL2 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConnectedLoadCurrentL2Null() {
-                return this.IsNull(this.distributionBoardTable.NoOfCircuitsColumn);
+                return this.IsNull(this.distributionBoardTable.ConnectedLoadCurrentL2Column);
             }
             
             /// <summary>
-            ///Sets the number of circuits column to a null value.
+            ///Sets the connected load current L2 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConnectedLoadCurrentL2Null() {
-                this[this.distributionBoardTable.NoOfCircuitsColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.ConnectedLoadCurrentL2Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the board rating column holds a null value.
+            ///Returns whether the ConnectedLoadCurrentL3 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConnectedLoadCurrentL3Null() {
-                return this.IsNull(this.distributionBoardTable.BoardRatingColumn);
+                return this.IsNull(this.distributionBoardTable.ConnectedLoadCurrentL3Column);
             }
             
             /// <summary>
-            ///Sets the board rating column to a null value.
+            ///Sets the connected load current L3 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConnectedLoadCurrentL3Null() {
-                this[this.distributionBoardTable.BoardRatingColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.ConnectedLoadCurrentL3Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the board fault rating column holds a null value.
+            ///Returns whether the ConnectedPowerFactorL1 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConnectedPowerFactorL1Null() {
-                return this.IsNull(this.distributionBoardTable.BoardFaultRatingColumn);
+                return this.IsNull(this.distributionBoardTable.ConnectedPowerFactorL1Column);
             }
             
             /// <summary>
-            ///Sets the board fault rating column to a null value.
+            ///Sets the ConnectedPowerFactorL1 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConnectedPowerFactorL1Null() {
-                this[this.distributionBoardTable.BoardFaultRatingColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.ConnectedPowerFactorL1Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the Phase column holds a null value.
+            ///Returns whether the ConnectedPowerFactorL2 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConnectedPowerFactorL2Null() {
-                return this.IsNull(this.distributionBoardTable.PhaseColumn);
+                return this.IsNull(this.distributionBoardTable.ConnectedPowerFactorL2Column);
             }
             
             /// <summary>
-            ///Sets the Phase column to a null value.
+            ///Sets the ConnectedPowerFactorL2 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConnectedPowerFactorL2Null() {
-                this[this.distributionBoardTable.PhaseColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.ConnectedPowerFactorL2Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the Voltage column holds a null value.
+            ///Returns whether the ConnectedPowerFactorL3 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConnectedPowerFactorL3Null() {
-                return this.IsNull(this.distributionBoardTable.VoltageColumn);
+                return this.IsNull(this.distributionBoardTable.ConnectedPowerFactorL3Column);
             }
             
             /// <summary>
-            ///Sets the Voltage column to a null value.
+            ///Sets the ConnectedPowerFactorL3 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConnectedPowerFactorL3Null() {
-                this[this.distributionBoardTable.VoltageColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.ConnectedPowerFactorL3Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the number of ways used column holds a null value.
+            ///Returns whether the DiversifiedLoadCurrentL1 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiversifiedLoadCurrentL1Null() {
-                return this.IsNull(this.distributionBoardTable.NoOfWaysUsedColumn);
+                return this.IsNull(this.distributionBoardTable.DiversifiedLoadCurrentL1Column);
             }
             
             /// <summary>
-            ///Sets the number of ways used column to a null value.
+            ///Sets the DiversifiedLoadCurrentL1 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiversifiedLoadCurrentL1Null() {
-                this[this.distributionBoardTable.NoOfWaysUsedColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.DiversifiedLoadCurrentL1Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the spareage column holds a null value.
+            ///Returns whether the DiversifiedLoadCurrentL2 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiversifiedLoadCurrentL2Null() {
-                return this.IsNull(this.distributionBoardTable.SpareageColumn);
+                return this.IsNull(this.distributionBoardTable.DiversifiedLoadCurrentL2Column);
             }
             
             /// <summary>
-            ///Sets the spareage column to a null value.
+            ///Sets the DiversifiedLoadCurrentL2 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiversifiedLoadCurrentL2Null() {
-                this[this.distributionBoardTable.SpareageColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.DiversifiedLoadCurrentL2Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the Comments column holds a null value.
+            ///Returns whether the DiversifiedLoadCurrentL3 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiversifiedLoadCurrentL3Null() {
-                return this.IsNull(this.distributionBoardTable.CommentsColumn);
+                return this.IsNull(this.distributionBoardTable.DiversifiedLoadCurrentL3Column);
             }
             
             /// <summary>
-            ///Sets the Comments column to a null value.
+            ///Sets the DiversifiedLoadCurrentL3 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiversifiedLoadCurrentL3Null() {
-                this[this.distributionBoardTable.CommentsColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.DiversifiedLoadCurrentL3Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the incomer rating column holds a null value.
+            ///Returns whether the DiversifiedNeutralLoadCurrent column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiversifiedNeutralLoadCurrentNull() {
-                return this.IsNull(this.distributionBoardTable.IncomerRatingColumn);
+                return this.IsNull(this.distributionBoardTable.DiversifiedNeutralLoadCurrentColumn);
             }
             
             /// <summary>
-            ///Sets the incomer rating column to a null value.
+            ///Sets the DiversifiedNeutralLoadCurrent column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiversifiedNeutralLoadCurrentNull() {
-                this[this.distributionBoardTable.IncomerRatingColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.DiversifiedNeutralLoadCurrentColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the incomer device column holds a null value.
+            ///Returns whether the DiversifiedPowerFactorL1 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiversifiedPowerFactorL1Null() {
-                return this.IsNull(this.distributionBoardTable.IncomerDeviceColumn);
+                return this.IsNull(this.distributionBoardTable.DiversifiedPowerFactorL1Column);
             }
             
             /// <summary>
-            ///Sets the incomer device column to a null value.
+            ///Sets the DiversifiedPowerFactorL1 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiversifiedPowerFactorL1Null() {
-                this[this.distributionBoardTable.IncomerDeviceColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.DiversifiedPowerFactorL1Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the incomer manufacturer column holds a null value.
+            ///Returns whether the DiversifiedPowerFactorL2 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiversifiedPowerFactorL2Null() {
-                return this.IsNull(this.distributionBoardTable.IncomerManufacturerColumn);
+                return this.IsNull(this.distributionBoardTable.DiversifiedPowerFactorL2Column);
             }
             
             /// <summary>
-            ///Sets the incomer manufacturer column to a null value.
+            ///Sets the DiversifiedPowerFactorL2 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiversifiedPowerFactorL2Null() {
-                this[this.distributionBoardTable.IncomerManufacturerColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.DiversifiedPowerFactorL2Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the incomer type column holds a null value.
+            ///Returns whether the DiversifiedPowerFactorL3 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiversifiedPowerFactorL3Null() {
-                return this.IsNull(this.distributionBoardTable.IncomerTypeColumn);
+                return this.IsNull(this.distributionBoardTable.DiversifiedPowerFactorL3Column);
             }
             
             /// <summary>
-            ///Sets the incomer type column to a null value.
+            ///Sets the DiversifiedPowerFactorL3 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiversifiedPowerFactorL3Null() {
-                this[this.distributionBoardTable.IncomerTypeColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.DiversifiedPowerFactorL3Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the incomer RCD column holds a null value.
+            ///Returns whether the BoardDiversityL1 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBoardDiversityL1Null() {
-                return this.IsNull(this.distributionBoardTable.IncomerRCDColumn);
+                return this.IsNull(this.distributionBoardTable.BoardDiversityL1Column);
             }
             
             /// <summary>
-            ///Sets the incomer RCD column to a null value.
+            ///Sets the BoardDiversityL1 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBoardDiversityL1Null() {
-                this[this.distributionBoardTable.IncomerRCDColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.BoardDiversityL1Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the Diversity column holds a null value.
+            ///Returns whether the BoardDiversityL2 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBoardDiversityL2Null() {
-                return this.IsNull(this.distributionBoardTable.DiversityColumn);
+                return this.IsNull(this.distributionBoardTable.BoardDiversityL2Column);
             }
             
             /// <summary>
-            ///Sets the Diversity column to a null value.
+            ///Sets the BoardDiversityL2 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBoardDiversityL2Null() {
-                this[this.distributionBoardTable.DiversityColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.BoardDiversityL2Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the third harmonic column holds a null value.
+            ///Returns whether the BoardDiversityL3 column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBoardDiversityL3Null() {
-                return this.IsNull(this.distributionBoardTable.ThirdHarmonicColumn);
+                return this.IsNull(this.distributionBoardTable.BoardDiversityL3Column);
             }
             
             /// <summary>
-            ///Sets the third harmonic column to a null value.
+            ///Sets the BoardDiversityL3 column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBoardDiversityL3Null() {
-                this[this.distributionBoardTable.ThirdHarmonicColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.BoardDiversityL3Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the was selected column holds a null value.
+            ///Returns whether the KW column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsKwNull() {
-                return this.IsNull(this.distributionBoardTable.WasSelectedColumn);
+                return this.IsNull(this.distributionBoardTable.KWColumn);
             }
             
             /// <summary>
-            ///Sets the was selected column to a null value.
+            ///Sets the kW column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKwNull() {
-                this[this.distributionBoardTable.WasSelectedColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.KWColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the earth fault impedance column holds a null value.
+            ///Returns whether the KVAr column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsKvarNull() {
-                return this.IsNull(this.distributionBoardTable.EarthFaultImpedanceColumn);
+                return this.IsNull(this.distributionBoardTable.KVArColumn);
             }
             
             /// <summary>
-            ///Sets the earth fault impedance column to a null value.
+            ///Sets the kVAr column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKvarNull() {
-                this[this.distributionBoardTable.EarthFaultImpedanceColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.KVArColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the Name column holds a null value.
+            ///Returns whether the KVA column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsKvaNull() {
-                return this.IsNull(this.distributionBoardTable.NameColumn);
+                return this.IsNull(this.distributionBoardTable.KVAColumn);
             }
             
             /// <summary>
-            ///Sets the Name column to a null value.
+            ///Sets the kVA column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKvaNull() {
-                this[this.distributionBoardTable.NameColumn] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.KVAColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the harmonic phase current percentage L1 column holds a null value.
+            ///Returns whether the KWConnected column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsKwConnectedNull() {
-                return this.IsNull(this.distributionBoardTable.HarmonicPhaseCurrentPercentageL1Column);
+                return this.IsNull(this.distributionBoardTable.KWConnectedColumn);
             }
             
             /// <summary>
-            ///Sets the harmonic phase current percentage L1 column to a null value.
+            ///Sets the KWConnected column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKwConnectedNull() {
-                this[this.distributionBoardTable.HarmonicPhaseCurrentPercentageL1Column] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.KWConnectedColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the harmonic phase current percentage L2 column holds a null value.
+            ///Returns whether the KVArConnected column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsKvarConnectedNull() {
-                return this.IsNull(this.distributionBoardTable.HarmonicPhaseCurrentPercentageL2Column);
+                return this.IsNull(this.distributionBoardTable.KVArConnectedColumn);
             }
             
             /// <summary>
-            ///Sets the harmonic phase current percentage L2 column to a null value.
+            ///Sets the KVArConnected column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKvarConnectedNull() {
-                this[this.distributionBoardTable.HarmonicPhaseCurrentPercentageL2Column] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.KVArConnectedColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the harmonic phase current percentage L3 column holds a null value.
+            ///Returns whether the KVAConnected column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsKvaConnectedNull() {
-                return this.IsNull(this.distributionBoardTable.HarmonicPhaseCurrentPercentageL3Column);
+                return this.IsNull(this.distributionBoardTable.KVAConnectedColumn);
             }
             
             /// <summary>
-            ///Sets the harmonic phase current percentage L3 column to a null value.
+            ///Sets the KVAConnected column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKvaConnectedNull() {
-                this[this.distributionBoardTable.HarmonicPhaseCurrentPercentageL3Column] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.KVAConnectedColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the harmonic phase current L1 column holds a null value.
+            ///Returns whether the LightingLoadPercentage column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLightingLoadPercentageNull() {
-                return this.IsNull(this.distributionBoardTable.HarmonicPhaseCurrentL1Column);
+                return this.IsNull(this.distributionBoardTable.LightingLoadPercentageColumn);
             }
             
             /// <summary>
-            ///Sets the harmonic phase current L1 column to a null value.
+            ///Sets the lighting load percentage column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLightingLoadPercentageNull() {
-                this[this.distributionBoardTable.HarmonicPhaseCurrentL1Column] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.LightingLoadPercentageColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            ///Returns whether the harmonic phase current L2 column holds a null value.
+            ///Returns whether the HeatingLoadPercentage column holds a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeatingLoadPercentageNull() {
-                return this.IsNull(this.distributionBoardTable.HarmonicPhaseCurrentL2Column);
+                return this.IsNull(this.distributionBoardTable.HeatingLoadPercentageColumn);
             }
             
             /// <summary>
-            ///Sets the harmonic phase current L2 column to a null value.
+            ///Sets the HeatingLoadPercentage column to a null value.
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeatingLoadPercentageNull() {
-                this[this.distributionBoardTable.HarmonicPhaseCurrentL2Column] = global::System.Convert.DBNull;
+                this[this.distributionBoardTable.HeatingLoadPercentageColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
