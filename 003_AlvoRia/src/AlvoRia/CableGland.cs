@@ -205,9 +205,9 @@ namespace AlvoRia
                 MessageBox.Show(String.Concat("Error Reading Data File\n", ex.Message));
                 return false;
             }
-            // Returns false even after a successful read, so callers cannot use the result to tell
+            // Returns true after a successful read, so callers can use the result to tell
             // success from failure.
-            return false;
+            return true;
         }
     }
 }   // namespace AlvoRia
