@@ -298,6 +298,8 @@ namespace AlvoRia
                     for (Int16 way = 0; way < parent.bT(); way++)
                     {
                         Item outgoing = parent.GetDstItem(this.GetDrawing().hbl, way);
+                        if (outgoing == null)
+                            continue;
 
                         if (PDCombination.d(outgoing.th, null))
                         {
@@ -708,7 +710,7 @@ namespace AlvoRia
                                     foreach (Link sourceLink in sourceLinks)
                                     {
                                         Item sourceCable = this.GetDrawing().hbl.e(sourceLink) as Item;
-                                        if (DalvolioType.d(sourceCable.EntityType, eType.Cable) && ((Entity)sourceCable).a())
+                                        if (sourceCable != null && DalvolioType.d(sourceCable.EntityType, eType.Cable) && ((Entity)sourceCable).a())
                                         {
                                             related.Add(sourceCable);
                                         }
