@@ -879,11 +879,11 @@ using AlvoRia.Properties;
 
 		protected override void OnKeyDown(KeyEventArgs e)
 		{
-			if ((e.KeyCode & Keys.Escape) == Keys.Escape)
+			if (e.KeyCode == Keys.Escape)
 			{
 				ResetDrawing(true);
 			}
-			else if ((e.KeyCode & Keys.F3) == Keys.F3)
+			else if (e.KeyCode == Keys.F3)
 			{
 				OnFindNext(this, e);
 			}
