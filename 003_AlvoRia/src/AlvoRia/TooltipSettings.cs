@@ -649,7 +649,7 @@ namespace AlvoRia
                 _ToolTipSetting = (TooltipSetting)bf.Deserialize(fs);
                 fs.Close();
             }
-            catch (IOException ex)
+            catch (Exception ex)
             {
                 StringBuilder sb = new StringBuilder();
                 sb.Append("Error Reading TTSettings Default file.\n");
