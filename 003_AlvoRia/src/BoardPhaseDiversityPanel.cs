@@ -181,6 +181,7 @@ public partial class BoardPhaseDiversityPanel : UserControl
 
         if (!m_Board_TB.IsType(new eType[] { eType.ConsumerUnit }) && (ePhase.A != enPh))
         {
+            m_Sheet.ApplyModification(true, true);
             return;
         }	// if
 
@@ -252,6 +253,7 @@ public partial class BoardPhaseDiversityPanel : UserControl
         // boards keep per-phase values for B and C.
         if (!m_Board_TB.IsType(new eType[] { eType.ConsumerUnit }) && (ePhase.A != enPh))
         {
+            m_Sheet.ApplyModification(true, true);
             return;
         }	// if
 
@@ -269,8 +271,6 @@ public partial class BoardPhaseDiversityPanel : UserControl
             }	// if
         }	// for (int i = 0; i < 3; i++)
 
-        // Marked dirty only when values were spread; an edit that returns early after storing its
-        // own phase leaves the flag untouched.
         m_Sheet.ApplyModification(true, true);
     }	// ApplyColumn3
 
@@ -315,6 +315,7 @@ public partial class BoardPhaseDiversityPanel : UserControl
 
         if (!m_Board_TB.IsType(new eType[] { eType.ConsumerUnit }) && (ePhase.A != enPh))
         {
+            m_Sheet.ApplyModification(true, true);
             return;
         }	// if
 
