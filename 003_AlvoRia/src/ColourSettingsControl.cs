@@ -231,8 +231,8 @@ public partial class ColourSettingsControl : System.Windows.Forms.UserControl
             {
                 Rectangle r = e.Bounds;
                 r.Inflate(-5, -2);
-                SolidBrush colBrush =new SolidBrush(((Colour)e.Item.Tag).ColourValue);
-                e.Graphics.FillRectangle(colBrush, r);
+                using (SolidBrush colBrush =new SolidBrush(((Colour)e.Item.Tag).ColourValue))
+                    e.Graphics.FillRectangle(colBrush, r);
             }
             else
             {
