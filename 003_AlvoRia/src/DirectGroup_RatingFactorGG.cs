@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -61,7 +62,7 @@ internal class DirectGroupRatingTable : Dictionary<int, RatingFactorSeries>
                                 {
                                     try
                                     {
-                                        d = Convert.ToDouble(lf);
+                                        d = Convert.ToDouble(lf, CultureInfo.InvariantCulture);
                                     }
                                     catch (Exception ex)
                                     {
@@ -104,7 +105,7 @@ internal class DirectGroupRatingTable : Dictionary<int, RatingFactorSeries>
                                     {
                                         try
                                         {
-                                            d = Convert.ToDouble(lf);
+                                            d = Convert.ToDouble(lf, CultureInfo.InvariantCulture);
                                         }
                                         catch (Exception ex)
                                         {
