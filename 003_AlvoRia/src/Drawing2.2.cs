@@ -690,7 +690,7 @@ public partial class Drawing2 : System.Windows.Forms.Form
                     SwitchBoard pTargetBoard = database.GetEntity(((Entity)pSW).e()) as SwitchBoard;
 
                     pTargetBoard.Switch[SW].SwitchState(this, !pTargetBoard.Switch[SW].IsOn());
-                    DialogResult = DialogResult.OK;
+                    result = DialogResult.OK;
 
                     pTargetBoard.Switch[SW].SetSelStatus(false);
                     database.Select(this);
