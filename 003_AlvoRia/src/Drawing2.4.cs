@@ -864,13 +864,13 @@ public partial class Drawing2 : Form
     }
 
     /// <summary>
-    /// The point index is reset on every call. The panel is created once and reused afterwards;
+    /// The point index is reset on every call. The panel is made when missing or closed, else reused;
     /// each run that calls this starts it without the messages of the run before.
     /// </summary>
     internal bool EnsureDiscriminationPanel()
     {
         this.SetPointIndex(0);
-        if (this.discriminationPanel == null)
+        if (this.discriminationPanel == null || this.discriminationPanel.IsDisposed)
         {
             this.discriminationPanel = new DiscriminationPanel(this);
         }
