@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -357,12 +358,12 @@ internal partial class DxfWriter
             if (string.Compare(token, "10") == 0)
             {
                 this.ReadWord(out token);
-                x = Convert.ToDouble(token);
+                x = Convert.ToDouble(token, CultureInfo.InvariantCulture);
             }
             if (string.Compare(token, "20") == 0)
             {
                 this.ReadWord(out token);
-                y = Convert.ToDouble(token);
+                y = Convert.ToDouble(token, CultureInfo.InvariantCulture);
             }
         } while (string.Compare(token, "9") != 0);
     }
@@ -700,13 +701,13 @@ internal partial class DxfWriter
     private void WriteSizeCodes(StreamWriter writer, double size)
     {
         this.record = "";
-        this.record = string.Format("39\r{0}\r", size);
+        this.record = string.Format(CultureInfo.InvariantCulture, "39\r{0}\r", size);
         this.Write(writer, this.record);
         this.record = "";
-        this.record = string.Format("40\r{0}\r", size);
+        this.record = string.Format(CultureInfo.InvariantCulture, "40\r{0}\r", size);
         this.Write(writer, this.record);
         this.record = "";
-        this.record = string.Format("41\r{0}\r", size);
+        this.record = string.Format(CultureInfo.InvariantCulture, "41\r{0}\r", size);
         this.Write(writer, this.record);
     }
 
@@ -792,15 +793,15 @@ internal partial class DxfWriter
     private void WriteVertex(StreamWriter writer, double x, double y, string layer, double startWidth, double endWidth)
     {
         this.record = "";
-        this.record = string.Format("{0} 0\rVERTEX\r 10\r{1}\r 20\r{2}\r", layer, x, this.FlipY(y));
+        this.record = string.Format(CultureInfo.InvariantCulture, "{0} 0\rVERTEX\r 10\r{1}\r 20\r{2}\r", layer, x, this.FlipY(y));
         if (startWidth > 0.0)
         {
-            string startCode = string.Format(" 40\r{0}\r", startWidth);
+            string startCode = string.Format(CultureInfo.InvariantCulture, " 40\r{0}\r", startWidth);
             this.record = this.record + startCode;
         }
         if (endWidth > 0.0)
         {
-            string endCode = string.Format(" 41\r{0}\r", endWidth);
+            string endCode = string.Format(CultureInfo.InvariantCulture, " 41\r{0}\r", endWidth);
             this.record = this.record + endCode;
         }
         this.Write(writer, this.record);
@@ -881,7 +882,7 @@ internal partial class DxfWriter
     private void WriteLine(StreamWriter writer, double x1, double y1, double x2, double y2, string layer)
     {
         this.record = "";
-        this.record = string.Format("0\rLINE\r {0} 10\r{1}\r 20\r{2}\r 11\r{3}\r 21\r{4}\r", new object[] { layer, x1, y1, x2, y2 });
+        this.record = string.Format(CultureInfo.InvariantCulture, "0\rLINE\r {0} 10\r{1}\r 20\r{2}\r 11\r{3}\r 21\r{4}\r", new object[] { layer, x1, y1, x2, y2 });
         this.Write(writer, this.record);
     }
 
@@ -915,11 +916,11 @@ internal partial class DxfWriter
             }
             if (entity.EntityType.r())
             {
-                this.record = string.Format("0\rINSERT\r {0} 2\r{1}\r 10\r{2}\r 20\r{3}\r 50\r{4}\r", new object[] { layer, blockName, position.X, position.Y, ((Symbol) entity).a() });
+                this.record = string.Format(CultureInfo.InvariantCulture, "0\rINSERT\r {0} 2\r{1}\r 10\r{2}\r 20\r{3}\r 50\r{4}\r", new object[] { layer, blockName, position.X, position.Y, ((Symbol) entity).a() });
             }
             else
             {
-                this.record = string.Format("0\rINSERT\r {0} 2\r{1}\r 10\r{2}\r 20\r{3}\r", new object[] { layer, blockName, position.X, position.Y });
+                this.record = string.Format(CultureInfo.InvariantCulture, "0\rINSERT\r {0} 2\r{1}\r 10\r{2}\r 20\r{3}\r", new object[] { layer, blockName, position.X, position.Y });
             }
             this.Write(writer, this.record);
             if (!entity.EntityType.r())
@@ -1036,7 +1037,7 @@ internal partial class DxfWriter
                 end.X = (float) this.Scale((double) end.X);
                 end.Y = (float) this.Scale((double) end.Y);
                 this.WriteComment(writer, "This is a TextInBox line");
-                this.record = string.Format("0\rLINE\r {0} 6\r{1}\r 10\r{2}\r 20\r{3}\r 11\r{4}\r 21\r{5}\r", new object[] { "8\r7\r", lineType, start.X, this.FlipY((double) start.Y), end.X, this.FlipY((double) end.Y) });
+                this.record = string.Format(CultureInfo.InvariantCulture, "0\rLINE\r {0} 6\r{1}\r 10\r{2}\r 20\r{3}\r 11\r{4}\r 21\r{5}\r", new object[] { "8\r7\r", lineType, start.X, this.FlipY((double) start.Y), end.X, this.FlipY((double) end.Y) });
                 this.Write(writer, this.record);
             }
             else
@@ -1130,7 +1131,7 @@ internal partial class DxfWriter
 
     /// <summary>
     /// Opens the existing file for writing without truncating it and writes tokens back until EOF.
-    /// If the token stream ends before EOF, the method returns with the stream still open.
+    /// If the token stream ends before EOF, the method closes the stream and returns false.
     /// </summary>
     private bool RewriteFile(string path)
     {
@@ -1153,6 +1154,8 @@ internal partial class DxfWriter
         {
             if (!this.ReadToken(out token, false))
             {
+                writer.Close();
+                stream.Close();
                 return false;
             }
             this.WriteValue(writer, token);
@@ -1194,10 +1197,10 @@ internal partial class DxfWriter
             bottom = y2;
             top = y1;
         }
-        this.record = string.Format("0\rSOLID\r {0} 10\r{1}\r 20\r{2}\r 11\r{3}\r 21\r{4}\r", new object[] { layer, left, bottom, left, top });
+        this.record = string.Format(CultureInfo.InvariantCulture, "0\rSOLID\r {0} 10\r{1}\r 20\r{2}\r 11\r{3}\r 21\r{4}\r", new object[] { layer, left, bottom, left, top });
         this.Write(writer, this.record);
         this.record = "";
-        this.record = string.Format(" 12\r{0}\r 22\r{1}\r 13\r{2}\r 23\r{3}\r", new object[] { right, bottom, right, top });
+        this.record = string.Format(CultureInfo.InvariantCulture, " 12\r{0}\r 22\r{1}\r 13\r{2}\r 23\r{3}\r", new object[] { right, bottom, right, top });
         this.Write(writer, this.record);
     }
 
@@ -1208,7 +1211,7 @@ internal partial class DxfWriter
     private void WriteMText(StreamWriter writer, double x, double y, double height, string text, int angle, string style, bool applyStyle, int handle, double width)
     {
         this.record = "";
-        this.record = string.Format("0\rMTEXT\r 5\r{0}\r 100\rAcDbEntity\r{1} 100\rAcDbMText\r 10\r{2}\r 20\r{3}\r 40\r{4}\r 41\r{5}\r 50\r{6}\r 71\r1\r", new object[] { handle, "8\r6\r", x, y, height, width, angle });
+        this.record = string.Format(CultureInfo.InvariantCulture, "0\rMTEXT\r 5\r{0}\r 100\rAcDbEntity\r{1} 100\rAcDbMText\r 10\r{2}\r 20\r{3}\r 40\r{4}\r 41\r{5}\r 50\r{6}\r 71\r1\r", new object[] { handle, "8\r6\r", x, y, height, width, angle });
         this.Write(writer, this.record);
         this.SelectStyle(ref this.record, style, applyStyle);
         if (this.record.Length > 0)
