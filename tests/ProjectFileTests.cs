@@ -504,6 +504,13 @@ public class ProjectFileTests
 				Assert.Equal(new[] { 6, 6 }, boards.Select(b => (int)b.MaxLoads));
 				Assert.Equal(new[] { "Way 1 Circuit 1" }, boards[1].cM(Get<EntityDatabase>(import, "emu")).OfType<Load>().Select(l => l.IdNoText));
 				Assert.Same(boards[1], ((Item)boards[0].GetDstItem(Get<EntityDatabase>(import, "emu"), 0)).GetDstItem(Get<EntityDatabase>(import, "emu")));
+				// CU2's node copied to the clipboard from its menu: the unit goes with its circuit.
+				TreeView tree = Get<TreeView>(import, "treeCtrl");
+				tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).Single(n => n.Tag == boards[1]);
+				Call(import, "miWriteSpares_Click", null, EventArgs.Empty);
+				var copied = AppSettings.Clipboard.Db_Circuits.Single();
+				Assert.Equal("CU2", copied.Key.IdNoText);
+				Assert.Equal(new[] { "Way 1 Circuit 1" }, copied.Value.Select(c => Get<Load>(c, "m_Load").IdNoText));
 				import.Dispose();
 
 				// CU2 set to L2 on its page: its circuit and the sub-main feeding it go on L2 (grid, Calculate, file

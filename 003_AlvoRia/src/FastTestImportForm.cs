@@ -7,6 +7,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 	private bool showUsedCircuits,showSpareCircuits;
 	private bool isFileOpen;//flag to specify if the file is open
 	private bool selectToClipboard;
+	private bool sparesToEnd;//set only around the trailing AddSpares call
 	private int fileType;
 	private System.Windows.Forms.TreeNode dragNode;//node to drag-n-drop
 	private System.IO.StreamReader reader;
@@ -286,9 +287,13 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 				}
 			}
 		}
-		// Trailing call with p equal to s: AddSpares then runs on up to MaxLoads, listing the free
+		// Trailing call, with sparesToEnd set: AddSpares then runs on up to MaxLoads, listing the free
 		// ways after the last cable.
-		if(showSpareCircuits) this.AddSpares(ci,rootnode,previousLastPhLoad,prevoiusLastPh,previousLastPhLoad,ph);
+		if(showSpareCircuits) {
+			sparesToEnd=true;
+			this.AddSpares(ci,rootnode,previousLastPhLoad,prevoiusLastPh,previousLastPhLoad,ph);
+			sparesToEnd=false;
+		}
 		rootnode.Expand();
 		return rootnode;
 	}
@@ -324,7 +329,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 		}
 		// Ways run from p to s, or to MaxLoads on the trailing call. For example, p=3 and s=6 list
 		// ways 4 and 5 as whole spares, and ways 3 and 6 get only their free phases.
-		for(int i=p==s?ci.MaxLoads:s,k=p;i>=k;k++) {
+		for(int i=sparesToEnd?ci.MaxLoads:s,k=p;i>=k;k++) {
 			if(phase.y()) {
 				int phaseMaxStart=-1;
 				int phaseMaxStop=-1;
@@ -499,7 +504,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 		// Looks through the installation methods this cable type allows. If the cable's current
 		// method is one of them, it is kept. Otherwise the lowest allowed index is used, and with
 		// none allowed the user is told.
-		for(int idx=0;idx<=cifTmp.Count;idx++) {
+		for(int idx=0;idx<cifTmp.Count;idx++) {
 			if(ctTemp.N(idx)>0) {
 				var tmpCrr=cifTmp[idx];
 				var tmpIdx=(tmpCrr.SelectId(true));
@@ -600,10 +605,12 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 								}
 								((AlvoRia.Item)opy).bQ(null);
 								((AlvoRia.Item)opy).bW(false);
-								// The mark is reset on both copy and source, so a later copy
-								// starts clean.
-								emi.bQ(null);
-								emi.bW(false);
+								// The mark is reset on the copy, and on the source unless it is
+								// a cable, which the circuit pass below still needs.
+								if(!(emi is AlvoRia.Cable)) {
+									emi.bQ(null);
+									emi.bW(false);
+								}
 							}
 						}
 					}
@@ -613,7 +620,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 			// pair goes into the circuit list of the copied board that the cable's cU() names.
 			for(int i=0;i<0 || i<emu.Count;i++) {
 				var itmIndex=(AlvoRia.Item)this.emu[i];
-				if(itmIndex is AlvoRia.Cable && !itmIndex.a() && itmIndex.bP()==itm) {
+				if(itmIndex is AlvoRia.Cable && !itmIndex.c() && itmIndex.bP()==itm) {
 					var dst=(AlvoRia.DistributionBoard)cb.GetEntities().d(itmIndex.cU().a(),AlvoRia.eType.Null);
 					if(dst!=null && dst is AlvoRia.DistributionBoard) {
 						AlvoRia.DistributionCircuit arrCircuit=null;
