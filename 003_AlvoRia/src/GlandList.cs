@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using AlvoRia;
@@ -404,7 +405,7 @@ public class GlandList : List<GlandRecord>
     #endregion
     /// <summary>
     /// Maps a CSV column position to a record field. Columns 6 to 13 are parsed with double.Parse
-    /// under the current culture, so a badly formed number throws and ends the whole load. The
+    /// under the invariant culture, so a badly formed number throws and ends the whole load. The
     /// dimension order is not alphabetical: column 8 is D and 9 is C, 10 is F and 11 is E.
     /// </summary>
     private void SetField(GlandRecord record, string value, int column)
@@ -432,28 +433,28 @@ public class GlandList : List<GlandRecord>
                 record.SetPg(value);
                 break;
             case 6:
-                record.SetDimensionA(double.Parse(value));
+                record.SetDimensionA(double.Parse(value, CultureInfo.InvariantCulture));
                 break;
             case 7:
-                record.SetDimensionB(double.Parse(value));
+                record.SetDimensionB(double.Parse(value, CultureInfo.InvariantCulture));
                 break;
             case 8:
-                record.SetDimensionD(double.Parse(value));
+                record.SetDimensionD(double.Parse(value, CultureInfo.InvariantCulture));
                 break;
             case 9:
-                record.SetDimensionC(double.Parse(value));
+                record.SetDimensionC(double.Parse(value, CultureInfo.InvariantCulture));
                 break;
             case 10:
-                record.SetDimensionF(double.Parse(value));
+                record.SetDimensionF(double.Parse(value, CultureInfo.InvariantCulture));
                 break;
             case 11:
-                record.SetDimensionE(double.Parse(value));
+                record.SetDimensionE(double.Parse(value, CultureInfo.InvariantCulture));
                 break;
             case 12:
-                record.SetDimensionG(double.Parse(value));
+                record.SetDimensionG(double.Parse(value, CultureInfo.InvariantCulture));
                 break;
             case 13:
-                record.SetDimensionH(double.Parse(value));
+                record.SetDimensionH(double.Parse(value, CultureInfo.InvariantCulture));
                 break;
             case 14:
                 record.SetOptionA(value);
