@@ -304,6 +304,13 @@ public partial class HelpDialog : Form
             }
         }
 
+        float value;
+        if (!float.TryParse(valueInput.Text, out value))
+        {
+            MessageBox.Show("Please enter a numeric value.", AppConfig.eqr);
+            return;
+        }
+
         discrimination.c(energyBasedCheckBox.Checked);
         discrimination.d(timeCurrentCheckBox.Checked);
         discrimination.a(timeCurrentOption1CheckBox.Checked);
@@ -312,9 +319,9 @@ public partial class HelpDialog : Form
         discrimination.j((eTimeCurChk)Convert.ToInt32(timeCurrentDetailRadioButton.Checked));
         discrimination.l((eStartupChk)(startupDefaultRadioButton.Checked ? 0 : 1));
         ApplyCharacteristics();
-        // Convert.ToSingle follows the current culture and throws on text that is not a number; by
-        // then the settings above have already been written.
-        discrimination.h(Convert.ToSingle(valueInput.Text));
+        // The value follows the current culture and was parsed before any setting above was
+        // written.
+        discrimination.h(value);
         // The static flag takes effect in this session, and the stored value restores the checkbox
         // next time.
         AlvoRia.DiscriminationSetting.CloseDlgOnCompletion = closeOnCompletionCheckBox.Checked;
