@@ -152,7 +152,7 @@ internal class CgTable
                                     // so a bad value in either is reported on the first cell.
                                     trayID = Convert.ToInt32(lineValue[0]);
                                     cableInCols = Convert.ToInt32(lineValue[2]);
-                                    cgValue = Convert.ToDouble(lineValue[i]);      
+                                    cgValue = Convert.ToDouble(lineValue[i], System.Globalization.CultureInfo.InvariantCulture);
                                 }
                                 catch (Exception X)
                                 {
