@@ -64,10 +64,14 @@ using System.Windows.Forms;
 					Invalidate();
 				}
 			}
+			catch (System.ComponentModel.Win32Exception ex)
+			{
+				MessageBox.Show("Cant open Logo Editor viewer - Unexpected Error. \n" + ex.Message);
+			}
 			catch (InvalidOperationException ex)
 			{
-				// Only InvalidOperationException is caught; other start failures from the shell
-				// pass to the caller.
+				// InvalidOperationException and shell start failures (Win32Exception) are both
+				// reported to the user.
 				MessageBox.Show("Cant open Logo Editor viewer - Unexpected Error. \n" + ex.Message);
 			}
 			finally
@@ -129,6 +133,10 @@ using System.Windows.Forms;
 				{
 					Invalidate();
 				}
+			}
+			catch (System.ComponentModel.Win32Exception ex)
+			{
+				MessageBox.Show("Cant open Logo Editor viewer - Unexpected Error. \n" + ex.Message);
 			}
 			catch (InvalidOperationException ex)
 			{
