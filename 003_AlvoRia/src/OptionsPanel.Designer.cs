@@ -40,7 +40,9 @@ public partial class OptionsPanel : UserControl
 	{
 		mtrNEC.SetName(textBox_No.Text);
 		mtrNEC.SetDescription(this.textBox_InputFeederCnt.Text);
-		mtrNEC.SetLengthOfCable(Convert.ToInt32(this.textBox1.Text));
+		int nLengthOfCable;
+		if (int.TryParse(this.textBox1.Text, out nLengthOfCable))
+			mtrNEC.SetLengthOfCable(nLengthOfCable);
 		mtrNEC.SetNote(this.textBox_InsRatingAdjusted.Text);
 	}
 
