@@ -429,7 +429,7 @@ public partial class SetupDialog : System.Windows.Forms.Form {
                 Item refItem = (Item)refEnt;
                 // Items are skipped when their type is Null, when c() holds, or when g(EntityType,
                 // inType) holds. The whole hbl list is walked on every call, so SetDataFromFlags
-                // makes fifteen full passes.
+                // makes sixteen full passes.
                 if(!DalvolioType.d(refItem.EntityType, eType.Null) && !((Entity)refItem).c() && !DalvolioType.g(refItem.EntityType, inType)) {
                     bool vertical = (inIdNoOrientation == Orientation.Vertical);
                     bool vertical2 = (inNameOrientation == Orientation.Vertical);
@@ -506,6 +506,7 @@ public partial class SetupDialog : System.Windows.Forms.Form {
         ShiftPlacements(DalvolioType.a(eType.LightingColumn), refAnno1.LightingColumn.IdNoOrientation, refAnno1.LightingColumn.NameOrientation);
         ShiftPlacements(DalvolioType.a(eType.Load), refAnno1.Load.IdNoOrientation, refAnno1.Load.NameOrientation);
         ShiftPlacements(DalvolioType.a(eType.Motor), refAnno1.Motor.IdNoOrientation, refAnno1.Motor.NameOrientation);
+        ShiftPlacements(DalvolioType.a(eType.PFC), refAnno1.PFC.IdNoOrientation, refAnno1.PFC.NameOrientation);
     }
 
     private void helpButton_Click(object sender, System.EventArgs e) {
