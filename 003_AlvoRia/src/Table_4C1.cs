@@ -64,9 +64,12 @@ using System.IO;
                                 foreach (string sTmp in sArray)
                                 {
                                     string sTmp2 = sTmp.Trim();
-                                    // Blank cells pass here too, so a blank item or factor cell
-                                    // reaches Convert and fails the whole load.
-                                    if (string.IsNullOrEmpty(sTmp2) || sChks.Contains(sTmp2.Substring(0, 1)))
+                                    // A blank cell after the item key leaves that column's factor unset.
+                                    if (string.IsNullOrEmpty(sTmp2))
+                                    {
+                                        if (Chk == false) cIndex++;
+                                    }
+                                    else if (sChks.Contains(sTmp2.Substring(0, 1)))
                                     {
                                         // The first accepted cell of a data row is the item key;
                                         // each later one is a factor for the next header column.
@@ -79,7 +82,7 @@ using System.IO;
                                         else
                                         {
                                             double dTmp;
-                                            try { dTmp = Convert.ToDouble(sTmp2); }
+                                            try { dTmp = Convert.ToDouble(sTmp2, System.Globalization.CultureInfo.InvariantCulture); }
                                             catch (Exception err) { MessageBox.Show("Invalid Data\n" + err.Message); return false; }
                                             // A row with more factors than header columns makes
                                             // NoCables[cIndex] throw, and the outer catch reports
@@ -91,7 +94,7 @@ using System.IO;
                                 }
                                 // A repeated item number throws here, so the load stops with a
                                 // read error.
-                                this.Add(cItem, Stuff);                              
+                                if (Chk == false) this.Add(cItem, Stuff);                              
                             }
                         }
                     }
