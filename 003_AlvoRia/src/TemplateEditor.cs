@@ -2069,22 +2069,22 @@ public partial class TemplateEditor : Form
 		// Null parts are recorded as null fields, and Restore then skips them and leaves the
 		// item's current values in place.
 		if (item.IdNoComponent != null)
-			m_GraphicComponent.a((object)item.IdNoComponent);
+			(m_GraphicComponent ?? (m_GraphicComponent = new Component())).a((object)item.IdNoComponent);
 		else
 			m_GraphicComponent = null;
 		m_IdNoVisible = item.bX();
 		m_ItemNameVisible = item.bZ();
 		if (item.dh() != null)
-			m_oslGeneric.a((object)item.dh());
+			(m_oslGeneric ?? (m_oslGeneric = new SupplyGeneric())).a((object)item.dh());
 		else
 			m_oslGeneric = null;
 		m_IdNoInverted = item.bV();
 		if (item.th != null)
-			m_PDCombinationFlexDef.a((object)item.th);
+			(m_PDCombinationFlexDef ?? (m_PDCombinationFlexDef = new PDCombination())).a((object)item.th);
 		else
 			m_PDCombinationFlexDef = null;
 		if (item.ti != null)
-			m_PDBaseCombinationFlexDef.a((object)item.ti);
+			(m_PDBaseCombinationFlexDef ?? (m_PDBaseCombinationFlexDef = new PDCombination())).a((object)item.ti);
 		else
 			m_PDBaseCombinationFlexDef = null;
 		m_ePhase2FlexDef = item.tg;
