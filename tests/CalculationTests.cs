@@ -264,6 +264,11 @@ public class CalculationTests
 			double ze = 231.0 / 10630;                                     // 0.0217 Ω
 			Assert.Equal(ze + 0.1095, shower.EarthLoopImpedance(), 6);    // supply cable of 0 m
 			Assert.Equal(231 / (ze + 0.1095), ((Conductor)shower).aQ(), 3);
+			// Another service cable: its own row, Al 35 concentric at 5 m, 9.98 kA.
+			Choose(Get<ComboBox>(Get<TnSinglePhaseFaultPanel>(panel, "ucSupply_Fault_TN_1Ph"), "cbxTN1PhType"), "Al 35 Concentric");
+			Get<Button>(panel, "btnApply").PerformClick();
+			Calculate(form);
+			Assert.Equal(9980, supply.FaultCurrent(), 6);
 		});
 	}
 

@@ -129,6 +129,7 @@ public partial class TnSinglePhaseFaultPanel : UserControl
     {
         m_SupplyGeneric.SetCondName(cbxTN1PhType.Text);
         InitLengthCbx();
+        UpdateFaultValues();
         m_Board_TB.Update_TN_REC(false, true);
     }	// cbxSvcCbl_SelectionChangeCommitted
 
