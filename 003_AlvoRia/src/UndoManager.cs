@@ -207,7 +207,7 @@ public class UndoManager
         }
         else
         {
-            for (int i = 0; i < ea; i++)
+            for (int i = 0; i < ea && etm.Count > 0; i++)
             {
                 MemoryStream mReadStream = (MemoryStream)etm[0];
                 if (mReadStream.Length == 0)
