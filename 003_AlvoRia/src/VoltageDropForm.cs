@@ -74,13 +74,17 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 			}
 		}
 
-		// Close() here does not stop the constructor, so the sheet is still set up and populated
+		// Closing is deferred until the form loads, so the sheet is still set up and populated
 		// with no motors.
 		if (tenticMotorLoads.Count < 1)
 		{
 			MessageBox.Show("No Motors found for Starting Voltage Drop Assessment in the schematic.");
 			this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.Close();
+			this.Load += delegate(object loadSender, EventArgs loadArgs)
+			{
+				this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+				this.Close();
+			};
 		}
 		fpSprdMSVD.EditModeReplace = true;
 
@@ -156,7 +160,7 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 
 	private void button_SelectAll_Click(object sender, System.EventArgs e)
 	{
-		for (int i = 0; i <= fpSprdMSVD.ActiveSheet.RowCount; i++)
+		for (int i = 0; i < fpSprdMSVD.ActiveSheet.RowCount; i++)
 		{
 			fpSprdMSVD.ActiveSheet.ActiveRowIndex = i;
 			Load load = (Load)fpSprdMSVD.ActiveSheet.ActiveRow.Tag;
@@ -171,7 +175,7 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 	
 	private void button_UnselectAll_Click(object sender, System.EventArgs e)
 	{
-		for (int i = 0; i <= fpSprdMSVD.ActiveSheet.RowCount; i++)
+		for (int i = 0; i < fpSprdMSVD.ActiveSheet.RowCount; i++)
 		{
 			fpSprdMSVD.ActiveSheet.ActiveRowIndex = i;
 			Load load = (Load)fpSprdMSVD.ActiveSheet.ActiveRow.Tag;
@@ -206,7 +210,7 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 		// Once bChanged is true, the comparisons are skipped. Every ticked row is still written
 		// back to its Load.
 		bool bChanged = false;
-		for (int i = 0; i <= fpSprdMSVD.ActiveSheet.RowCount; i++)
+		for (int i = 0; i < fpSprdMSVD.ActiveSheet.RowCount; i++)
 		{
 			fpSprdMSVD.ActiveSheet.ActiveRowIndex = i;
 			Load load = (Load)fpSprdMSVD.ActiveSheet.ActiveRow.Tag;
