@@ -4,6 +4,7 @@ using DALVOLIOLibrary;
 using AlvoRia;
 using System.Collections.Generic;
 using System.IO;
+using System.Globalization;
 
 // This class stores Trays and Cables along with the Cg value.
 // For Single Core All arrangements.
@@ -139,7 +140,7 @@ class CableGroupTable
 
 									iInstallMethod 	= Convert.ToInt32 (subs[0]);
 									iTrays = Convert.ToInt32 (subs[2]);
-									dCgvalue 	= Convert.ToDouble (subs[i]);
+									dCgvalue 	= Convert.ToDouble (subs[i], CultureInfo.InvariantCulture);
 								}
 								catch (Exception e)
 								{
@@ -271,8 +272,12 @@ class CableGroupTable
 		List<int> iValidTrays = new List<int>();
 		Boolean bFlag = false;
 
-		// This is null when the arrangement is unknown, and the foreach below then throws.
+		// This is null when the arrangement is unknown, and an empty list is then returned.
 		List<int> iValidCables = GetSingleCoreCables (eArrangement);
+		if (iValidCables == null)
+		{
+			return iValidTrays;
+		}
 		// Requests above 9 are capped at 9 before the capacity check.
 		if (iTrays > 9)
 		{
