@@ -121,7 +121,7 @@ namespace ProtectiveDeviceLibrary
             _bSuitableForSlashRating = SuitalbleForSlashRating;
         }
         /// <summary>
-        /// Copy constructor; every field except the capacity array is copied by value.
+        /// Copy constructor; every field is copied by value and the capacity entries are copied one by one.
         /// </summary>
         public BreakerDeviceHeader(BreakerDeviceHeader src)
             : base(src)
@@ -133,9 +133,9 @@ namespace ProtectiveDeviceLibrary
             _MaxPoles = src._MaxPoles;
             _RatedOperationalVoltage = src._RatedOperationalVoltage;
             _bSuitableForIsolation = src._bSuitableForIsolation;
-            // The copy shares the source's capacity array instead of copying its entries, so
-            // changes through either header show in both.
-            _arrayCapacity = src._arrayCapacity;
+            // The copy gets its own capacity array holding copies of the source's entries.
+            foreach (BreakerCapacityEntry entry in src._arrayCapacity)
+                _arrayCapacity.Add(new BreakerCapacityEntry(entry));
             _bSuitableForSlashRating = src._bSuitableForSlashRating;
         }
 
