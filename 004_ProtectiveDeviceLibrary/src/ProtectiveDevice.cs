@@ -50,7 +50,7 @@ namespace ProtectiveDeviceLibrary
 
         /// <summary>
         /// Copies every field. PDKey, ratings and breaking capacities get new instances so that
-        /// editing the copy leaves the source alone. _OverloadAdjust is not copied and stays 0.
+        /// editing the copy leaves the source alone.
         /// </summary>
         public ProtectiveDevice(ProtectiveDevice src)
             : base(src)
@@ -101,6 +101,7 @@ namespace ProtectiveDeviceLibrary
             _RCDInterface = src._RCDInterface;
 
             _Motor = src._Motor;
+            _OverloadAdjust = src._OverloadAdjust;
         }
 
         #region Accessors
