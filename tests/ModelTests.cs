@@ -1,5 +1,7 @@
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using AlvoRia;
 using Xunit;
 
@@ -74,10 +76,16 @@ public class ModelTests
 		Assert.Equal(count + 1, target.hbl.Count);
 	}
 
-	[Fact]
-	public void CableRatingAndImpedanceForSizeAndMethod()
+	// The rating files are read alike where the decimal mark is a comma (de-DE).
+	[Theory]
+	[InlineData("")]
+	[InlineData("de-DE")]
+	public void CableRatingAndImpedanceForSizeAndMethod(string culture)
 	{
-		RatingsData data = AppSettings.GetRatingsDataApplicationObject();
+		CultureInfo before = Thread.CurrentThread.CurrentCulture;
+		Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+		RatingsData data = new RatingsData(AppSettings.GetDataFolder());
+		Thread.CurrentThread.CurrentCulture = before;
 		CableType type = data.d(1);
 		var cable = new Cable();
 		cable.SetPhase(ePhase.A);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Globalization;
 
 /// <summary>
 /// Reads a rating-factor table from a comma-separated text file and interpolates factors by ratio.
@@ -63,11 +64,11 @@ class InterpolationTable
                     aszLineFeeder = aszLineFeeder.Replace('\t', ' ');
 
                     string[] strvalues = aszLineFeeder.Split(new char[] { ',' });
-                    m_dRatio[i] = System.Convert.ToDouble(strvalues[0]);
+                    m_dRatio[i] = System.Convert.ToDouble(strvalues[0], CultureInfo.InvariantCulture);
                     //Loop offset is 1, becasue the value at 0 index is ratio
                     for (int j = 0; j < m_nNoOfUnknownVar; j++)
                     {
-                        m_dUnknownVariable[i * m_nNoOfUnknownVar + j] = System.Convert.ToDouble(strvalues[j + 1]);
+                        m_dUnknownVariable[i * m_nNoOfUnknownVar + j] = System.Convert.ToDouble(strvalues[j + 1], CultureInfo.InvariantCulture);
                     }
                 }
             }

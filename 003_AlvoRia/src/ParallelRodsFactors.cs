@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using System.Globalization;
 
 /* This class Reads the TT_ParallelRodsFactor.csv file
  * Manages a dictionary made up of the ParallelRods and their respective Factors
@@ -89,7 +90,7 @@ public class ParallelRodsFactors
                                     MessageBox.Show("TT Supply System - Electrode Resistance Calculator.\nInvalid Parallel Rods factor data.\nFile may be corrupted.");
                                     return false;
                                 }
-                                dictionary[key] = Convert.ToDouble(array[1]);
+                                dictionary[key] = Convert.ToDouble(array[1], CultureInfo.InvariantCulture);
                             }
                         }
                     }

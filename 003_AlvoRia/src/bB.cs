@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 public struct LongPair
 {
@@ -74,7 +75,7 @@ internal class ValueTableLoader
                         if (temp.Length == 2)
                         {
                             etk[counter] = Convert.ToInt32(temp[0]);
-                            etl[counter] = Convert.ToDouble(temp[1]);
+                            etl[counter] = Convert.ToDouble(temp[1], CultureInfo.InvariantCulture);
                         }
                     }
 

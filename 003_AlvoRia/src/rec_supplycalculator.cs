@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
+using System.Globalization;
 
 // Class to hold data from the supply calculator CSV files.
 public class Sample
@@ -116,10 +117,10 @@ public class SupplyData
                            // File index 1 (SubStn) fills ReverseTable and file index 2 (DistMain)
                            // fills ForwardTable. The column name must parse as a number.
                            NumericTable table = fileIndex == 1 ? ReverseTable : ForwardTable; // File 2 : File 3
-                           table[Convert.ToDouble(name)] = column;
+                           table[Convert.ToDouble(name, CultureInfo.InvariantCulture)] = column;
                            if (isInitial)
                            {
-                              table.SelectedKey(Convert.ToDouble(name));
+                              table.SelectedKey(Convert.ToDouble(name, CultureInfo.InvariantCulture));
                               initialColumn = column;
                            }
                         }
@@ -148,7 +149,7 @@ public class SupplyData
                               rowKeyText = rowKeyText.Replace(initialMarker, "");
                               initialRowFound = true;
                            }
-                           double rowKey = Convert.ToDouble(rowKeyText);
+                           double rowKey = Convert.ToDouble(rowKeyText, CultureInfo.InvariantCulture);
 
                            ushort valueIndex = 1;
                            ushort columnIndex = 0;
@@ -160,8 +161,8 @@ public class SupplyData
                            while (valueIndex < values.Length)
                            {
                               Sample sample = new Sample();
-                              sample.Magnitude = Convert.ToDouble(values[valueIndex]);
-                              sample.Drop = Convert.ToDouble(values[valueIndex + 1]);
+                              sample.Magnitude = Convert.ToDouble(values[valueIndex], CultureInfo.InvariantCulture);
+                              sample.Drop = Convert.ToDouble(values[valueIndex + 1], CultureInfo.InvariantCulture);
 
                               SampleSet column = (SampleSet)columns[columnIndex];
                               column[rowKey] = sample;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
+using System.Globalization;
 
 using AlvoRia;
 
@@ -176,7 +177,7 @@ namespace AlvoRia
                         }
 
                         cgk.SetCores(int.Parse(fields[3]));
-                        cgk.SetCableSize(Double.Parse(fields[4]));
+                        cgk.SetCableSize(Double.Parse(fields[4], CultureInfo.InvariantCulture));
 
                         val = fields[5];
                         // TRUE maps to setting 0 and FALSE to setting 1.
@@ -189,8 +190,8 @@ namespace AlvoRia
                             cg.SetSetting(1);
                         }
 
-                        cg.SetDiameter(Double.Parse(fields[6]));
-                        cg.SetUpperDiameter(Double.Parse(fields[7]));
+                        cg.SetDiameter(Double.Parse(fields[6], CultureInfo.InvariantCulture));
+                        cg.SetUpperDiameter(Double.Parse(fields[7], CultureInfo.InvariantCulture));
 
                         // A repeated type, cores and size combination throws on Add and aborts the
                         // load.

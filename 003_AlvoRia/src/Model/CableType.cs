@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Globalization;
 
 namespace AlvoRia
 {
@@ -295,16 +296,16 @@ namespace AlvoRia
 				CableType.SizeRow row = type.Row(index);
 				if (row == null)
 				{
-					row = new CableType.SizeRow { Index = index, Size = double.Parse(f[2]) };
+					row = new CableType.SizeRow { Index = index, Size = double.Parse(f[2], CultureInfo.InvariantCulture) };
 					type.m_Sizes.Add(index, row);
 				}
 				int p = f[3] == "3" ? 1 : 0;
-				row.mV[p] = new ComplexDbl { real = double.Parse(f[4]), imag = double.Parse(f[5]) };
+				row.mV[p] = new ComplexDbl { real = double.Parse(f[4], CultureInfo.InvariantCulture), imag = double.Parse(f[5], CultureInfo.InvariantCulture) };
 				row.Amps[p] = new double[CableType.RefColumns];
 				for (int col = 0; col < CableType.RefColumns; col++)
 				{
 					string cell = f[6 + col].Trim();
-					row.Amps[p][col] = cell.Length == 0 ? 0 : double.Parse(cell);
+					row.Amps[p][col] = cell.Length == 0 ? 0 : double.Parse(cell, CultureInfo.InvariantCulture);
 				}
 			}
 			List<int> temps = null;
@@ -319,7 +320,7 @@ namespace AlvoRia
 				}
 				Dictionary<int, double> byInsulation = new Dictionary<int, double>();
 				for (int i = 1; i < f.Length; i++)
-					byInsulation[temps[i - 1]] = double.Parse(f[i]);
+					byInsulation[temps[i - 1]] = double.Parse(f[i], CultureInfo.InvariantCulture);
 				m_Ambient[int.Parse(f[0])] = byInsulation;
 			}
 			m_Grouping.LoadRatings();
@@ -332,7 +333,7 @@ namespace AlvoRia
 					value = new BusbarDataValue();
 					m_Busbars.Add(key, value);
 				}
-				value.Add(new BusbarDataValue.Size(double.Parse(f[2]), (eMaterial)int.Parse(f[3]), double.Parse(f[4]), double.Parse(f[5]), double.Parse(f[6]), double.Parse(f[7]), new ComplexDbl { real = double.Parse(f[8]), imag = double.Parse(f[9]) }, double.Parse(f[10]), short.Parse(f[11]), double.Parse(f[12])));
+				value.Add(new BusbarDataValue.Size(double.Parse(f[2], CultureInfo.InvariantCulture), (eMaterial)int.Parse(f[3]), double.Parse(f[4], CultureInfo.InvariantCulture), double.Parse(f[5], CultureInfo.InvariantCulture), double.Parse(f[6], CultureInfo.InvariantCulture), double.Parse(f[7], CultureInfo.InvariantCulture), new ComplexDbl { real = double.Parse(f[8], CultureInfo.InvariantCulture), imag = double.Parse(f[9], CultureInfo.InvariantCulture) }, double.Parse(f[10], CultureInfo.InvariantCulture), short.Parse(f[11]), double.Parse(f[12], CultureInfo.InvariantCulture)));
 			}
 		}
 
