@@ -6,7 +6,7 @@ using AlvoRia;
 using ProtectiveDeviceLibrary;
 using Xunit;
 
-// Protective devices (issue 8): library devices on circuits, their data in the checks, Quick
+// Protective devices: library devices on circuits, their data in the checks, Quick
 // Results, Fix/Unfix, discrimination and the consumer unit page's Protection grid.
 public class DeviceTests
 {
