@@ -1,5 +1,5 @@
 // Stand-in for Crystal Reports for .NET (CrystalDecisions), which no package registry serves. Written from its
-// callers: Drawing2.5.cs, PointList.cs and IconBrowserForm.Designer.cs import CrystalDecisions.Shared,
+// callers: Drawing2.ContextMenuAndTemplates.cs, PointList.cs and IconBrowserForm.Designer.cs import CrystalDecisions.Shared,
 // .CrystalReports.Engine and .Windows.Forms and call no member, so each namespace holds one type of its own
 // and no member: the report viewer shows a plain blank viewer; no report renderer is rebuilt.
 using System.ComponentModel;
