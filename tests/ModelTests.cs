@@ -5,7 +5,7 @@ using System.Threading;
 using AlvoRia;
 using Xunit;
 
-// The network model and its document (003): the default network, links, undo and clipboard, rating data.
+// The network model and its document (AlvoRia): the default network, links, undo and clipboard, rating data.
 public class ModelTests
 {
 	static Drawing2 NewDocument()

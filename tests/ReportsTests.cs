@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using CustomReportsAssembly;
 using Xunit;
 
-// The custom reports library (002): typed DataSet, wizard, report form, export and print.
+// The custom reports library (CustomReportsAssembly): typed DataSet, wizard, report form, export and print.
 public class ReportsTests
 {
 	// A small provider as the program would hand in: the components and the report data.

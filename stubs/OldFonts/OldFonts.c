@@ -1,6 +1,6 @@
 /*
  * Stand-in for the network licence library's native call, OldFonts.dll CommandDespatch, which
- * cannot be had. Written from its caller (003_AlvoRia/src/LicenseManager.cs, i()): it always
+ * cannot be had. Written from its caller (AlvoRia/src/LicenseManager.cs, i()): it always
  * refuses. Every request is answered with the FLEXlm status -15, "Cannot connect to license server
  * system", in the first four bytes of the response (LicenseResponse.b); the call itself succeeds.
  */

@@ -1,4 +1,4 @@
-// The names the library files use for the archive types of 001_part (MfcArchive, ClassDescriptor, IMfcReader,
+// The names the library files use for the archive types of Part (MfcArchive, ClassDescriptor, IMfcReader,
 // IMfcSerializable). IMFCSerializable and ICSerializable both read and write; the classes that only read
 // (PDKey, PDRatingData, ProtectiveDevice) name IMfcReader.
 global using MFCArchive = MfcArchive;
