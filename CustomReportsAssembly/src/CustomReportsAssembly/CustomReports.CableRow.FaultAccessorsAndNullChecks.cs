@@ -13,13 +13,9 @@ namespace CustomReportsAssembly {
         ///</summary>
         public partial class CableRow : global::System.Data.DataRow {
 
-            /// <summary>
-            /// Stores the value in the column returned by GetExternalImpedanceZeOhmsColumn. This is
-            /// not a column named after Label, so readers of that column see what is written here.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.SpecialName()]
-            public void Label(string value) {
+            public void SetExternalImpedanceZeOhms(string value) {
                 this[this.cableTable.ExternalImpedanceZeOhmsColumn()] = value;
             }
  

@@ -17,10 +17,7 @@ namespace CustomReportsAssembly {
             /// </summary>
             private CableDataTable cableTable;
             
-            public void SetCableItem(string value) {
-                // This setter writes to the MSVD diversified load L3 column, not to a column named
-                // after the cable item. Whatever the name suggests, a value passed here replaces
-                // the L3 phase diversified load.
+            public void SetMsvdDiversifiedLoadL3(string value) {
                 this[this.cableTable.MsvdDiversifiedLoadL3Column()] = value;
             }
             
