@@ -58,52 +58,52 @@ namespace CustomReportsAssembly {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSlot1Null() {
+            public bool IsItemNull() {
                 return this.IsNull(this.busbarCpcTable.ItemColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSlot1Null() {
+            public void SetItemNull() {
                 this[this.busbarCpcTable.ItemColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSlot2Null() {
+            public bool IsTypeNull() {
                 return this.IsNull(this.busbarCpcTable.TypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSlot2Null() {
+            public void SetTypeNull() {
                 this[this.busbarCpcTable.TypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSlot3Null() {
+            public bool IsTotalSizeNull() {
                 return this.IsNull(this.busbarCpcTable.TotalSizeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSlot3Null() {
+            public void SetTotalSizeNull() {
                 this[this.busbarCpcTable.TotalSizeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSlot4Null() {
+            public bool IsMinCpcSectionNull() {
                 return this.IsNull(this.busbarCpcTable.MinCpcSectionColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSlot4Null() {
+            public void SetMinCpcSectionNull() {
                 this[this.busbarCpcTable.MinCpcSectionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSlot5Null() {
+            public bool IsType1Null() {
                 return this.IsNull(this.busbarCpcTable.Type1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSlot5Null() {
+            public void SetType1Null() {
                 this[this.busbarCpcTable.Type1Column] = global::System.Convert.DBNull;
             }
             

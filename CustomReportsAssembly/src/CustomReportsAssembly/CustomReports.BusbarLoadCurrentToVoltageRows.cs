@@ -161,72 +161,72 @@ namespace CustomReportsAssembly {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLoadField1Null() {
+            public bool IsItemNull() {
                 return this.IsNull(this.busbarLoadCurrentTable.ItemColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLoadField1Null() {
+            public void SetItemNull() {
                 this[this.busbarLoadCurrentTable.ItemColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLoadField2Null() {
+            public bool IsConnectedLoadCurrentL1PhaseNull() {
                 return this.IsNull(this.busbarLoadCurrentTable.ConnectedLoadCurrentL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLoadField2Null() {
+            public void SetConnectedLoadCurrentL1PhaseNull() {
                 this[this.busbarLoadCurrentTable.ConnectedLoadCurrentL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLoadField3Null() {
+            public bool IsConnectedLoadCurrentL2PhaseNull() {
                 return this.IsNull(this.busbarLoadCurrentTable.ConnectedLoadCurrentL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLoadField3Null() {
+            public void SetConnectedLoadCurrentL2PhaseNull() {
                 this[this.busbarLoadCurrentTable.ConnectedLoadCurrentL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLoadField4Null() {
+            public bool IsConnectedLoadCurrentL3PhaseNull() {
                 return this.IsNull(this.busbarLoadCurrentTable.ConnectedLoadCurrentL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLoadField4Null() {
+            public void SetConnectedLoadCurrentL3PhaseNull() {
                 this[this.busbarLoadCurrentTable.ConnectedLoadCurrentL3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLoadField5Null() {
+            public bool IsConnectedPowerFactorL1PhaseNull() {
                 return this.IsNull(this.busbarLoadCurrentTable.ConnectedPowerFactorL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLoadField5Null() {
+            public void SetConnectedPowerFactorL1PhaseNull() {
                 this[this.busbarLoadCurrentTable.ConnectedPowerFactorL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLoadField6Null() {
+            public bool IsConnectedPowerFactorL2PhaseNull() {
                 return this.IsNull(this.busbarLoadCurrentTable.ConnectedPowerFactorL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLoadField6Null() {
+            public void SetConnectedPowerFactorL2PhaseNull() {
                 this[this.busbarLoadCurrentTable.ConnectedPowerFactorL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLoadField7Null() {
+            public bool IsConnectedPowerFactorL3PhaseNull() {
                 return this.IsNull(this.busbarLoadCurrentTable.ConnectedPowerFactorL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLoadField7Null() {
+            public void SetConnectedPowerFactorL3PhaseNull() {
                 this[this.busbarLoadCurrentTable.ConnectedPowerFactorL3PhaseColumn] = global::System.Convert.DBNull;
             }
             

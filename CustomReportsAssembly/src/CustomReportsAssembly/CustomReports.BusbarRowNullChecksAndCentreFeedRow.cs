@@ -13,927 +13,927 @@ namespace CustomReportsAssembly {
         public partial class BusbarRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn1Null() {
+            public void SetOverloadSettingNull() {
                 this[this.busbarTable.OverloadSettingColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn2Null() {
+            public bool IsRatingNull() {
                 return this.IsNull(this.busbarTable.RatingColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn2Null() {
+            public void SetRatingNull() {
                 this[this.busbarTable.RatingColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn3Null() {
+            public bool IsAutoRatedNull() {
                 return this.IsNull(this.busbarTable.AutoRatedColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn3Null() {
+            public void SetAutoRatedNull() {
                 this[this.busbarTable.AutoRatedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn4Null() {
+            public bool IsProtectionNull() {
                 return this.IsNull(this.busbarTable.ProtectionColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn4Null() {
+            public void SetProtectionNull() {
                 this[this.busbarTable.ProtectionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn5Null() {
+            public bool IsTypeNull() {
                 return this.IsNull(this.busbarTable.TypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn5Null() {
+            public void SetTypeNull() {
                 this[this.busbarTable.TypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn6Null() {
+            public bool IsFamilyNull() {
                 return this.IsNull(this.busbarTable.FamilyColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn6Null() {
+            public void SetFamilyNull() {
                 this[this.busbarTable.FamilyColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn7Null() {
+            public bool IsManufacturerNull() {
                 return this.IsNull(this.busbarTable.ManufacturerColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn7Null() {
+            public void SetManufacturerNull() {
                 this[this.busbarTable.ManufacturerColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn8Null() {
+            public bool IsDeviceTypeNull() {
                 return this.IsNull(this.busbarTable.DeviceTypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn8Null() {
+            public void SetDeviceTypeNull() {
                 this[this.busbarTable.DeviceTypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn9Null() {
+            public bool IsHVLVNull() {
                 return this.IsNull(this.busbarTable.HVLVColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn9Null() {
+            public void SetHVLVNull() {
                 this[this.busbarTable.HVLVColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn10Null() {
+            public bool IsTotalVoltDropNull() {
                 return this.IsNull(this.busbarTable.TotalVoltDropColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn10Null() {
+            public void SetTotalVoltDropNull() {
                 this[this.busbarTable.TotalVoltDropColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn11Null() {
+            public bool IsID1Null() {
                 return this.IsNull(this.busbarTable.ID1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn11Null() {
+            public void SetID1Null() {
                 this[this.busbarTable.ID1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn12Null() {
+            public bool IsCPDTypeNull() {
                 return this.IsNull(this.busbarTable.CPDTypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn12Null() {
+            public void SetCPDTypeNull() {
                 this[this.busbarTable.CPDTypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn13Null() {
+            public bool IsNeutralPfNull() {
                 return this.IsNull(this.busbarTable.NeutralPfColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn13Null() {
+            public void SetNeutralPfNull() {
                 this[this.busbarTable.NeutralPfColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn14Null() {
+            public bool IsNeutralZeNull() {
                 return this.IsNull(this.busbarTable.NeutralZeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn14Null() {
+            public void SetNeutralZeNull() {
                 this[this.busbarTable.NeutralZeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn15Null() {
+            public bool IsNeutralReNull() {
                 return this.IsNull(this.busbarTable.NeutralReColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn15Null() {
+            public void SetNeutralReNull() {
                 this[this.busbarTable.NeutralReColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn16Null() {
+            public bool IsNeutralXeNull() {
                 return this.IsNull(this.busbarTable.NeutralXeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn16Null() {
+            public void SetNeutralXeNull() {
                 this[this.busbarTable.NeutralXeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn17Null() {
+            public bool IsEarthFaultCurrentANull() {
                 return this.IsNull(this.busbarTable.EarthFaultCurrentAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn17Null() {
+            public void SetEarthFaultCurrentANull() {
                 this[this.busbarTable.EarthFaultCurrentAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn18Null() {
+            public bool IsPhasePfNull() {
                 return this.IsNull(this.busbarTable.PhasePfColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn18Null() {
+            public void SetPhasePfNull() {
                 this[this.busbarTable.PhasePfColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn19Null() {
+            public bool IsPhaseZeNull() {
                 return this.IsNull(this.busbarTable.PhaseZeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn19Null() {
+            public void SetPhaseZeNull() {
                 this[this.busbarTable.PhaseZeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn20Null() {
+            public bool IsPhaseReNull() {
                 return this.IsNull(this.busbarTable.PhaseReColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn20Null() {
+            public void SetPhaseReNull() {
                 this[this.busbarTable.PhaseReColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn21Null() {
+            public bool IsPhaseXeNull() {
                 return this.IsNull(this.busbarTable.PhaseXeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn21Null() {
+            public void SetPhaseXeNull() {
                 this[this.busbarTable.PhaseXeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn22Null() {
+            public bool IsPhaseFaultLoadEndMaxKANull() {
                 return this.IsNull(this.busbarTable.PhaseFaultLoadEndMaxKAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn22Null() {
+            public void SetPhaseFaultLoadEndMaxKANull() {
                 this[this.busbarTable.PhaseFaultLoadEndMaxKAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn23Null() {
+            public bool IsPhaseFaultLoadEndMinKANull() {
                 return this.IsNull(this.busbarTable.PhaseFaultLoadEndMinKAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn23Null() {
+            public void SetPhaseFaultLoadEndMinKANull() {
                 this[this.busbarTable.PhaseFaultLoadEndMinKAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn24Null() {
+            public bool IsPhaseFaultSourceEndMaxKANull() {
                 return this.IsNull(this.busbarTable.PhaseFaultSourceEndMaxKAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn24Null() {
+            public void SetPhaseFaultSourceEndMaxKANull() {
                 this[this.busbarTable.PhaseFaultSourceEndMaxKAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn25Null() {
+            public bool IsPhaseFaultSourceEndMinKANull() {
                 return this.IsNull(this.busbarTable.PhaseFaultSourceEndMinKAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn25Null() {
+            public void SetPhaseFaultSourceEndMinKANull() {
                 this[this.busbarTable.PhaseFaultSourceEndMinKAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn26Null() {
+            public bool IsNeutralVoltDropFromSourceNull() {
                 return this.IsNull(this.busbarTable.NeutralVoltDropFromSourceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn26Null() {
+            public void SetNeutralVoltDropFromSourceNull() {
                 this[this.busbarTable.NeutralVoltDropFromSourceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn27Null() {
+            public bool IsVoltDropFromSourceL3PhaseNull() {
                 return this.IsNull(this.busbarTable.VoltDropFromSourceL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn27Null() {
+            public void SetVoltDropFromSourceL3PhaseNull() {
                 this[this.busbarTable.VoltDropFromSourceL3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn28Null() {
+            public bool IsVoltDropFromSourceL2PhaseNull() {
                 return this.IsNull(this.busbarTable.VoltDropFromSourceL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn28Null() {
+            public void SetVoltDropFromSourceL2PhaseNull() {
                 this[this.busbarTable.VoltDropFromSourceL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn29Null() {
+            public bool IsVoltDropFromSourceL1PhaseNull() {
                 return this.IsNull(this.busbarTable.VoltDropFromSourceL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn29Null() {
+            public void SetVoltDropFromSourceL1PhaseNull() {
                 this[this.busbarTable.VoltDropFromSourceL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn30Null() {
+            public bool IsNeutralVoltDropNull() {
                 return this.IsNull(this.busbarTable.NeutralVoltDropColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn30Null() {
+            public void SetNeutralVoltDropNull() {
                 this[this.busbarTable.NeutralVoltDropColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn31Null() {
+            public bool IsVoltDropL3PhaseNull() {
                 return this.IsNull(this.busbarTable.VoltDropL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn31Null() {
+            public void SetVoltDropL3PhaseNull() {
                 this[this.busbarTable.VoltDropL3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn32Null() {
+            public bool IsVoltDropL2PhaseNull() {
                 return this.IsNull(this.busbarTable.VoltDropL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn32Null() {
+            public void SetVoltDropL2PhaseNull() {
                 this[this.busbarTable.VoltDropL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn33Null() {
+            public bool IsVoltDropL1PhaseNull() {
                 return this.IsNull(this.busbarTable.VoltDropL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn33Null() {
+            public void SetVoltDropL1PhaseNull() {
                 this[this.busbarTable.VoltDropL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn34Null() {
+            public bool IsHarmonicCurrentL3PhaseNull() {
                 return this.IsNull(this.busbarTable.HarmonicCurrentL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn34Null() {
+            public void SetHarmonicCurrentL3PhaseNull() {
                 this[this.busbarTable.HarmonicCurrentL3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn35Null() {
+            public bool IsHarmonicCurrentL2PhaseNull() {
                 return this.IsNull(this.busbarTable.HarmonicCurrentL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn35Null() {
+            public void SetHarmonicCurrentL2PhaseNull() {
                 this[this.busbarTable.HarmonicCurrentL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn36Null() {
+            public bool IsHarmonicCurrentL1PhaseNull() {
                 return this.IsNull(this.busbarTable.HarmonicCurrentL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn36Null() {
+            public void SetHarmonicCurrentL1PhaseNull() {
                 this[this.busbarTable.HarmonicCurrentL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn37Null() {
+            public bool IsDiversifiedPowerFactorL3PhaseNull() {
                 return this.IsNull(this.busbarTable.DiversifiedPowerFactorL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn37Null() {
+            public void SetDiversifiedPowerFactorL3PhaseNull() {
                 this[this.busbarTable.DiversifiedPowerFactorL3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn38Null() {
+            public bool IsDiversifiedPowerFactorL2PhaseNull() {
                 return this.IsNull(this.busbarTable.DiversifiedPowerFactorL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn38Null() {
+            public void SetDiversifiedPowerFactorL2PhaseNull() {
                 this[this.busbarTable.DiversifiedPowerFactorL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn39Null() {
+            public bool IsDiversifiedPowerFactorL1PhaseNull() {
                 return this.IsNull(this.busbarTable.DiversifiedPowerFactorL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn39Null() {
+            public void SetDiversifiedPowerFactorL1PhaseNull() {
                 this[this.busbarTable.DiversifiedPowerFactorL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn40Null() {
+            public bool IsDiversifiedLoadCurrentL3PhaseNull() {
                 return this.IsNull(this.busbarTable.DiversifiedLoadCurrentL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn40Null() {
+            public void SetDiversifiedLoadCurrentL3PhaseNull() {
                 this[this.busbarTable.DiversifiedLoadCurrentL3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn41Null() {
+            public bool IsDiversifiedLoadCurrentL2PhaseNull() {
                 return this.IsNull(this.busbarTable.DiversifiedLoadCurrentL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn41Null() {
+            public void SetDiversifiedLoadCurrentL2PhaseNull() {
                 this[this.busbarTable.DiversifiedLoadCurrentL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn42Null() {
+            public bool IsDiversifiedLoadCurrentL1PhaseNull() {
                 return this.IsNull(this.busbarTable.DiversifiedLoadCurrentL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn42Null() {
+            public void SetDiversifiedLoadCurrentL1PhaseNull() {
                 this[this.busbarTable.DiversifiedLoadCurrentL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn43Null() {
+            public bool IsConnectedPowerFactorL3PhaseNull() {
                 return this.IsNull(this.busbarTable.ConnectedPowerFactorL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn43Null() {
+            public void SetConnectedPowerFactorL3PhaseNull() {
                 this[this.busbarTable.ConnectedPowerFactorL3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn44Null() {
+            public bool IsConnectedPowerFactorL2PhaseNull() {
                 return this.IsNull(this.busbarTable.ConnectedPowerFactorL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn44Null() {
+            public void SetConnectedPowerFactorL2PhaseNull() {
                 this[this.busbarTable.ConnectedPowerFactorL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn45Null() {
+            public bool IsConnectedPowerFactorL1PhaseNull() {
                 return this.IsNull(this.busbarTable.ConnectedPowerFactorL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn45Null() {
+            public void SetConnectedPowerFactorL1PhaseNull() {
                 this[this.busbarTable.ConnectedPowerFactorL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn46Null() {
+            public bool IsConnectedLoadCurrentL3PhaseNull() {
                 return this.IsNull(this.busbarTable.ConnectedLoadCurrentL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn46Null() {
+            public void SetConnectedLoadCurrentL3PhaseNull() {
                 this[this.busbarTable.ConnectedLoadCurrentL3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn47Null() {
+            public bool IsConnectedLoadCurrentL2PhaseNull() {
                 return this.IsNull(this.busbarTable.ConnectedLoadCurrentL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn47Null() {
+            public void SetConnectedLoadCurrentL2PhaseNull() {
                 this[this.busbarTable.ConnectedLoadCurrentL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn48Null() {
+            public bool IsConnectedLoadCurrentL1PhaseNull() {
                 return this.IsNull(this.busbarTable.ConnectedLoadCurrentL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn48Null() {
+            public void SetConnectedLoadCurrentL1PhaseNull() {
                 this[this.busbarTable.ConnectedLoadCurrentL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn49Null() {
+            public bool IsMaxLoadNull() {
                 return this.IsNull(this.busbarTable.MaxLoadColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn49Null() {
+            public void SetMaxLoadNull() {
                 this[this.busbarTable.MaxLoadColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn50Null() {
+            public bool IsThirdHarmonicNull() {
                 return this.IsNull(this.busbarTable.ThirdHarmonicColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn50Null() {
+            public void SetThirdHarmonicNull() {
                 this[this.busbarTable.ThirdHarmonicColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn51Null() {
+            public bool IsDesignCurrentNull() {
                 return this.IsNull(this.busbarTable.DesignCurrentColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn51Null() {
+            public void SetDesignCurrentNull() {
                 this[this.busbarTable.DesignCurrentColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn52Null() {
+            public bool IsChNull() {
                 return this.IsNull(this.busbarTable.ChColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn52Null() {
+            public void SetChNull() {
                 this[this.busbarTable.ChColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn53Null() {
+            public bool IsCaNull() {
                 return this.IsNull(this.busbarTable.CaColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn53Null() {
+            public void SetCaNull() {
                 this[this.busbarTable.CaColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn54Null() {
+            public bool IsCPCImpedanceNull() {
                 return this.IsNull(this.busbarTable.CPCImpedanceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn54Null() {
+            public void SetCPCImpedanceNull() {
                 this[this.busbarTable.CPCImpedanceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn55Null() {
+            public bool IsK2S2Null() {
                 return this.IsNull(this.busbarTable.K2S2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn55Null() {
+            public void SetK2S2Null() {
                 this[this.busbarTable.K2S2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn56Null() {
+            public bool IsI2tNull() {
                 return this.IsNull(this.busbarTable.I2tColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn56Null() {
+            public void SetI2tNull() {
                 this[this.busbarTable.I2tColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn57Null() {
+            public bool IsPhaseFaultDisconnectTimeNull() {
                 return this.IsNull(this.busbarTable.PhaseFaultDisconnectTimeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn57Null() {
+            public void SetPhaseFaultDisconnectTimeNull() {
                 this[this.busbarTable.PhaseFaultDisconnectTimeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn58Null() {
+            public bool IsPhaseFaultLoadEndMinNull() {
                 return this.IsNull(this.busbarTable.PhaseFaultLoadEndMinColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn58Null() {
+            public void SetPhaseFaultLoadEndMinNull() {
                 this[this.busbarTable.PhaseFaultLoadEndMinColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn59Null() {
+            public bool IsPhaseFaultLoadEndMaxNull() {
                 return this.IsNull(this.busbarTable.PhaseFaultLoadEndMaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn59Null() {
+            public void SetPhaseFaultLoadEndMaxNull() {
                 this[this.busbarTable.PhaseFaultLoadEndMaxColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn60Null() {
+            public bool IsMaxDisconnectionTimeNull() {
                 return this.IsNull(this.busbarTable.MaxDisconnectionTimeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn60Null() {
+            public void SetMaxDisconnectionTimeNull() {
                 this[this.busbarTable.MaxDisconnectionTimeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn61Null() {
+            public bool IsDisconnectionTimeFromCurveNull() {
                 return this.IsNull(this.busbarTable.DisconnectionTimeFromCurveColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn61Null() {
+            public void SetDisconnectionTimeFromCurveNull() {
                 this[this.busbarTable.DisconnectionTimeFromCurveColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn62Null() {
+            public bool IsFaultCurrentANull() {
                 return this.IsNull(this.busbarTable.FaultCurrentAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn62Null() {
+            public void SetFaultCurrentANull() {
                 this[this.busbarTable.FaultCurrentAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn63Null() {
+            public bool IsMaxZsNull() {
                 return this.IsNull(this.busbarTable.MaxZsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn63Null() {
+            public void SetMaxZsNull() {
                 this[this.busbarTable.MaxZsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn64Null() {
+            public bool IsZsNull() {
                 return this.IsNull(this.busbarTable.ZsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn64Null() {
+            public void SetZsNull() {
                 this[this.busbarTable.ZsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn65Null() {
+            public bool IsZ1Null() {
                 return this.IsNull(this.busbarTable.Z1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn65Null() {
+            public void SetZ1Null() {
                 this[this.busbarTable.Z1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn66Null() {
+            public bool IsEarthFaultANull() {
                 return this.IsNull(this.busbarTable.EarthFaultAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn66Null() {
+            public void SetEarthFaultANull() {
                 this[this.busbarTable.EarthFaultAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn67Null() {
+            public bool IsRMSFaultRatingTimeSNull() {
                 return this.IsNull(this.busbarTable.RMSFaultRatingTimeSColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn67Null() {
+            public void SetRMSFaultRatingTimeSNull() {
                 this[this.busbarTable.RMSFaultRatingTimeSColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn68Null() {
+            public bool IsRMSFaultRatingKANull() {
                 return this.IsNull(this.busbarTable.RMSFaultRatingKAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn68Null() {
+            public void SetRMSFaultRatingKANull() {
                 this[this.busbarTable.RMSFaultRatingKAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn69Null() {
+            public bool IsPeakFaultRatingKANull() {
                 return this.IsNull(this.busbarTable.PeakFaultRatingKAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn69Null() {
+            public void SetPeakFaultRatingKANull() {
                 this[this.busbarTable.PeakFaultRatingKAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn70Null() {
+            public bool IsActiveSourceRefNull() {
                 return this.IsNull(this.busbarTable.ActiveSourceRefColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn70Null() {
+            public void SetActiveSourceRefNull() {
                 this[this.busbarTable.ActiveSourceRefColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn71Null() {
+            public bool IsSuppliedByNull() {
                 return this.IsNull(this.busbarTable.SuppliedByColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn71Null() {
+            public void SetSuppliedByNull() {
                 this[this.busbarTable.SuppliedByColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn72Null() {
+            public bool IsLoadNull() {
                 return this.IsNull(this.busbarTable.LoadColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn72Null() {
+            public void SetLoadNull() {
                 this[this.busbarTable.LoadColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn73Null() {
+            public bool IsEarthFaultLoopImpedanceNull() {
                 return this.IsNull(this.busbarTable.EarthFaultLoopImpedanceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn73Null() {
+            public void SetEarthFaultLoopImpedanceNull() {
                 this[this.busbarTable.EarthFaultLoopImpedanceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn74Null() {
+            public bool IsCommentsNull() {
                 return this.IsNull(this.busbarTable.CommentsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn74Null() {
+            public void SetCommentsNull() {
                 this[this.busbarTable.CommentsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn75Null() {
+            public bool IsAmbientTemperatureDegCNull() {
                 return this.IsNull(this.busbarTable.AmbientTemperatureDegCColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn75Null() {
+            public void SetAmbientTemperatureDegCNull() {
                 this[this.busbarTable.AmbientTemperatureDegCColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn76Null() {
+            public bool IsInstallationCorrectionFactorNull() {
                 return this.IsNull(this.busbarTable.InstallationCorrectionFactorColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn76Null() {
+            public void SetInstallationCorrectionFactorNull() {
                 this[this.busbarTable.InstallationCorrectionFactorColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn77Null() {
+            public bool IsInstallationVertHorizNull() {
                 return this.IsNull(this.busbarTable.InstallationVertHorizColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn77Null() {
+            public void SetInstallationVertHorizNull() {
                 this[this.busbarTable.InstallationVertHorizColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn78Null() {
+            public bool IsTotalLengthMNull() {
                 return this.IsNull(this.busbarTable.TotalLengthMColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn78Null() {
+            public void SetTotalLengthMNull() {
                 this[this.busbarTable.TotalLengthMColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn79Null() {
+            public bool IsSectionLengthMNull() {
                 return this.IsNull(this.busbarTable.SectionLengthMColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn79Null() {
+            public void SetSectionLengthMNull() {
                 this[this.busbarTable.SectionLengthMColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn80Null() {
+            public bool IsLocationNull() {
                 return this.IsNull(this.busbarTable.LocationColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn80Null() {
+            public void SetLocationNull() {
                 this[this.busbarTable.LocationColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn81Null() {
+            public bool IsFunctionNull() {
                 return this.IsNull(this.busbarTable.FunctionColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn81Null() {
+            public void SetFunctionNull() {
                 this[this.busbarTable.FunctionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn82Null() {
+            public bool IsNameNull() {
                 return this.IsNull(this.busbarTable.NameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn82Null() {
+            public void SetNameNull() {
                 this[this.busbarTable.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn83Null() {
+            public bool IsRatingANull() {
                 return this.IsNull(this.busbarTable.RatingAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn83Null() {
+            public void SetRatingANull() {
                 this[this.busbarTable.RatingAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn84Null() {
+            public bool IsNoOfPolesNull() {
                 return this.IsNull(this.busbarTable.NoOfPolesColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn84Null() {
+            public void SetNoOfPolesNull() {
                 this[this.busbarTable.NoOfPolesColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn85Null() {
+            public bool IsPhaseNull() {
                 return this.IsNull(this.busbarTable.PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn85Null() {
+            public void SetPhaseNull() {
                 this[this.busbarTable.PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn86Null() {
+            public bool IsConductorMaterialNull() {
                 return this.IsNull(this.busbarTable.ConductorMaterialColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn86Null() {
+            public void SetConductorMaterialNull() {
                 this[this.busbarTable.ConductorMaterialColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn87Null() {
+            public bool IsRangeNull() {
                 return this.IsNull(this.busbarTable.RangeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn87Null() {
+            public void SetRangeNull() {
                 this[this.busbarTable.RangeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn88Null() {
+            public bool IsManufacturer1Null() {
                 return this.IsNull(this.busbarTable.Manufacturer1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn88Null() {
+            public void SetManufacturer1Null() {
                 this[this.busbarTable.Manufacturer1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn89Null() {
+            public bool IsConnectionToNull() {
                 return this.IsNull(this.busbarTable.ConnectionToColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn89Null() {
+            public void SetConnectionToNull() {
                 this[this.busbarTable.ConnectionToColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn90Null() {
+            public bool IsConnectionFromNull() {
                 return this.IsNull(this.busbarTable.ConnectionFromColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn90Null() {
+            public void SetConnectionFromNull() {
                 this[this.busbarTable.ConnectionFromColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn91Null() {
+            public bool IsReferenceNull() {
                 return this.IsNull(this.busbarTable.ReferenceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn91Null() {
+            public void SetReferenceNull() {
                 this[this.busbarTable.ReferenceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn92Null() {
+            public bool IsEntityIdNull() {
                 return this.IsNull(this.busbarTable.EntityIdColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn92Null() {
+            public void SetEntityIdNull() {
                 this[this.busbarTable.EntityIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn93Null() {
+            public bool IsMaterialVolumeNull() {
                 return this.IsNull(this.busbarTable.MaterialVolumeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn93Null() {
+            public void SetMaterialVolumeNull() {
                 this[this.busbarTable.MaterialVolumeColumn] = global::System.Convert.DBNull;
             }
         }

@@ -137,212 +137,194 @@ namespace CustomReportsAssembly {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn01Null() {
-                // IsColumn01Null tests ItemColumn, not a column called Column01. Each numbered
-                // helper from Column01 to Column19 maps to a named column, so check its body
-                // before pairing it with a property or caption.
+            public bool IsItemNull() {
                 return this.IsNull(this.busbarVoltageTable.ItemColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn01Null() {
-                // This clears ItemColumn. After it, IsColumn01Null returns true until a string is
+            public void SetItemNull() {
+                // This clears ItemColumn. After it, IsItemNull returns true until a string is
                 // written back to that column.
                 this[this.busbarVoltageTable.ItemColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn02Null() {
-                // Column02 maps to VoltDropL1PhaseColumn. Column03 and Column04 follow for the L2
-                // and L3 phases, in that order.
+            public bool IsVoltDropL1PhaseNull() {
                 return this.IsNull(this.busbarVoltageTable.VoltDropL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn02Null() {
+            public void SetVoltDropL1PhaseNull() {
                 this[this.busbarVoltageTable.VoltDropL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn03Null() {
+            public bool IsVoltDropL2PhaseNull() {
                 return this.IsNull(this.busbarVoltageTable.VoltDropL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn03Null() {
+            public void SetVoltDropL2PhaseNull() {
                 this[this.busbarVoltageTable.VoltDropL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn04Null() {
+            public bool IsVoltDropL3PhaseNull() {
                 return this.IsNull(this.busbarVoltageTable.VoltDropL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn04Null() {
+            public void SetVoltDropL3PhaseNull() {
                 this[this.busbarVoltageTable.VoltDropL3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn05Null() {
-                // Column05 is NeutralVoltDropColumn, the neutral counterpart of the three phase
-                // drops held in Column02 to Column04.
+            public bool IsNeutralVoltDropNull() {
                 return this.IsNull(this.busbarVoltageTable.NeutralVoltDropColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn05Null() {
+            public void SetNeutralVoltDropNull() {
                 this[this.busbarVoltageTable.NeutralVoltDropColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn06Null() {
-                // Column06 to Column08 hold the from-source drops for L1, L2 and L3, and Column09
-                // holds the neutral drop from source. This keeps the same phase order as Column02
-                // to Column05.
+            public bool IsVoltDropFromSourceL1PhaseNull() {
                 return this.IsNull(this.busbarVoltageTable.VoltDropFromSourceL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn06Null() {
+            public void SetVoltDropFromSourceL1PhaseNull() {
                 this[this.busbarVoltageTable.VoltDropFromSourceL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn07Null() {
+            public bool IsVoltDropFromSourceL2PhaseNull() {
                 return this.IsNull(this.busbarVoltageTable.VoltDropFromSourceL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn07Null() {
+            public void SetVoltDropFromSourceL2PhaseNull() {
                 this[this.busbarVoltageTable.VoltDropFromSourceL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn08Null() {
+            public bool IsVoltDropFromSourceL3PhaseNull() {
                 return this.IsNull(this.busbarVoltageTable.VoltDropFromSourceL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn08Null() {
+            public void SetVoltDropFromSourceL3PhaseNull() {
                 this[this.busbarVoltageTable.VoltDropFromSourceL3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn09Null() {
+            public bool IsNeutralVoltDropFromSourceNull() {
                 return this.IsNull(this.busbarVoltageTable.NeutralVoltDropFromSourceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn09Null() {
+            public void SetNeutralVoltDropFromSourceNull() {
                 this[this.busbarVoltageTable.NeutralVoltDropFromSourceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn10Null() {
-                // Column10 to Column13 hold phase fault current in this order: source end min,
-                // source end max, load end min, load end max. Swapping two of them swaps which
-                // figure gets cleared.
+            public bool IsPhaseFaultCurrentSourceEndMinNull() {
                 return this.IsNull(this.busbarVoltageTable.PhaseFaultCurrentSourceEndMinColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn10Null() {
+            public void SetPhaseFaultCurrentSourceEndMinNull() {
                 this[this.busbarVoltageTable.PhaseFaultCurrentSourceEndMinColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn11Null() {
+            public bool IsPhaseFaultCurrentSourceEndMaxNull() {
                 return this.IsNull(this.busbarVoltageTable.PhaseFaultCurrentSourceEndMaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn11Null() {
+            public void SetPhaseFaultCurrentSourceEndMaxNull() {
                 this[this.busbarVoltageTable.PhaseFaultCurrentSourceEndMaxColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn12Null() {
+            public bool IsPhaseFaultCurrentLoadEndMinNull() {
                 return this.IsNull(this.busbarVoltageTable.PhaseFaultCurrentLoadEndMinColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn12Null() {
+            public void SetPhaseFaultCurrentLoadEndMinNull() {
                 this[this.busbarVoltageTable.PhaseFaultCurrentLoadEndMinColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn13Null() {
+            public bool IsPhaseFaultCurrentLoadEndMaxNull() {
                 return this.IsNull(this.busbarVoltageTable.PhaseFaultCurrentLoadEndMaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn13Null() {
+            public void SetPhaseFaultCurrentLoadEndMaxNull() {
                 this[this.busbarVoltageTable.PhaseFaultCurrentLoadEndMaxColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn14Null() {
-                // Column14 to Column17 hold PhaseXe, PhaseRe, PhaseZe and PhasePf. Only NeutralXe
-                // is numbered (Column19). NeutralRe, NeutralZe and NeutralPf use the named helpers
-                // further down.
+            public bool IsPhaseXeNull() {
                 return this.IsNull(this.busbarVoltageTable.PhaseXeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn14Null() {
+            public void SetPhaseXeNull() {
                 this[this.busbarVoltageTable.PhaseXeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn15Null() {
+            public bool IsPhaseReNull() {
                 return this.IsNull(this.busbarVoltageTable.PhaseReColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn15Null() {
+            public void SetPhaseReNull() {
                 this[this.busbarVoltageTable.PhaseReColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn16Null() {
+            public bool IsPhaseZeNull() {
                 return this.IsNull(this.busbarVoltageTable.PhaseZeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn16Null() {
+            public void SetPhaseZeNull() {
                 this[this.busbarVoltageTable.PhaseZeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn17Null() {
+            public bool IsPhasePfNull() {
                 return this.IsNull(this.busbarVoltageTable.PhasePfColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn17Null() {
+            public void SetPhasePfNull() {
                 this[this.busbarVoltageTable.PhasePfColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn18Null() {
-                // Column18 is EarthFaultCurrentColumn. It sits between the phase impedance set
-                // (Column14 to Column17) and NeutralXe (Column19).
+            public bool IsEarthFaultCurrentNull() {
                 return this.IsNull(this.busbarVoltageTable.EarthFaultCurrentColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn18Null() {
+            public void SetEarthFaultCurrentNull() {
                 this[this.busbarVoltageTable.EarthFaultCurrentColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn19Null() {
+            public bool IsNeutralXeNull() {
                 return this.IsNull(this.busbarVoltageTable.NeutralXeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn19Null() {
+            public void SetNeutralXeNull() {
                 this[this.busbarVoltageTable.NeutralXeColumn] = global::System.Convert.DBNull;
             }
             
@@ -407,7 +389,7 @@ namespace CustomReportsAssembly {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalVoltDropNull() {
-                // Clearing TotalVoltDrop leaves the column-numbered drop values untouched. Each
+                // Clearing TotalVoltDrop leaves the other drop values untouched. Each
                 // column is cleared only by its own helper.
                 this[this.busbarVoltageTable.TotalVoltDropColumn] = global::System.Convert.DBNull;
             }

@@ -11,222 +11,222 @@ namespace CustomReportsAssembly {
         public partial class CableLoadRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot01Null() {
+            public bool IsItemNull() {
                 return this.IsNull(this.cableLoadTable.ItemColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot01Null() {
+            public void SetItemNull() {
                 this[this.cableLoadTable.ItemColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot02Null() {
+            public bool IsConnectedLoadCurrentL1PhaseANull() {
                 return this.IsNull(this.cableLoadTable.ConnectedLoadCurrentL1PhaseAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot02Null() {
+            public void SetConnectedLoadCurrentL1PhaseANull() {
                 this[this.cableLoadTable.ConnectedLoadCurrentL1PhaseAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot03Null() {
+            public bool IsConnectedLoadCurrentL2PhaseANull() {
                 return this.IsNull(this.cableLoadTable.ConnectedLoadCurrentL2PhaseAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot03Null() {
+            public void SetConnectedLoadCurrentL2PhaseANull() {
                 this[this.cableLoadTable.ConnectedLoadCurrentL2PhaseAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot04Null() {
+            public bool IsConnectedLoadCurrentL3PhaseANull() {
                 return this.IsNull(this.cableLoadTable.ConnectedLoadCurrentL3PhaseAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot04Null() {
+            public void SetConnectedLoadCurrentL3PhaseANull() {
                 this[this.cableLoadTable.ConnectedLoadCurrentL3PhaseAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot05Null() {
+            public bool IsConnectedLoadPowerFactorL1PhaseColumnNull() {
                 return this.IsNull(this.cableLoadTable.ConnectedLoadPowerFactorL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot05Null() {
+            public void SetConnectedLoadPowerFactorL1PhaseColumnNull() {
                 this[this.cableLoadTable.ConnectedLoadPowerFactorL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot06Null() {
+            public bool IsConnectedLoadPowerFactorL2PhaseColumnNull() {
                 return this.IsNull(this.cableLoadTable.ConnectedLoadPowerFactorL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot06Null() {
+            public void SetConnectedLoadPowerFactorL2PhaseColumnNull() {
                 this[this.cableLoadTable.ConnectedLoadPowerFactorL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot07Null() {
+            public bool IsConnectedLoadPowerFactorL3PhaseColumnNull() {
                 return this.IsNull(this.cableLoadTable.ConnectedLoadPowerFactorL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot07Null() {
+            public void SetConnectedLoadPowerFactorL3PhaseColumnNull() {
                 this[this.cableLoadTable.ConnectedLoadPowerFactorL3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot08Null() {
+            public bool IsDiversifiedLoadCurrentL1PhaseANull() {
                 return this.IsNull(this.cableLoadTable.DiversifiedLoadCurrentL1PhaseAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot08Null() {
+            public void SetDiversifiedLoadCurrentL1PhaseANull() {
                 this[this.cableLoadTable.DiversifiedLoadCurrentL1PhaseAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot09Null() {
+            public bool IsDiversifiedLoadCurrentL2PhaseANull() {
                 return this.IsNull(this.cableLoadTable.DiversifiedLoadCurrentL2PhaseAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot09Null() {
+            public void SetDiversifiedLoadCurrentL2PhaseANull() {
                 this[this.cableLoadTable.DiversifiedLoadCurrentL2PhaseAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot10Null() {
+            public bool IsDiversifiedLoadCurrentL3PhaseANull() {
                 return this.IsNull(this.cableLoadTable.DiversifiedLoadCurrentL3PhaseAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot10Null() {
+            public void SetDiversifiedLoadCurrentL3PhaseANull() {
                 this[this.cableLoadTable.DiversifiedLoadCurrentL3PhaseAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot11Null() {
+            public bool IsDiversifiedNeutralCurrentANull() {
                 return this.IsNull(this.cableLoadTable.DiversifiedNeutralCurrentAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot11Null() {
+            public void SetDiversifiedNeutralCurrentANull() {
                 this[this.cableLoadTable.DiversifiedNeutralCurrentAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot12Null() {
+            public bool IsDiversifiedLoadPowerFactorL1PhaseColumnNull() {
                 return this.IsNull(this.cableLoadTable.DiversifiedLoadPowerFactorL1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot12Null() {
+            public void SetDiversifiedLoadPowerFactorL1PhaseColumnNull() {
                 this[this.cableLoadTable.DiversifiedLoadPowerFactorL1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot13Null() {
+            public bool IsDiversifiedLoadPowerFactorL2PhaseColumnNull() {
                 return this.IsNull(this.cableLoadTable.DiversifiedLoadPowerFactorL2PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot13Null() {
+            public void SetDiversifiedLoadPowerFactorL2PhaseColumnNull() {
                 this[this.cableLoadTable.DiversifiedLoadPowerFactorL2PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot14Null() {
+            public bool IsDiversifiedLoadPowerFactorL3PhaseColumnNull() {
                 return this.IsNull(this.cableLoadTable.DiversifiedLoadPowerFactorL3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot14Null() {
+            public void SetDiversifiedLoadPowerFactorL3PhaseColumnNull() {
                 this[this.cableLoadTable.DiversifiedLoadPowerFactorL3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot15Null() {
+            public bool IsHarmonicCurrentL1PhaseANull() {
                 return this.IsNull(this.cableLoadTable.HarmonicCurrentL1PhaseAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot15Null() {
+            public void SetHarmonicCurrentL1PhaseANull() {
                 this[this.cableLoadTable.HarmonicCurrentL1PhaseAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot16Null() {
+            public bool IsHarmonicCurrentL2PhaseANull() {
                 return this.IsNull(this.cableLoadTable.HarmonicCurrentL2PhaseAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot16Null() {
+            public void SetHarmonicCurrentL2PhaseANull() {
                 this[this.cableLoadTable.HarmonicCurrentL2PhaseAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot17Null() {
+            public bool IsHarmonicCurrentL3PhaseANull() {
                 return this.IsNull(this.cableLoadTable.HarmonicCurrentL3PhaseAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot17Null() {
+            public void SetHarmonicCurrentL3PhaseANull() {
                 this[this.cableLoadTable.HarmonicCurrentL3PhaseAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot18Null() {
+            public bool IsHarmonicCurrentNeutralANull() {
                 return this.IsNull(this.cableLoadTable.HarmonicCurrentNeutralAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot18Null() {
+            public void SetHarmonicCurrentNeutralANull() {
                 this[this.cableLoadTable.HarmonicCurrentNeutralAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot19Null() {
+            public bool IsMsvdConnectedLoadL1PhaseANull() {
                 return this.IsNull(this.cableLoadTable.MsvdConnectedLoadL1PhaseAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot19Null() {
+            public void SetMsvdConnectedLoadL1PhaseANull() {
                 this[this.cableLoadTable.MsvdConnectedLoadL1PhaseAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot20Null() {
+            public bool IsMsvdConnectedLoadL2PhaseANull() {
                 return this.IsNull(this.cableLoadTable.MsvdConnectedLoadL2PhaseAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot20Null() {
+            public void SetMsvdConnectedLoadL2PhaseANull() {
                 this[this.cableLoadTable.MsvdConnectedLoadL2PhaseAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot21Null() {
+            public bool IsMsvdConnectedLoadL3PhaseANull() {
                 return this.IsNull(this.cableLoadTable.MsvdConnectedLoadL3PhaseAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot21Null() {
+            public void SetMsvdConnectedLoadL3PhaseANull() {
                 this[this.cableLoadTable.MsvdConnectedLoadL3PhaseAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCableLoadSlot22Null() {
+            public bool IsMsvdMaxConnectedLoadANull() {
                 return this.IsNull(this.cableLoadTable.MsvdMaxConnectedLoadAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCableLoadSlot22Null() {
+            public void SetMsvdMaxConnectedLoadANull() {
                 this[this.cableLoadTable.MsvdMaxConnectedLoadAColumn] = global::System.Convert.DBNull;
             }
             

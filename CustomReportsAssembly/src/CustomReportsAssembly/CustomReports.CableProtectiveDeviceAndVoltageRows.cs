@@ -103,11 +103,11 @@ namespace CustomReportsAssembly {
             }
 
             /// <summary>
-            /// IsColumn1Null tests the Item column, and SetColumn1Null clears that same column. It
+            /// IsItemNull tests the Item column, and SetItemNull clears that same column. It
             /// is true only for DBNull, so an empty string counts as a present value.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn1Null()  {
+            public  bool IsItemNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.ItemColumn);
             }
 
@@ -116,220 +116,220 @@ namespace CustomReportsAssembly {
             /// throws until a value is stored again.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn1Null()  {
+            public  void SetItemNull()  {
                 this[this.cableProtectiveDeviceTable.ItemColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn2Null tests the HvLv column and is true only for DBNull.
+            /// IsHvLvNull tests the HvLv column and is true only for DBNull.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn2Null()  {
+            public  bool IsHvLvNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.HvLvColumn);
             }
 
             /// <summary>
-            /// SetColumn2Null clears HvLv by storing DBNull, which raises the column change events
+            /// SetHvLvNull clears HvLv by storing DBNull, which raises the column change events
             /// like any other write.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn2Null()  {
+            public  void SetHvLvNull()  {
                 this[this.cableProtectiveDeviceTable.HvLvColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn3Null tests the DeviceType column.
+            /// IsDeviceTypeNull tests the DeviceType column.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn3Null()  {
+            public  bool IsDeviceTypeNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.DeviceTypeColumn);
             }
 
             /// <summary>
-            /// SetColumn3Null stores DBNull in DeviceType.
+            /// SetDeviceTypeNull stores DBNull in DeviceType.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn3Null()  {
+            public  void SetDeviceTypeNull()  {
                 this[this.cableProtectiveDeviceTable.DeviceTypeColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn4Null tests the FullDescription column. An empty description is not reported
+            /// IsFullDescriptionNull tests the FullDescription column. An empty description is not reported
             /// as null.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn4Null()  {
+            public  bool IsFullDescriptionNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.FullDescriptionColumn);
             }
 
             /// <summary>
-            /// SetColumn4Null stores DBNull in FullDescription.
+            /// SetFullDescriptionNull stores DBNull in FullDescription.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn4Null()  {
+            public  void SetFullDescriptionNull()  {
                 this[this.cableProtectiveDeviceTable.FullDescriptionColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn5Null tests the AutoRated column.
+            /// IsAutoRatedNull tests the AutoRated column.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn5Null()  {
+            public  bool IsAutoRatedNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.AutoRatedColumn);
             }
 
             /// <summary>
-            /// SetColumn5Null stores DBNull in AutoRated.
+            /// SetAutoRatedNull stores DBNull in AutoRated.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn5Null()  {
+            public  void SetAutoRatedNull()  {
                 this[this.cableProtectiveDeviceTable.AutoRatedColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn6Null tests the RatingA column.
+            /// IsRatingANull tests the RatingA column.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn6Null()  {
+            public  bool IsRatingANull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.RatingAColumn);
             }
 
             /// <summary>
-            /// SetColumn6Null stores DBNull in RatingA.
+            /// SetRatingANull stores DBNull in RatingA.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn6Null()  {
+            public  void SetRatingANull()  {
                 this[this.cableProtectiveDeviceTable.RatingAColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn7Null tests the OverloadSetting column. It is separate from the Overload
+            /// IsOverloadSettingNull tests the OverloadSetting column. It is separate from the Overload
             /// Method column, which has its own pair below.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn7Null()  {
+            public  bool IsOverloadSettingNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.OverloadSettingColumn);
             }
 
             /// <summary>
-            /// SetColumn7Null stores DBNull in OverloadSetting only.
+            /// SetOverloadSettingNull stores DBNull in OverloadSetting only.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn7Null()  {
+            public  void SetOverloadSettingNull()  {
                 this[this.cableProtectiveDeviceTable.OverloadSettingColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn8Null tests the RcdCurrentSetting column.
+            /// IsRcdCurrentSettingNull tests the RcdCurrentSetting column.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn8Null()  {
+            public  bool IsRcdCurrentSettingNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.RcdCurrentSettingColumn);
             }
 
             /// <summary>
-            /// SetColumn8Null stores DBNull in RcdCurrentSetting. The other RCD columns keep their
+            /// SetRcdCurrentSettingNull stores DBNull in RcdCurrentSetting. The other RCD columns keep their
             /// values.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn8Null()  {
+            public  void SetRcdCurrentSettingNull()  {
                 this[this.cableProtectiveDeviceTable.RcdCurrentSettingColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn9Null tests the RcdTimeDelay column.
+            /// IsRcdTimeDelayNull tests the RcdTimeDelay column.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn9Null()  {
+            public  bool IsRcdTimeDelayNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.RcdTimeDelayColumn);
             }
 
             /// <summary>
-            /// SetColumn9Null stores DBNull in RcdTimeDelay.
+            /// SetRcdTimeDelayNull stores DBNull in RcdTimeDelay.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn9Null()  {
+            public  void SetRcdTimeDelayNull()  {
                 this[this.cableProtectiveDeviceTable.RcdTimeDelayColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn10Null tests the BreakingCapacityKa column.
+            /// IsBreakingCapacityKaNull tests the BreakingCapacityKa column.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn10Null()  {
+            public  bool IsBreakingCapacityKaNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.BreakingCapacityKaColumn);
             }
 
             /// <summary>
-            /// SetColumn10Null stores DBNull in BreakingCapacityKa.
+            /// SetBreakingCapacityKaNull stores DBNull in BreakingCapacityKa.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn10Null()  {
+            public  void SetBreakingCapacityKaNull()  {
                 this[this.cableProtectiveDeviceTable.BreakingCapacityKaColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn11Null tests the InternalCircuit column.
+            /// IsInternalCircuitNull tests the InternalCircuit column.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn11Null()  {
+            public  bool IsInternalCircuitNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.InternalCircuitColumn);
             }
 
             /// <summary>
-            /// SetColumn11Null stores DBNull in InternalCircuit.
+            /// SetInternalCircuitNull stores DBNull in InternalCircuit.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn11Null()  {
+            public  void SetInternalCircuitNull()  {
                 this[this.cableProtectiveDeviceTable.InternalCircuitColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn12Null tests the IcsKa column.
+            /// IsIcsKaNull tests the IcsKa column.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn12Null()  {
+            public  bool IsIcsKaNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.IcsKaColumn);
             }
 
             /// <summary>
-            /// SetColumn12Null stores DBNull in IcsKa.
+            /// SetIcsKaNull stores DBNull in IcsKa.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn12Null()  {
+            public  void SetIcsKaNull()  {
                 this[this.cableProtectiveDeviceTable.IcsKaColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn13Null tests the ActualPdRating column.
+            /// IsActualPdRatingNull tests the ActualPdRating column.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn13Null()  {
+            public  bool IsActualPdRatingNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.ActualPdRatingColumn);
             }
 
             /// <summary>
-            /// SetColumn13Null stores DBNull in ActualPdRating.
+            /// SetActualPdRatingNull stores DBNull in ActualPdRating.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn13Null()  {
+            public  void SetActualPdRatingNull()  {
                 this[this.cableProtectiveDeviceTable.ActualPdRatingColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
-            /// IsColumn14Null tests the RcdDetails column.
+            /// IsRcdDetailsNull tests the RcdDetails column.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  bool IsColumn14Null()  {
+            public  bool IsRcdDetailsNull()  {
                 return this.IsNull(this.cableProtectiveDeviceTable.RcdDetailsColumn);
             }
 
             /// <summary>
-            /// SetColumn14Null stores DBNull in RcdDetails. Clearing it leaves RCD Applied and the
+            /// SetRcdDetailsNull stores DBNull in RcdDetails. Clearing it leaves RCD Applied and the
             /// RCD settings unchanged.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]  
-            public  void SetColumn14Null()  {
+            public  void SetRcdDetailsNull()  {
                 this[this.cableProtectiveDeviceTable.RcdDetailsColumn] = System.Convert.DBNull;
             }
 

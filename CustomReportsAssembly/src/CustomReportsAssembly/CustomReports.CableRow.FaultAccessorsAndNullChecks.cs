@@ -418,55 +418,50 @@ namespace CustomReportsAssembly {
                 this[this.cableTable.MaterialVolumeColumn()] = value;
             }
             
-            /// <summary>
-            /// The IsNullFieldNN and SetNullFieldNN pairs are numbered in a fixed order, each
-            /// number tied to one column: Field01 is Item, Field02 is Reference, and so on.
-            /// Renumbering or reordering the columns changes which column a caller tests or clears.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField01() {
+            public bool IsItemNull() {
                 // True only when the cell holds DBNull. An empty string or "0" counts as a value.
                 return this.IsNull(this.cableTable.ItemColumn());
             }
 
             /// <summary>
-            /// Stores DBNull, the same marker IsNullField01 tests for. Afterwards a typed read of
+            /// Stores DBNull, the same marker IsItemNull tests for. Afterwards a typed read of
             /// this column cannot return a string.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField01() {
+            public void SetItemNull() {
                 // Convert.DBNull is the same object as DBNull.Value. Assigning it goes through the
                 // indexer, so change events and any AllowDBNull constraint on the column apply.
                 this[this.cableTable.ItemColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField02() {
+            public bool IsReferenceNull() {
                 return this.IsNull(this.cableTable.ReferenceColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField02() {
+            public void SetReferenceNull() {
                 this[this.cableTable.ReferenceColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField03() {
+            public bool IsConnectedFromNull() {
                 return this.IsNull(this.cableTable.ConnectedFromColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField03() {
+            public void SetConnectedFromNull() {
                 this[this.cableTable.ConnectedFromColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField04() {
+            public bool IsConnectedToNull() {
                 return this.IsNull(this.cableTable.ConnectedToColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField04() {
+            public void SetConnectedToNull() {
                 this[this.cableTable.ConnectedToColumn()] = global::System.Convert.DBNull;
             }
             
@@ -474,116 +469,116 @@ namespace CustomReportsAssembly {
             /// The Length column is tested for DBNull only. A zero length reads as present.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField05() {
+            public bool IsLengthNull() {
                 return this.IsNull(this.cableTable.LengthColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField05() {
+            public void SetLengthNull() {
                 this[this.cableTable.LengthColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField06() {
+            public bool IsCableMakeUpNull() {
                 return this.IsNull(this.cableTable.CableMakeUpColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField06() {
+            public void SetCableMakeUpNull() {
                 this[this.cableTable.CableMakeUpColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField07() {
+            public bool IsPhaseConductorSizeMm2Null() {
                 return this.IsNull(this.cableTable.PhaseConductorSizeMm2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField07() {
+            public void SetPhaseConductorSizeMm2Null() {
                 this[this.cableTable.PhaseConductorSizeMm2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField08() {
+            public bool IsNeutralConductorSizeMm2Null() {
                 return this.IsNull(this.cableTable.NeutralConductorSizeMm2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField08() {
+            public void SetNeutralConductorSizeMm2Null() {
                 this[this.cableTable.NeutralConductorSizeMm2Column()] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            /// AutoSize and AutoSize1 are distinct columns, mapped to Field09 and Field31. Clearing
+            /// AutoSize and AutoSize1 are distinct columns. Clearing
             /// one leaves the other as it is.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField09() {
+            public bool IsAutoSizeNull() {
                 return this.IsNull(this.cableTable.AutoSizeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField09() {
+            public void SetAutoSizeNull() {
                 this[this.cableTable.AutoSizeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField10() {
+            public bool IsCableTypeNull() {
                 return this.IsNull(this.cableTable.CableTypeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField10() {
+            public void SetCableTypeNull() {
                 this[this.cableTable.CableTypeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField11() {
+            public bool IsInstallationMethodNull() {
                 return this.IsNull(this.cableTable.InstallationMethodColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField11() {
+            public void SetInstallationMethodNull() {
                 this[this.cableTable.InstallationMethodColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField12() {
+            public bool IsLoadTypeNull() {
                 return this.IsNull(this.cableTable.LoadTypeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField12() {
+            public void SetLoadTypeNull() {
                 this[this.cableTable.LoadTypeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField13() {
+            public bool IsBoardWayNoNull() {
                 return this.IsNull(this.cableTable.BoardWayNoColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField13() {
+            public void SetBoardWayNoNull() {
                 this[this.cableTable.BoardWayNoColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField14() {
+            public bool IsPhaseNull() {
                 return this.IsNull(this.cableTable.PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField14() {
+            public void SetPhaseNull() {
                 this[this.cableTable.PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField15() {
+            public bool IsCommentsNull() {
                 return this.IsNull(this.cableTable.CommentsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField15() {
+            public void SetCommentsNull() {
                 this[this.cableTable.CommentsColumn()] = global::System.Convert.DBNull;
             }
             
@@ -591,122 +586,122 @@ namespace CustomReportsAssembly {
             /// Clears Name by storing DBNull. It does not remove the row or touch any ID column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField16() {
+            public bool IsNameNull() {
                 return this.IsNull(this.cableTable.NameColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField16() {
+            public void SetNameNull() {
                 this[this.cableTable.NameColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField17() {
+            public bool IsTotalCablesInParallelNull() {
                 return this.IsNull(this.cableTable.TotalCablesInParallelColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField17() {
+            public void SetTotalCablesInParallelNull() {
                 this[this.cableTable.TotalCablesInParallelColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField18() {
+            public bool IsTotalCablesInGroupNull() {
                 return this.IsNull(this.cableTable.TotalCablesInGroupColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField18() {
+            public void SetTotalCablesInGroupNull() {
                 this[this.cableTable.TotalCablesInGroupColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField19() {
+            public bool IsGroundAirTemperatureNull() {
                 return this.IsNull(this.cableTable.GroundAirTemperatureColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField19() {
+            public void SetGroundAirTemperatureNull() {
                 this[this.cableTable.GroundAirTemperatureColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField20() {
+            public bool IsTemperatureDegCNull() {
                 return this.IsNull(this.cableTable.TemperatureDegCColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField20() {
+            public void SetTemperatureDegCNull() {
                 this[this.cableTable.TemperatureDegCColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField21() {
+            public bool IsDepthOfLayMNull() {
                 return this.IsNull(this.cableTable.DepthOfLayMColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField21() {
+            public void SetDepthOfLayMNull() {
                 this[this.cableTable.DepthOfLayMColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField22() {
+            public bool IsSoilThermalResistivityKmWNull() {
                 return this.IsNull(this.cableTable.SoilThermalResistivityKmWColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField22() {
+            public void SetSoilThermalResistivityKmWNull() {
                 this[this.cableTable.SoilThermalResistivityKmWColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField23() {
+            public bool IsSizedOnPhaseOrNeutralNull() {
                 return this.IsNull(this.cableTable.SizedOnPhaseOrNeutralColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField23() {
+            public void SetSizedOnPhaseOrNeutralNull() {
                 this[this.cableTable.SizedOnPhaseOrNeutralColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField24() {
+            public bool IsUserDefinedInstallationMethodNull() {
                 return this.IsNull(this.cableTable.UserDefinedInstallationMethodColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField24() {
+            public void SetUserDefinedInstallationMethodNull() {
                 this[this.cableTable.UserDefinedInstallationMethodColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField25() {
+            public bool IsUserDefinedDeratingFactorCuNull() {
                 return this.IsNull(this.cableTable.UserDefinedDeratingFactorCuColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField25() {
+            public void SetUserDefinedDeratingFactorCuNull() {
                 this[this.cableTable.UserDefinedDeratingFactorCuColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField26() {
+            public bool IsLoadLengthToFirstFittingMNull() {
                 return this.IsNull(this.cableTable.LoadLengthToFirstFittingMColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField26() {
+            public void SetLoadLengthToFirstFittingMNull() {
                 this[this.cableTable.LoadLengthToFirstFittingMColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField27() {
+            public bool IsSizedForNull() {
                 return this.IsNull(this.cableTable.SizedForColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField27() {
+            public void SetSizedForNull() {
                 this[this.cableTable.SizedForColumn()] = global::System.Convert.DBNull;
             }
             
@@ -715,256 +710,256 @@ namespace CustomReportsAssembly {
             /// not change any computed result column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField28() {
+            public bool IsErrorMessageNull() {
                 return this.IsNull(this.cableTable.ErrorMessageColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField28() {
+            public void SetErrorMessageNull() {
                 this[this.cableTable.ErrorMessageColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField29() {
+            public bool IsTypeNull() {
                 return this.IsNull(this.cableTable.TypeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField29() {
+            public void SetTypeNull() {
                 this[this.cableTable.TypeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField30() {
+            public bool IsConductorNull() {
                 return this.IsNull(this.cableTable.ConductorColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField30() {
+            public void SetConductorNull() {
                 this[this.cableTable.ConductorColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField31() {
+            public bool IsAutoSize1Null() {
                 return this.IsNull(this.cableTable.AutoSize1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField31() {
+            public void SetAutoSize1Null() {
                 this[this.cableTable.AutoSize1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField32() {
+            public bool IsTotalSizeNull() {
                 return this.IsNull(this.cableTable.TotalSizeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField32() {
+            public void SetTotalSizeNull() {
                 this[this.cableTable.TotalSizeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField33() {
+            public bool IsArmourSizeNull() {
                 return this.IsNull(this.cableTable.ArmourSizeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField33() {
+            public void SetArmourSizeNull() {
                 this[this.cableTable.ArmourSizeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField34() {
+            public bool IsSeparateSizeNull() {
                 return this.IsNull(this.cableTable.SeparateSizeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField34() {
+            public void SetSeparateSizeNull() {
                 this[this.cableTable.SeparateSizeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField35() {
+            public bool IsIntegralSizeNull() {
                 return this.IsNull(this.cableTable.IntegralSizeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField35() {
+            public void SetIntegralSizeNull() {
                 this[this.cableTable.IntegralSizeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField36() {
+            public bool IsMinCpcSectionNull() {
                 return this.IsNull(this.cableTable.MinCpcSectionColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField36() {
+            public void SetMinCpcSectionNull() {
                 this[this.cableTable.MinCpcSectionColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField37() {
+            public bool IsCpcDescriptionNull() {
                 return this.IsNull(this.cableTable.CpcDescriptionColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField37() {
+            public void SetCpcDescriptionNull() {
                 this[this.cableTable.CpcDescriptionColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField38() {
+            public bool IsCpcAdiabaticDescriptionNull() {
                 return this.IsNull(this.cableTable.CpcAdiabaticDescriptionColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField38() {
+            public void SetCpcAdiabaticDescriptionNull() {
                 this[this.cableTable.CpcAdiabaticDescriptionColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField39() {
+            public bool IsHvLvNull() {
                 return this.IsNull(this.cableTable.HvLvColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField39() {
+            public void SetHvLvNull() {
                 this[this.cableTable.HvLvColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField40() {
+            public bool IsDeviceTypeNull() {
                 return this.IsNull(this.cableTable.DeviceTypeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField40() {
+            public void SetDeviceTypeNull() {
                 this[this.cableTable.DeviceTypeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField41() {
+            public bool IsFullDescriptionNull() {
                 return this.IsNull(this.cableTable.FullDescriptionColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField41() {
+            public void SetFullDescriptionNull() {
                 this[this.cableTable.FullDescriptionColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField42() {
+            public bool IsAutoRatedNull() {
                 return this.IsNull(this.cableTable.AutoRatedColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField42() {
+            public void SetAutoRatedNull() {
                 this[this.cableTable.AutoRatedColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField43() {
+            public bool IsRatingANull() {
                 return this.IsNull(this.cableTable.RatingAColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField43() {
+            public void SetRatingANull() {
                 this[this.cableTable.RatingAColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField44() {
+            public bool IsOverloadSettingNull() {
                 return this.IsNull(this.cableTable.OverloadSettingColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField44() {
+            public void SetOverloadSettingNull() {
                 this[this.cableTable.OverloadSettingColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField45() {
+            public bool IsRcdCurrentSettingNull() {
                 return this.IsNull(this.cableTable.RcdCurrentSettingColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField45() {
+            public void SetRcdCurrentSettingNull() {
                 this[this.cableTable.RcdCurrentSettingColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField46() {
+            public bool IsRcdTimeDelayNull() {
                 return this.IsNull(this.cableTable.RcdTimeDelayColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField46() {
+            public void SetRcdTimeDelayNull() {
                 this[this.cableTable.RcdTimeDelayColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField47() {
+            public bool IsBreakingCapacityKaNull() {
                 return this.IsNull(this.cableTable.BreakingCapacityKaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField47() {
+            public void SetBreakingCapacityKaNull() {
                 this[this.cableTable.BreakingCapacityKaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField48() {
+            public bool IsInternalCircuitNull() {
                 return this.IsNull(this.cableTable.InternalCircuitColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField48() {
+            public void SetInternalCircuitNull() {
                 this[this.cableTable.InternalCircuitColumn()] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            /// IcsKa and BreakingCapacityKa are separate columns, mapped to Field49 and Field47.
+            /// IcsKa and BreakingCapacityKa are separate columns.
             /// Each is tested and cleared on its own.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField49() {
+            public bool IsIcsKaNull() {
                 return this.IsNull(this.cableTable.IcsKaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField49() {
+            public void SetIcsKaNull() {
                 this[this.cableTable.IcsKaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField50() {
+            public bool IsActualPdRatingNull() {
                 return this.IsNull(this.cableTable.ActualPdRatingColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField50() {
+            public void SetActualPdRatingNull() {
                 this[this.cableTable.ActualPdRatingColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField51() {
+            public bool IsRcdDetailsNull() {
                 return this.IsNull(this.cableTable.RcdDetailsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField51() {
+            public void SetRcdDetailsNull() {
                 this[this.cableTable.RcdDetailsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField52() {
+            public bool IsRcdAppliedNull() {
                 return this.IsNull(this.cableTable.RcdAppliedColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField52() {
+            public void SetRcdAppliedNull() {
                 this[this.cableTable.RcdAppliedColumn()] = global::System.Convert.DBNull;
             }
             
@@ -974,342 +969,341 @@ namespace CustomReportsAssembly {
             /// call all three.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField53() {
+            public bool IsConnectedLoadCurrentL1Null() {
                 return this.IsNull(this.cableTable.ConnectedLoadCurrentL1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField53() {
+            public void SetConnectedLoadCurrentL1Null() {
                 this[this.cableTable.ConnectedLoadCurrentL1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField54() {
+            public bool IsConnectedLoadCurrentL2Null() {
                 return this.IsNull(this.cableTable.ConnectedLoadCurrentL2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField54() {
+            public void SetConnectedLoadCurrentL2Null() {
                 this[this.cableTable.ConnectedLoadCurrentL2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField55() {
+            public bool IsConnectedLoadCurrentL3Null() {
                 return this.IsNull(this.cableTable.ConnectedLoadCurrentL3Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField55() {
+            public void SetConnectedLoadCurrentL3Null() {
                 this[this.cableTable.ConnectedLoadCurrentL3Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField56() {
+            public bool IsConnectedLoadPowerFactorL1Null() {
                 return this.IsNull(this.cableTable.ConnectedLoadPowerFactorL1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField56() {
+            public void SetConnectedLoadPowerFactorL1Null() {
                 this[this.cableTable.ConnectedLoadPowerFactorL1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField57() {
+            public bool IsConnectedLoadPowerFactorL2Null() {
                 return this.IsNull(this.cableTable.ConnectedLoadPowerFactorL2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField57() {
+            public void SetConnectedLoadPowerFactorL2Null() {
                 this[this.cableTable.ConnectedLoadPowerFactorL2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField58() {
+            public bool IsConnectedLoadPowerFactorL3Null() {
                 return this.IsNull(this.cableTable.ConnectedLoadPowerFactorL3Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField58() {
+            public void SetConnectedLoadPowerFactorL3Null() {
                 this[this.cableTable.ConnectedLoadPowerFactorL3Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField59() {
+            public bool IsDiversifiedLoadCurrentL1Null() {
                 return this.IsNull(this.cableTable.DiversifiedLoadCurrentL1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField59() {
+            public void SetDiversifiedLoadCurrentL1Null() {
                 this[this.cableTable.DiversifiedLoadCurrentL1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField60() {
+            public bool IsDiversifiedLoadCurrentL2Null() {
                 return this.IsNull(this.cableTable.DiversifiedLoadCurrentL2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField60() {
+            public void SetDiversifiedLoadCurrentL2Null() {
                 this[this.cableTable.DiversifiedLoadCurrentL2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField61() {
+            public bool IsDiversifiedLoadCurrentL3Null() {
                 return this.IsNull(this.cableTable.DiversifiedLoadCurrentL3Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField61() {
+            public void SetDiversifiedLoadCurrentL3Null() {
                 this[this.cableTable.DiversifiedLoadCurrentL3Column()] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            /// The diversified neutral current sits between the L3 current and the L1 power factor
-            /// in this numbering. Field62 is the neutral, not a fourth phase.
+            /// The diversified neutral current sits between the L3 current and the L1 power factor.
+            /// It is the neutral, not a fourth phase.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField62() {
+            public bool IsDiversifiedNeutralCurrentNull() {
                 return this.IsNull(this.cableTable.DiversifiedNeutralCurrentColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField62() {
+            public void SetDiversifiedNeutralCurrentNull() {
                 this[this.cableTable.DiversifiedNeutralCurrentColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField63() {
+            public bool IsDiversifiedLoadPowerFactorL1Null() {
                 return this.IsNull(this.cableTable.DiversifiedLoadPowerFactorL1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField63() {
+            public void SetDiversifiedLoadPowerFactorL1Null() {
                 this[this.cableTable.DiversifiedLoadPowerFactorL1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField64() {
+            public bool IsDiversifiedLoadPowerFactorL2Null() {
                 return this.IsNull(this.cableTable.DiversifiedLoadPowerFactorL2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField64() {
+            public void SetDiversifiedLoadPowerFactorL2Null() {
                 this[this.cableTable.DiversifiedLoadPowerFactorL2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField65() {
+            public bool IsDiversifiedLoadPowerFactorL3Null() {
                 return this.IsNull(this.cableTable.DiversifiedLoadPowerFactorL3Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField65() {
+            public void SetDiversifiedLoadPowerFactorL3Null() {
                 this[this.cableTable.DiversifiedLoadPowerFactorL3Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField66() {
+            public bool IsHarmonicCurrentL1Null() {
                 return this.IsNull(this.cableTable.HarmonicCurrentL1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField66() {
+            public void SetHarmonicCurrentL1Null() {
                 this[this.cableTable.HarmonicCurrentL1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField67() {
+            public bool IsHarmonicCurrentL2Null() {
                 return this.IsNull(this.cableTable.HarmonicCurrentL2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField67() {
+            public void SetHarmonicCurrentL2Null() {
                 this[this.cableTable.HarmonicCurrentL2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField68() {
+            public bool IsHarmonicCurrentL3Null() {
                 return this.IsNull(this.cableTable.HarmonicCurrentL3Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField68() {
+            public void SetHarmonicCurrentL3Null() {
                 this[this.cableTable.HarmonicCurrentL3Column()] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            /// The harmonic neutral current is Field69, after the three harmonic phase currents.
+            /// The harmonic neutral current comes after the three harmonic phase currents.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField69() {
+            public bool IsHarmonicCurrentNeutralNull() {
                 return this.IsNull(this.cableTable.HarmonicCurrentNeutralColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField69() {
+            public void SetHarmonicCurrentNeutralNull() {
                 this[this.cableTable.HarmonicCurrentNeutralColumn()] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            /// The Msvd columns run from Field70 to Field85. For each group the three phases come
+            /// The Msvd columns come last. For each group the three phases come
             /// first, then a Max column, then the matching power factor set.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField70() {
+            public bool IsMsvdConnectedLoadL1Null() {
                 return this.IsNull(this.cableTable.MsvdConnectedLoadL1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField70() {
+            public void SetMsvdConnectedLoadL1Null() {
                 this[this.cableTable.MsvdConnectedLoadL1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField71() {
+            public bool IsMsvdConnectedLoadL2Null() {
                 return this.IsNull(this.cableTable.MsvdConnectedLoadL2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField71() {
+            public void SetMsvdConnectedLoadL2Null() {
                 this[this.cableTable.MsvdConnectedLoadL2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField72() {
+            public bool IsMsvdConnectedLoadL3Null() {
                 return this.IsNull(this.cableTable.MsvdConnectedLoadL3Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField72() {
+            public void SetMsvdConnectedLoadL3Null() {
                 this[this.cableTable.MsvdConnectedLoadL3Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField73() {
+            public bool IsMsvdMaxConnectedLoadNull() {
                 return this.IsNull(this.cableTable.MsvdMaxConnectedLoadColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField73() {
+            public void SetMsvdMaxConnectedLoadNull() {
                 this[this.cableTable.MsvdMaxConnectedLoadColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField74() {
+            public bool IsMsvdConnectedLoadPowerFactorL1Null() {
                 return this.IsNull(this.cableTable.MsvdConnectedLoadPowerFactorL1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField74() {
+            public void SetMsvdConnectedLoadPowerFactorL1Null() {
                 this[this.cableTable.MsvdConnectedLoadPowerFactorL1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField75() {
+            public bool IsMsvdConnectedLoadPowerFactorL2Null() {
                 return this.IsNull(this.cableTable.MsvdConnectedLoadPowerFactorL2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField75() {
+            public void SetMsvdConnectedLoadPowerFactorL2Null() {
                 this[this.cableTable.MsvdConnectedLoadPowerFactorL2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField76() {
+            public bool IsMsvdConnectedLoadPowerFactorL3Null() {
                 return this.IsNull(this.cableTable.MsvdConnectedLoadPowerFactorL3Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField76() {
+            public void SetMsvdConnectedLoadPowerFactorL3Null() {
                 this[this.cableTable.MsvdConnectedLoadPowerFactorL3Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField77() {
+            public bool IsMsvdMaxConnectedLoadPowerFactorNull() {
                 return this.IsNull(this.cableTable.MsvdMaxConnectedLoadPowerFactorColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField77() {
+            public void SetMsvdMaxConnectedLoadPowerFactorNull() {
                 this[this.cableTable.MsvdMaxConnectedLoadPowerFactorColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField78() {
+            public bool IsMsvdDiversifiedLoadL1Null() {
                 return this.IsNull(this.cableTable.MsvdDiversifiedLoadL1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField78() {
+            public void SetMsvdDiversifiedLoadL1Null() {
                 this[this.cableTable.MsvdDiversifiedLoadL1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField79() {
+            public bool IsMsvdDiversifiedLoadL2Null() {
                 return this.IsNull(this.cableTable.MsvdDiversifiedLoadL2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField79() {
+            public void SetMsvdDiversifiedLoadL2Null() {
                 this[this.cableTable.MsvdDiversifiedLoadL2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField80() {
+            public bool IsMsvdDiversifiedLoadL3Null() {
                 return this.IsNull(this.cableTable.MsvdDiversifiedLoadL3Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField80() {
+            public void SetMsvdDiversifiedLoadL3Null() {
                 this[this.cableTable.MsvdDiversifiedLoadL3Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField81() {
+            public bool IsMsvdMaxDiversifiedLoadNull() {
                 return this.IsNull(this.cableTable.MsvdMaxDiversifiedLoadColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField81() {
+            public void SetMsvdMaxDiversifiedLoadNull() {
                 this[this.cableTable.MsvdMaxDiversifiedLoadColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField82() {
+            public bool IsMsvdDiversifiedLoadPowerFactorL1Null() {
                 return this.IsNull(this.cableTable.MsvdDiversifiedLoadPowerFactorL1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField82() {
+            public void SetMsvdDiversifiedLoadPowerFactorL1Null() {
                 this[this.cableTable.MsvdDiversifiedLoadPowerFactorL1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField83() {
+            public bool IsMsvdDiversifiedLoadPowerFactorL2Null() {
                 return this.IsNull(this.cableTable.MsvdDiversifiedLoadPowerFactorL2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField83() {
+            public void SetMsvdDiversifiedLoadPowerFactorL2Null() {
                 this[this.cableTable.MsvdDiversifiedLoadPowerFactorL2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField84() {
+            public bool IsMsvdDiversifiedLoadPowerFactorL3Null() {
                 return this.IsNull(this.cableTable.MsvdDiversifiedLoadPowerFactorL3Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNullField84() {
+            public void SetMsvdDiversifiedLoadPowerFactorL3Null() {
                 this[this.cableTable.MsvdDiversifiedLoadPowerFactorL3Column()] = global::System.Convert.DBNull;
             }
             
             /// <summary>
-            /// Field85 is the last numbered column and tests MsvdMaxDiversifiedLoadPowerFactor.
-            /// This class has no SetNullField85 to clear it.
+            /// This class has no setter that clears MsvdMaxDiversifiedLoadPowerFactor.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNullField85() {
+            public bool IsMsvdMaxDiversifiedLoadPowerFactorNull() {
                 return this.IsNull(this.cableTable.MsvdMaxDiversifiedLoadPowerFactorColumn());
             }
         }

@@ -18,757 +18,757 @@ namespace CustomReportsAssembly {
         public partial class CableRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn01Null() {
+            public void SetMsvdMaxDiversifiedLoadPowerFactorNull() {
                 this[this.cableTable.MsvdMaxDiversifiedLoadPowerFactorColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn01Null() {
+            public bool IsVoltDropL1PhaseNull() {
                 return this.IsNull(this.cableTable.VoltDropL1PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn02Null() {
+            public void SetVoltDropL1PhaseNull() {
                 this[this.cableTable.VoltDropL1PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn02Null() {
+            public bool IsVoltDropL2PhaseNull() {
                 return this.IsNull(this.cableTable.VoltDropL2PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn03Null() {
+            public void SetVoltDropL2PhaseNull() {
                 this[this.cableTable.VoltDropL2PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn03Null() {
+            public bool IsVoltDropL3PhaseNull() {
                 return this.IsNull(this.cableTable.VoltDropL3PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn04Null() {
+            public void SetVoltDropL3PhaseNull() {
                 this[this.cableTable.VoltDropL3PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn04Null() {
+            public bool IsNeutralVoltDropNull() {
                 return this.IsNull(this.cableTable.NeutralVoltDropColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn05Null() {
+            public void SetNeutralVoltDropNull() {
                 this[this.cableTable.NeutralVoltDropColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn05Null() {
+            public bool IsVoltDropFromSourceL1PhaseNull() {
                 return this.IsNull(this.cableTable.VoltDropFromSourceL1PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn06Null() {
+            public void SetVoltDropFromSourceL1PhaseNull() {
                 this[this.cableTable.VoltDropFromSourceL1PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn06Null() {
+            public bool IsVoltDropFromSourceL2PhaseNull() {
                 return this.IsNull(this.cableTable.VoltDropFromSourceL2PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn07Null() {
+            public void SetVoltDropFromSourceL2PhaseNull() {
                 this[this.cableTable.VoltDropFromSourceL2PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn07Null() {
+            public bool IsVoltDropFromSourceL3PhaseNull() {
                 return this.IsNull(this.cableTable.VoltDropFromSourceL3PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn08Null() {
+            public void SetVoltDropFromSourceL3PhaseNull() {
                 this[this.cableTable.VoltDropFromSourceL3PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn08Null() {
+            public bool IsNeutralVoltDropFromSourceNull() {
                 return this.IsNull(this.cableTable.NeutralVoltDropFromSourceColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn09Null() {
+            public void SetNeutralVoltDropFromSourceNull() {
                 this[this.cableTable.NeutralVoltDropFromSourceColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn09Null() {
+            public bool IsAllocatedVoltDropL1PhaseNull() {
                 return this.IsNull(this.cableTable.AllocatedVoltDropL1PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn10Null() {
+            public void SetAllocatedVoltDropL1PhaseNull() {
                 this[this.cableTable.AllocatedVoltDropL1PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn10Null() {
+            public bool IsAllocatedVoltDropL2PhaseNull() {
                 return this.IsNull(this.cableTable.AllocatedVoltDropL2PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn11Null() {
+            public void SetAllocatedVoltDropL2PhaseNull() {
                 this[this.cableTable.AllocatedVoltDropL2PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn11Null() {
+            public bool IsAllocatedVoltDropL3PhaseNull() {
                 return this.IsNull(this.cableTable.AllocatedVoltDropL3PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn12Null() {
+            public void SetAllocatedVoltDropL3PhaseNull() {
                 this[this.cableTable.AllocatedVoltDropL3PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn12Null() {
+            public bool IsAllocatedVoltDropNPhaseNull() {
                 return this.IsNull(this.cableTable.AllocatedVoltDropNPhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn13Null() {
+            public void SetAllocatedVoltDropNPhaseNull() {
                 this[this.cableTable.AllocatedVoltDropNPhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn13Null() {
+            public bool IsTotalVoltDropNull() {
                 return this.IsNull(this.cableTable.TotalVoltDropColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn14Null() {
+            public void SetTotalVoltDropNull() {
                 this[this.cableTable.TotalVoltDropColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn14Null() {
+            public bool IsMaxPhaseVoltDropNull() {
                 return this.IsNull(this.cableTable.MaxPhaseVoltDropColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn15Null() {
+            public void SetMaxPhaseVoltDropNull() {
                 this[this.cableTable.MaxPhaseVoltDropColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn15Null() {
+            public bool IsMaxPhaseVoltDropSecondaryNull() {
                 return this.IsNull(this.cableTable.MaxPhaseVoltDropSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn16Null() {
+            public void SetMaxPhaseVoltDropSecondaryNull() {
                 this[this.cableTable.MaxPhaseVoltDropSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn16Null() {
+            public bool IsMsvdVoltDropL1PhaseNull() {
                 return this.IsNull(this.cableTable.MsvdVoltDropL1PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn17Null() {
+            public void SetMsvdVoltDropL1PhaseNull() {
                 this[this.cableTable.MsvdVoltDropL1PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn17Null() {
+            public bool IsMsvdVoltDropL1PhaseSecondaryNull() {
                 return this.IsNull(this.cableTable.MsvdVoltDropL1PhaseSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn18Null() {
+            public void SetMsvdVoltDropL1PhaseSecondaryNull() {
                 this[this.cableTable.MsvdVoltDropL1PhaseSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn18Null() {
+            public bool IsMsvdVoltDropL2PhaseNull() {
                 return this.IsNull(this.cableTable.MsvdVoltDropL2PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn19Null() {
+            public void SetMsvdVoltDropL2PhaseNull() {
                 this[this.cableTable.MsvdVoltDropL2PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn19Null() {
+            public bool IsMsvdVoltDropL2PhaseSecondaryNull() {
                 return this.IsNull(this.cableTable.MsvdVoltDropL2PhaseSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn20Null() {
+            public void SetMsvdVoltDropL2PhaseSecondaryNull() {
                 this[this.cableTable.MsvdVoltDropL2PhaseSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn20Null() {
+            public bool IsMsvdVoltDropL3PhaseNull() {
                 return this.IsNull(this.cableTable.MsvdVoltDropL3PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn21Null() {
+            public void SetMsvdVoltDropL3PhaseNull() {
                 this[this.cableTable.MsvdVoltDropL3PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn21Null() {
+            public bool IsMsvdVoltDropL3PhaseSecondaryNull() {
                 return this.IsNull(this.cableTable.MsvdVoltDropL3PhaseSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn22Null() {
+            public void SetMsvdVoltDropL3PhaseSecondaryNull() {
                 this[this.cableTable.MsvdVoltDropL3PhaseSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn22Null() {
+            public bool IsMsvdMaxVoltDropNull() {
                 return this.IsNull(this.cableTable.MsvdMaxVoltDropColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn23Null() {
+            public void SetMsvdMaxVoltDropNull() {
                 this[this.cableTable.MsvdMaxVoltDropColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn23Null() {
+            public bool IsMsvdMaxVoltDropSecondaryNull() {
                 return this.IsNull(this.cableTable.MsvdMaxVoltDropSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn24Null() {
+            public void SetMsvdMaxVoltDropSecondaryNull() {
                 this[this.cableTable.MsvdMaxVoltDropSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn24Null() {
+            public bool IsMsvdVoltDropFromSourceL1PhaseNull() {
                 return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL1PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn25Null() {
+            public void SetMsvdVoltDropFromSourceL1PhaseNull() {
                 this[this.cableTable.MsvdVoltDropFromSourceL1PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn25Null() {
+            public bool IsMsvdVoltDropFromSourceL1PhaseSecondaryNull() {
                 return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL1PhaseSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn26Null() {
+            public void SetMsvdVoltDropFromSourceL1PhaseSecondaryNull() {
                 this[this.cableTable.MsvdVoltDropFromSourceL1PhaseSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn26Null() {
+            public bool IsMsvdVoltDropFromSourceL2PhaseNull() {
                 return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL2PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn27Null() {
+            public void SetMsvdVoltDropFromSourceL2PhaseNull() {
                 this[this.cableTable.MsvdVoltDropFromSourceL2PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn27Null() {
+            public bool IsMsvdVoltDropFromSourceL2PhaseSecondaryNull() {
                 return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL2PhaseSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn28Null() {
+            public void SetMsvdVoltDropFromSourceL2PhaseSecondaryNull() {
                 this[this.cableTable.MsvdVoltDropFromSourceL2PhaseSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn28Null() {
+            public bool IsMsvdVoltDropFromSourceL3PhaseNull() {
                 return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL3PhaseColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn29Null() {
+            public void SetMsvdVoltDropFromSourceL3PhaseNull() {
                 this[this.cableTable.MsvdVoltDropFromSourceL3PhaseColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn29Null() {
+            public bool IsMsvdVoltDropFromSourceL3PhaseSecondaryNull() {
                 return this.IsNull(this.cableTable.MsvdVoltDropFromSourceL3PhaseSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn30Null() {
+            public void SetMsvdVoltDropFromSourceL3PhaseSecondaryNull() {
                 this[this.cableTable.MsvdVoltDropFromSourceL3PhaseSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn30Null() {
+            public bool IsMsvdMaxVoltDropFromSourceNull() {
                 return this.IsNull(this.cableTable.MsvdMaxVoltDropFromSourceColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn31Null() {
+            public void SetMsvdMaxVoltDropFromSourceNull() {
                 this[this.cableTable.MsvdMaxVoltDropFromSourceColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn31Null() {
+            public bool IsMsvdMaxVoltDropFromSourceSecondaryNull() {
                 return this.IsNull(this.cableTable.MsvdMaxVoltDropFromSourceSecondaryColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn32Null() {
+            public void SetMsvdMaxVoltDropFromSourceSecondaryNull() {
                 this[this.cableTable.MsvdMaxVoltDropFromSourceSecondaryColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn32Null() {
+            public bool IsVoltDropL1Phase1Null() {
                 return this.IsNull(this.cableTable.VoltDropL1Phase1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn33Null() {
+            public void SetVoltDropL1Phase1Null() {
                 this[this.cableTable.VoltDropL1Phase1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn33Null() {
+            public bool IsVoltDropL2Phase1Null() {
                 return this.IsNull(this.cableTable.VoltDropL2Phase1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn34Null() {
+            public void SetVoltDropL2Phase1Null() {
                 this[this.cableTable.VoltDropL2Phase1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn34Null() {
+            public bool IsVoltDropL3Phase1Null() {
                 return this.IsNull(this.cableTable.VoltDropL3Phase1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn35Null() {
+            public void SetVoltDropL3Phase1Null() {
                 this[this.cableTable.VoltDropL3Phase1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn35Null() {
+            public bool IsVoltDropFromSourceL1Phase1Null() {
                 return this.IsNull(this.cableTable.VoltDropFromSourceL1Phase1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn36Null() {
+            public void SetVoltDropFromSourceL1Phase1Null() {
                 this[this.cableTable.VoltDropFromSourceL1Phase1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn36Null() {
+            public bool IsVoltDropFromSourceL2Phase1Null() {
                 return this.IsNull(this.cableTable.VoltDropFromSourceL2Phase1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn37Null() {
+            public void SetVoltDropFromSourceL2Phase1Null() {
                 this[this.cableTable.VoltDropFromSourceL2Phase1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn37Null() {
+            public bool IsVoltDropFromSourceL3Phase1Null() {
                 return this.IsNull(this.cableTable.VoltDropFromSourceL3Phase1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn38Null() {
+            public void SetVoltDropFromSourceL3Phase1Null() {
                 this[this.cableTable.VoltDropFromSourceL3Phase1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn38Null() {
+            public bool IsOverallDeratingFactorNull() {
                 return this.IsNull(this.cableTable.OverallDeratingFactorColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn39Null() {
+            public void SetOverallDeratingFactorNull() {
                 this[this.cableTable.OverallDeratingFactorColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn39Null() {
+            public bool IsActualRatingItNull() {
                 return this.IsNull(this.cableTable.ActualRatingItColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn40Null() {
+            public void SetActualRatingItNull() {
                 this[this.cableTable.ActualRatingItColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn40Null() {
+            public bool IsCpdTypeNull() {
                 return this.IsNull(this.cableTable.CpdTypeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn41Null() {
+            public void SetCpdTypeNull() {
                 this[this.cableTable.CpdTypeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn41Null() {
+            public bool IsDeratingForAmbientAirTempCaNull() {
                 return this.IsNull(this.cableTable.DeratingForAmbientAirTempCaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn42Null() {
+            public void SetDeratingForAmbientAirTempCaNull() {
                 this[this.cableTable.DeratingForAmbientAirTempCaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn42Null() {
+            public bool IsDeratingForGroupingCgNull() {
                 return this.IsNull(this.cableTable.DeratingForGroupingCgColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn43Null() {
+            public void SetDeratingForGroupingCgNull() {
                 this[this.cableTable.DeratingForGroupingCgColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn43Null() {
+            public bool IsPdCorrectionFactorCpNull() {
                 return this.IsNull(this.cableTable.PdCorrectionFactorCpColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn44Null() {
+            public void SetPdCorrectionFactorCpNull() {
                 this[this.cableTable.PdCorrectionFactorCpColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn44Null() {
+            public bool IsDeratingForGroupingBuriedMethodsCggNull() {
                 return this.IsNull(this.cableTable.DeratingForGroupingBuriedMethodsCggColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn45Null() {
+            public void SetDeratingForGroupingBuriedMethodsCggNull() {
                 this[this.cableTable.DeratingForGroupingBuriedMethodsCggColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn45Null() {
+            public bool IsDeratingForDepthOfLayCdgNull() {
                 return this.IsNull(this.cableTable.DeratingForDepthOfLayCdgColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn46Null() {
+            public void SetDeratingForDepthOfLayCdgNull() {
                 this[this.cableTable.DeratingForDepthOfLayCdgColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn46Null() {
+            public bool IsDeratingForSoilResistivityCrgNull() {
                 return this.IsNull(this.cableTable.DeratingForSoilResistivityCrgColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn47Null() {
+            public void SetDeratingForSoilResistivityCrgNull() {
                 this[this.cableTable.DeratingForSoilResistivityCrgColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn47Null() {
+            public bool IsDeratingForGroundTempCtgNull() {
                 return this.IsNull(this.cableTable.DeratingForGroundTempCtgColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn48Null() {
+            public void SetDeratingForGroundTempCtgNull() {
                 this[this.cableTable.DeratingForGroundTempCtgColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn48Null() {
+            public bool IsDeratingForHarmonicCurrentChNull() {
                 return this.IsNull(this.cableTable.DeratingForHarmonicCurrentChColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn49Null() {
+            public void SetDeratingForHarmonicCurrentChNull() {
                 this[this.cableTable.DeratingForHarmonicCurrentChColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn49Null() {
+            public bool IsDeratingForThermalInsulationCiNull() {
                 return this.IsNull(this.cableTable.DeratingForThermalInsulationCiColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn50Null() {
+            public void SetDeratingForThermalInsulationCiNull() {
                 this[this.cableTable.DeratingForThermalInsulationCiColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn50Null() {
+            public bool IsDesignCurrentIbANull() {
                 return this.IsNull(this.cableTable.DesignCurrentIbAColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn51Null() {
+            public void SetDesignCurrentIbANull() {
                 this[this.cableTable.DesignCurrentIbAColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn51Null() {
+            public bool IsMinCableCapacityIzNull() {
                 return this.IsNull(this.cableTable.MinCableCapacityIzColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn52Null() {
+            public void SetMinCableCapacityIzNull() {
                 this[this.cableTable.MinCableCapacityIzColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn52Null() {
+            public bool IsTotalNeutralCurrentANull() {
                 return this.IsNull(this.cableTable.TotalNeutralCurrentAColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn53Null() {
+            public void SetTotalNeutralCurrentANull() {
                 this[this.cableTable.TotalNeutralCurrentAColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn53Null() {
+            public bool IsThirdHarmonicANull() {
                 return this.IsNull(this.cableTable.ThirdHarmonicAColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn54Null() {
+            public void SetThirdHarmonicANull() {
                 this[this.cableTable.ThirdHarmonicAColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn54Null() {
+            public bool IsPhaseConductorImpedanceZ1OhmsNull() {
                 return this.IsNull(this.cableTable.PhaseConductorImpedanceZ1OhmsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn55Null() {
+            public void SetPhaseConductorImpedanceZ1OhmsNull() {
                 this[this.cableTable.PhaseConductorImpedanceZ1OhmsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn55Null() {
+            public bool IsCpcImpedanceZ2OhmsNull() {
                 return this.IsNull(this.cableTable.CpcImpedanceZ2OhmsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn56Null() {
+            public void SetCpcImpedanceZ2OhmsNull() {
                 this[this.cableTable.CpcImpedanceZ2OhmsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn56Null() {
+            public bool IsExternalImpedanceZeOhmsNull() {
                 return this.IsNull(this.cableTable.ExternalImpedanceZeOhmsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn57Null() {
+            public void SetExternalImpedanceZeOhmsNull() {
                 this[this.cableTable.ExternalImpedanceZeOhmsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn57Null() {
+            public bool IsZsOhmsNull() {
                 return this.IsNull(this.cableTable.ZsOhmsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn58Null() {
+            public void SetZsOhmsNull() {
                 this[this.cableTable.ZsOhmsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn58Null() {
+            public bool IsMaxZsForDeviceOhmsNull() {
                 return this.IsNull(this.cableTable.MaxZsForDeviceOhmsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn59Null() {
+            public void SetMaxZsForDeviceOhmsNull() {
                 this[this.cableTable.MaxZsForDeviceOhmsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn59Null() {
+            public bool IsEarthFaultCurrentKaNull() {
                 return this.IsNull(this.cableTable.EarthFaultCurrentKaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn60Null() {
+            public void SetEarthFaultCurrentKaNull() {
                 this[this.cableTable.EarthFaultCurrentKaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn60Null() {
+            public bool IsMaxDisconnectionTimeSNull() {
                 return this.IsNull(this.cableTable.MaxDisconnectionTimeSColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn61Null() {
+            public void SetMaxDisconnectionTimeSNull() {
                 this[this.cableTable.MaxDisconnectionTimeSColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn61Null() {
+            public bool IsDisconnectTimeFromCurveSNull() {
                 return this.IsNull(this.cableTable.DisconnectTimeFromCurveSColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn62Null() {
+            public void SetDisconnectTimeFromCurveSNull() {
                 this[this.cableTable.DisconnectTimeFromCurveSColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn62Null() {
+            public bool IsSourceEndPhaseFaultMaxKaNull() {
                 return this.IsNull(this.cableTable.SourceEndPhaseFaultMaxKaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn63Null() {
+            public void SetSourceEndPhaseFaultMaxKaNull() {
                 this[this.cableTable.SourceEndPhaseFaultMaxKaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn63Null() {
+            public bool IsSourceEndPhaseFaultMinKaNull() {
                 return this.IsNull(this.cableTable.SourceEndPhaseFaultMinKaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn64Null() {
+            public void SetSourceEndPhaseFaultMinKaNull() {
                 this[this.cableTable.SourceEndPhaseFaultMinKaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn64Null() {
+            public bool IsLoadEndPhaseFaultMaxKaNull() {
                 return this.IsNull(this.cableTable.LoadEndPhaseFaultMaxKaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn65Null() {
+            public void SetLoadEndPhaseFaultMaxKaNull() {
                 this[this.cableTable.LoadEndPhaseFaultMaxKaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn65Null() {
+            public bool IsLoadEndPhaseFaultMinKaNull() {
                 return this.IsNull(this.cableTable.LoadEndPhaseFaultMinKaColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn66Null() {
+            public void SetLoadEndPhaseFaultMinKaNull() {
                 this[this.cableTable.LoadEndPhaseFaultMinKaColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn66Null() {
+            public bool IsCableK2S2Null() {
                 return this.IsNull(this.cableTable.CableK2S2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn67Null() {
+            public void SetCableK2S2Null() {
                 this[this.cableTable.CableK2S2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn67Null() {
+            public bool IsDeviceI2tNull() {
                 return this.IsNull(this.cableTable.DeviceI2tColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn68Null() {
+            public void SetDeviceI2tNull() {
                 this[this.cableTable.DeviceI2tColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn68Null() {
+            public bool IsDisconnectTimeNull() {
                 return this.IsNull(this.cableTable.DisconnectTimeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn69Null() {
+            public void SetDisconnectTimeNull() {
                 this[this.cableTable.DisconnectTimeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn69Null() {
+            public bool IsZ1Null() {
                 return this.IsNull(this.cableTable.Z1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn70Null() {
+            public void SetZ1Null() {
                 this[this.cableTable.Z1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn70Null() {
+            public bool IsHvFaultLevelDetailsNull() {
                 return this.IsNull(this.cableTable.HvFaultLevelDetailsColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn71Null() {
+            public void SetHvFaultLevelDetailsNull() {
                 this[this.cableTable.HvFaultLevelDetailsColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn71Null() {
+            public bool IsIdNull() {
                 return this.IsNull(this.cableTable.IdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn72Null() {
+            public void SetIdNull() {
                 this[this.cableTable.IdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn72Null() {
+            public bool IsSourceIdNull() {
                 return this.IsNull(this.cableTable.SourceIdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn73Null() {
+            public void SetSourceIdNull() {
                 this[this.cableTable.SourceIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn73Null() {
+            public bool IsDestinationIdNull() {
                 return this.IsNull(this.cableTable.DestinationIdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn74Null() {
+            public void SetDestinationIdNull() {
                 this[this.cableTable.DestinationIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn74Null() {
+            public bool IsEntityIdNull() {
                 return this.IsNull(this.cableTable.EntityIdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn75Null() {
+            public void SetEntityIdNull() {
                 this[this.cableTable.EntityIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn75Null() {
+            public bool IsMaterialVolumeNull() {
                 return this.IsNull(this.cableTable.MaterialVolumeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn76Null() {
+            public void SetMaterialVolumeNull() {
                 this[this.cableTable.MaterialVolumeColumn()] = global::System.Convert.DBNull;
             }
         }

@@ -220,52 +220,52 @@ namespace CustomReportsAssembly {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnOneNull() {
+            public bool IsItemNull() {
                 return this.IsNull(this.consumerUnitLoadTable.GetItemColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnOneNull() {
+            public void SetItemNull() {
                 this[this.consumerUnitLoadTable.GetItemColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnTwoNull() {
+            public bool IsConnectedLoadCurrentANull() {
                 return this.IsNull(this.consumerUnitLoadTable.GetConnectedLoadCurrentAColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnTwoNull() {
+            public void SetConnectedLoadCurrentANull() {
                 this[this.consumerUnitLoadTable.GetConnectedLoadCurrentAColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnThreeNull() {
+            public bool IsConnectedPowerFactorNull() {
                 return this.IsNull(this.consumerUnitLoadTable.GetConnectedPowerFactorColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnThreeNull() {
+            public void SetConnectedPowerFactorNull() {
                 this[this.consumerUnitLoadTable.GetConnectedPowerFactorColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnFourNull() {
+            public bool IsDiversifiedLoadCurrentANull() {
                 return this.IsNull(this.consumerUnitLoadTable.GetDiversifiedLoadCurrentAColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnFourNull() {
+            public void SetDiversifiedLoadCurrentANull() {
                 this[this.consumerUnitLoadTable.GetDiversifiedLoadCurrentAColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnFiveNull() {
+            public bool IsDiversifiedNeutralLoadCurrentANull() {
                 return this.IsNull(this.consumerUnitLoadTable.GetDiversifiedNeutralLoadCurrentAColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnFiveNull() {
+            public void SetDiversifiedNeutralLoadCurrentANull() {
                 this[this.consumerUnitLoadTable.GetDiversifiedNeutralLoadCurrentAColumn()] = global::System.Convert.DBNull;
             }
             

@@ -8,172 +8,172 @@ namespace CustomReportsAssembly {
 			public partial class DistributionBoardRow : global::System.Data.DataRow {
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn01Null() {
+				public bool IsDiversifiedPowerFactorL2ColumnNull() {
 					return this.IsNull(this.distributionBoardTable.DiversifiedPowerFactorL2Column);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn01Null() {
+				public void SetDiversifiedPowerFactorL2ColumnNull() {
 					this[this.distributionBoardTable.DiversifiedPowerFactorL2Column] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn02Null() {
+				public bool IsDiversifiedPowerFactorL3ColumnNull() {
 					return this.IsNull(this.distributionBoardTable.DiversifiedPowerFactorL3Column);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn02Null() {
+				public void SetDiversifiedPowerFactorL3ColumnNull() {
 					this[this.distributionBoardTable.DiversifiedPowerFactorL3Column] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn03Null() {
+				public bool IsBoardDiversityL1ColumnNull() {
 					return this.IsNull(this.distributionBoardTable.BoardDiversityL1Column);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn03Null() {
+				public void SetBoardDiversityL1ColumnNull() {
 					this[this.distributionBoardTable.BoardDiversityL1Column] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn04Null() {
+				public bool IsBoardDiversityL2ColumnNull() {
 					return this.IsNull(this.distributionBoardTable.BoardDiversityL2Column);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn04Null() {
+				public void SetBoardDiversityL2ColumnNull() {
 					this[this.distributionBoardTable.BoardDiversityL2Column] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn05Null() {
+				public bool IsBoardDiversityL3ColumnNull() {
 					return this.IsNull(this.distributionBoardTable.BoardDiversityL3Column);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn05Null() {
+				public void SetBoardDiversityL3ColumnNull() {
 					this[this.distributionBoardTable.BoardDiversityL3Column] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn06Null() {
+				public bool IsKWNull() {
 					return this.IsNull(this.distributionBoardTable.KWColumn);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn06Null() {
+				public void SetKWNull() {
 					this[this.distributionBoardTable.KWColumn] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn07Null() {
+				public bool IsKVArNull() {
 					return this.IsNull(this.distributionBoardTable.KVArColumn);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn07Null() {
+				public void SetKVArNull() {
 					this[this.distributionBoardTable.KVArColumn] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn08Null() {
+				public bool IsKVANull() {
 					return this.IsNull(this.distributionBoardTable.KVAColumn);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn08Null() {
+				public void SetKVANull() {
 					this[this.distributionBoardTable.KVAColumn] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn09Null() {
+				public bool IsKWConnectedNull() {
 					return this.IsNull(this.distributionBoardTable.KWConnectedColumn);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn09Null() {
+				public void SetKWConnectedNull() {
 					this[this.distributionBoardTable.KWConnectedColumn] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn10Null() {
+				public bool IsKVArConnectedNull() {
 					return this.IsNull(this.distributionBoardTable.KVArConnectedColumn);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn10Null() {
+				public void SetKVArConnectedNull() {
 					this[this.distributionBoardTable.KVArConnectedColumn] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn11Null() {
+				public bool IsKVAConnectedNull() {
 					return this.IsNull(this.distributionBoardTable.KVAConnectedColumn);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn11Null() {
+				public void SetKVAConnectedNull() {
 					this[this.distributionBoardTable.KVAConnectedColumn] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn12Null() {
+				public bool IsLightingLoadPercentageColumnNull() {
 					return this.IsNull(this.distributionBoardTable.LightingLoadPercentageColumn);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn12Null() {
+				public void SetLightingLoadPercentageColumnNull() {
 					this[this.distributionBoardTable.LightingLoadPercentageColumn] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn13Null() {
+				public bool IsHeatingLoadPercentageColumnNull() {
 					return this.IsNull(this.distributionBoardTable.HeatingLoadPercentageColumn);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn13Null() {
+				public void SetHeatingLoadPercentageColumnNull() {
 					this[this.distributionBoardTable.HeatingLoadPercentageColumn] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn14Null() {
+				public bool IsMotorLoadPercentageNull() {
 					return this.IsNull(this.distributionBoardTable.MotorLoadPercentageColumn);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn14Null() {
+				public void SetMotorLoadPercentageNull() {
 					this[this.distributionBoardTable.MotorLoadPercentageColumn] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn15Null() {
+				public bool IsGeneralLoadPercentageNull() {
 					return this.IsNull(this.distributionBoardTable.GeneralLoadPercentageColumn);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn15Null() {
+				public void SetGeneralLoadPercentageNull() {
 					this[this.distributionBoardTable.GeneralLoadPercentageColumn] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn16Null() {
+				public bool IsIDNull() {
 					return this.IsNull(this.distributionBoardTable.IDColumn);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn16Null() {
+				public void SetIDNull() {
 					this[this.distributionBoardTable.IDColumn] = global::System.Convert.DBNull;
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public bool IsColumn17Null() {
+				public bool IsEntityIdNull() {
 					return this.IsNull(this.distributionBoardTable.EntityIdColumn);
 				}
 				
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-				public void SetColumn17Null() {
+				public void SetEntityIdNull() {
 					this[this.distributionBoardTable.EntityIdColumn] = global::System.Convert.DBNull;
 				}
 			}

@@ -5,87 +5,87 @@ namespace CustomReportsAssembly {
         public partial class DistributionBoardLoadRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnTNull() {
+            public void SetKvaNull() {
                 this[this.distributionBoardLoadTable.KvaColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnUNull() {
+            public bool IsKwConnectedNull() {
                 return this.IsNull(this.distributionBoardLoadTable.KwConnectedColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnUNull() {
+            public void SetKwConnectedNull() {
                 this[this.distributionBoardLoadTable.KwConnectedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnVNull() {
+            public bool IsKvarConnectedNull() {
                 return this.IsNull(this.distributionBoardLoadTable.KvarConnectedColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnVNull() {
+            public void SetKvarConnectedNull() {
                 this[this.distributionBoardLoadTable.KvarConnectedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnWNull() {
+            public bool IsKvaConnectedNull() {
                 return this.IsNull(this.distributionBoardLoadTable.KvaConnectedColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnWNull() {
+            public void SetKvaConnectedNull() {
                 this[this.distributionBoardLoadTable.KvaConnectedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnXNull() {
+            public bool IsLightingLoadPercentageColumnNull() {
                 return this.IsNull(this.distributionBoardLoadTable.LightingLoadPercentageColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnXNull() {
+            public void SetLightingLoadPercentageColumnNull() {
                 this[this.distributionBoardLoadTable.LightingLoadPercentageColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnYNull() {
+            public bool IsHeatingLoadPercentageColumnNull() {
                 return this.IsNull(this.distributionBoardLoadTable.HeatingLoadPercentageColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnYNull() {
+            public void SetHeatingLoadPercentageColumnNull() {
                 this[this.distributionBoardLoadTable.HeatingLoadPercentageColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnZNull() {
+            public bool IsMotorLoadPercentageNull() {
                 return this.IsNull(this.distributionBoardLoadTable.MotorLoadPercentageColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnZNull() {
+            public void SetMotorLoadPercentageNull() {
                 this[this.distributionBoardLoadTable.MotorLoadPercentageColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnANull() {
+            public bool IsGeneralLoadPercentageNull() {
                 return this.IsNull(this.distributionBoardLoadTable.GeneralLoadPercentageColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnANull() {
+            public void SetGeneralLoadPercentageNull() {
                 this[this.distributionBoardLoadTable.GeneralLoadPercentageColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumnBNull() {
+            public bool IsEntityIdNull() {
                 return this.IsNull(this.distributionBoardLoadTable.EntityIdColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumnBNull() {
+            public void SetEntityIdNull() {
                 this[this.distributionBoardLoadTable.EntityIdColumn] = global::System.Convert.DBNull;
             }
         }

@@ -9,362 +9,362 @@ namespace CustomReportsAssembly {
         public partial class LoadGeneralRow : DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn1Null() {
+            public bool IsItemNull() {
                 // A true result means reading the matching typed property would throw
                 // StrongTypingException.
                 return this.IsNull(this.loadGeneralTable.ItemColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn1Null() {
+            public void SetItemNull() {
                 // This clears the cell to DBNull rather than an empty string. Later
-                // IsGeneralColumn1Null checks then return true.
+                // IsItemNull checks then return true.
                 this[this.loadGeneralTable.ItemColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn2Null() {
+            public bool IsReferenceNull() {
                 return this.IsNull(this.loadGeneralTable.ReferenceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn2Null() {
+            public void SetReferenceNull() {
                 this[this.loadGeneralTable.ReferenceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn3Null() {
+            public bool IsNameNull() {
                 return this.IsNull(this.loadGeneralTable.NameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn3Null() {
+            public void SetNameNull() {
                 this[this.loadGeneralTable.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn4Null() {
+            public bool IsConnectionFromNull() {
                 return this.IsNull(this.loadGeneralTable.ConnectionFromColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn4Null() {
+            public void SetConnectionFromNull() {
                 this[this.loadGeneralTable.ConnectionFromColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn5Null() {
+            public bool IsTypeNull() {
                 return this.IsNull(this.loadGeneralTable.TypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn5Null() {
+            public void SetTypeNull() {
                 this[this.loadGeneralTable.TypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn6Null() {
+            public bool IsTypeDescriptionNull() {
                 return this.IsNull(this.loadGeneralTable.TypeDescriptionColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn6Null() {
+            public void SetTypeDescriptionNull() {
                 this[this.loadGeneralTable.TypeDescriptionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn7Null() {
+            public bool IsLoadNull() {
                 return this.IsNull(this.loadGeneralTable.LoadColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn7Null() {
+            public void SetLoadNull() {
                 this[this.loadGeneralTable.LoadColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn8Null() {
+            public bool IsPowerFactorNull() {
                 return this.IsNull(this.loadGeneralTable.PowerFactorColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn8Null() {
+            public void SetPowerFactorNull() {
                 this[this.loadGeneralTable.PowerFactorColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn9Null() {
+            public bool IsDiversityNull() {
                 return this.IsNull(this.loadGeneralTable.DiversityColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn9Null() {
+            public void SetDiversityNull() {
                 this[this.loadGeneralTable.DiversityColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn10Null() {
+            public bool IsDisconnectTimeNull() {
                 return this.IsNull(this.loadGeneralTable.DisconnectTimeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn10Null() {
+            public void SetDisconnectTimeNull() {
                 this[this.loadGeneralTable.DisconnectTimeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn11Null() {
+            public bool IsRatingNull() {
                 return this.IsNull(this.loadGeneralTable.RatingColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn11Null() {
+            public void SetRatingNull() {
                 this[this.loadGeneralTable.RatingColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn12Null() {
+            public bool IsEfficiencyNull() {
                 return this.IsNull(this.loadGeneralTable.EfficiencyColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn12Null() {
+            public void SetEfficiencyNull() {
                 this[this.loadGeneralTable.EfficiencyColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn13Null() {
+            public bool IsStarterPositionNull() {
                 return this.IsNull(this.loadGeneralTable.StarterPositionColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn13Null() {
+            public void SetStarterPositionNull() {
                 this[this.loadGeneralTable.StarterPositionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn14Null() {
+            public bool IsNoOfLampsNull() {
                 return this.IsNull(this.loadGeneralTable.NoOfLampsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn14Null() {
+            public void SetNoOfLampsNull() {
                 this[this.loadGeneralTable.NoOfLampsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn15Null() {
+            public bool IsLampWattsNull() {
                 return this.IsNull(this.loadGeneralTable.LampWattsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn15Null() {
+            public void SetLampWattsNull() {
                 this[this.loadGeneralTable.LampWattsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn16Null() {
+            public bool IsRunningCurrentNull() {
                 return this.IsNull(this.loadGeneralTable.RunningCurrentColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn16Null() {
+            public void SetRunningCurrentNull() {
                 this[this.loadGeneralTable.RunningCurrentColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn17Null() {
+            public bool IsStartingCurrentNull() {
                 return this.IsNull(this.loadGeneralTable.StartingCurrentColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn17Null() {
+            public void SetStartingCurrentNull() {
                 this[this.loadGeneralTable.StartingCurrentColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn18Null() {
+            public bool IsThirdHarmonicNull() {
                 return this.IsNull(this.loadGeneralTable.ThirdHarmonicColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn18Null() {
+            public void SetThirdHarmonicNull() {
                 this[this.loadGeneralTable.ThirdHarmonicColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn19Null() {
+            public bool IsCommentsNull() {
                 return this.IsNull(this.loadGeneralTable.CommentsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn19Null() {
+            public void SetCommentsNull() {
                 this[this.loadGeneralTable.CommentsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn20Null() {
+            public bool IsKwNull() {
                 return this.IsNull(this.loadGeneralTable.KwColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn20Null() {
+            public void SetKwNull() {
                 this[this.loadGeneralTable.KwColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn21Null() {
+            public bool IsKvArNull() {
                 return this.IsNull(this.loadGeneralTable.KvArColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn21Null() {
+            public void SetKvArNull() {
                 this[this.loadGeneralTable.KvArColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn22Null() {
+            public bool IsKvaNull() {
                 return this.IsNull(this.loadGeneralTable.KvaColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn22Null() {
+            public void SetKvaNull() {
                 this[this.loadGeneralTable.KvaColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn23Null() {
+            public bool IsLoadAppliedToBoardIdNull() {
                 return this.IsNull(this.loadGeneralTable.LoadAppliedToBoardIdColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn23Null() {
+            public void SetLoadAppliedToBoardIdNull() {
                 this[this.loadGeneralTable.LoadAppliedToBoardIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn24Null() {
+            public bool IsLengthToFirstFittingNull() {
                 return this.IsNull(this.loadGeneralTable.LengthToFirstFittingColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn24Null() {
+            public void SetLengthToFirstFittingNull() {
                 this[this.loadGeneralTable.LengthToFirstFittingColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn25Null() {
+            public bool IsConnectedLoadRPhaseNull() {
                 // The load entry keeps connected load per phase as R, Y, B and N columns. Each can
                 // be cleared on its own, so any subset of phases may be empty.
                 return this.IsNull(this.loadGeneralTable.ConnectedLoadRPhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn25Null() {
+            public void SetConnectedLoadRPhaseNull() {
                 this[this.loadGeneralTable.ConnectedLoadRPhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn26Null() {
+            public bool IsConnectedLoadYPhaseNull() {
                 return this.IsNull(this.loadGeneralTable.ConnectedLoadYPhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn26Null() {
+            public void SetConnectedLoadYPhaseNull() {
                 this[this.loadGeneralTable.ConnectedLoadYPhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn27Null() {
+            public bool IsConnectedLoadBPhaseNull() {
                 return this.IsNull(this.loadGeneralTable.ConnectedLoadBPhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn27Null() {
+            public void SetConnectedLoadBPhaseNull() {
                 this[this.loadGeneralTable.ConnectedLoadBPhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn28Null() {
+            public bool IsConnectedLoadNPhaseNull() {
                 return this.IsNull(this.loadGeneralTable.ConnectedLoadNPhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn28Null() {
+            public void SetConnectedLoadNPhaseNull() {
                 this[this.loadGeneralTable.ConnectedLoadNPhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn29Null() {
+            public bool IsConnectedPfRPhaseNull() {
                 // The power factor columns follow the same R, Y, B, N split as the load columns
                 // above. Clearing one leaves the others untouched.
                 return this.IsNull(this.loadGeneralTable.ConnectedPfRPhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn29Null() {
+            public void SetConnectedPfRPhaseNull() {
                 this[this.loadGeneralTable.ConnectedPfRPhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn30Null() {
+            public bool IsConnectedPfYPhaseNull() {
                 return this.IsNull(this.loadGeneralTable.ConnectedPfYPhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn30Null() {
+            public void SetConnectedPfYPhaseNull() {
                 this[this.loadGeneralTable.ConnectedPfYPhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn31Null() {
+            public bool IsConnectedPfBPhaseNull() {
                 return this.IsNull(this.loadGeneralTable.ConnectedPfBPhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn31Null() {
+            public void SetConnectedPfBPhaseNull() {
                 this[this.loadGeneralTable.ConnectedPfBPhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn32Null() {
+            public bool IsConnectedPfNPhaseNull() {
                 return this.IsNull(this.loadGeneralTable.ConnectedPfNPhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn32Null() {
+            public void SetConnectedPfNPhaseNull() {
                 this[this.loadGeneralTable.ConnectedPfNPhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn33Null() {
+            public bool IsIdNull() {
                 // The identifier columns (Id, SourceId, EntityId) can be cleared like the data
                 // columns. Code that joins rows on them must handle DBNull.
                 return this.IsNull(this.loadGeneralTable.IdColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn33Null() {
+            public void SetIdNull() {
                 this[this.loadGeneralTable.IdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn34Null() {
+            public bool IsSourceIdNull() {
                 return this.IsNull(this.loadGeneralTable.SourceIdColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn34Null() {
+            public void SetSourceIdNull() {
                 this[this.loadGeneralTable.SourceIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGeneralColumn35Null() {
+            public bool IsEntityIdNull() {
                 return this.IsNull(this.loadGeneralTable.EntityIdColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGeneralColumn35Null() {
+            public void SetEntityIdNull() {
                 this[this.loadGeneralTable.EntityIdColumn] = global::System.Convert.DBNull;
             }
         }

@@ -134,272 +134,272 @@ namespace CustomReportsAssembly {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn1Null() {
+            public bool IsItemNull() {
                 return this.IsNull(this.mainSwitchBoardTable.ItemColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn1Null() {
+            public void SetItemNull() {
                 this[this.mainSwitchBoardTable.ItemColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn2Null() {
+            public bool IsReferenceNull() {
                 return this.IsNull(this.mainSwitchBoardTable.ReferenceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn2Null() {
+            public void SetReferenceNull() {
                 this[this.mainSwitchBoardTable.ReferenceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn3Null() {
+            public bool IsManufacturerNull() {
                 return this.IsNull(this.mainSwitchBoardTable.ManufacturerColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn3Null() {
+            public void SetManufacturerNull() {
                 this[this.mainSwitchBoardTable.ManufacturerColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn4Null() {
+            public bool IsFunctionNull() {
                 return this.IsNull(this.mainSwitchBoardTable.FunctionColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn4Null() {
+            public void SetFunctionNull() {
                 this[this.mainSwitchBoardTable.FunctionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn5Null() {
+            public bool IsLocationNull() {
                 return this.IsNull(this.mainSwitchBoardTable.LocationColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn5Null() {
+            public void SetLocationNull() {
                 this[this.mainSwitchBoardTable.LocationColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn6Null() {
+            public bool IsActiveSupplyNull() {
                 return this.IsNull(this.mainSwitchBoardTable.ActiveSupplyColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn6Null() {
+            public void SetActiveSupplyNull() {
                 this[this.mainSwitchBoardTable.ActiveSupplyColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn7Null() {
+            public bool IsBoardRatingANull() {
                 return this.IsNull(this.mainSwitchBoardTable.BoardRatingAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn7Null() {
+            public void SetBoardRatingANull() {
                 this[this.mainSwitchBoardTable.BoardRatingAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn8Null() {
+            public bool IsBoardFaultRatingKANull() {
                 return this.IsNull(this.mainSwitchBoardTable.BoardFaultRatingKAColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn8Null() {
+            public void SetBoardFaultRatingKANull() {
                 this[this.mainSwitchBoardTable.BoardFaultRatingKAColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn9Null() {
+            public bool IsPhaseNull() {
                 return this.IsNull(this.mainSwitchBoardTable.PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn9Null() {
+            public void SetPhaseNull() {
                 this[this.mainSwitchBoardTable.PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn10Null() {
+            public bool IsVoltageNull() {
                 return this.IsNull(this.mainSwitchBoardTable.VoltageColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn10Null() {
+            public void SetVoltageNull() {
                 this[this.mainSwitchBoardTable.VoltageColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn11Null() {
+            public bool IsWaysUsedNull() {
                 return this.IsNull(this.mainSwitchBoardTable.WaysUsedColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn11Null() {
+            public void SetWaysUsedNull() {
                 this[this.mainSwitchBoardTable.WaysUsedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn12Null() {
+            public bool IsSectionCountNull() {
                 return this.IsNull(this.mainSwitchBoardTable.SectionCountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn12Null() {
+            public void SetSectionCountNull() {
                 this[this.mainSwitchBoardTable.SectionCountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn13Null() {
+            public bool IsSection1RefNull() {
                 return this.IsNull(this.mainSwitchBoardTable.Section1RefColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn13Null() {
+            public void SetSection1RefNull() {
                 this[this.mainSwitchBoardTable.Section1RefColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn14Null() {
+            public bool IsSection2RefNull() {
                 return this.IsNull(this.mainSwitchBoardTable.Section2RefColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn14Null() {
+            public void SetSection2RefNull() {
                 this[this.mainSwitchBoardTable.Section2RefColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn15Null() {
+            public bool IsMsbVoltDropSetting3PhaseNull() {
                 return this.IsNull(this.mainSwitchBoardTable.MsbVoltDropSetting3PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn15Null() {
+            public void SetMsbVoltDropSetting3PhaseNull() {
                 this[this.mainSwitchBoardTable.MsbVoltDropSetting3PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn16Null() {
+            public bool IsMsbVoltDropSetting1PhaseNull() {
                 return this.IsNull(this.mainSwitchBoardTable.MsbVoltDropSetting1PhaseColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn16Null() {
+            public void SetMsbVoltDropSetting1PhaseNull() {
                 this[this.mainSwitchBoardTable.MsbVoltDropSetting1PhaseColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn17Null() {
+            public bool IsMsbVoltDropSettingPercentNull() {
                 return this.IsNull(this.mainSwitchBoardTable.MsbVoltDropSettingPercentColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn17Null() {
+            public void SetMsbVoltDropSettingPercentNull() {
                 this[this.mainSwitchBoardTable.MsbVoltDropSettingPercentColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn18Null() {
+            public bool IsCommentsNull() {
                 return this.IsNull(this.mainSwitchBoardTable.CommentsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn18Null() {
+            public void SetCommentsNull() {
                 this[this.mainSwitchBoardTable.CommentsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn19Null() {
+            public bool IsNameNull() {
                 return this.IsNull(this.mainSwitchBoardTable.NameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn19Null() {
+            public void SetNameNull() {
                 this[this.mainSwitchBoardTable.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn20Null() {
+            public bool IsIncomingOutgoingNull() {
                 return this.IsNull(this.mainSwitchBoardTable.IncomingOutgoingColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn20Null() {
+            public void SetIncomingOutgoingNull() {
                 this[this.mainSwitchBoardTable.IncomingOutgoingColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn21Null() {
+            public bool IsHvLvNull() {
                 return this.IsNull(this.mainSwitchBoardTable.HvLvColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn21Null() {
+            public void SetHvLvNull() {
                 this[this.mainSwitchBoardTable.HvLvColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn22Null() {
+            public bool IsDeviceTypeNull() {
                 return this.IsNull(this.mainSwitchBoardTable.DeviceTypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn22Null() {
+            public void SetDeviceTypeNull() {
                 this[this.mainSwitchBoardTable.DeviceTypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn23Null() {
+            public bool IsManufacturer1Null() {
                 return this.IsNull(this.mainSwitchBoardTable.Manufacturer1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn23Null() {
+            public void SetManufacturer1Null() {
                 this[this.mainSwitchBoardTable.Manufacturer1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn24Null() {
+            public bool IsFamilyNull() {
                 return this.IsNull(this.mainSwitchBoardTable.FamilyColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn24Null() {
+            public void SetFamilyNull() {
                 this[this.mainSwitchBoardTable.FamilyColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn25Null() {
+            public bool IsTypeNull() {
                 return this.IsNull(this.mainSwitchBoardTable.TypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn25Null() {
+            public void SetTypeNull() {
                 this[this.mainSwitchBoardTable.TypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn26Null() {
+            public bool IsProtectionNull() {
                 return this.IsNull(this.mainSwitchBoardTable.ProtectionColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn26Null() {
+            public void SetProtectionNull() {
                 this[this.mainSwitchBoardTable.ProtectionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn27Null() {
+            public bool IsAutoRatedNull() {
                 return this.IsNull(this.mainSwitchBoardTable.AutoRatedColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn27Null() {
+            public void SetAutoRatedNull() {
                 this[this.mainSwitchBoardTable.AutoRatedColumn] = global::System.Convert.DBNull;
             }
             

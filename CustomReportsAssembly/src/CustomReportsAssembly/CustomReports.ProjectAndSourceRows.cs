@@ -244,20 +244,16 @@ namespace CustomReportsAssembly {
                 this[this.projectTable.ConductorMaterialVolumeColumn()] = value;
             }
             
-            /// <summary>
-            /// Tests the Item column. The numbered name does not carry the column name, so keep
-            /// this mapping in mind when editing.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn01Null() {
+            public bool IsItemNull() {
                 return this.IsNull(this.projectTable.ItemColumn());
             }
             
             /// <summary>
-            /// Writes DBNull to the Item column. After this call IsColumn01Null returns true.
+            /// Writes DBNull to the Item column. After this call IsItemNull returns true.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn01Null() {
+            public void SetItemNull() {
                 this[this.projectTable.ItemColumn()] = global::System.Convert.DBNull;
             }
             
@@ -265,7 +261,7 @@ namespace CustomReportsAssembly {
             /// Tests the Reference column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn02Null() {
+            public bool IsReferenceNull() {
                 return this.IsNull(this.projectTable.ReferenceColumn());
             }
             
@@ -273,7 +269,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the Reference column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn02Null() {
+            public void SetReferenceNull() {
                 this[this.projectTable.ReferenceColumn()] = global::System.Convert.DBNull;
             }
             
@@ -281,7 +277,7 @@ namespace CustomReportsAssembly {
             /// Tests the JobNo column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn03Null() {
+            public bool IsJobNoNull() {
                 return this.IsNull(this.projectTable.JobNoColumn());
             }
             
@@ -289,7 +285,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the JobNo column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn03Null() {
+            public void SetJobNoNull() {
                 this[this.projectTable.JobNoColumn()] = global::System.Convert.DBNull;
             }
             
@@ -297,7 +293,7 @@ namespace CustomReportsAssembly {
             /// Tests the Revision column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn04Null() {
+            public bool IsRevisionNull() {
                 return this.IsNull(this.projectTable.RevisionColumn());
             }
             
@@ -305,7 +301,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the Revision column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn04Null() {
+            public void SetRevisionNull() {
                 this[this.projectTable.RevisionColumn()] = global::System.Convert.DBNull;
             }
             
@@ -313,7 +309,7 @@ namespace CustomReportsAssembly {
             /// Tests the Engineer column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn05Null() {
+            public bool IsEngineerNull() {
                 return this.IsNull(this.projectTable.EngineerColumn());
             }
             
@@ -321,7 +317,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the Engineer column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn05Null() {
+            public void SetEngineerNull() {
                 this[this.projectTable.EngineerColumn()] = global::System.Convert.DBNull;
             }
             
@@ -329,7 +325,7 @@ namespace CustomReportsAssembly {
             /// Tests the ModifiedBy column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn06Null() {
+            public bool IsModifiedByNull() {
                 return this.IsNull(this.projectTable.ModifiedByColumn());
             }
             
@@ -337,7 +333,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the ModifiedBy column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn06Null() {
+            public void SetModifiedByNull() {
                 this[this.projectTable.ModifiedByColumn()] = global::System.Convert.DBNull;
             }
             
@@ -345,7 +341,7 @@ namespace CustomReportsAssembly {
             /// Tests the Comments column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn07Null() {
+            public bool IsCommentsNull() {
                 return this.IsNull(this.projectTable.CommentsColumn());
             }
             
@@ -353,7 +349,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the Comments column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn07Null() {
+            public void SetCommentsNull() {
                 this[this.projectTable.CommentsColumn()] = global::System.Convert.DBNull;
             }
             
@@ -361,7 +357,7 @@ namespace CustomReportsAssembly {
             /// Tests the ProjectPath column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn08Null() {
+            public bool IsProjectPathNull() {
                 return this.IsNull(this.projectTable.ProjectPathColumn());
             }
             
@@ -369,7 +365,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the ProjectPath column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn08Null() {
+            public void SetProjectPathNull() {
                 this[this.projectTable.ProjectPathColumn()] = global::System.Convert.DBNull;
             }
             
@@ -377,7 +373,7 @@ namespace CustomReportsAssembly {
             /// Tests the Created column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn09Null() {
+            public bool IsCreatedNull() {
                 return this.IsNull(this.projectTable.CreatedColumn());
             }
             
@@ -385,7 +381,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the Created column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn09Null() {
+            public void SetCreatedNull() {
                 this[this.projectTable.CreatedColumn()] = global::System.Convert.DBNull;
             }
             
@@ -393,7 +389,7 @@ namespace CustomReportsAssembly {
             /// Tests the LastSaved column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn10Null() {
+            public bool IsLastSavedNull() {
                 return this.IsNull(this.projectTable.LastSavedColumn());
             }
             
@@ -401,7 +397,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the LastSaved column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn10Null() {
+            public void SetLastSavedNull() {
                 this[this.projectTable.LastSavedColumn()] = global::System.Convert.DBNull;
             }
             
@@ -409,7 +405,7 @@ namespace CustomReportsAssembly {
             /// Tests the DocumentNo column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn11Null() {
+            public bool IsDocumentNoNull() {
                 return this.IsNull(this.projectTable.DocumentNoColumn());
             }
             
@@ -417,7 +413,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the DocumentNo column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn11Null() {
+            public void SetDocumentNoNull() {
                 this[this.projectTable.DocumentNoColumn()] = global::System.Convert.DBNull;
             }
             
@@ -425,7 +421,7 @@ namespace CustomReportsAssembly {
             /// Tests the IssuedDate column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn12Null() {
+            public bool IsIssuedDateNull() {
                 return this.IsNull(this.projectTable.IssuedDateColumn());
             }
             
@@ -433,7 +429,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the IssuedDate column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn12Null() {
+            public void SetIssuedDateNull() {
                 this[this.projectTable.IssuedDateColumn()] = global::System.Convert.DBNull;
             }
             
@@ -441,7 +437,7 @@ namespace CustomReportsAssembly {
             /// Tests the Product column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn13Null() {
+            public bool IsProductNull() {
                 return this.IsNull(this.projectTable.ProductColumn());
             }
             
@@ -449,7 +445,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the Product column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn13Null() {
+            public void SetProductNull() {
                 this[this.projectTable.ProductColumn()] = global::System.Convert.DBNull;
             }
             
@@ -458,7 +454,7 @@ namespace CustomReportsAssembly {
             /// totals.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsColumn14Null() {
+            public bool IsTotalAbsorbedDiversifiedKWNull() {
                 return this.IsNull(this.projectTable.TotalAbsorbedDiversifiedKWColumn());
             }
             
@@ -466,7 +462,7 @@ namespace CustomReportsAssembly {
             /// Writes DBNull to the TotalAbsorbedDiversifiedKW column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetColumn14Null() {
+            public void SetTotalAbsorbedDiversifiedKWNull() {
                 this[this.projectTable.TotalAbsorbedDiversifiedKWColumn()] = global::System.Convert.DBNull;
             }
             

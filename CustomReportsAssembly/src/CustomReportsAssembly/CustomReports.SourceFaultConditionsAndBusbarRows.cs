@@ -12,32 +12,32 @@ namespace CustomReportsAssembly {
         public partial class SourceVoltageRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsFirstValueNull() {
+            public bool IsVoltageDrop3PhaseVNull() {
                 return this.IsNull(this.sourceVoltageTable.VoltageDrop3PhaseVColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetFirstValueNull() {
+            public void SetVoltageDrop3PhaseVNull() {
                 this[this.sourceVoltageTable.VoltageDrop3PhaseVColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSecondValueNull() {
+            public bool IsVoltageDrop1PhaseVNull() {
                 return this.IsNull(this.sourceVoltageTable.VoltageDrop1PhaseVColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSecondValueNull() {
+            public void SetVoltageDrop1PhaseVNull() {
                 this[this.sourceVoltageTable.VoltageDrop1PhaseVColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsThirdValueNull() {
+            public bool IsEntityIdNull() {
                 return this.IsNull(this.sourceVoltageTable.EntityIdColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetThirdValueNull() {
+            public void SetEntityIdNull() {
                 this[this.sourceVoltageTable.EntityIdColumn] = global::System.Convert.DBNull;
             }
         }
