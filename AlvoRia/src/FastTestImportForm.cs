@@ -245,8 +245,8 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 		rootnode.Tag=ci;
 		AlvoRia.Phase ph=ci.GetPhase();
 		int previousLastPhLoad=0;
-		var prevoiusLastPh=new AlvoRia.Phase();
-		// previousLastPhLoad and prevoiusLastPh carry the way and phase of the last cable seen, so
+		var previousLastPh=new AlvoRia.Phase();
+		// previousLastPhLoad and previousLastPh carry the way and phase of the last cable seen, so
 		// AddSpares can list the empty ways between it and the current cable.
 		for(int i=0;i<ci.bT();i++) {
 			AlvoRia.Cable ci2=emu.e(ci.cJ((short)i)) as AlvoRia.Cable;
@@ -254,10 +254,10 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 				int curr=ci2.d();
 				var currPh=ci2.GetPhase();
 				if(showSpareCircuits) {
-					this.AddSpares(ci,rootnode,previousLastPhLoad,prevoiusLastPh,curr,currPh);
+					this.AddSpares(ci,rootnode,previousLastPhLoad,previousLastPh,curr,currPh);
 				}
 				previousLastPhLoad=curr;
-				prevoiusLastPh=currPh;
+				previousLastPh=currPh;
 				// A cable whose far end is a distribution board is a sub-main. It is always listed
 				// and its board is added beneath it by recursion. Other loads are listed only when
 				// used circuits are shown.
@@ -291,7 +291,7 @@ public partial class FastTestImportForm: System.Windows.Forms.Form {
 		// ways after the last cable.
 		if(showSpareCircuits) {
 			sparesToEnd=true;
-			this.AddSpares(ci,rootnode,previousLastPhLoad,prevoiusLastPh,previousLastPhLoad,ph);
+			this.AddSpares(ci,rootnode,previousLastPhLoad,previousLastPh,previousLastPhLoad,ph);
 			sparesToEnd=false;
 		}
 		rootnode.Expand();

@@ -15,8 +15,8 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 	private System.Windows.Forms.Button btnCancel;
 	private FarPoint.Win.Spread.FpSpread fpSprdMSVD;
 	private FarPoint.Win.Spread.SheetView fpSpread1_Sheet1;
-	private Drawing2 ddAccord;
-	private EntityDatabase tenticMotorLoads;
+	private Drawing2 drawing;
+	private EntityDatabase motorLoads;
 	private int columnIndexCheck;
 	private int columnIndexFLC;
 	private int columnIndexStartingCurrent;
@@ -35,7 +35,7 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 
 	public VoltageDropForm()
 	{
-		tenticMotorLoads = new EntityDatabase();
+		motorLoads = new EntityDatabase();
 		// These columns hold the tick box, the full-load current and the starting current. Both
 		// constructors set them and they must match the sheet layout.
 		columnIndexCheck = 7;
@@ -51,32 +51,32 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 		this.Close();
 	}
 
-	public VoltageDropForm(Drawing2 ddataAccord)
+	public VoltageDropForm(Drawing2 drawing)
 	{
-		tenticMotorLoads = new EntityDatabase();
+		motorLoads = new EntityDatabase();
 		columnIndexCheck = 7;
 		columnIndexFLC = 8;
 		columnIndexStartingCurrent = 9;
 
 		InitializeComponent();
 
-		this.ddAccord = ddataAccord;
-		EntityDatabase acadEntitytDatabase = this.ddAccord.hbl;
+		this.drawing = drawing;
+		EntityDatabase database = this.drawing.hbl;
 
 		// Only Item entities that p() reports as Motor are collected. Null entries are skipped.
-		for (int i = 0; i < acadEntitytDatabase.Count; i++)
+		for (int i = 0; i < database.Count; i++)
 		{
-			Entity ent = acadEntitytDatabase[i];
+			Entity ent = database[i];
 			if (ent != null && ent is Item)
 			{
 				if (ent.p(new eType[] { eType.Motor }) == true)
-					tenticMotorLoads.Add(ent);
+					motorLoads.Add(ent);
 			}
 		}
 
 		// Closing is deferred until the form loads, so the sheet is still set up and populated
 		// with no motors.
-		if (tenticMotorLoads.Count < 1)
+		if (motorLoads.Count < 1)
 		{
 			MessageBox.Show("No Motors found for Starting Voltage Drop Assessment in the schematic.");
 			this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -112,14 +112,14 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 		string[] captions = { "Ref", "Phase", "Amps", "PF", "Type", "Cable", "Fed From", "Assess", "FLC (A)", "Start (A)", "Ist/FLC", "Name" };
 		for (int c = 0; c < captions.Length && c < fpSprdMSVD.Columns.Count; c++)
 			fpSprdMSVD.Columns[c].HeaderText = captions[c];
-		fpSprdMSVD.ActiveSheet.RowCount = tenticMotorLoads.Count;
-		for (int i = 0; i < tenticMotorLoads.Count; i++)
+		fpSprdMSVD.ActiveSheet.RowCount = motorLoads.Count;
+		for (int i = 0; i < motorLoads.Count; i++)
 		{
-			Load load = (Load)tenticMotorLoads[i];
-			Item cable = load.cW(ddAccord.hbl);
-			Item source = (cable == null) ? null : cable.cW(ddAccord.hbl);
+			Load load = (Load)motorLoads[i];
+			Item cable = load.cW(drawing.hbl);
+			Item source = (cable == null) ? null : cable.cW(drawing.hbl);
 			fpSprdMSVD.ActiveSheet.Rows[i].Tag = load;
-			object[] values = { load.IdNoText, Phase.m(ddAccord, load.GetPhase().D()), load.O(), load.e(), load.N() == null ? 0 : load.N().GetTypeNum(), cable == null ? "" : cable.GetRefText(), source == null ? "" : source.GetRefText(), load.R(true), load.V(), load.W(), load.V() > 0 ? load.W() / load.V() : 0.0, load.ItemNameText };
+			object[] values = { load.IdNoText, Phase.m(drawing, load.GetPhase().D()), load.O(), load.e(), load.N() == null ? 0 : load.N().GetTypeNum(), cable == null ? "" : cable.GetRefText(), source == null ? "" : source.GetRefText(), load.R(true), load.V(), load.W(), load.V() > 0 ? load.W() / load.V() : 0.0, load.ItemNameText };
 			for (int c = 0; c < values.Length; c++)
 			{
 				fpSprdMSVD.ActiveSheet.Cells[i, c].Value = values[c];
@@ -242,8 +242,8 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 		// held.
 		if (bChanged == true)
 		{
-			ddAccord.MarkModified(true);
-			ddAccord.SetDragging(false);
+			drawing.MarkModified(true);
+			drawing.SetDragging(false);
 		}
 	}
 
@@ -282,7 +282,7 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 
 	/// <summary>
 	/// A row header click walks up the chain while c() is true, using cW against the drawing's
-	/// entities, then passes the resulting symbol to ddAccord.b. If the walk reaches null, nothing
+	/// entities, then passes the resulting symbol to drawing.b. If the walk reaches null, nothing
 	/// happens.
 	/// </summary>
 	private void fpSprdMSVD_LabelClick(object sender, FarPoint.Win.Spread.CellClickEventArgs e)
@@ -297,11 +297,11 @@ public partial class VoltageDropForm : System.Windows.Forms.Form
 
 		Item itemSymbol = load;
 		while (itemSymbol != null && ((Entity)itemSymbol).c())
-			itemSymbol = itemSymbol.cW(ddAccord.hbl);
+			itemSymbol = itemSymbol.cW(drawing.hbl);
 
 		if (itemSymbol == null)
 			return;
-		ddAccord.FlashEntity((Entity)itemSymbol, 0f);
+		drawing.FlashEntity((Entity)itemSymbol, 0f);
 
 	}
 	
