@@ -64,14 +64,8 @@ using System.Windows.Forms;
 					Invalidate();
 				}
 			}
-			catch (System.ComponentModel.Win32Exception ex)
+			catch (Exception ex) when (ex is InvalidOperationException || ex is System.ComponentModel.Win32Exception)
 			{
-				MessageBox.Show("Cant open Logo Editor viewer - Unexpected Error. \n" + ex.Message);
-			}
-			catch (InvalidOperationException ex)
-			{
-				// InvalidOperationException and shell start failures (Win32Exception) are both
-				// reported to the user.
 				MessageBox.Show("Cant open Logo Editor viewer - Unexpected Error. \n" + ex.Message);
 			}
 			finally
@@ -134,11 +128,7 @@ using System.Windows.Forms;
 					Invalidate();
 				}
 			}
-			catch (System.ComponentModel.Win32Exception ex)
-			{
-				MessageBox.Show("Cant open Logo Editor viewer - Unexpected Error. \n" + ex.Message);
-			}
-			catch (InvalidOperationException ex)
+			catch (Exception ex) when (ex is InvalidOperationException || ex is System.ComponentModel.Win32Exception)
 			{
 				MessageBox.Show("Cant open Logo Editor viewer - Unexpected Error. \n" + ex.Message);
 			}
