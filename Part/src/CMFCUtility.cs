@@ -915,14 +915,14 @@ public class MfcArchive
             // Store the schema
             this.SchemaVersions[this.MapCount] = this.GetVersion();
         }
-        else if (tableIndex == (ushort)0x7FFF)
-        {
-            newSchemaNumber = this.ReadUInt32();
-        }
         else
         {
-            // Control if the object High bit is set
-            newSchemaNumber = (((uint)tableIndex) & 0x8000) << 16 | (uint)(tableIndex & ~0x8000);
+            // An index from 0x7FFF on is stored as 0x7FFF and then in full, with the class bit
+            // 0x80000000; else the object High bit is moved to that place
+            if (tableIndex == (ushort)0x7FFF)
+                newSchemaNumber = this.ReadUInt32();
+            else
+                newSchemaNumber = (((uint)tableIndex) & 0x8000) << 16 | (uint)(tableIndex & ~0x8000);
 
             // Remove ObjectSchemaFlag
             uint TableSchemaNumber = (newSchemaNumber & 0x7FFFFFFF);

@@ -509,9 +509,8 @@ namespace ProtectiveDeviceLibrary
 		}
 
 		/// <summary>
-		/// Returns the component shared by all devices, or "" when they differ. _DeviceArray.Count
-		/// is never 0 inside this loop, so component stays "" until a device reports a different
-		/// value.
+		/// Returns the component shared by all devices, or "" when they differ. The first device
+		/// with data gives the component, and each other one is compared with it.
 		/// </summary>
 		public string GetDeviceComponent()
 		{
@@ -521,7 +520,7 @@ namespace ProtectiveDeviceLibrary
 				{
 				for (var index = 0; index < device.GetDeviceData().Count; index++)
 					{
-					if (_DeviceArray.Count == 0)
+					if (component == "")
 						{
 						component = device.Family();
 						}

@@ -903,7 +903,7 @@ public class DiscriminationCurveBuilder
         {
             o = Math.Min(o, (list[num] as Variable).Value());
         }
-        if (this.ActiveAnalysis == eActiveAnalysis.OverCurrent)
+        if (k == eActiveAnalysis.OverCurrent)
         {
             if (i.GetPSCC() > 0.0)
             {

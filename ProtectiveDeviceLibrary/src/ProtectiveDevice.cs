@@ -292,18 +292,18 @@ namespace ProtectiveDeviceLibrary
         { _OverloadAdjust = value; }
 
         /// <summary>
-        /// True when _HVDevice is zero or negative, so a device with no value set counts here.
-        /// LVOnly is its exact complement.
+        /// True when _HVDevice is above zero. LVOnly is its exact complement, so a device with no
+        /// value set counts there.
         /// </summary>
         public bool HVOnly()
         {
-            if (_HVDevice <= 0)
+            if (_HVDevice > 0)
                 return true;
             return false;
         }
         public bool LVOnly()
         {
-            if (_HVDevice > 0)
+            if (_HVDevice <= 0)
                 return true;
             return false;
         }

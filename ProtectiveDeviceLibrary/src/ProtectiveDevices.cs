@@ -117,6 +117,8 @@ namespace ProtectiveDeviceLibrary
                     {
                         // Deserialize the object from the data file
                         BinaryFormatter bf = new BinaryFormatter();
+                        // Only the classes a device library is made of are made from the file
+                        bf.Binder = new LibraryBinder();
                         projPD = (ProtectiveDevices)bf.Deserialize(f);
                     }
                 }
@@ -139,6 +141,33 @@ namespace ProtectiveDeviceLibrary
             }
             
             return projPD;
+        }
+
+        // Lets a .pddb file name only this library's classes (and the helper library's base class),
+        // the framework's generic collections and simple values; any other class stops the read.
+        private sealed class LibraryBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (!IsLibraryType(type))
+                    throw new System.Runtime.Serialization.SerializationException("The file holds a class that is no part of a device library: " + typeName);
+                return type;
+            }
+
+            private static bool IsLibraryType(Type type)
+            {
+                if (type == null)
+                    return false;
+                if (type.IsArray)
+                    return IsLibraryType(type.GetElementType());
+                if (type.IsGenericType && !type.IsGenericTypeDefinition)
+                    return IsLibraryType(type.GetGenericTypeDefinition()) && Array.TrueForAll(type.GetGenericArguments(), IsLibraryType);
+                if (type.Assembly == typeof(ProtectiveDevices).Assembly || type.Assembly == typeof(DALVOLIOLibrary.DalvolioObject).Assembly)
+                    return true;
+                return type.Assembly == typeof(object).Assembly
+                    && (type.IsPrimitive || type == typeof(string) || type.Namespace == "System.Collections.Generic");
+            }
         }
     }
 }

@@ -26,9 +26,7 @@ namespace ProtectiveDeviceLibrary
             _Array = new DoubleArray();
             _Name = Src._Name;
             _Description = Src._Description;
-            // The copy shares the source's value array, so adding to one list also adds to the
-            // other; the array created above is discarded.
-            _Array = Src._Array;
+            _Array.AddRange(Src._Array);
         }
 
         protected string _Name;
