@@ -105,6 +105,15 @@ public class ReportsTests
 		// Without a template (none next to the test host) every value but EntityId is offered.
 		Assert.Equal(159, cables.Columns.Count);
 		Assert.Equal(1, Grid(report, "Project").Rows.Count);
+
+		// A column dragged over the grid (at screen points) scrolls it one column on only at its right edge.
+		cables.FirstDisplayedScrollingColumnIndex = 5;
+		var area = cables.RectangleToScreen(cables.ClientRectangle);
+		var column = new DataObject(DataFormats.StringFormat, "Reference");
+		Call(report, "dgvDisplay_DragOver", cables, new DragEventArgs(column, 0, area.Left + area.Width / 2, area.Top + 30, DragDropEffects.All, DragDropEffects.None));
+		Assert.Equal(5, cables.FirstDisplayedScrollingColumnIndex);
+		Call(report, "dgvDisplay_DragOver", cables, new DragEventArgs(column, 0, area.Right, area.Top + 30, DragDropEffects.All, DragDropEffects.None));
+		Assert.Equal(6, cables.FirstDisplayedScrollingColumnIndex);
 	}
 
 	[Fact]

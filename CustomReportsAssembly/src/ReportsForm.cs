@@ -314,16 +314,17 @@ public class ReportsForm : Form
         try
         {
             dg = (DataGridView)sender;
-            Rectangle r = dg.ClientRectangle;
+            // The drag's point is on the screen, so the grid's client area is taken there too.
+            Rectangle r = dg.RectangleToScreen(dg.ClientRectangle);
             // Unfrozen so FirstDisplayedScrollingColumnIndex can move while dragging.
             dg.Columns[0].Frozen = false;
-            if (e.X < r.Right)
+            if (e.X < r.Left)
             {
                 // Scrolls one column at a time and keeps the index within 0 to Columns.Count - 1.
                 dg.FirstDisplayedScrollingColumnIndex = Math.Max(dg.FirstDisplayedScrollingColumnIndex - 1, 0);
 
             }
-            else if (e.X > r.Right)
+            else if (e.X >= r.Right)
             {
                 dg.FirstDisplayedScrollingColumnIndex = Math.Min(dg.FirstDisplayedScrollingColumnIndex + 1, dg.Columns.Count - 1);
             }

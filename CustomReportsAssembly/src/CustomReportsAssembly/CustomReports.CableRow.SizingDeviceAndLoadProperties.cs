@@ -13,7 +13,7 @@ namespace CustomReportsAssembly {
         ///</summary>
         public partial class CableRow : global::System.Data.DataRow {
 
-            public string RowLabel {
+            public string TotalCablesInParallel {
                 set {
                     this[this.cableTable.TotalCablesInParallelColumn()] = value;
                 }
