@@ -246,6 +246,35 @@ public class CalculationTests
 		});
 	}
 
+	// Set Cable Size (the drawing's Cable menu): Calculated gives a cable held at a size of its own
+	// the calculated size again.
+	[Fact]
+	public void SetCableSizeGivesAFixedCableItsCalculatedSize()
+	{
+		Run(form =>
+		{
+			Cable cable = Circuit(form, 0, 80, 10);
+			Calculate(form);
+			short calculated = cable.@as();
+			cable.d(false);
+			cable.b(0);
+			using (var dialog = new CableSizeForm(Drawing(form)))
+			{
+				void Click(string handler) => typeof(CableSizeForm).GetMethod(handler, Private).Invoke(dialog, new object[] { null, EventArgs.Empty });
+				dialog.Show();
+				// Apply with the current size kept, as the dialog opens, and then with no size picked
+				Click("button_apply_Click");
+				Get<CheckBox>(dialog, "checkbox_size").Checked = false;
+				Click("button_apply_Click");
+				Get<ListView>(dialog, "listview_cables").Items.Cast<ListViewItem>().Single(i => ((CableSizeRow)i.Tag).GetCable() == cable).Selected = true;
+				Click("button_calculated_Click");
+				Click("okButton_Click");
+			}
+			Assert.False(cable.c());
+			Assert.Equal(calculated, cable.a());
+		});
+	}
+
 	[Fact]
 	public void TnCalculatorApplyGivesTheSupplyItsFaultLevelAndZe()
 	{

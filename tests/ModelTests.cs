@@ -29,6 +29,28 @@ public class ModelTests
 		Assert.Same(supply, cable.cW(db));
 	}
 
+	// A text in a frame, edited in place: Delete on its menu removes the selection and leaves
+	// the clipboard as it was.
+	[Fact]
+	public void TextInBoxEditorDeletesWithoutTouchingTheClipboard()
+	{
+		StartTests.OnOwnThread(() =>
+		{
+			var text = new TextInBox();
+			text.Select(NewDocument());
+			TBRichTextBox editor = text.w();
+			editor.Text = "Kitchen ring";
+			System.Windows.Forms.Clipboard.SetText("copied before");
+			editor.Select(0, 8);
+			// The menu opens
+			typeof(TBRichTextBox).GetMethod("OnContextMenuPopup", StartTests.Private).Invoke(editor, new object[] { null, new System.ComponentModel.CancelEventArgs() });
+			StartTests.Get<System.Windows.Forms.ToolStripMenuItem>(editor, "cm_menuItemDelete").PerformClick();
+
+			Assert.Equal("ring", editor.Text);
+			Assert.Equal("copied before", System.Windows.Forms.Clipboard.GetText());
+		});
+	}
+
 	[Fact]
 	public void LoadCircuitIsLinkedWalkedAndRemoved()
 	{

@@ -285,9 +285,10 @@ public sealed partial class CableLoadPair : DalvolioObject
     public string GetDescription(bool includeName)
     {
         string description = BuildLabel(includeName);
-        OverCurrentDevice device = PdCombination.H();
+        // A power-factor correction pair has no device combination, so nothing is added for it
+        OverCurrentDevice device = PdCombination?.H();
 
-        if (PdCombination.F() && device.d())
+        if (PdCombination != null && PdCombination.F() && device.d())
         {
             description += "  "; description += device.bf();
         }

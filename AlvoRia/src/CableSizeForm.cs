@@ -447,10 +447,14 @@ public partial class CableSizeForm : Form
     private void button_apply_Click(object sender, EventArgs e)
     {
         listview_cables.Focus();
-        // When the config is not user-set, listbox_multiple must have a selected ListItem whose
-        // ItemData is an int, or this cast fails. checkbox_config_CheckedChanged picks index 0 for
-        // that reason.
-        int index = m_bConfigSetByUser ? -1 : (int)(object)((DALVOLIOLibrary.ListItem)listbox_multiple.SelectedItem).ItemData;
+        // When the config is not user-set and the current size is not kept, the size is the
+        // ListItem selected in listbox_multiple (its ItemData an int); with none selected there is
+        // no size to apply.
+        if (!m_bConfigSetByUser && !m_bApplyToMultiple && listbox_multiple.SelectedItem == null)
+        {
+            return;
+        }
+        int index = m_bConfigSetByUser || m_bApplyToMultiple ? -1 : (int)(object)((DALVOLIOLibrary.ListItem)listbox_multiple.SelectedItem).ItemData;
         bool flag = false;
         if ((listview_cables.SelectedItems.Count == 0 && m_bGood))
         {
@@ -613,7 +617,7 @@ public partial class CableSizeForm : Form
                 row.b(false, row.d());
                 if (!m_bApplyToMultiple)
                 {
-                    if ((row.IsAuto() == row.c()) || ((!row.IsAuto() == !row.c()) && (row.SizeIndex() == row.e())))
+                    if ((row.IsAuto() && row.c()) || ((!row.IsAuto() == !row.c()) && (row.SizeIndex() == row.e())))
                     {
                         row.b(false);
                     }

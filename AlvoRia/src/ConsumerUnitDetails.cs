@@ -1098,6 +1098,9 @@ public partial class ConsumerUnitDetails : UserControl
 
 		foreach (Entity drawingEntity in drawLst) {
 			AlvoRia.Cable modifiedCable = drawingEntity as AlvoRia.Cable;
+			// Only cables carry a way's device combination
+			if ((object)modifiedCable == null)
+				continue;
 			foreach (CircuitRecord drawingItem in drawing.GetMainForm().subMainTabs) {
 				if (((Entity)drawingItem.pl).e() == ((Entity)modifiedCable).e()) {
 					AlvoRia.Cable cable = drawingItem.pl as AlvoRia.Cable;

@@ -119,7 +119,7 @@ public partial class Drawing2 : Form
 
     /// <summary>
     /// Asks whether to save an altered project. The auto-save file is deleted on every path except
-    /// Cancel.
+    /// Cancel and a save that did not happen.
     /// </summary>
     private void OnFormClosing(object sender, FormClosingEventArgs e)
     {
@@ -168,12 +168,18 @@ public partial class Drawing2 : Form
                 break;
             case DialogResult.Yes:
                 string backupfile = currentFileName;
-                // A project with no file name also goes to Save As. Closing goes on whatever
-                // SaveProjectAs returns.
+                bool saved;
+                // A project with no file name also goes to Save As. When the save is cancelled or
+                // fails, the close is cancelled like Cancel, and the auto-save file stays.
                 if (bIsLocked || string.IsNullOrEmpty(backupfile))
-                    SaveProjectAs(true);
+                    saved = SaveProjectAs(true);
                 else
-                    SaveProjectAs(false);
+                    saved = SaveProjectAs(false);
+                if (!saved)
+                {
+                    e.Cancel = true;
+                    return;
+                }
                 break;
         }
 

@@ -87,12 +87,11 @@ public class LoadMotorTypeList : List<LoadMotorType>
                 if (nPhases != 3) return 500;
                 return 505;
         }
-        // For every other type this returns the first entry whose phase count matches and whose
-        // DalvolioType is not equal to the one asked for, because equal types are skipped. Returns
-        // -1 when nothing matches.
+        // For every other type this returns the first entry of that type whose phase count
+        // matches. Returns -1 when nothing matches.
         foreach (LoadMotorType i in this)
         {
-            if (DalvolioType.f(at, i.GetAmtechType()))
+            if (DalvolioType.g(at, i.GetAmtechType()))
                 continue;
             
             if (i.GetPhase().GetNumPhases() == nPhases)

@@ -288,7 +288,7 @@ public partial class OverloadSettings : DalvolioObject
     {
         ProtectiveDevice protectiveDevice;
         AppSettings.ProtectiveDevices.TryGetValue(this.m_pPD.ai(), out protectiveDevice);
-        if (!protectiveDevice.UseProtectTC() || !protectiveDevice.Adjustable() || protectiveDevice.OverloadAdjust() == 2 || protectiveDevice.InstantaneousOnly() || protectiveDevice.LVOnly())
+        if (protectiveDevice == null || !protectiveDevice.UseProtectTC() || !protectiveDevice.Adjustable() || protectiveDevice.OverloadAdjust() == 2 || protectiveDevice.InstantaneousOnly() || protectiveDevice.LVOnly())
         {
             return false;
         }

@@ -24,6 +24,12 @@ namespace AlvoRia
             SetAll(InitialValue);            
         }
 
+        // Used by BinaryFormatter; the keys and values come from the stream.
+        private PhaseDouble(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+        }
+
         public void SetAll(double InitialValue)
         {
             this[ePhase.A] = InitialValue;
@@ -158,7 +164,8 @@ namespace AlvoRia
                 }
             }
 
-            return rSum / iCount;
+            // With no value counted there is nothing to average, and the average is 0
+            return iCount > 0 ? rSum / iCount : 0;
         }
     }
     #endregion
@@ -181,6 +188,12 @@ namespace AlvoRia
             : base()
         {            
             SetAll(InitialValue);
+        }
+
+        // Used by BinaryFormatter; the keys and values come from the stream.
+        private PhaseBoolean(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
         }
 
         public void SetAll(bool InitialValue)
@@ -247,6 +260,12 @@ namespace AlvoRia
             : base()
         {            
             SetAll(InitialValue);
+        }
+
+        // Used by BinaryFormatter; the keys and values come from the stream.
+        private PhaseComplexDbl(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
         }
 
         public void SetAll(ComplexDbl InitialValue)

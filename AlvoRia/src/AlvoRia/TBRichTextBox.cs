@@ -121,10 +121,9 @@ namespace AlvoRia
             }
             if (sender.Equals(this.cm_menuItemDelete))
             {
-                // Delete is done with Cut, so the removed text also replaces the clipboard
-                // contents.
+                // Delete removes the selection and leaves the clipboard as it is.
                 if (this.SelectedText != "")
-                    this.Cut();
+                    this.SelectedText = "";
             }
             if (sender.Equals(this.cm_menuItemSelectAll))
             {
