@@ -545,13 +545,14 @@ public partial class MainForm : Form, IRecentFileOpener
         try
         {
             viewer.Start();
-            // The form waits here until the viewer exits, polling once a second. With
+            // The form waits here until the viewer exits, polling ten times a second and handling
+            // its messages in between, so that it still paints and answers. With
             // UseShellExecute, Start may hand the file to a viewer that is already running and
             // associate no process. WaitForExit then throws InvalidOperationException, which is
             // caught below. A missing file or missing file association raises Win32Exception.
-            while (!viewer.WaitForExit(1000))
+            while (!viewer.WaitForExit(100))
             {
-                Invalidate();
+                Application.DoEvents();
             }
         }
         catch (InvalidOperationException ex)

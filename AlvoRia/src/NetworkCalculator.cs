@@ -146,7 +146,8 @@ public partial class NetworkCalculator
 				// levels, and the error checks read the results of the earlier steps. Device auto
 				// settings are backed up near the start and restored near the end, so that changes
 				// made to devices during the run (for example by AdjustMotorCpds) are undone.
-				this.RunStep(cmRef, new StepHandler(this.Initialise), CalcStep.Initialisation);
+				// Every later step reads the data set up here, so a failed initialisation ends the run.
+				if (!this.RunStep(cmRef, new StepHandler(this.Initialise), CalcStep.Initialisation)) return false;
 				this.RunStep(cmRef, new StepHandler(this.BackupDeviceSettings), CalcStep.BackupDeviceSettings);
 				this.RunStep(cmRef, new StepHandler(this.CalculateLoadCurrent), CalcStep.LoadCurrent);
 				this.RunStep(cmRef, new StepHandler(this.CalculateIndividualItemData), CalcStep.IndividualItemData);
@@ -1759,6 +1760,7 @@ public partial class NetworkCalculator
 					this.CollectPathToSource(tempBusbarItem, sourceToLoadPath, false, true);
 
 					SupplyGeneric cSupply = tempBusbarItem.dh();
+					if (cSupply == null) continue;
 					double stdSrcCapacity = cSupply.aJ(false);
 
 					foreach (ePhase iPhase in Phase.g_SglPhases)
@@ -2178,9 +2180,8 @@ public partial class NetworkCalculator
 					Phase tempPhase = tempBusbarItem.GetPhase();
 					foreach (ePhase iPhase in Phase.g_SglPhases)
 					{
-						// Defined board loads are added here only on the phases the board does not
-						// use.
-						if (tempPhase.C(iPhase) == false)
+						// Defined board loads are added on the phases the board uses.
+						if (tempPhase.C(iPhase))
 						{
 							BoardDiversity tempBoardDiversity = busBoard.U()[iPhase];
 							if (tempBoardDiversity.a() == BoardDiversity.eDiversityType.DefineLoad)
@@ -2601,7 +2602,7 @@ public partial class NetworkCalculator
 			}
 
 			double requiredSize = (kFactor == 0) ? 0 : Math.Sqrt(letThroughEnergy) / kFactor;
-			double actualSize = rating.a();
+			double actualSize = rating != null ? rating.a() : 0;
 			if (requiredSize > actualSize)
 			{
 				drawing.DispatchToPanel((CircuitRoute)9, (CircuitRouteTarget)13, tempSource, new AmtechValue((DataType)2, actualSize), new AmtechValue((DataType)2, disconnectTime), new AmtechValue((DataType)2, disconnectTime > 0.1 ? faultCurrent : letThroughEnergy), new AmtechValue((DataType)2, kFactor), new AmtechValue((DataType)2, requiredSize));
@@ -2674,15 +2675,15 @@ public partial class NetworkCalculator
 				{
 					pdCombination = cCable.GetPDCombination(drawing);
 				}
-				if (PDCombination.c(pdCombination, null)) return false;
+				if (PDCombination.c(pdCombination, null)) continue;
 
 				bool upstreamDevice = false;
 				if (!pdCombination.F())
 				{
-					if (!cCable.dL(drawing, cCable, out pdCombination)) return false;
+					if (!cCable.dL(drawing, cCable, out pdCombination)) continue;
 					upstreamDevice = true;
 				}
-				if (PDCombination.c(pdCombination, null)) return false;
+				if (PDCombination.c(pdCombination, null)) continue;
 
 				itemPD = pdCombination.H();
 				// Without a library device there are no let-through data to check against.
@@ -2791,8 +2792,8 @@ public partial class NetworkCalculator
 				BusbarDataValue busRow = null;
 				PDRatingData pdRating = null;
 
-				if (!cBusbar.dL(drawing, cBusbar, out pdCombination)) return false;
-				if (PDCombination.c(pdCombination, null)) return false;
+				if (!cBusbar.dL(drawing, cBusbar, out pdCombination)) continue;
+				if (PDCombination.c(pdCombination, null)) continue;
 
 				itemPD = pdCombination.H();
 				itemPD.au(out protectiveDevice);

@@ -251,7 +251,7 @@ public partial class ProfileDialog : System.Windows.Forms.Form
             spread.ActiveSheet.ActiveRowIndex = index;
             spread.ActiveSheet.ActiveRow.Tag = null;
             int columnIndex;
-            for (columnIndex = 1; columnIndex <= spread.ActiveSheet.ColumnCount; columnIndex++) {
+            for (columnIndex = 0; columnIndex < spread.ActiveSheet.ColumnCount; columnIndex++) {
                 spread.ActiveSheet.ActiveColumnIndex = columnIndex;
                 spread.ActiveSheet.ActiveCell.Locked = true;
             }

@@ -65,9 +65,9 @@ public class GridPrinter
     {
         _grid = dataGridView;
         ResetVariables();
-        // The title drops the first two characters of the grid name, so a name shorter than two
-        // characters throws here.
-        _title = _grid.Name.Substring(2, _grid.Name.Length - 2);
+        // The title drops the first two characters of the grid name (its "dg"); a shorter name is
+        // the title as it is.
+        _title = _grid.Name.Length < 2 ? _grid.Name : _grid.Name.Substring(2, _grid.Name.Length - 2);
         _printAllRows = true;
         _fitToPage = true;
         _rowsPerPage = 0;

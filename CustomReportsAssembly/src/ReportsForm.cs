@@ -217,8 +217,17 @@ public class ReportsForm : Form
             }
             else
             {
-                dg.CurrentCell = dg[dg.CurrentCell.ColumnIndex, listFind.SelectedIndex];
-                dg.CurrentCell.Selected = true;
+                // The list holds first-cell values, filtered by the search and without empty
+                // ones, so the row is found by its value.
+                foreach (DataGridViewRow dgr in dg.Rows)
+                {
+                    if (dgr.Cells[0].Value != null && dgr.Cells[0].Value.ToString() == listFind.SelectedItem.ToString())
+                    {
+                        dg.CurrentCell = dg[dg.CurrentCell.ColumnIndex, dgr.Index];
+                        dg.CurrentCell.Selected = true;
+                        break;
+                    }
+                }
             }
         }
     }
@@ -565,6 +574,8 @@ public class ReportsForm : Form
         if (e.Button == MouseButtons.Left)
         {
             int i = listHiddenColumns.IndexFromPoint(e.X, e.Y);
+            // A press below the last item starts no drag.
+            if (i == ListBox.NoMatches) return;
             // The '~' prefix marks a hidden-column drag. The number is the item index in
             // listHiddenColumns.
             string data = "~" + i.ToString();
@@ -950,9 +961,23 @@ public class ReportsForm : Form
     }
 
     /// <summary>
-    /// Writes comma-separated text. Every field, including the last, is followed by a comma, and
-    /// values are written as they are, without quoting. DBNull becomes "-". In "All" mode, FileName
-    /// is a folder holding one .csv per tab.
+    /// A value as one CSV field: one holding a comma, quote or line break is quoted, its quotes
+    /// doubled.
+    /// </summary>
+    private static string CsvField(object value)
+    {
+        string text = System.Convert.ToString(value, CultureInfo.CurrentCulture);
+        if (text.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) == -1)
+        {
+            return text;
+        }
+        return "\"" + text.Replace("\"", "\"\"") + "\"";
+    }
+
+    /// <summary>
+    /// Writes comma-separated text. Every field, including the last, is followed by a comma.
+    /// Values are written as they are, quoted only where they hold a comma, quote or line break.
+    /// DBNull becomes "-". In "All" mode, FileName is a folder holding one .csv per tab.
     /// </summary>
     private void export_CSV(string FileName)
     {
@@ -988,7 +1013,7 @@ public class ReportsForm : Form
                         }
                         else
                         {
-                            strLine = strLine + dg.Rows[i].Cells[dgc.HeaderText].Value + ",";
+                            strLine = strLine + CsvField(dg.Rows[i].Cells[dgc.HeaderText].Value) + ",";
                         }
                     }
                 }
@@ -1035,7 +1060,7 @@ public class ReportsForm : Form
                             }
                             else
                             {
-                                strLine = strLine + dg.Rows[i].Cells[dgc.HeaderText].Value + ",";
+                                strLine = strLine + CsvField(dg.Rows[i].Cells[dgc.HeaderText].Value) + ",";
                             }
                         }
                     }
@@ -1205,7 +1230,7 @@ public class ReportsForm : Form
     private void ReportsForm_DragOver(object sender, DragEventArgs e)
     {
         String data = (String)e.Data.GetData(DataFormats.StringFormat);//get the data of the drag event;
-        if (data.Equals(string.Empty))
+        if (data == string.Empty)
         {
             MessageBox.Show("Empty");
         }

@@ -1222,9 +1222,10 @@ public class MfcArchive
 
         byte[] buf = new byte[str.Length];
         // The C# String class doesn't add null at the end 
-        // so we are not exporting as C++ would
+        // so we are not exporting as C++ would. A character beyond the one-byte range is
+        // written as '?'.
         for (int i = 0; i < str.Length; i++)
-            buf[i] = Convert.ToByte(str[i]);
+            buf[i] = str[i] > 255 ? (byte)'?' : Convert.ToByte(str[i]);
         return buf;
     }
 

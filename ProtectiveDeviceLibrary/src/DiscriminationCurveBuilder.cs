@@ -397,8 +397,8 @@ public class DiscriminationCurveBuilder
     /// <summary>
     /// Moves the cursor to the flattened entry i and loads its value and text. Entries are counted
     /// across the list in order: a Variable counts as one entry, a ValueList as its element count,
-    /// and a ValueRange as its step count plus one. An i beyond EntryCount is clamped to
-    /// EntryCount.
+    /// and a ValueRange as its step count plus one. An i at or beyond EntryCount is clamped to
+    /// the last entry, EntryCount - 1.
     /// </summary>
     private bool SetPosition(int i, bool j)
     {
@@ -410,7 +410,7 @@ public class DiscriminationCurveBuilder
         {
             return true;
         }
-        int num = Math.Min(i, this.EntryCount);
+        int num = Math.Min(i, this.EntryCount - 1);
         this.currentPosition = num;
         if (this.Expressions == null || this.ListIndex < 0 || this.ListIndex >= this.Expressions.Count)
         {

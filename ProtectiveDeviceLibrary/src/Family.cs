@@ -51,8 +51,8 @@ namespace ProtectiveDeviceLibrary
         }
 
         /// <summary>
-        /// The array is first created new and then replaced by the source's, so the copy shares the
-        /// one entry array. Adding to either family changes both.
+        /// The copy has its own entry array holding the source's entries, so adding to either
+        /// family leaves the other as it was.
         /// </summary>
         public Family(Family src)
             : base(src)
@@ -63,7 +63,7 @@ namespace ProtectiveDeviceLibrary
             _CreateStatus = src._CreateStatus;
             _CreatedOn = src._CreatedOn;
             _Version = src._Version;
-            _FamilyEntryArray = src._FamilyEntryArray;
+            _FamilyEntryArray.AddRange(src._FamilyEntryArray);
         }
         #endregion
 
