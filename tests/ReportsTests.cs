@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using CustomReportsAssembly;
 using Xunit;
+using static StartTests;
 
 // The custom reports library (CustomReportsAssembly): typed DataSet, wizard, report form, export and print.
 public class ReportsTests
@@ -114,6 +115,14 @@ public class ReportsTests
 		Assert.Equal(5, cables.FirstDisplayedScrollingColumnIndex);
 		Call(report, "dgvDisplay_DragOver", cables, new DragEventArgs(column, 0, area.Right, area.Top + 30, DragDropEffects.All, DragDropEffects.None));
 		Assert.Equal(6, cables.FirstDisplayedScrollingColumnIndex);
+		// A file dragged over the form carries no text.
+		Call(report, "ReportsForm_DragOver", report, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { "a.txt" }), 0, 0, 0, DragDropEffects.All, DragDropEffects.None));
+
+		// Row mode: the search leaves "C2" alone in the list, and picking it goes to its row.
+		Get<RadioButton>(report, "rdoRow").Checked = true;
+		Get<TextBox>(report, "txtSearch").Text = "C2";
+		Get<ListBox>(report, "listFind").SelectedIndex = 0;
+		Assert.Equal(1, cables.CurrentCell.RowIndex);
 	}
 
 	[Fact]
@@ -123,6 +132,7 @@ public class ReportsTests
 		string dir = Path.Combine(Path.GetTempPath(), "rep" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(dir);
 		string name = Path.Combine(dir, "r");
+		Grid(report, "Cable").Rows[1].Cells["Reference"].Value = "Cable two, \"spare\"";
 		Call(report, "exportHTML", name);
 		Call(report, "exportExcel", name);
 		Call(report, "export_CSV", name);
@@ -132,6 +142,7 @@ public class ReportsTests
 		string[] csv = File.ReadAllLines(name + ".csv");
 		Assert.StartsWith("Item,Reference,", csv[0]);
 		Assert.StartsWith("C1,Cable one,", csv[1]);
+		Assert.StartsWith("C2,\"Cable two, \"\"spare\"\"\",", csv[2]);
 	}
 
 	[Fact]
