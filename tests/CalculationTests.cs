@@ -350,6 +350,7 @@ public class CalculationTests
 	// (44 mV/A/m): Zs 221.44 Ω, 231 V / 221.44 Ω = 1.043 A, which no B10 trips (its maximum Zs 4.37 Ω);
 	// under an RCD of 30 mA (35 IΔn) it disconnects in 0.04 s, Zs ≤ 50 V / 0.03 A = 1667 Ω, touch voltage
 	// 221.44 Ω x 0.03 A = 6.6 V. The supply cable, ahead of the unit's RCD, keeps its two errors (1 s).
+	// (The device ratings and the B10's 15000 A²s against 1 mm² are the other tests' business.)
 	[Fact]
 	public void RcdOfTheUnitProtectsItsCircuitsOnATtSupply()
 	{
@@ -365,7 +366,7 @@ public class CalculationTests
 			Get<RadioButton>(panel, "rdoTT").PerformClick();
 			Get<Button>(panel, "btnApply").PerformClick();
 			ConsumerUnitDetails details = Get<ConsumerUnitDetails>(Unit(form, 0), "details");
-			Func<string[]> errors = () => { Calculate(form); return Rows(Drawing(form)).Where(r => !r.StartsWith("Rating")).ToArray(); };
+			Func<string[]> errors = () => { Calculate(form); return Rows(Drawing(form)).Where(r => !r.StartsWith("Rating") && !r.StartsWith("Device operating energy")).ToArray(); };
 			Func<string[]> rcd = () => { string title; return ProjectReportsTests.Report(form, "protectiveDeviceBoqMenuItem", out title).Tables["ProtectiveDevice"].Rows.Cast<System.Data.DataRow>().Select(r => (string)r["RCD"]).ToArray(); };
 			string[] shown = errors();   // Isolating Switch: Zs and time of each circuit and the supply cable
 			Assert.Equal(11, shown.Length);
@@ -387,6 +388,60 @@ public class CalculationTests
 			Answering("Yes", () => Get<RadioButton>(details, "rdoSplitYes").PerformClick());
 			Assert.Equal(9, errors().Length);   // and way 1's socket circuit
 			Assert.Equal(new[] { "", "", "", "", "", "30mA" }, rcd());
+			// Without a supply cable the supply's own conductor check has no size to read.
+			Get<CheckBox>(form, "supplyCableCheckBox").Checked = true;
+			Assert.StartsWith("Calculations Complete.", Calculate(form));
+		});
+	}
+
+	// The adiabatic check goes past the supply cable, which has no device of its own, to the
+	// circuits: 1 mm² withstands k²S² = 115² x 1² = 13225 A²s, less than the library's B50 lets through.
+	[Fact]
+	public void AdiabaticCheckReachesTheCircuitsPastTheSupplyCable()
+	{
+		Run(form =>
+		{
+			Cable small = Circuit(form, 0, 45, 2);
+			small.d(false);
+			small.b(0);
+			Calculate(form);
+			Assert.Contains("Device operating energy 18000 A²s exceeds the 13225 A²s the conductor withstands (k = 115, 1 mm²).", Rows(Drawing(form)));
+		});
+	}
+
+	// A unit's defined load (the diversity panel: 20 A at power factor 0.8) reaches the supply cable in
+	// the motor-start pass on the unit's own phase: 20 A, in phase 20 x 0.8 = 16 A.
+	[Fact]
+	public void DefinedLoadOfAUnitCountsOnItsOwnPhaseWhenMotorsStart()
+	{
+		Run(form =>
+		{
+			var panel = Get<BoardPhaseDiversityPanel>(Unit(form, 0), "diversity");
+			Choose(Get<ComboBox>(panel, "comboBox1"), "Defined Load");
+			foreach (string[] typed in new[] { new[] { "txtColumn3A", "20" }, new[] { "txtColumn4A", "0.8" } })
+			{
+				TextInput input = Get<TextInput>(panel, typed[0]);
+				input.Text = typed[1];
+				input.Modified = true;
+				typeof(Control).GetMethod("OnValidated", Private).Invoke(input, new object[] { EventArgs.Empty });
+			}
+			Calculate(form);
+			Cable supplyCable = Get<Cable>(form, "supplyCable");
+			Assert.Equal(20, supplyCable.aB()[ePhase.A], 6);
+			Assert.Equal(16, supplyCable.aH()[ePhase.A].real, 6);
+		});
+	}
+
+	// A cable given a method its type has no ratings for (Bulk Cable Change offers every method; type 1
+	// rates none of 46 to 55) cannot be initialised: the run stops there and says it failed.
+	[Fact]
+	public void CableOnAMethodItsTypeDoesNotRateFailsTheRun()
+	{
+		Run(form =>
+		{
+			Circuit(form, 0, 20, 10).i(46);
+			Drawing2 drawing = Drawing(form);
+			Assert.False(drawing.Calculator.RunCalculations(drawing, new ProgressForm()));
 		});
 	}
 }
