@@ -139,4 +139,32 @@ public class ModelTests
 		Assert.Equal("Cu 25 Concentric", supply.GetCondName());   // the table's <Initial> type
 		Assert.Equal(10.63, supply.GetRecMagnitude(), 3);         // Data/TN_REC_SupplyCalculator_1Ph.csv, 5 m
 	}
+
+	// Export DXF: an arrow is its shaft and, at its first point, two 3 mm strokes 45° off the shaft
+	// (3 / √2 = 2.1213 along and across); the page is 297 mm high, so y 50 is written as 247.
+	[Fact]
+	public void DxfExportDrawsAnArrowWithItsHead()
+	{
+		StartTests.OnOwnThread(() =>
+		{
+			var drawing = new Drawing2();
+			var arrow = new Arrow();
+			arrow.Location.Add(new PointF(100, 50));
+			arrow.Location.Add(new PointF(140, 50));
+			drawing.hbl.Add(arrow);
+			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "a" + System.Guid.NewGuid() + ".dxf");
+			typeof(DxfWriter).GetMethod("WriteFile", StartTests.Private).Invoke(new DxfWriter(drawing), new object[] { path });
+			// The far end (group codes 11 and 21) of each line written
+			var ends = System.Text.RegularExpressions.Regex.Matches(System.IO.File.ReadAllText(path), @"\r 11\r([-\d.]+)\r 21\r([-\d.]+)\r").Cast<System.Text.RegularExpressions.Match>()
+				.Select(m => new[] { double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture), double.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture) }).ToList();
+			System.IO.File.Delete(path);
+			Assert.Equal(3, ends.Count);
+			Assert.Equal(new[] { 100.0, 247.0 }, ends[0]);
+			double d = 3 / System.Math.Sqrt(2);
+			Assert.Equal(100 + d, ends[1][0], 4);
+			Assert.Equal(247 - d, ends[1][1], 4);
+			Assert.Equal(100 + d, ends[2][0], 4);
+			Assert.Equal(247 + d, ends[2][1], 4);
+		});
+	}
 }
