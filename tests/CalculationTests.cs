@@ -28,6 +28,15 @@ public class CalculationTests
 		return cable;
 	}
 
+	// A value typed into a box of the page and left, as the user does.
+	static void Typed(Control page, string box, string text)
+	{
+		TextInput input = Get<TextInput>(page, box);
+		input.Text = text;
+		input.Modified = true;
+		typeof(Control).GetMethod("OnValidated", Private).Invoke(input, new object[] { EventArgs.Empty });
+	}
+
 	// Runs Calculate as the menu does, answering its end message; gives back the message's text.
 	static string Calculate(MainForm form)
 	{
@@ -331,13 +340,8 @@ public class CalculationTests
 			Get<TabControl>(form, "mainTabControl").SelectedIndex = 0;
 			var panel = Get<FaultLevelCalculatorPanel>(form, "faultLevelPanel");
 			Get<RadioButton>(panel, "rdoFC_TX").PerformClick();
-			foreach (string[] typed in new[] { new[] { "txtKva", "500" }, new[] { "txtImpedance", "5" } })
-			{
-				TextInput input = Get<TextInput>(Get<TxGeneratorFaultPanel>(panel, "ucSupply_Fault_TxGnr"), typed[0]);
-				input.Text = typed[1];
-				input.Modified = true;
-				typeof(Control).GetMethod("OnValidated", Private).Invoke(input, new object[] { EventArgs.Empty });
-			}
+			Typed(Get<TxGeneratorFaultPanel>(panel, "ucSupply_Fault_TxGnr"), "txtKva", "500");
+			Typed(Get<TxGeneratorFaultPanel>(panel, "ucSupply_Fault_TxGnr"), "txtImpedance", "5");
 			Calculate(form);
 			Assert.Equal(new[] { "Rating exceeded: 6 against 16." }, Rows(Drawing(form)));   // not applied: the public supply's 16 kA
 			Get<Button>(panel, "btnApply").PerformClick();
@@ -418,13 +422,8 @@ public class CalculationTests
 		{
 			var panel = Get<BoardPhaseDiversityPanel>(Unit(form, 0), "diversity");
 			Choose(Get<ComboBox>(panel, "comboBox1"), "Defined Load");
-			foreach (string[] typed in new[] { new[] { "txtColumn3A", "20" }, new[] { "txtColumn4A", "0.8" } })
-			{
-				TextInput input = Get<TextInput>(panel, typed[0]);
-				input.Text = typed[1];
-				input.Modified = true;
-				typeof(Control).GetMethod("OnValidated", Private).Invoke(input, new object[] { EventArgs.Empty });
-			}
+			Typed(panel, "txtColumn3A", "20");
+			Typed(panel, "txtColumn4A", "0.8");
 			Calculate(form);
 			Cable supplyCable = Get<Cable>(form, "supplyCable");
 			Assert.Equal(20, supplyCable.aB()[ePhase.A], 6);

@@ -1521,11 +1521,13 @@ internal partial class DxfWriter
             end.Y = endPosition.Y;
         }
         // The head is two 3 mm strokes at the start point, each 45 degrees off the shaft.
-        double length = Math.Sqrt(((end.X - start.X) * (end.X - start.X)) + ((end.Y - start.Y) * (end.Y - start.Y)));
+        double dx = end.X - start.X;
+        double dy = end.Y - start.Y;
+        double length = Math.Sqrt((dx * dx) + (dy * dy));
         if (length > 0)
         {
-            headX = 3.0 * ((end.X - start.X) - (end.Y - start.Y)) / (length * Math.Sqrt(2.0));
-            headY = 3.0 * ((end.X - start.X) + (end.Y - start.Y)) / (length * Math.Sqrt(2.0));
+            headX = 3.0 * (dx - dy) / (length * Math.Sqrt(2.0));
+            headY = 3.0 * (dx + dy) / (length * Math.Sqrt(2.0));
         }
         start.X = (float) this.Scale((double) start.X);
         start.Y = (float) this.Scale((double) start.Y);
